@@ -126,7 +126,7 @@ namespace dramevel.db.jdbc
                             if (!communication.isPartOfDistributedTransaction())
                                 transaction.joinDistributedTransaction(communication, this.connection);
                         }
-                        else if (Transaction.isWriteOperation(parseinfo.functionCode) && !transaction.isReadTransactionOrNothing())
+                        else if (Transaction.isWriteOperation(this.parseinfo.functionCode) && !transaction.isReadTransactionOrNothing())
                         {
                             this.connection.tracer.print("Start Distributed Transaction");
                             this.connection.tracer.whereAmI();
@@ -276,7 +276,7 @@ namespace dramevel.db.jdbc
                 // Every slot gets the same string instance. isParameterSet and unsetParameter
                 // compare against that instance by reference, so an equal string bound by the
                 // caller still counts as set.
-                this.inputArgs[index] = initialParamValue;
+                this.inputArgs[index] = this.initialParamValue;
                 ++index;
             }
         }
@@ -331,7 +331,7 @@ namespace dramevel.db.jdbc
             // getChangedPutvalDescriptors rely on this order to pair server descriptors with
             // values by position.
             if (this.inputLongs.size() > 1)
-                global::java.util.Collections.sort(inputLongs, putvalComparator);
+                global::java.util.Collections.sort(this.inputLongs, CallableStatementWelriMex.putvalComparator);
             bool hasMoreData = false;
             Enumeration enumeration = this.inputLongs.elements();
             int val = 0;
@@ -1397,7 +1397,7 @@ namespace dramevel.db.jdbc
             // takes its place. Later setXXX calls therefore do not change rows already queued.
             // Each new slot starts from the translator's batch clone of the previous value, so an
             // unchanged parameter carries over to the next row.
-            this.batchItems.addElement(inputArgs);
+            this.batchItems.addElement(this.inputArgs);
             object[] newArgs = new object[this.parseinfo.paramInfos.Length];
             DBTechTranslator[] dbTechTranslatorArray = this.parseinfo.paramInfos;
             int length = dbTechTranslatorArray.Length;
@@ -1477,7 +1477,7 @@ namespace dramevel.db.jdbc
             if (this.parseinfo != null && !this.parseinfo.isSelect)
                 throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.sqlstatement.rowcount");
             this.execute();
-            return currentResultSet;
+            return this.currentResultSet;
         }
 
         [Throws(new string[] {
@@ -2787,7 +2787,7 @@ namespace dramevel.db.jdbc
         })]
         internal virtual void unsetParameter(int parameterIndex)
         {
-            this.inputArgs[parameterIndex - 1] = initialParamValue;
+            this.inputArgs[parameterIndex - 1] = this.initialParamValue;
         }
 
         internal virtual object[] getInputArgs()
@@ -2799,7 +2799,7 @@ namespace dramevel.db.jdbc
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override string toString()
         {
-            return new global::java.lang.StringBuffer().append(base.toString()).append("[").append(parseinfo).append("]").toString();
+            return new global::java.lang.StringBuffer().append(base.toString()).append("[").append(this.parseinfo).append("]").toString();
         }
 
         public virtual Parseinfo getParseinfo()

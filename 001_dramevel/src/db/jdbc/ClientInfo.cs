@@ -46,7 +46,7 @@ namespace dramevel.db.jdbc
 			// unset set, e.g. stored {A=1,B=2} leaves no properties and unset {A,B}.
 			if (props == null || props.isEmpty())
 			{
-				global::java.util.Enumeration enumeration = m_properties.keys();
+				global::java.util.Enumeration enumeration = this.m_properties.keys();
 				while (enumeration.hasMoreElements())
 				{
 					// Stored keys are already upper-case. Upper-casing again keeps the remove key
@@ -97,7 +97,7 @@ namespace dramevel.db.jdbc
 		{
 			// Returns a copy, so callers can change it without touching the stored values.
 			global::java.util.Properties properties = new global::java.util.Properties();
-			global::java.util.Enumeration enumeration = m_properties.keys();
+			global::java.util.Enumeration enumeration = this.m_properties.keys();
 			while (enumeration.hasMoreElements())
 			{
 				string key = (string)enumeration.nextElement();
@@ -120,14 +120,14 @@ namespace dramevel.db.jdbc
 			name = global::java.lang.String.instancehelper_toUpperCase(name);
 			if (val == null)
 			{
-				if (null != m_properties.remove(name))
+				if (null != this.m_properties.remove(name))
 				{
 					this.m_unsetProperties.add(name);
 				}
 			}
 			else
 			{
-                m_properties.put(name, val);
+				this.m_properties.put(name, val);
 			}
 			// Set even when removing a name that was never stored.
 			this.m_hasChanged = true;

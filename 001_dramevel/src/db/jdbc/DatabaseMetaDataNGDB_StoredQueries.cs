@@ -69,7 +69,7 @@ namespace dramevel.db.jdbc {
             resultSet.close();
             this.m_tableTypes = new string[arrayList.size()];
             // toArray fills the presized array, so the result has exactly one entry per row read.
-            this.m_tableTypes = (string[])arrayList.toArray(m_tableTypes);
+            this.m_tableTypes = (string[]) arrayList.toArray(this.m_tableTypes);
         }
 
         /// <summary>

@@ -1457,9 +1457,9 @@ namespace dramevel.db.jdbc
 		{
 			throw SQLExceptionWelriMex.generateSQLException("error.method.unsupported", new object[]
 			{
-                 "getUpdTablename",
-                 "StatementWelriMex"
-            });
+			    "getUpdTablename", 
+			    "StatementWelriMex"
+			});
 		}
 
 		protected internal int rowsAffected;

@@ -124,19 +124,19 @@ namespace dramevel.db.util {
 			// A size of long.MaxValue is the value saveTraceSettings writes when the limit box is
 			// cleared, so it is read back as "no limit" rather than as a number to show.
 			if ((this.settings.getTraceSize() == long.MaxValue)) {
-                this.getJCheckBoxLimitFileSize().setSelected(false);
+				this.getJCheckBoxLimitFileSize().setSelected(false);
 			}
 			else {
-                this.getJCheckBoxLimitFileSize().setSelected(true);
+				this.getJCheckBoxLimitFileSize().setSelected(true);
 				this.setTracefileSize(this.settings.getTraceSize());
 			}
 			// Zero is the value saveTraceSettings writes when stop-on-error is cleared, so zero
 			// and "disabled" mean the same thing in both directions.
 			if ((this.settings.getStopOnError() == 0)) {
-                this.getJCheckBoxStopOnError().setSelected(false);
+				this.getJCheckBoxStopOnError().setSelected(false);
 			}
 			else {
-                this.getJCheckBoxStopOnError().setSelected(true);
+				this.getJCheckBoxStopOnError().setSelected(true);
 				this.getJTextFieldStopOnError().setText(global::java.lang.String.valueOf(this.settings.getStopOnError()));
 			}
 			// This runs after every box is filled in so the enabled state of each field matches
@@ -148,16 +148,16 @@ namespace dramevel.db.util {
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void initialize() {
-            this.setSize(418, 269);
+			this.setSize(418, 269);
 			this.setContentPane(this.getJPanel());
-            this.setTitle(global::System.Convert.ToString("NGDB JDBC Trace  ") + dramevel.db.jdbc.Driver.getStaticShortVersion());
-            this.addWindowListener(new TraceToolWindowListener(this));
+			this.setTitle(global::System.Convert.ToString("NGDB JDBC Trace  ") + dramevel.db.jdbc.Driver.getStaticShortVersion());
+			this.addWindowListener(new TraceToolWindowListener(this));
 			// The configuration is created after the window is built but before
 			// displayTraceSettings reads it. Moving displayTraceSettings above this line would
 			// dereference a null settings field.
 			this.settings = new TraceConfiguration();
-            this.pack();
-            this.setVisible(true);
+			this.pack();
+			this.setVisible(true);
 			this.displayTraceSettings();
 		}
 		
@@ -168,7 +168,7 @@ namespace dramevel.db.util {
 				this.jPanelConfiguration.setLayout(new java.awt.BorderLayout());
 				this.jPanelConfiguration.setName("Configuration");
 				this.jPanelConfiguration.setBorder(global::javax.swing.BorderFactory.createTitledBorder(null, "Configuration", 0, 0, null, null));
-                this.jPanelConfiguration.setPreferredSize(new java.awt.Dimension(418, 269));
+				this.jPanelConfiguration.setPreferredSize(new java.awt.Dimension(418, 269));
 				this.jPanelConfiguration.add(this.getJPanelSettings(), "Center");
 				this.jPanelConfiguration.add(this.getJPanelButtons(), "South");
 			}
@@ -191,7 +191,7 @@ namespace dramevel.db.util {
 				shmFileNameConstraints.gridy = 5;
 				this.jLabelShmFileName = new javax.swing.JLabel();
 				this.jLabelShmFileName.setText("");
-                this.jLabelShmFileName.setFont(new java.awt.Font("Dialog", 0, 12));
+				this.jLabelShmFileName.setFont(new java.awt.Font("Dialog", 0, 12));
 				global::java.awt.GridBagConstraints shmPathConstraints = new java.awt.GridBagConstraints();
 				shmPathConstraints.gridx = 0;
 				shmPathConstraints.anchor = 17;
@@ -306,7 +306,7 @@ namespace dramevel.db.util {
 				this.jLabelTraceEnabled.setHorizontalTextPosition(10);
 				this.jPanelSettings = new javax.swing.JPanel();
 				this.jPanelSettings.setLayout(new java.awt.GridBagLayout());
-                this.jPanelSettings.setPreferredSize(new java.awt.Dimension(418, 269));
+				this.jPanelSettings.setPreferredSize(new java.awt.Dimension(418, 269));
 				this.jPanelSettings.add(this.jLabelTraceEnabled, traceEnabledLabelConstraints);
 				this.jPanelSettings.add(this.jLabelTracefileFolder, tracefileFolderLabelConstraints);
 				this.jPanelSettings.add(this.jLabelTracefileName, tracefileNameLabelConstraints);
@@ -338,7 +338,7 @@ namespace dramevel.db.util {
 				gridLayout.setColumns(3);
 				this.jPanelButtons = new javax.swing.JPanel();
 				this.jPanelButtons.setLayout(gridLayout);
-                this.jPanelButtons.setPreferredSize(new java.awt.Dimension(10, 25));
+				this.jPanelButtons.setPreferredSize(new java.awt.Dimension(10, 25));
 				this.jPanelButtons.add(this.getJButtonOkay(), null);
 				this.jPanelButtons.add(this.getJButtonCancel(), null);
 				this.jPanelButtons.add(this.getJButtonApply(), null);
@@ -350,7 +350,7 @@ namespace dramevel.db.util {
 		private javax.swing.JButton getJButtonChooseDirectory() {
 			if ((this.jButtonChooseDirectory == null)) {
 				this.jButtonChooseDirectory = new javax.swing.JButton();
-                this.jButtonChooseDirectory.setPreferredSize(new java.awt.Dimension(34, 20));
+				this.jButtonChooseDirectory.setPreferredSize(new java.awt.Dimension(34, 20));
 				this.jButtonChooseDirectory.setIcon(new javax.swing.ImageIcon(this.getClass().getResource("/com/sap/db/util/tracefolder.gif")));
 				this.jButtonChooseDirectory.addActionListener(new ChooseDirectoryListener(this));
 			}
@@ -361,10 +361,10 @@ namespace dramevel.db.util {
 		private javax.swing.JComboBox getJComboBoxTracefileSize() {
 			if ((this.jComboBoxTracefileSize == null)) {
 				this.jComboBoxTracefileSize = new javax.swing.JComboBox(new string[] {
-                                "KB",
-                                "MB",
+                                "KB", 
+                                "MB", 
                                 "GB"});
-                this.jComboBoxTracefileSize.setPreferredSize(new java.awt.Dimension(30, 20));
+				this.jComboBoxTracefileSize.setPreferredSize(new java.awt.Dimension(30, 20));
 				// Three rows matches the three units, so the list never scrolls.
 				this.jComboBoxTracefileSize.setMaximumRowCount(3);
 			}
@@ -429,10 +429,10 @@ namespace dramevel.db.util {
 			// The text field is enabled only when the box is both ticked and enabled, so turning
 			// tracing off also locks the field without clearing the tick.
 			if ((checkBox.isSelected() & checkBox.isEnabled())) {
-                this.getJTextFieldStopOnError().setEnabled(true);
+				this.getJTextFieldStopOnError().setEnabled(true);
 			}
 			else {
-                this.getJTextFieldStopOnError().setEnabled(false);
+				this.getJTextFieldStopOnError().setEnabled(false);
 			}
 		}
 		
@@ -442,11 +442,11 @@ namespace dramevel.db.util {
 			// The same rule as stop-on-error applies here: the size field and unit box are
 			// editable only when the checkbox is ticked and enabled.
 			if ((checkBox.isSelected() & checkBox.isEnabled())) {
-                this.getJTextFieldTracefileSize().setEnabled(true);
+				this.getJTextFieldTracefileSize().setEnabled(true);
 				this.getJComboBoxTracefileSize().setEnabled(true);
 			}
 			else {
-                this.getJTextFieldTracefileSize().setEnabled(false);
+				this.getJTextFieldTracefileSize().setEnabled(false);
 				this.getJComboBoxTracefileSize().setEnabled(false);
 			}
 		}
@@ -457,7 +457,7 @@ namespace dramevel.db.util {
 				this.jButtonChooseTraceFile = new javax.swing.JButton();
 				this.jButtonChooseTraceFile.setText("");
 				this.jButtonChooseTraceFile.setIcon(new javax.swing.ImageIcon(this.getClass().getResource("/com/sap/db/util/tracefile.gif")));
-                this.jButtonChooseTraceFile.setPreferredSize(new java.awt.Dimension(34, 20));
+				this.jButtonChooseTraceFile.setPreferredSize(new java.awt.Dimension(34, 20));
 				this.jButtonChooseTraceFile.addActionListener(new ChooseTraceFileListener(this));
 			}
 			return this.jButtonChooseTraceFile;
@@ -603,20 +603,20 @@ namespace dramevel.db.util {
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private void JCheckBoxTraceEnabled_actionPerformed() {
 			if (this.getJCheckBoxTraceEnabled().isSelected()) {
-                this.getJTextFieldTracefileFolder().setEnabled(true);
-                this.getJButtonChooseDirectory().setEnabled(true);
-                this.getJButtonChooseTraceFile().setEnabled(true);
-                this.getJTextFieldTracefileName().setEnabled(true);
-                this.getJCheckBoxLimitFileSize().setEnabled(true);
-                this.getJCheckBoxStopOnError().setEnabled(true);
+				this.getJTextFieldTracefileFolder().setEnabled(true);
+				this.getJButtonChooseDirectory().setEnabled(true);
+				this.getJButtonChooseTraceFile().setEnabled(true);
+				this.getJTextFieldTracefileName().setEnabled(true);
+				this.getJCheckBoxLimitFileSize().setEnabled(true);
+				this.getJCheckBoxStopOnError().setEnabled(true);
 			}
 			else {
-                this.getJTextFieldTracefileFolder().setEnabled(false);
-                this.getJButtonChooseDirectory().setEnabled(false);
-                this.getJButtonChooseTraceFile().setEnabled(false);
-                this.getJTextFieldTracefileName().setEnabled(false);
-                this.getJCheckBoxLimitFileSize().setEnabled(false);
-                this.getJCheckBoxStopOnError().setEnabled(false);
+				this.getJTextFieldTracefileFolder().setEnabled(false);
+				this.getJButtonChooseDirectory().setEnabled(false);
+				this.getJButtonChooseTraceFile().setEnabled(false);
+				this.getJTextFieldTracefileName().setEnabled(false);
+				this.getJCheckBoxLimitFileSize().setEnabled(false);
+				this.getJCheckBoxStopOnError().setEnabled(false);
 			}
 			// These two calls must come after the enable or disable above, because each one checks
 			// whether its checkbox is enabled. When tracing is off they disable the size and error

@@ -1106,7 +1106,7 @@ namespace dramevel.db.jdbc.trace
 			// The cache is cleared before the inner call. If that call throws, no result set from
 			// an earlier execution is left behind.
 			this._wrapped_ResultSet = null;
-			global::java.sql.ResultSet resultSet = _inner.executeQuery();
+			global::java.sql.ResultSet resultSet = this._inner.executeQuery();
 			if (resultSet != null)
 				resultSet = ResultSet.createNew(resultSet, this, this.m_trcCtl);
 			// The wrapped result is stored so that a later getResultSet returns this same wrapper
@@ -1134,7 +1134,7 @@ namespace dramevel.db.jdbc.trace
 			// wrapper.
 			if (this._wrapped_ResultSetMetaData == null)
 			{
-				this._wrapped_ResultSetMetaData = _inner.getMetaData();
+				this._wrapped_ResultSetMetaData = this._inner.getMetaData();
 				// A null from the inner statement is left unwrapped and stays in the cache as
 				// null. The next call therefore asks the inner statement again.
 				if (this._wrapped_ResultSetMetaData != null)
@@ -1153,7 +1153,7 @@ namespace dramevel.db.jdbc.trace
 			// next time.
 			if (this._wrapped_ParameterMetaData == null)
 			{
-				this._wrapped_ParameterMetaData = _inner.getParameterMetaData();
+				this._wrapped_ParameterMetaData = this._inner.getParameterMetaData();
 				if (this._wrapped_ParameterMetaData != null)
 					this._wrapped_ParameterMetaData = ParameterMetaData.createNew(this._wrapped_ParameterMetaData, this, this.m_trcCtl);
 			}
@@ -1445,7 +1445,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 98, 107 })]
 		public virtual void addBatch()
 		{
-            _inner.addBatch();
+			this._inner.addBatch();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1453,7 +1453,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 165, 104, 107 })]
 		public virtual void clearParameters()
 		{
-            _inner.clearParameters();
+			this._inner.clearParameters();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1489,7 +1489,7 @@ namespace dramevel.db.jdbc.trace
 			// then receives no further trace switching, even if the inner close throws.
 			this.m_trcCtl.removeTraceEventListener(this.weakRef);
 			this._wrapped_ResultSet = null;
-            _inner.close();
+			this._inner.close();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1538,7 +1538,7 @@ namespace dramevel.db.jdbc.trace
 			// inner result again.
 			if (this._wrapped_ResultSet == null)
 			{
-				this._wrapped_ResultSet = _inner.getResultSet();
+				this._wrapped_ResultSet = this._inner.getResultSet();
 				if (this._wrapped_ResultSet != null)
 					this._wrapped_ResultSet = ResultSet.createNew(this._wrapped_ResultSet, this, this.m_trcCtl);
 			}
@@ -1627,7 +1627,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 14, 107 })]
 		public virtual void cancel()
 		{
-            _inner.cancel();
+			this._inner.cancel();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1635,7 +1635,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 166, 20, 107 })]
 		public virtual void clearBatch()
 		{
-            _inner.clearBatch();
+			this._inner.clearBatch();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1643,7 +1643,7 @@ namespace dramevel.db.jdbc.trace
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void clearWarnings()
 		{
-            _inner.clearWarnings();
+			this._inner.clearWarnings();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -1668,7 +1668,7 @@ namespace dramevel.db.jdbc.trace
 		public virtual global::java.sql.ResultSet getGeneratedKeys()
 		{
 			// Generated keys are wrapped on every call and never cached, unlike getResultSet.
-			global::java.sql.ResultSet resultSet = _inner.getGeneratedKeys();
+			global::java.sql.ResultSet resultSet = this._inner.getGeneratedKeys();
 			if (resultSet != null)
 				resultSet = ResultSet.createNew(resultSet, this, this.m_trcCtl);
 			return resultSet;

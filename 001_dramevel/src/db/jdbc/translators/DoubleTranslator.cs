@@ -63,7 +63,7 @@ namespace dramevel.db.jdbc.translators
 			// 00 00 00 00 00 00 F0 3F give bits 0x3FF0000000000000, which is 1.0.
 			byte[] descriptor = mem.getBytes(bufpos_output, 8);
 			long bits = descriptor[0]
-                | (long)descriptor[1] << 8
+				| (long)descriptor[1] << 8
 				| (long)descriptor[2] << 16
 				| (long)descriptor[3] << 24
 				| (long)descriptor[4] << 32

@@ -54,7 +54,7 @@ namespace dramevel.db.jdbc.translators
 					// Restriction for inputStream and outputStream stream of Blob. Can't move
 					// backgward
 					throw SQLExceptionWelriMex.generateSQLException("error.movebackwardinblob",
-                        "getBytes", "GetvalLob");
+						"getBytes", "GetvalLob");
 				}
 				java.io.Reader stream = getCharacterStream();
 				// Skipping advances longPosition through the shared reader, so later calls begin

@@ -78,7 +78,7 @@ namespace dramevel.db.jdbc.translators
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string toString()
 		{
-			return new java.lang.StringBuffer().append("<PutvalBlobCopy ").append(descriptorMark).append(">").toString();
+			return new java.lang.StringBuffer().append("<PutvalBlobCopy ").append(this.descriptorMark).append(">").toString();
 		}
 
 		public override void reset()

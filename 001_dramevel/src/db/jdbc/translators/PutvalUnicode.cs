@@ -83,7 +83,7 @@ namespace dramevel.db.jdbc.translators
 		[LineNumberTable(107)]
 		public override string toString()
 		{
-			return new java.lang.StringBuffer().append("<PutValUnicode ").append(reader).append(">").toString();
+			return new java.lang.StringBuffer().append("<PutValUnicode ").append(this.reader).append(">").toString();
 		}
 
 		[LineNumberTable(new byte[] { 63, 104, 115, 103, 104, 137, 158, 135 })]

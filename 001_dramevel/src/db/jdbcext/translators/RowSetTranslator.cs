@@ -194,7 +194,7 @@ public RowSetTranslator(int dataType, string paramIndex, object value, object va
                         
                         case Bytes: 
                             // The value must already be a byte array; no conversion is attempted.
-                            ps.setBytes(paramIndex, (byte[])value); 
+                            ps.setBytes(paramIndex, (byte[]) value); 
                             break;
                         
                         case Byte:
@@ -395,7 +395,7 @@ public RowSetTranslator(int dataType, string paramIndex, object value, object va
                             break;
                         
                         case Bytes:
-                            ps.setBytes(paramName, (byte[])value);
+                            ps.setBytes(paramName, (byte[]) value);
                             break;
                         
                         case Byte: 

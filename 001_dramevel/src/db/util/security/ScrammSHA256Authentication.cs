@@ -54,7 +54,7 @@ namespace dramevel.db.util.security
 				{
 					// Every salt is combined with the same password, client challenge and server
 					// challenge. Only the salt differs between the proofs.
-					byte[] d = SCRAMMD5.scrammSHA256((byte[])this.salt.get(i), b, getClientchallenge(), this.serverchallenge);
+					byte[] d = SCRAMMD5.scrammSHA256((byte[]) this.salt.get(i), b, getClientchallenge(), this.serverchallenge);
 					c[2 + i * 33] = SCRAMMD5.clientProofSizeSHA256;
 					// The proof lands one byte after its length byte, so that entry i starts at
 					// offset 2 + i*33.

@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.common
 		{
 			// Joins user and password with a colon; a null part becomes the text "null". Never
 			// null, so the null branches below are never taken.
-			return new global::java.lang.StringBuilder(global::java.lang.String.valueOf(username)).append(":").append(this.password).toString();
+			return new global::java.lang.StringBuilder(global::java.lang.String.valueOf(this.username)).append(":").append(this.password).toString();
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -78,7 +78,7 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual java.sql.ResultSet getSchemas()
         {
-            m_tracer.println(new StringBuffer().append(_inner).append(".getSchemas (").append(")").ToString());
+            m_tracer.println(new StringBuffer().append(this._inner).append(".getSchemas (").append(")").ToString());
             java.sql.ResultSet result;
             try
             {
@@ -123,7 +123,7 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual string getSearchStringEscape()
         {
-            m_tracer.println(new StringBuffer().append(_inner).append(".getSearchStringEscape (").append(")").ToString());
+            m_tracer.println(new StringBuffer().append(this._inner).append(".getSearchStringEscape (").append(")").ToString());
             string result;
             try
             {
@@ -165,7 +165,7 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual string getStringFunctions()
         {
-            m_tracer.println(new StringBuffer().append(_inner).append(".getStringFunctions (").append(")").ToString());
+            m_tracer.println(new StringBuffer().append(this._inner).append(".getStringFunctions (").append(")").ToString());
             string result;
             try
             {
@@ -295,7 +295,7 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual string getSystemFunctions()
         {
-            m_tracer.println(new StringBuffer().append(_inner).append(".getSystemFunctions (").append(")").ToString());
+            m_tracer.println(new StringBuffer().append(this._inner).append(".getSystemFunctions (").append(")").ToString());
             string result;
             try
             {
@@ -381,7 +381,7 @@ namespace dramevel.db.jdbc.trace.log
         /// </summary>
         public virtual java.sql.ResultSet getTableTypes()
         {
-            m_tracer.println(new StringBuffer().append(_inner).append(".getTableTypes (").append(")").ToString());
+            m_tracer.println(new StringBuffer().append(this._inner).append(".getTableTypes (").append(")").ToString());
             java.sql.ResultSet result;
             try
             {

@@ -62,7 +62,7 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// The empty argument list is still written as " (" and ")" to keep every call line in
 			// the same shape.
-			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".afterLast (").append(")").toString());
+			this.m_tracer.println(new java.lang.StringBuffer().append(this._inner).append(".afterLast (").append(")").toString());
 			try
 			{
 				this._inner.afterLast();
@@ -91,7 +91,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual void beforeFirst()
 		{
-			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".beforeFirst (").append(")").toString());
+			this.m_tracer.println(new java.lang.StringBuffer().append(this._inner).append(".beforeFirst (").append(")").toString());
 			try
 			{
 				this._inner.beforeFirst();
@@ -124,7 +124,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual void cancelRowUpdates()
 		{
-			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".cancelRowUpdates (").append(")").toString());
+			this.m_tracer.println(new java.lang.StringBuffer().append(this._inner).append(".cancelRowUpdates (").append(")").toString());
 			try
 			{
 				this._inner.cancelRowUpdates();
@@ -153,7 +153,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual void deleteRow()
 		{
-			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".deleteRow (").append(")").toString());
+			this.m_tracer.println(new java.lang.StringBuffer().append(this._inner).append(".deleteRow (").append(")").toString());
 			try
 			{
 				this._inner.deleteRow();
@@ -221,7 +221,7 @@ namespace dramevel.db.jdbc.trace.log
 		[LineNumberTable(new byte[]{169, 11, 159, 21, 108, byte.MaxValue, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		public virtual bool first()
 		{
-			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".first (").append(")").toString());
+			this.m_tracer.println(new java.lang.StringBuffer().append(this._inner).append(".first (").append(")").toString());
 			try
 			{
 				bool result = this._inner.first();
@@ -252,7 +252,7 @@ namespace dramevel.db.jdbc.trace.log
 		[LineNumberTable(new byte[]{169, 38, 159, 21, 108, byte.MaxValue, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		public virtual int getConcurrency()
 		{
-			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getConcurrency (").append(")").toString());
+			this.m_tracer.println(new java.lang.StringBuffer().append(this._inner).append(".getConcurrency (").append(")").toString());
 			try
 			{
 				int result = this._inner.getConcurrency();
@@ -286,7 +286,7 @@ namespace dramevel.db.jdbc.trace.log
 		[LineNumberTable(new byte[]{169, 65, 159, 21, 108, byte.MaxValue, 58, 80, 229, 50, 98, 112, 109, 136, 98, 112, 109, 136, 98, 112, 109, 136})]
 		public virtual string getCursorName()
 		{
-			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getCursorName (").append(")").toString());
+			this.m_tracer.println(new java.lang.StringBuffer().append(this._inner).append(".getCursorName (").append(")").toString());
 			try
 			{
 				// Only the inner result set is queried; the wrapper keeps no cursor state of its
@@ -323,7 +323,7 @@ namespace dramevel.db.jdbc.trace.log
 		[Throws(new string[]{"java.sql.SQLException"})]
 		public virtual int getHoldability()
 		{
-			this.m_tracer.println(new java.lang.StringBuffer().append(_inner).append(".getHoldability (").append(")").toString());
+			this.m_tracer.println(new java.lang.StringBuffer().append(this._inner).append(".getHoldability (").append(")").toString());
 			try
 			{
 				int result = this._inner.getHoldability();

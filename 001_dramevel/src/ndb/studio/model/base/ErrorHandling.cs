@@ -63,12 +63,12 @@ namespace dramevel.ndb.studio.model.@base
     [MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(new byte[6]
     {
-       160,
-       92,
-       106,
-       103,
-       104,
-       104
+      160,
+      92,
+      106,
+      103,
+      104,
+      104
     })]
     private ErrorHandling(string enumName, int ordinal, int value, string name, string literal)
       : base(enumName, ordinal)
@@ -92,27 +92,27 @@ namespace dramevel.ndb.studio.model.@base
 
     [LineNumberTable(new byte[21]
     {
-       159,
-       178,
-       230,
-       72,
-       245,
-       74,
-       251,
-       74,
-       255,
-       31,
-       118,
-       104,
-       104,
-       104,
-       230,
-       60,
-       229,
-       77,
-       244,
-       159,
-       161
+      159,
+      178,
+      230,
+      72,
+      245,
+      74,
+      251,
+      74,
+      255,
+      31,
+      118,
+      104,
+      104,
+      104,
+      230,
+      60,
+      229,
+      77,
+      244,
+      159,
+      161
     })]
     static ErrorHandling()
     {
@@ -135,21 +135,21 @@ namespace dramevel.ndb.studio.model.@base
       };
       // Arrays.asList wraps VALUES_ARRAY without copying, then unmodifiableList blocks writes
       // through the list.
-      ErrorHandling.VALUES = Collections.unmodifiableList(Arrays.asList(VALUES_ARRAY));
+      ErrorHandling.VALUES = Collections.unmodifiableList(Arrays.asList(ErrorHandling.VALUES_ARRAY));
     }
 
     // Finds the constant whose literal equals the argument exactly, case included; returns null
     // for an unknown or null literal instead of throwing.
     [LineNumberTable(new byte[8]
     {
-       89,
-       100,
-       104,
-       110,
-       226,
-       61,
-       237,
-       70
+      89,
+      100,
+      104,
+      110,
+      226,
+      61,
+      237,
+      70
     })]
     [MethodImpl(MethodImplOptions.NoInlining)]
     public static ErrorHandling @get(string literal)
@@ -172,14 +172,14 @@ namespace dramevel.ndb.studio.model.@base
     [MethodImpl(MethodImplOptions.NoInlining)]
     [LineNumberTable(new byte[8]
     {
-       105,
-       100,
-       104,
-       110,
-       226,
-       61,
-       237,
-       70
+      105,
+      100,
+      104,
+      110,
+      226,
+      61,
+      237,
+      70
     })]
     public static ErrorHandling getByName(string name)
     {
@@ -226,7 +226,7 @@ namespace dramevel.ndb.studio.model.@base
     public static ErrorHandling[] values()
     {
       ErrorHandling[] copy = new ErrorHandling[ErrorHandling.enumValues.Length];
-      ByteCodeHelper.arraycopy_fast(enumValues, 0, copy, 0, copy.Length);
+      ByteCodeHelper.arraycopy_fast(ErrorHandling.enumValues, 0, copy, 0, copy.Length);
       return copy;
     }
 

@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.model.data
 			// This reads the field, not getNameQualifier, so an authoring schema never appears
 			// here. Example: nameQualifier "pkg" and name "V" give "pkg/V". A null qualifier
 			// prints as "null/V".
-			StringBuilder stringBuilder = new StringBuilder(java.lang.String.valueOf(nameQualifier));
+			StringBuilder stringBuilder = new StringBuilder(java.lang.String.valueOf(this.nameQualifier));
 			char c = '/';
 			string name = this.name;
 			return stringBuilder.append(c).append(name).toString();

@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.sdk.@base
 
 				if (statusMessage.hasChildren())
 					((global::java.util.List)result).addAll(getStatusMessage(clazz,
-                            statusMessage));
+							statusMessage));
 				else if (clazz.isInstance(statusMessage))
 					((global::java.util.List)result).add(statusMessage);
 			}
@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.sdk.@base
 			// deeper.
 			if (!global::java.lang.String.instancehelper_isEmpty(statusMessage.getMessage())) {
 				this.messages.append(new global::java.lang.StringBuilder (global::java.lang.String.valueOf (
-                     statusMessage.getStatus().name())).append (": ").toString());
+					statusMessage.getStatus().name())).append (": ").toString());
 				this.messages.append(statusMessage.getMessage());
 				this.messages.append("\n");
 			}

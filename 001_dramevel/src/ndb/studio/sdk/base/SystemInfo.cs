@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.sdk.@base
 			public virtual ISystemInfo getSystemInfoByName(string name)
 			{
 				// Returns null when no system has this full name.
-				return (ISystemInfo)systemsByName.get(name);
+				return (ISystemInfo)SystemInfo.Registry.systemsByName.get(name);
 			}
 		}
 	}

@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.sdk.@base
 				return false;
 			if (uri.getScheme() != null)
 			{
-				if (String.instancehelper_equals(uri.getScheme(), NEWDB_SCHEME_FRAGMENT))
+				if (String.instancehelper_equals(uri.getScheme(), URIToolKit.NEWDB_SCHEME_FRAGMENT))
 				{
 					scheme = 1;
 				}

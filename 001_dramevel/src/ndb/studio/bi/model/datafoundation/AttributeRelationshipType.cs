@@ -47,7 +47,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 			AttributeRelationshipType.enumConstants = new AttributeRelationshipType[] { AttributeRelationshipType.SYSTEM, AttributeRelationshipType.MANUAL };
 			AttributeRelationshipType.VALUES_ARRAY = new AttributeRelationshipType[] { AttributeRelationshipType.SYSTEM, AttributeRelationshipType.MANUAL };
 			// VALUES is an unmodifiable view; callers cannot add or remove constants through it.
-			AttributeRelationshipType.VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList(VALUES_ARRAY));
+			AttributeRelationshipType.VALUES = java.util.Collections.unmodifiableList(java.util.Arrays.asList(AttributeRelationshipType.VALUES_ARRAY));
 		}
 
 		// The literal returned here is what get(string) matches against.

@@ -175,14 +175,14 @@ namespace dramevel.ndb.studio.bi.model.impl {
                     } else {
                         // A null operand type is handled like an attribute, so unresolved columns
                         // also force calc-view deployment.
-                        if ((operand.getOperandType() == null) || (operand.getOperandType() == datafoundation.OperandType.ATTRIBUTE) || (operand.getOperandType() == datafoundation.OperandType.CALCULATED_ATTRIBUTE)) {
+                        if ((operand.getOperandType() == null) || (operand.getOperandType() == global::dramevel.ndb.studio.bi.model.datafoundation.OperandType.ATTRIBUTE) || (operand.getOperandType() == global::dramevel.ndb.studio.bi.model.datafoundation.OperandType.CALCULATED_ATTRIBUTE)) {
                             calcDetail.setDeployedInCalcView(true);
                             calcDetail.setHasAttributeAsOperand(true);
                         } else {
                             global::org.eclipse.emf.ecore.EObject temp = this.measureGroup.eContainer();
                             // Restricted measures force calc-view deployment only when the group
                             // sits directly in a Cube whose deployment type is JOIN_VIEW.
-                            if ((operand.getOperandType() == datafoundation.OperandType.RESTRICTED_MEASURE) && (temp is global::dramevel.ndb.studio.bi.model.cube.Cube) && (((global::dramevel.ndb.studio.bi.model.cube.Cube)(temp)).getDeploymentType() == datafoundation.DeploymentType.JOIN_VIEW)) {
+                            if ((operand.getOperandType() == global::dramevel.ndb.studio.bi.model.datafoundation.OperandType.RESTRICTED_MEASURE) && (temp is global::dramevel.ndb.studio.bi.model.cube.Cube) && (((global::dramevel.ndb.studio.bi.model.cube.Cube)(temp)).getDeploymentType() == global::dramevel.ndb.studio.bi.model.datafoundation.DeploymentType.JOIN_VIEW)) {
                                 calcDetail.setDeployedInCalcView(true);
                             }
                         }

@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.bi.model.search {
 			/// <!-- end-user-doc -->
 			/// @generated
 			/// </summary>
-			public static readonly global::dramevel.ndb.studio.bi.model.search.SearchFactory eINSTANCE = SearchFactory.eINSTANCE;
+			public static readonly global::dramevel.ndb.studio.bi.model.search.SearchFactory eINSTANCE = global::dramevel.ndb.studio.bi.model.search.SearchFactory.eINSTANCE;
 		} // end of nested type '__Fields'
 	} // end of type 'SearchFactory'
 } // end of namespace

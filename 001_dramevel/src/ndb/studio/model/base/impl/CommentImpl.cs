@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// above.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, oldContent, content));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, oldContent, this.content));
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.user = newUser;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 1, oldUser, user));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 1, oldUser, this.user));
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.timestamp = newTimestamp;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, oldTimestamp, timestamp));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, oldTimestamp, this.timestamp));
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				else
 				{
-					newValue = !java.lang.String.instancehelper_equals(CommentImpl.CONTENT_EDEFAULT, content);
+					newValue = !java.lang.String.instancehelper_equals(CommentImpl.CONTENT_EDEFAULT, this.content);
 				}
 				return newValue;
 			}
@@ -259,7 +259,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				else
 				{
-					newValue = !java.lang.String.instancehelper_equals(CommentImpl.USER_EDEFAULT, user);
+					newValue = !java.lang.String.instancehelper_equals(CommentImpl.USER_EDEFAULT, this.user);
 				}
 				return newValue;
 			}
@@ -273,7 +273,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				else
 				{
-					newValue = !java.lang.String.instancehelper_equals(CommentImpl.TIMESTAMP_EDEFAULT, timestamp);
+					newValue = !java.lang.String.instancehelper_equals(CommentImpl.TIMESTAMP_EDEFAULT, this.timestamp);
 				}
 				return newValue;
 			}

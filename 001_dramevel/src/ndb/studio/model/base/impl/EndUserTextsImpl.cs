@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			if (this.eNotificationRequired())
 			{
 				// Event type 1 is a SET; the third argument is the feature ID, here 0 for label.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, oldLabel, label));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, oldLabel, this.label));
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.quickInfo = newQuickInfo;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, oldQuickInfo, quickInfo));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, oldQuickInfo, this.quickInfo));
 			}
 		}
 
@@ -329,8 +329,8 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// be a Collection of comments. Clearing detaches the old comments from this container.
 			case BasePackage.END_USER_TEXTS__COMMENTS:
 			{
-                        this.getComments().clear();
-                        this.getComments().addAll((java.util.Collection)newValue);
+				this.getComments().clear();
+				this.getComments().addAll((java.util.Collection)newValue);
 				return;
 			}
 			}
@@ -382,7 +382,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 
 			case BasePackage.END_USER_TEXTS__COMMENTS:
 			{
-                        this.getComments().clear();
+				this.getComments().clear();
 				return;
 			}
 			}
@@ -411,7 +411,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				else
 				{
-					newValue = !java.lang.String.instancehelper_equals(EndUserTextsImpl.LABEL_EDEFAULT, label);
+					newValue = !java.lang.String.instancehelper_equals(EndUserTextsImpl.LABEL_EDEFAULT, this.label);
 				}
 				return newValue;
 			}
@@ -430,7 +430,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				else
 				{
-					newValue = !java.lang.String.instancehelper_equals(EndUserTextsImpl.QUICK_INFO_EDEFAULT, quickInfo);
+					newValue = !java.lang.String.instancehelper_equals(EndUserTextsImpl.QUICK_INFO_EDEFAULT, this.quickInfo);
 				}
 				return newValue;
 			}
@@ -448,7 +448,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			case BasePackage.END_USER_TEXTS__COMMENTS:
 			{
 				// A list that was never created and an empty list both count as unset.
-				return this.comments != null && !comments.isEmpty();
+				return this.comments != null && !this.comments.isEmpty();
 			}
 			}
 			return base.eIsSet(featureID);

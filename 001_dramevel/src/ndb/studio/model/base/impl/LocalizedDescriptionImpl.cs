@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// the new one otherwise.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, oldDescription, description));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, oldDescription, this.description));
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// Feature 1 notification for the language.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 1, oldLanguage, language));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 1, oldLanguage, this.language));
 			}
 		}
 
@@ -194,7 +194,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				else
 				{
-					newValue = !java.lang.String.instancehelper_equals(LocalizedDescriptionImpl.DESCRIPTION_EDEFAULT, description);
+					newValue = !java.lang.String.instancehelper_equals(LocalizedDescriptionImpl.DESCRIPTION_EDEFAULT, this.description);
 				}
 				return newValue;
 			}
@@ -208,7 +208,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				}
 				else
 				{
-					newValue = !java.lang.String.instancehelper_equals(LocalizedDescriptionImpl.LANGUAGE_EDEFAULT, language);
+					newValue = !java.lang.String.instancehelper_equals(LocalizedDescriptionImpl.LANGUAGE_EDEFAULT, this.language);
 				}
 				return newValue;
 			}

@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.repository.model.resource
 			VALUES_ARRAY = new global::dramevel.ndb.studio.repository.model.resource.AnnotationConstants[]{dramevel.ndb.studio.repository.model.resource.AnnotationConstants.SOURCE_NDB_MODEL, dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_RELEASE, dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_VERSION, dramevel.ndb.studio.repository.model.resource.AnnotationConstants.SOURCE_GEN_MODEL, dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_DOCUMENTATION};
 			// VALUES is a read-only list view over VALUES_ARRAY, so callers cannot add or remove
 			// entries through it.
-			VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
+			VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(global::dramevel.ndb.studio.repository.model.resource.AnnotationConstants.VALUES_ARRAY));
 		}
 		#endregion
 		#region Fields

@@ -85,35 +85,35 @@ namespace dramevel.ndb.studio.sdk.@base.json
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 20, 109 })]
 		public virtual void put(string name,int value)
 		{
-			this.put(name, global::java.lang.Integer.valueOf(value));
+			this.put(name,global::java.lang.Integer.valueOf(value));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 24, 109 })]
 		public virtual void put(string name,long value)
 		{
-			this.put(name, global::java.lang.Long.valueOf(value));
+			this.put(name,global::java.lang.Long.valueOf(value));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 28, 110 })]
 		public virtual void put(string name,float value)
 		{
-			this.put(name, global::java.lang.Float.valueOf(value));
+			this.put(name,global::java.lang.Float.valueOf(value));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 32, 110 })]
 		public virtual void put(string name,double value)
 		{
-			this.put(name, global::java.lang.Double.valueOf(value));
+			this.put(name,global::java.lang.Double.valueOf(value));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 121, 131, 109 })]
 		public virtual void put(string name,bool value)
 		{
-			this.put(name, global::java.lang.Boolean.valueOf(value));
+			this.put(name,global::java.lang.Boolean.valueOf(value));
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -16,7 +16,7 @@ namespace dramevel.ndb.studio.sdk.@base.log
         private FileHandler fileHandler;
         private Logger fLogger;
 
-        [LineNumberTable(new byte[] {159, 173, 232, 60, 235, 69, 125, 113, 107, 102, 108, 108 })]
+        [LineNumberTable(new byte[] {159, 173, 232, 60, 235, 69, 125, 113, 107, 102, 108, 108})]
         [Throws(new String[] {"java.lang.Exception"})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public SDKLogger()

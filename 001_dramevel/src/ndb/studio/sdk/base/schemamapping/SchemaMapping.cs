@@ -513,16 +513,16 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping
 						result = global::System.Convert.ToInt32(this.insertSchemaMapping(mapping));
 					} catch (global::System.Exception ex) when (global::ikvm.runtime.Util.mapException(ex) is global::java.lang.Exception) {
 						string msg = org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.sdk.@base.i18n.Messages.Error_Insert_SchemaMapping_XMSG, new string[] {
-                            mapping.getAuthoringSchema()
-                        });
+							mapping.getAuthoringSchema()
+						});
 						// The first failure aborts the loop, and rows written before it are not
 						// undone here.
 						throw new global::java.lang.Exception(msg);
 					}
 					if (result == 0) {
 						string msg = org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.sdk.@base.i18n.Messages.Error_Insert_SchemaMapping_XMSG, new string[] {
-                            mapping.getAuthoringSchema()
-                        });
+							mapping.getAuthoringSchema()
+						});
 						throw new global::java.lang.Exception(msg);
 					}
 				}
@@ -531,14 +531,14 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping
 						result = global::System.Convert.ToInt32(this.deleteSchemaMapping(mapping));
 					} catch (global::System.Exception ex) when (global::ikvm.runtime.Util.mapException(ex) is global::java.lang.Exception) {
 						string msg = org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.sdk.@base.i18n.Messages.Error_Delete_SchemaMapping_XMSG, new string[] {
-                            mapping.getAuthoringSchema()
-                        });
+							mapping.getAuthoringSchema()
+						});
 						throw new global::java.lang.Exception(msg);
 					}
 					if (result == 0) {
 						string msg = org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.sdk.@base.i18n.Messages.Error_Delete_SchemaMapping_XMSG, new string[] {
-                            mapping.getAuthoringSchema()
-                        });
+							mapping.getAuthoringSchema()
+						});
 						throw new global::java.lang.Exception(msg);
 					}
 				}
@@ -549,14 +549,14 @@ namespace dramevel.ndb.studio.sdk.@base.schemamapping
 						// The error names the authoring schema from before the edit, which may be
 						// null when it was never changed.
 						string msg = org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.sdk.@base.i18n.Messages.Error_Update_SchemaMapping_XMSG, new string[] {
-                            mapping.getOriginalAuthoringSchema()
-                        });
+							mapping.getOriginalAuthoringSchema()
+						});
 						throw new global::java.lang.Exception(msg);
 					}
 					if (result == 0) {
 						string msg = org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.sdk.@base.i18n.Messages.Error_Update_SchemaMapping_XMSG, new string[] {
-                            mapping.getOriginalAuthoringSchema()
-                        });
+							mapping.getOriginalAuthoringSchema()
+						});
 						throw new global::java.lang.Exception(msg);
 					}
 				}

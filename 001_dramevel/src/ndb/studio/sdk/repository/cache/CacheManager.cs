@@ -331,7 +331,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 				try
 				{
 					dramevel.ndb.studio.sdk.repository.model.IRootFolder sharedCacheRootFolder = getSharedCacheRootFolder(repoFolder.getRepository());
-                    sharedCacheRootFolder.refresh(cascaded);
+					sharedCacheRootFolder.refresh(cascaded);
 				}
 				catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 				{
@@ -343,7 +343,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 				try
 				{
 					dramevel.ndb.studio.sdk.repository.model.IRepositoryPackage sharedCacheRepositoryPackage = getSharedCacheRepositoryPackage(repoFolder.getRepository(), repoFolder.getName());
-                    sharedCacheRepositoryPackage.refresh(cascaded);
+					sharedCacheRepositoryPackage.refresh(cascaded);
 				}
 				catch (dramevel.ndb.studio.sdk.repository.exception.ObjectNotFoundInCacheException)
 				{
@@ -530,7 +530,7 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			// used without disturbing the iterator.
 			if (found)
 			{
-                cachedPackage.getChildFiles().remove(cachedFile);
+				cachedPackage.getChildFiles().remove(cachedFile);
 			}
 		}
 

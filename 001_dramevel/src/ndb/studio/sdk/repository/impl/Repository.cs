@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
                 IRootFolder iRootFolder = (IRootFolder)parentFolder;
                 // The children are copied into a snapshot, so the loop below reads a stable list
                 // while other calls may add children to the parent.
-                copyOnWriteArrayList = new CopyOnWriteArrayList(iRootFolder.getChildPackages());
+                copyOnWriteArrayList = new CopyOnWriteArrayList( iRootFolder.getChildPackages() );
             }
             else if ( parentFolder is IRepositoryPackage )
             {
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
             // throws a miss.
             try
             {
-                fromCacheManager = CacheManager.getCacheManager().getSharedCacheRepositoryPackage(this, packageName );
+                fromCacheManager = CacheManager.getCacheManager().getSharedCacheRepositoryPackage( this, packageName );
                 cacheIsUsed = Boolean.valueOf( true );
             }
             catch ( ObjectNotFoundInCacheException )
@@ -226,7 +226,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
                     IRepositoryFile iRepositoryFile = (IRepositoryFile)iterator.next();
                     // Name and package are compared ignoring case, but the resource type must be
                     // the same instance.
-                    if ( String.instancehelper_equalsIgnoreCase( iRepositoryFile.getName(), objectName ) && String.instancehelper_equalsIgnoreCase( iRepositoryFile.getParent().getName(), packageName ) && iRepositoryFile.getType() == resourceType)
+                    if ( String.instancehelper_equalsIgnoreCase( iRepositoryFile.getName(), objectName ) && String.instancehelper_equalsIgnoreCase( iRepositoryFile.getParent().getName(), packageName ) && iRepositoryFile.getType() == resourceType )
                     {
                         file = iRepositoryFile;
                         break;
@@ -311,7 +311,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
             while ( iterator.hasNext() )
             {
                 IRepositoryFolder iRepositoryFolder = (IRepositoryFolder)iterator.next();
-                if ( iRepositoryFolder is IObjectTypeFolder && ((IObjectTypeFolder)iRepositoryFolder).getResourceType() == resourceType)
+                if ( iRepositoryFolder is IObjectTypeFolder && ( ( IObjectTypeFolder )iRepositoryFolder ).getResourceType() == resourceType )
                 {
                     type = ( IObjectTypeFolder )iRepositoryFolder;
                     break;

@@ -343,7 +343,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol {
 			};
 			// This must run after VALUES_ARRAY is filled. Arrays.asList wraps that array without
 			// copying it, so the list sees exactly its order.
-			dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
+			dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.VALUES_ARRAY));
 		}
 		
 		// Matches the display literal, for example "CREATE USER" with a space, not the name

@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.VALUES_ARRAY = new global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles[]{global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.MODELING, global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.MONITORING, global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.SUPPORT, global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.CONTENT_ADMIN, global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.PUBLIC};
 			// Arrays.asList wraps VALUES_ARRAY without copying it, and unmodifiableList then
 			// blocks writes through VALUES.
-			global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
+			global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.VALUES_ARRAY));
 		}
 		
 		

@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			// Both arrays must follow ordinal order, 0 to 3.
 			global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.ENUM_VALUES = new global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers[]{global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.SYSTEM, global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.SYS, global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers._SYS_STATISTICS, global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers._SYS_REPO};
 			global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.VALUES_ARRAY = new global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers[]{global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.SYSTEM, global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.SYS, global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers._SYS_STATISTICS, global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers._SYS_REPO};
-			global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
+			global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.VALUES_ARRAY));
 		}
 		
 		

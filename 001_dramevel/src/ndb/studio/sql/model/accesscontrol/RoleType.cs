@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.GLOBAL = new global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType("GLOBAL", 1, 1, "GLOBAL", "GLOBAL");
 			global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.ENUM_VALUES = new global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType[]{global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.INTERNAL, global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.GLOBAL};
 			global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.VALUES_ARRAY = new global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType[]{global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.INTERNAL, global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.GLOBAL};
-			global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
+			global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.VALUES_ARRAY));
 		}
 		
 		

@@ -204,7 +204,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 						descriptions.setDefaultDescription(resultSet.getString(9));
 						column.setDescriptions(descriptions);
 						column.setDefaultValue(resultSet.getString(10));
-                        table.getColumns().add(column);
+						table.getColumns().add(column);
 						int keyPosition = resultSet.getInt(11);
 						string isPrimaryKey = resultSet.getString(12);
 						int primaryKeyFlag = 0;
@@ -223,7 +223,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 								if (primaryKey == null)
 								{
 									primaryKey = global::dramevel.ndb.studio.sql.model.constraints.impl.ConstraintsFactoryImpl.init().createPrimaryKey();
-                                    table.getConstraints().add(primaryKey);
+									table.getConstraints().add(primaryKey);
 								}
 							}
 							// This map is only used as a "first key column seen" marker for the
@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 							// the current list, or appended when the position lies beyond it. For
 							// example, with two columns already present, position 3 is appended
 							// and position 1 is inserted at index 0.
-							if (keyPosition > primaryKey.getConstraintColumns().size())
+							if (keyPosition > (primaryKey.getConstraintColumns()).size())
 							{
 								primaryKey.addColumn(column);
 							}
@@ -271,7 +271,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 					for (int j = 0; j < source.getColumns().size(); j++)
 					{
 						global::dramevel.ndb.studio.sql.model.tables.Column copiedColumn = global::dramevel.ndb.studio.sql.model.tables.TablesFactory.eINSTANCE.createColumn();
-						global::dramevel.ndb.studio.sql.model.tables.Column sourceColumn = (global::dramevel.ndb.studio.sql.model.tables.Column)source.getColumns().@get(j);
+						global::dramevel.ndb.studio.sql.model.tables.Column sourceColumn = (global::dramevel.ndb.studio.sql.model.tables.Column) source.getColumns().@get(j);
 						copiedColumn.setColumnBasedObject((global::dramevel.ndb.studio.sql.model.tables.ColumnBasedObject) sameTables.@get(index));
 						copiedColumn.setName(sourceColumn.getName());
 						copiedColumn.setPosition(sourceColumn.getPosition());
@@ -290,7 +290,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 						descriptions.setDefaultDescription(sourceColumn.getDescriptions().getDefaultDescription());
 						copiedColumn.setDescriptions(descriptions);
 						copiedColumn.setDefaultValue(sourceColumn.getDefaultValue());
-                        target.getColumns().add(j, copiedColumn);
+						target.getColumns().add(j, copiedColumn);
 						global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey sourcePrimaryKey = source.getPrimaryKey();
 						if (sourcePrimaryKey != null)
 						{
@@ -299,7 +299,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 							// source column order, not in key position order.
 							for (int k = 0; k < sourcePrimaryKey.getConstraintColumns().size(); k++)
 							{
-								if (global::java.lang.Object.instancehelper_equals(((global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn)sourcePrimaryKey.getConstraintColumns().@get(k)).getColumn(), sourceColumn))
+								if (global::java.lang.Object.instancehelper_equals(((global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn) sourcePrimaryKey.getConstraintColumns().@get(k)).getColumn(), sourceColumn))
 								{
 									if (copiedPrimaryKey == null)
 									{
@@ -315,7 +315,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 					// it.
 					if (copiedPrimaryKey != null)
 					{
-                        target.getConstraints().add(copiedPrimaryKey);
+						target.getConstraints().add(copiedPrimaryKey);
 					}
 				}
 			}
@@ -448,7 +448,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 						descriptions.setDefaultDescription(resultSet.getString(9));
 						column.setDescriptions(descriptions);
 						column.setDefaultValue(resultSet.getString(10));
-                        view.getColumns().add(column);
+						view.getColumns().add(column);
 					}
 					previousSchema = schemaName;
 					previousView = viewName;

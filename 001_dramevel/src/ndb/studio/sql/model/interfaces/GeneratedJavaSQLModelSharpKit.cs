@@ -75,12 +75,12 @@ namespace dramevel.ndb.studio.sql.model.interfaces
 
         public override string toString()
         {
-            return literal;
+            return this.literal;
         }
 
         public string getName()
         {
-            return name;
+            return this.name;
         }
 
         [IKVM.Attributes.LineNumberTable( new byte[] {
@@ -175,12 +175,12 @@ namespace dramevel.ndb.studio.sql.model.interfaces
 
         public int getValue()
         {
-            return value;
+            return this.value;
         }
 
         public string getLiteral()
         {
-            return literal;
+            return this.literal;
         }
 
         [IKVM.Attributes.LineNumberTable((ushort)1)]
@@ -188,7 +188,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces
         {
             // Returns a fresh copy, so callers cannot reorder or overwrite the shared array.
             dramevel.ndb.studio.sql.model.interfaces.DeployResultCode[] copy = new dramevel.ndb.studio.sql.model.interfaces.DeployResultCode[dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.ALL_VALUES.Length];
-            IKVM.Runtime.ByteCodeHelper.arraycopy_fast(ALL_VALUES, 0, copy, 0, copy.Length);
+            IKVM.Runtime.ByteCodeHelper.arraycopy_fast(dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.ALL_VALUES, 0, copy, 0, copy.Length);
             return copy;
         }
 
@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             // RESULT_CODE_EDEFAULT is assigned in the static constructor, which runs before any
             // instance is built, so a new result starts as NO_OP.
-            this.resultCode = RESULT_CODE_EDEFAULT;
+            this.resultCode = dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -273,7 +273,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 // other lists.
                 this.addedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, 3);
             }
-            return addedSQLObjects;
+            return this.addedSQLObjects;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -286,7 +286,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             {
                 this.changedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, 2);
             }
-            return changedSQLObjects;
+            return this.changedSQLObjects;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -299,7 +299,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             {
                 this.deletedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, 1);
             }
-            return deletedSQLObjects;
+            return this.deletedSQLObjects;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -312,7 +312,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             {
                 this.errorsOnSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.interfaces.DeployError>.Value, this, 4);
             }
-            return errorsOnSQLObjects;
+            return this.errorsOnSQLObjects;
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -320,7 +320,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             86, 103, 113, 104, 117})]
         public virtual void setResultCode(dramevel.ndb.studio.sql.model.interfaces.DeployResultCode newResultCode)
         {
-            dramevel.ndb.studio.sql.model.interfaces.DeployResultCode oldResultCode = resultCode;
+            dramevel.ndb.studio.sql.model.interfaces.DeployResultCode oldResultCode = this.resultCode;
             // Null is stored as the default NO_OP, so resultCode is never null and the identity
             // comparisons in merge and eIsSet stay valid.
             this.resultCode = newResultCode != null ? newResultCode : dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT;
@@ -328,13 +328,13 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // for the result code.
             if (this.eNotificationRequired())
             {
-                this.eNotify((org.eclipse.emf.common.notify.Notification)(object)new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldResultCode, resultCode));
+                this.eNotify((org.eclipse.emf.common.notify.Notification)(object)new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldResultCode, this.resultCode));
             }
         }
 
         public virtual dramevel.ndb.studio.sql.model.interfaces.DeployResultCode getResultCode()
         {
-            return resultCode;
+            return this.resultCode;
         }
 
         [IKVM.Attributes.LineNumberTable( new byte[] {
@@ -368,28 +368,28 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // SUCCESS or PARTIAL_SUCCESS. PARTIAL_SUCCESS matches no branch, so it never changes.
             // Merging SUCCESS, then FAILURE, then SUCCESS into a fresh result gives SUCCESS, then
             // PARTIAL_SUCCESS, then PARTIAL_SUCCESS.
-            if (this.getResultCode() == DeployResultCode.NO_OP)
+            if (this.getResultCode() == dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.NO_OP)
             {
                 this.setResultCode(newResult.getResultCode());
             }
             else
             {
-                if (this.getResultCode() == DeployResultCode.SUCCESS)
+                if (this.getResultCode() == dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.SUCCESS)
                 {
                     // An incoming NO_OP leaves SUCCESS unchanged, because a deployment that did
                     // nothing adds no failure.
-                    if (newResult.getResultCode() == DeployResultCode.FAILURE || newResult.getResultCode() == DeployResultCode.PARTIAL_SUCCESS)
+                    if (newResult.getResultCode() == dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE || newResult.getResultCode() == dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.PARTIAL_SUCCESS)
                     {
                         this.setResultCode(dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.PARTIAL_SUCCESS);
                     }
                 }
                 else
                 {
-                    if (this.getResultCode() == DeployResultCode.FAILURE)
+                    if (this.getResultCode() == dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE)
                     {
                         // An incoming NO_OP or FAILURE leaves FAILURE unchanged; only some success
                         // on the other side lifts it to PARTIAL_SUCCESS.
-                        if (newResult.getResultCode() == DeployResultCode.SUCCESS || newResult.getResultCode() == DeployResultCode.PARTIAL_SUCCESS)
+                        if (newResult.getResultCode() == dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.SUCCESS || newResult.getResultCode() == dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.PARTIAL_SUCCESS)
                         {
                             this.setResultCode(dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.PARTIAL_SUCCESS);
                         }
@@ -477,30 +477,30 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // be a collection; if it is null, addAll throws after the clear and leaves the list
             // empty.
             case 1:
-
-                    this.getDeletedSQLObjects().clear();
-                    this.getDeletedSQLObjects().addAll((java.util.Collection)newValue);
+                
+                this.getDeletedSQLObjects().clear();
+                this.getDeletedSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
             case 2:
-
-                    this.getChangedSQLObjects().clear();
-                    this.getChangedSQLObjects().addAll((java.util.Collection)newValue);
+                
+                this.getChangedSQLObjects().clear();
+                this.getChangedSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
             case 3:
-
-                    this.getAddedSQLObjects().clear();
-                    this.getAddedSQLObjects().addAll((java.util.Collection)newValue);
+                
+                this.getAddedSQLObjects().clear();
+                this.getAddedSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
             case 4:
-
-                    this.getErrorsOnSQLObjects().clear();
-                    this.getErrorsOnSQLObjects().addAll((java.util.Collection)newValue);
+                
+                this.getErrorsOnSQLObjects().clear();
+                this.getErrorsOnSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
@@ -530,26 +530,26 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 return;
             
             case 1:
-
-                    this.getDeletedSQLObjects().clear();
+                
+                this.getDeletedSQLObjects().clear();
                 
                 return;
             
             case 2:
-
-                    this.getChangedSQLObjects().clear();
+                
+                this.getChangedSQLObjects().clear();
                 
                 return;
             
             case 3:
-
-                    this.getAddedSQLObjects().clear();
+                
+                this.getAddedSQLObjects().clear();
                 
                 return;
             
             case 4:
-
-                    this.getErrorsOnSQLObjects().clear();
+                
+                this.getErrorsOnSQLObjects().clear();
                 
                 return;
             
@@ -574,7 +574,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 
                 // The code is compared by reference; this is valid because each code exists as a
                 // single instance.
-                if (resultCode != RESULT_CODE_EDEFAULT)
+                if (this.resultCode != dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT)
                 {
                     return true;
                 }
@@ -584,7 +584,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 
                 // An empty list counts as unset, just like a list that was never created, so
                 // eIsSet does not distinguish the two.
-                if (this.deletedSQLObjects != null && !deletedSQLObjects.isEmpty())
+                if (this.deletedSQLObjects != null && !this.deletedSQLObjects.isEmpty())
                 {
                     return true;
                 }
@@ -592,7 +592,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             
             case 2:
                 
-                if (this.changedSQLObjects != null && !changedSQLObjects.isEmpty())
+                if (this.changedSQLObjects != null && !this.changedSQLObjects.isEmpty())
                 {
                     return true;
                 }
@@ -600,7 +600,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             
             case 3:
                 
-                if (this.addedSQLObjects != null && !addedSQLObjects.isEmpty())
+                if (this.addedSQLObjects != null && !this.addedSQLObjects.isEmpty())
                 {
                     return true;
                 }
@@ -608,7 +608,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             
             case 4:
                 
-                if (this.errorsOnSQLObjects != null && !errorsOnSQLObjects.isEmpty())
+                if (this.errorsOnSQLObjects != null && !this.errorsOnSQLObjects.isEmpty())
                 {
                     return true;
                 }
@@ -635,7 +635,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
             result.append(" (resultCode: ");
             // This appends the code's literal, which comes from DeployResultCode.toString.
-            result.append(resultCode);
+            result.append(this.resultCode);
             result.append(')');
             return result.toString();
         }

@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.sql.model.tables {
                     global::dramevel.ndb.studio.sql.model.tables.CompressionType.RLE};
             // The public list wraps VALUES_ARRAY without copying, so it is read-only to callers
             // but reflects that array.
-            global::dramevel.ndb.studio.sql.model.tables.CompressionType.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
+            global::dramevel.ndb.studio.sql.model.tables.CompressionType.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(global::dramevel.ndb.studio.sql.model.tables.CompressionType.VALUES_ARRAY));
         }
 
         // Finds a constant by its label with an exact, case-sensitive match; returns null for an

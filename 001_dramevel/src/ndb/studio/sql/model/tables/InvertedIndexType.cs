@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.sql.model.tables {
                     global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType.FULL, 
                     global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType.SIGNATURE};
             // Read-only view over VALUES_ARRAY; callers cannot add or remove entries through it.
-            global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
+            global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType.VALUES_ARRAY));
         }
 
         // Exact, case-sensitive match on the label; null for an unknown label or null input.

@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.sql.model.tables {
                     global::dramevel.ndb.studio.sql.model.tables.SessionType.SIMPLE, 
                     global::dramevel.ndb.studio.sql.model.tables.SessionType.HISTORY};
             // Read-only wrapper over VALUES_ARRAY, shared by all callers.
-            global::dramevel.ndb.studio.sql.model.tables.SessionType.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
+            global::dramevel.ndb.studio.sql.model.tables.SessionType.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(global::dramevel.ndb.studio.sql.model.tables.SessionType.VALUES_ARRAY));
         }
 
         // Exact, case-sensitive label match; null when not found or when the label is null.

@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.sql.model.tables {
                     global::dramevel.ndb.studio.sql.model.tables.SynonymType.SEQUENCE_SYNONYM, 
                     global::dramevel.ndb.studio.sql.model.tables.SynonymType.PROCEDURE_SYNONYM};
             // Read-only view backed directly by VALUES_ARRAY.
-            global::dramevel.ndb.studio.sql.model.tables.SynonymType.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(VALUES_ARRAY));
+            global::dramevel.ndb.studio.sql.model.tables.SynonymType.VALUES = global::java.util.Collections.unmodifiableList(global::java.util.Arrays.asList(global::dramevel.ndb.studio.sql.model.tables.SynonymType.VALUES_ARRAY));
         }
 
         // Exact, case-sensitive label match, for example "VIEW_SYNONYM" gives VIEW_SYNONYM; null

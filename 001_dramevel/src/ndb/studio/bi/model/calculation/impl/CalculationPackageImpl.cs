@@ -788,27 +788,27 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl {
 			dramevel.ndb.studio.bi.model.variable.VariablePackage theVariablePackage = (dramevel.ndb.studio.bi.model.variable.VariablePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelVariable.ecore");
 			dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage theAccesscontrolPackage = (dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelAccessControl.ecore");
 
-            // Add supertypes to classes
-            aggregationViewEClass.getESuperTypes().add(getCalculationView());
-            attributeMappingEClass.getESuperTypes().add(getAbstractAttributeMapping());
-            calculatedViewAttributeEClass.getESuperTypes().add(getViewAttribute());
-            calculatedViewAttributeEClass.getESuperTypes().add(theDatafoundationPackage.getICalculated());
-            calculationScenarioEClass.getESuperTypes().add(theDatafoundationPackage.getInformationModel());
-            calculationScenarioEClass.getESuperTypes().add(theResourcePackage.getISchemaDependentContainer());
-            calculationViewEClass.getESuperTypes().add(getNode());
-            calculationViewEClass.getESuperTypes().add(theDatafoundationPackage.getIExpressionBased());
-            constantAttributeMappingEClass.getESuperTypes().add(getAbstractAttributeMapping());
-            dataSourceEClass.getESuperTypes().add(getNode());
-            joinViewEClass.getESuperTypes().add(getCalculationView());
-            lScriptViewEClass.getESuperTypes().add(getScriptView());
-            nodeEClass.getESuperTypes().add(theResourcePackage.getEcoreIDObjectWithDescription());
-            projectionViewEClass.getESuperTypes().add(getCalculationView());
-            scriptViewEClass.getESuperTypes().add(getCalculationView());
-            scriptViewEClass.getESuperTypes().add(theVariablePackage.getIMultiVariableEnabled());
-            sqlScriptViewEClass.getESuperTypes().add(getScriptView());
-            unionViewEClass.getESuperTypes().add(getCalculationView());
-            viewAttributeEClass.getESuperTypes().add(theBasePackage.getINamedObject());
-            viewAttributeEClass.getESuperTypes().add(theDatafoundationPackage.getIDatatyped());
+			// Add supertypes to classes
+			aggregationViewEClass.getESuperTypes().add(getCalculationView());
+			attributeMappingEClass.getESuperTypes().add(getAbstractAttributeMapping());
+			calculatedViewAttributeEClass.getESuperTypes().add(getViewAttribute());
+			calculatedViewAttributeEClass.getESuperTypes().add(theDatafoundationPackage.getICalculated());
+			calculationScenarioEClass.getESuperTypes().add(theDatafoundationPackage.getInformationModel());
+			calculationScenarioEClass.getESuperTypes().add(theResourcePackage.getISchemaDependentContainer());
+			calculationViewEClass.getESuperTypes().add(getNode());
+			calculationViewEClass.getESuperTypes().add(theDatafoundationPackage.getIExpressionBased());
+			constantAttributeMappingEClass.getESuperTypes().add(getAbstractAttributeMapping());
+			dataSourceEClass.getESuperTypes().add(getNode());
+			joinViewEClass.getESuperTypes().add(getCalculationView());
+			lScriptViewEClass.getESuperTypes().add(getScriptView());
+			nodeEClass.getESuperTypes().add(theResourcePackage.getEcoreIDObjectWithDescription());
+			projectionViewEClass.getESuperTypes().add(getCalculationView());
+			scriptViewEClass.getESuperTypes().add(getCalculationView());
+			scriptViewEClass.getESuperTypes().add(theVariablePackage.getIMultiVariableEnabled());
+			sqlScriptViewEClass.getESuperTypes().add(getScriptView());
+			unionViewEClass.getESuperTypes().add(getCalculationView());
+			viewAttributeEClass.getESuperTypes().add(theBasePackage.getINamedObject());
+			viewAttributeEClass.getESuperTypes().add(theDatafoundationPackage.getIDatatyped());
 
 			// Initialize classes and features
 			initEClass(abstractAttributeMappingEClass, ClassLiteral<AbstractAttributeMapping>.Value, "AbstractAttributeMapping", true, false, true);

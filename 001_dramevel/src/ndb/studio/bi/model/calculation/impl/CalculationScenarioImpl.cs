@@ -150,57 +150,57 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
         public virtual DataSources getDataSources()
         {
-            return dataSources;
+            return this.dataSources;
         }
 
 		public virtual CalculationViews getCalculationViews()
 		{
-			return calculationViews;
+			return this.calculationViews;
 		}
 
 		public virtual ndb.studio.bi.model.cube.MeasureGroup getLogicalModel()
 		{
-			return logicalModel;
+			return this.logicalModel;
 		}
 
 		public virtual global::dramevel.ndb.studio.bi.model.datafoundation.Layout getLayout()
 		{
-			return layout;
+			return this.layout;
 		}
 
 		public virtual global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType getCalculationScenarioType()
 		{
-			return calculationScenarioType;
+			return this.calculationScenarioType;
 		}
 
 		public virtual string getCountStarAttributeName()
 		{
-			return countStarAttributeName;
+			return this.countStarAttributeName;
 		}
 
 		public virtual bool isEnforceSqlExecution()
 		{
-			return enforceSqlExecution;
+			return this.enforceSqlExecution;
 		}
 
 		public virtual global::dramevel.ndb.studio.model.@base.ExecutionSemantic getExecutionSemantic()
 		{
-			return executionSemantic;
+			return this.executionSemantic;
 		}
 
 		public virtual global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType getOutputViewType()
 		{
-			return outputViewType;
+			return this.outputViewType;
 		}
 
 		public virtual bool isRunWithInvokerPrivileges()
 		{
-			return runWithInvokerPrivileges;
+			return this.runWithInvokerPrivileges;
 		}
 
 		public virtual bool isScriptParametersCaseSensitive()
 		{
-			return scriptParametersCaseSensitive;
+			return this.scriptParametersCaseSensitive;
 		}
 
         /// <summary>
@@ -212,7 +212,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
         {
             // Reference comparison, so assigning the same object again skips the inverse calls and
             // only sends a touch notification whose old and new values are equal.
-            if (newDataSources != dataSources)
+            if (newDataSources != this.dataSources)
             {
                 global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 // The old child's inverse remove is called with a negative feature id, which in
@@ -236,7 +236,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
 		public virtual void setCalculationViews(CalculationViews newCalculationViews)
 		{
-			if (newCalculationViews != calculationViews)
+			if (newCalculationViews != this.calculationViews)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.calculationViews != null)
@@ -255,7 +255,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
 		public virtual void setLogicalModel(ndb.studio.bi.model.cube.MeasureGroup newLogicalModel)
 		{
-			if (newLogicalModel != logicalModel)
+			if (newLogicalModel != this.logicalModel)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.logicalModel != null)
@@ -274,7 +274,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
 		public virtual void setLayout(global::dramevel.ndb.studio.bi.model.datafoundation.Layout newLayout)
 		{
-			if (newLayout != layout)
+			if (newLayout != this.layout)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.layout != null)
@@ -434,32 +434,32 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
         public virtual bool isSetCalculationScenarioType()
         {
-            return calculationScenarioTypeESet;
+            return this.calculationScenarioTypeESet;
         }
 
         public virtual bool isSetEnforceSqlExecution()
         {
-            return enforceSqlExecutionESet;
+            return this.enforceSqlExecutionESet;
         }
 
         public virtual bool isSetExecutionSemantic()
         {
-            return executionSemanticESet;
+            return this.executionSemanticESet;
         }
 
         public virtual bool isSetOutputViewType()
         {
-            return outputViewTypeESet;
+            return this.outputViewTypeESet;
         }
 
         public virtual bool isSetRunWithInvokerPrivileges()
         {
-            return runWithInvokerPrivilegesESet;
+            return this.runWithInvokerPrivilegesESet;
         }
 
         public virtual bool isSetScriptParametersCaseSensitive()
         {
-            return scriptParametersCaseSensitiveESet;
+            return this.scriptParametersCaseSensitiveESet;
         }
 
         /// <summary>
@@ -672,7 +672,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
             result.append(" (calculationScenarioType: ");
             if (this.calculationScenarioTypeESet)
-                result.append(calculationScenarioType);
+                result.append(this.calculationScenarioType);
             else
                 result.append("<unset>");
             result.append(", countStarAttributeName: ");
@@ -684,12 +684,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
                 result.append("<unset>");
             result.append(", executionSemantic: ");
             if (this.executionSemanticESet)
-                result.append(executionSemantic);
+                result.append(this.executionSemantic);
             else
                 result.append("<unset>");
             result.append(", outputViewType: ");
             if (this.outputViewTypeESet)
-                result.append(outputViewType);
+                result.append(this.outputViewType);
             else
                 result.append("<unset>");
             result.append(", runWithInvokerPrivileges: ");
@@ -770,7 +770,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 					global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName columnObject = dataSource.getColumnObject();
 					if (columnObject != null && !requiredObjects.contains(columnObject))
 					{
-                        requiredObjects.add(columnObject);
+						requiredObjects.add(columnObject);
 					}
 				}
 			}
@@ -793,7 +793,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		/// returns null.
 		/// </summary>
 		protected internal override global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName getConsumptionResourceInternal(global::dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage usage) {
-			if (usage == datafoundation.ConsumptionUsage.INFORMATION_MODEL_DATA) {
+			if (usage == global::dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage.INFORMATION_MODEL_DATA) {
 				return this.hlpGetConsumptionResource(global::dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage.INFORMATION_MODEL_DATA);
 			} else {
 				return null;
@@ -865,7 +865,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
         protected internal override global::java.util.Set hlpGetVariablesUsedAsParameter()
         {
             global::java.util.Set variables = base.hlpGetVariablesUsedAsParameter();
-            if (this.getCalculationScenarioType() == CalculationScenarioType.SCRIPT_BASED)
+            if (this.getCalculationScenarioType() == global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.SCRIPT_BASED)
             {
                 // Only the first script view found is read; any further script views are ignored.
                 ScriptView scriptView = null;

@@ -182,8 +182,8 @@ public override void eSet(int featureID, object newValue)
 			// type fails at the cast after the list has already been cleared.
 			case CalculationPackage.INPUT__MAPPING:
 			{
-                        getMapping().clear();
-                        getMapping().addAll((java.util.Collection) newValue);
+				getMapping().clear();
+				getMapping().addAll((java.util.Collection) newValue);
 				return ;
 			}
 			
@@ -218,7 +218,7 @@ public override void eUnset(int featureID)
 			// Unsetting the mapping empties the list rather than dropping it.
 			case CalculationPackage.INPUT__MAPPING:
 			{
-                        getMapping().clear();
+				getMapping().clear();
 				return ;
 			}
 			

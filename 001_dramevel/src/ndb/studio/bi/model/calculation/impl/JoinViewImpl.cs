@@ -203,8 +203,8 @@ public override void eSet(int featureID, object newValue)
 		{
 			case CalculationPackage.JOIN_VIEW__JOIN_ATTRIBUTE:
 			{
-                        this.getJoinAttribute().clear();
-                        this.getJoinAttribute().addAll((java.util.Collection) newValue);
+				this.getJoinAttribute().clear();
+				this.getJoinAttribute().addAll((java.util.Collection) newValue);
 				return ;
 			}
 			
@@ -244,7 +244,7 @@ public override void eUnset(int featureID)
 		{
 			case CalculationPackage.JOIN_VIEW__JOIN_ATTRIBUTE:
 			{
-                        this.getJoinAttribute().clear();
+				this.getJoinAttribute().clear();
 				return ;
 			}
 			
@@ -284,7 +284,7 @@ public override bool eIsSet(int featureID)
 			case CalculationPackage.JOIN_VIEW__JOIN_ATTRIBUTE:
 			{
 				// A list never created and an empty list both report not set.
-				return this.joinAttribute != null && !joinAttribute.isEmpty();
+				return this.joinAttribute != null && !this.joinAttribute.isEmpty();
 			}
 			
 			case CalculationPackage.JOIN_VIEW__CARDINALITY:

@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public virtual void setScenario(CalculationScenario newScenario)
 		{
-            getMixed().set(CalculationPackage.Literals.ROOT_CALCULATION__SCENARIO, newScenario);
+			getMixed().set(CalculationPackage.Literals.ROOT_CALCULATION__SCENARIO, newScenario);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -594,7 +594,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				case CalculationPackage.VIEW_ATTRIBUTE__FILTER:
 					// An empty filter list counts as not set, and so does a list that was never
 					// created. Reading here does not force the list to be created.
-					if (this.filter != null && !filter.isEmpty())
+					if (this.filter != null && !this.filter.isEmpty())
 						return true;
 					return false;
 				case CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE:
@@ -622,7 +622,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Maps this class's feature IDs onto those of the IDatatyped interface. Only features
 			// 0 to 3 (column store datatype, datatype, length, scale) belong to it, with the same
 			// numbers on both sides. Anything else gives -1.
-			if (baseClass == ClassLiteral<IDatatyped>.Value)
+			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.IDatatyped>.Value)
 			{
 				switch (derivedFeatureID)
 				{
@@ -649,7 +649,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// This is the inverse of eBaseStructuralFeatureID. Both mappings must change together
 			// if the feature order changes.
-			if (baseClass == ClassLiteral<IDatatyped>.Value)
+			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.IDatatyped>.Value)
 			{
 				switch (baseFeatureID)
 				{
@@ -683,27 +683,27 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// Unset features print "<unset>" rather than their default value. id has no flag and
 			// is always printed, possibly as null.
 			if (this.columnStoreDatatypeESet)
-				stringBuffer.append(columnStoreDatatype);
+				stringBuffer.append(this.columnStoreDatatype);
 			else
 				stringBuffer.append("<unset>");
 			stringBuffer.append(", datatype: ");
 			if (this.datatypeESet)
-				stringBuffer.append(datatype);
+				stringBuffer.append(this.datatype);
 			else
 				stringBuffer.append("<unset>");
 			stringBuffer.append(", length: ");
 			if (this.lengthESet)
-				stringBuffer.append(length);
+				stringBuffer.append(this.length);
 			else
 				stringBuffer.append("<unset>");
 			stringBuffer.append(", scale: ");
 			if (this.scaleESet)
-				stringBuffer.append(scale);
+				stringBuffer.append(this.scale);
 			else
 				stringBuffer.append("<unset>");
 			stringBuffer.append(", aggregationType: ");
 			if (this.aggregationTypeESet)
-				stringBuffer.append(aggregationType);
+				stringBuffer.append(this.aggregationType);
 			else
 				stringBuffer.append("<unset>");
 			stringBuffer.append(", id: ");

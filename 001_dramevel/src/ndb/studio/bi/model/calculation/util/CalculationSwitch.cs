@@ -306,7 +306,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 		/// </summary>
 		protected internal override bool isSwitchFor(global::org.eclipse.emf.ecore.EPackage ePackage)
 		{
-			if ((ePackage == modelPackage))
+			if ((ePackage == global::dramevel.ndb.studio.bi.model.calculation.util.CalculationSwitch.modelPackage))
 			{
 				return true;
 			}

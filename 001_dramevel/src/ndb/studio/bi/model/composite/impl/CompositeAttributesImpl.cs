@@ -182,15 +182,15 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				case CompositePackage.COMPOSITE_ATTRIBUTES__ATTRIBUTE:
 				{
-                        getAttribute().clear();
-                        getAttribute().addAll((global::java.util.Collection)newValue);
+					getAttribute().clear();
+					getAttribute().addAll((global::java.util.Collection)newValue);
 					return;
 				}
 
 				case CompositePackage.COMPOSITE_ATTRIBUTES__MEASURE:
 				{
-                        getMeasure().clear();
-                        getMeasure().addAll((global::java.util.Collection)newValue);
+					getMeasure().clear();
+					getMeasure().addAll((global::java.util.Collection)newValue);
 					return;
 				}
 
@@ -215,13 +215,13 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				case CompositePackage.COMPOSITE_ATTRIBUTES__ATTRIBUTE:
 				{
-                        getAttribute().clear();
+					getAttribute().clear();
 					return;
 				}
 
 				case CompositePackage.COMPOSITE_ATTRIBUTES__MEASURE:
 				{
-                        getMeasure().clear();
+					getMeasure().clear();
 					return;
 				}
 

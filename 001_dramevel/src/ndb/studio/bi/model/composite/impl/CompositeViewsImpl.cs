@@ -91,8 +91,8 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				// already emptied.
 				case CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW:
 				{
-                        getCompositeView().clear();
-                        getCompositeView().addAll((Collection)newValue);
+					getCompositeView().clear();
+					getCompositeView().addAll((Collection)newValue);
 					return;
 				}
 				default:
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				case CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW:
 				{
-                        getCompositeView().clear();
+					getCompositeView().clear();
 					return;
 				}
 				default:
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				case CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW:
 				{
 					// An empty list counts as unset, same as a list never created.
-					return this.compositeView != null && !compositeView.isEmpty();
+					return this.compositeView != null && !this.compositeView.isEmpty();
 				}
 				default:
 				{

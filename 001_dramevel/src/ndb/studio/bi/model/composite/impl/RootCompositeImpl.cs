@@ -220,17 +220,17 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				// it.
 				case CompositePackage.ROOT_COMPOSITE__MIXED:
 				{
-                        getMixed().clear();
+					getMixed().clear();
 					return;
 				}
 				case CompositePackage.ROOT_COMPOSITE__XMLNS_PREFIX_MAP:
 				{
-                        getXMLNSPrefixMap().clear();
+					getXMLNSPrefixMap().clear();
 					return;
 				}
 				case CompositePackage.ROOT_COMPOSITE__XSI_SCHEMA_LOCATION:
 				{
-                        getXSISchemaLocation().clear();
+					getXSISchemaLocation().clear();
 					return;
 				}
 				case CompositePackage.ROOT_COMPOSITE__SCENARIO:
@@ -255,15 +255,15 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				// as unset.
 				case CompositePackage.ROOT_COMPOSITE__MIXED:
 				{
-					return this.mixed != null && !mixed.isEmpty();
+					return this.mixed != null && !this.mixed.isEmpty();
 				}
 				case CompositePackage.ROOT_COMPOSITE__XMLNS_PREFIX_MAP:
 				{
-					return this.xMLNSPrefixMap != null && !xMLNSPrefixMap.isEmpty();
+					return this.xMLNSPrefixMap != null && !this.xMLNSPrefixMap.isEmpty();
 				}
 				case CompositePackage.ROOT_COMPOSITE__XSI_SCHEMA_LOCATION:
 				{
-					return this.xSISchemaLocation != null && !xSISchemaLocation.isEmpty();
+					return this.xSISchemaLocation != null && !this.xSISchemaLocation.isEmpty();
 				}
 				case CompositePackage.ROOT_COMPOSITE__SCENARIO:
 				{

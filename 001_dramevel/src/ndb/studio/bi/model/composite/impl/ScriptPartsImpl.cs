@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             StringBuffer stringBuffer1 = new StringBuffer(base.toString());
             stringBuffer1.append(" (scriptPart: ");
             // Appends the raw field, which prints null if getScriptPart was never called.
-            stringBuffer1.append(scriptPart);
+            stringBuffer1.append(this.scriptPart);
             stringBuffer1.append(')');
             return stringBuffer1.toString();
         }

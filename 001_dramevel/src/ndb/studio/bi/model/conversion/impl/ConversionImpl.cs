@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
         
         public virtual void setClient(Parameterization newClient)
 		{
-			if (newClient != client)
+			if (newClient != this.client)
 			{
 				NotificationChain msgs = null;
 				if (this.client != null)
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
         
 		public virtual void setSchema(SchemaMappingBasedObject newSchema)
 		{
-			if (newSchema != schema)
+			if (newSchema != this.schema)
 			{
 				NotificationChain msgs = null;
 				if (this.schema != null)

@@ -72,9 +72,9 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 				global::org.eclipse.emf.ecore.xml.type.XMLTypePackage xMLTypePackage = (global::org.eclipse.emf.ecore.xml.type.XMLTypePackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
 				global::dramevel.ndb.studio.bi.model.variable.VariablePackage variablePackage = (global::dramevel.ndb.studio.bi.model.variable.VariablePackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelVariable.ecore");
 				global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage datafoundationPackage = (global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage)global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelDataFoundation.ecore");
-                currencyConversionEClass.getESuperTypes().add(getConversion());
-                parameterizationEClass.getESuperTypes().add(variablePackage.getIVariableEnabled());
-                unitConversionEClass.getESuperTypes().add(getConversion());
+				currencyConversionEClass.getESuperTypes().add(getConversion());
+				parameterizationEClass.getESuperTypes().add(variablePackage.getIVariableEnabled());
+				unitConversionEClass.getESuperTypes().add(getConversion());
 				// Conversion is registered as abstract, so only CurrencyConversion and
 				// UnitConversion can be instantiated. Its three features are inherited through the
 				// supertypes added above.
@@ -171,7 +171,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 				calculationPackageImpl.initializePackageContents();
 				dimensionPackageImpl.initializePackageContents();
 				compositePackageImpl.initializePackageContents();
-                conversionPackageImpl.freeze();
+				conversionPackageImpl.freeze();
 				global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/BiModelConversion.ecore", conversionPackageImpl);
 				return conversionPackageImpl;
 			}
@@ -181,7 +181,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		// registered instance per namespace URI.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		private ConversionPackageImpl()
-			: base("http://www.sap.com/ndb/BiModelConversion.ecore", ConversionFactory.eINSTANCE)
+			: base("http://www.sap.com/ndb/BiModelConversion.ecore", global::dramevel.ndb.studio.bi.model.conversion.ConversionFactory.eINSTANCE)
 		{
 			// The fields start null and are assigned only by createPackageContents. The getters
 			// return null, or throw on the list access, if they are called before it runs.

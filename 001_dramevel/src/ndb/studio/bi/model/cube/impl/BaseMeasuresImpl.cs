@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			case CubePackage.BASE_MEASURES__MEASURE:
 				// Reads the field, not getMeasure, so checking never creates the list; an empty
 				// list counts as not set.
-				if (this.measure != null && !measure.isEmpty())
+				if (this.measure != null && !this.measure.isEmpty())
 				{
 					return true;
 				}

@@ -694,7 +694,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				stringBuffer.append(" (columnStoreDatatype: ");
 				if (this.columnStoreDatatypeESet)
 				{
-					stringBuffer.append(columnStoreDatatype);
+					stringBuffer.append(this.columnStoreDatatype);
 				}
 				else
 				{
@@ -703,7 +703,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				stringBuffer.append(", datatype: ");
 				if (this.datatypeESet)
 				{
-					stringBuffer.append(datatype);
+					stringBuffer.append(this.datatype);
 				}
 				else
 				{
@@ -712,7 +712,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				stringBuffer.append(", length: ");
 				if (this.lengthESet)
 				{
-					stringBuffer.append(length);
+					stringBuffer.append(this.length);
 				}
 				else
 				{
@@ -721,7 +721,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				stringBuffer.append(", scale: ");
 				if (this.scaleESet)
 				{
-					stringBuffer.append(scale);
+					stringBuffer.append(this.scale);
 				}
 				else
 				{
@@ -739,7 +739,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					stringBuffer.append("<unset>");
 				}
 				stringBuffer.append(", calculatedMeasureType: ");
-				stringBuffer.append(calculatedMeasureType);
+				stringBuffer.append(this.calculatedMeasureType);
 				stringBuffer.append(')');
 				result = stringBuffer.toString();
 			}

@@ -613,7 +613,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			stringBuffer.append(", aggregationType: ");
 			if (this.aggregationTypeESet)
 			{
-				stringBuffer.append(aggregationType);
+				stringBuffer.append(this.aggregationType);
 			}
 			else
 			{
@@ -622,7 +622,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			stringBuffer.append(", measureType: ");
 			if (this.measureTypeESet)
 			{
-				stringBuffer.append(measureType);
+				stringBuffer.append(this.measureType);
 			}
 			else
 			{

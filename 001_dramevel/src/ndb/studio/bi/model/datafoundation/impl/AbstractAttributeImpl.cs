@@ -898,7 +898,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override int eBaseStructuralFeatureID(int derivedFeatureID, java.lang.Class baseClass)
 		{
-			if (baseClass == ikvm.@internal.ClassLiteral<variable.IVariableEnabled>.Value)
+			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.variable.IVariableEnabled>.Value)
 			{
 				switch (derivedFeatureID)
 				{
@@ -922,7 +922,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override int eDerivedStructuralFeatureID(int baseFeatureID, java.lang.Class baseClass)
 		{
-			if (baseClass == ikvm.@internal.ClassLiteral<variable.IVariableEnabled>.Value)
+			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.variable.IVariableEnabled>.Value)
 			{
 				switch (baseFeatureID)
 				{

@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			case DatafoundationPackage.COLUMNS__COLUMN_NAME:
 				// Reads the field directly so that checking never creates the list; null and empty
 				// both count as unset.
-				return this.columnName != null && !columnName.isEmpty();
+				return this.columnName != null && !this.columnName.isEmpty();
 			default:
 				return base.eIsSet(featureID);
 			}

@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(106)]
 		protected internal override org.eclipse.emf.ecore.EClass eStaticClass()
 		{
-			return DatafoundationPackage.Literals.COORDINATES;
+			return dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.Literals.COORDINATES;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -116,7 +116,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// A different object triggers the containment handover. The old child is detached, the
 			// new one is attached to this container, and then the field is set.
-			if (newTableProxies != tableProxies)
+			if (newTableProxies != this.tableProxies)
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.tableProxies != null)
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				msgs = this.basicSetTableProxies(newTableProxies, msgs);
 				// Notifications from the whole handover are sent only after every step has run.
 				if (msgs != null)
-                    msgs.dispatch();
+					msgs.dispatch();
 			}
 			else if (this.eNotificationRequired())
 				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES, newTableProxies, newTableProxies));
@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual void setJoins(dramevel.ndb.studio.bi.model.datafoundation.Joins newJoins)
 		{
 			// Same handover as setTableProxies, using feature 9 and opposite ID -10.
-			if (newJoins != joins)
+			if (newJoins != this.joins)
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.joins != null)
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					msgs = ((org.eclipse.emf.ecore.InternalEObject) newJoins).eInverseAdd(this, -10, (global::System.Type) null, msgs);
 				msgs = this.basicSetJoins(newJoins, msgs);
 				if (msgs != null)
-                    msgs.dispatch();
+					msgs.dispatch();
 			}
 			else if (this.eNotificationRequired())
 				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__JOINS, newJoins, newJoins));
@@ -163,7 +163,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual void setLayout(dramevel.ndb.studio.bi.model.datafoundation.Layout newLayout)
 		{
 			// Same handover as setTableProxies, using feature 10 and opposite ID -11.
-			if (newLayout != layout)
+			if (newLayout != this.layout)
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.layout != null)
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					msgs = ((org.eclipse.emf.ecore.InternalEObject) newLayout).eInverseAdd(this, -11, (global::System.Type) null, msgs);
 				msgs = this.basicSetLayout(newLayout, msgs);
 				if (msgs != null)
-                    msgs.dispatch();
+					msgs.dispatch();
 			}
 			else if (this.eNotificationRequired())
 				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__LAYOUT, newLayout, newLayout));
@@ -199,7 +199,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(113)]
 		protected internal override org.eclipse.emf.ecore.EClass eStaticClass()
 		{
-			return DatafoundationPackage.Literals.DATA_FOUNDATION;
+			return dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.Literals.DATA_FOUNDATION;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

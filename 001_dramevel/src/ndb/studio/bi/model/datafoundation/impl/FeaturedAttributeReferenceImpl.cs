@@ -237,7 +237,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// Maps this class's feature 2 to feature 0 of the variable-enabled interface and back;
 			// every other feature of that interface gives -1.
-			if (baseClass == ikvm.@internal.ClassLiteral<IVariableEnabled>.Value)
+			if (baseClass == global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.variable.IVariableEnabled>.Value)
 			{
 				switch (derivedFeatureID)
 				{
@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[Signature("(ILjava/lang/Class<*>;)I")]
 		public override int eDerivedStructuralFeatureID(int baseFeatureID, global::java.lang.Class baseClass)
 		{
-			if (baseClass == ikvm.@internal.ClassLiteral<IVariableEnabled>.Value)
+			if (baseClass == global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.variable.IVariableEnabled>.Value)
 			{
 				switch (baseFeatureID)
 				{

@@ -438,7 +438,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
         {
-            return DatafoundationPackage.Literals.INFORMATION_MODEL;
+            return global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.Literals.INFORMATION_MODEL;
         }
 
         // This base version always throws; callers need a subtype that supplies the physical
@@ -599,7 +599,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                     // default, any non-null client counts as set.
                     if (global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT == null)
                         clientSet = this.defaultClient == null ? 0 : 1;
-                    else if (global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT, defaultClient))
+                    else if (global::java.lang.String.instancehelper_equals(global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_CLIENT_EDEFAULT, this.defaultClient))
                         clientSet = 0;
                     else
                         clientSet = 1;
@@ -628,7 +628,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             stringBuffer.append(this.defaultClient);
             stringBuffer.append(", defaultLanguage: ");
             if (this.defaultLanguageESet)
-                stringBuffer.append(defaultLanguage);
+                stringBuffer.append(this.defaultLanguage);
             else
                 stringBuffer.append("<unset>");
             stringBuffer.append(", hidden: ");
@@ -638,7 +638,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                 stringBuffer.append("<unset>");
             stringBuffer.append(", visibility: ");
             if (this.visibilityESet)
-                stringBuffer.append(visibility);
+                stringBuffer.append(this.visibility);
             else
                 stringBuffer.append("<unset>");
             stringBuffer.append(')');

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
-                _msgs.add(notification);
+				_msgs.add(notification);
 			}
 			return _msgs;
 		}
@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
-                _msgs.add(notification);
+				_msgs.add(notification);
 			}
 			return _msgs;
 		}
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
-                _msgs.add(notification);
+				_msgs.add(notification);
 			}
 			return _msgs;
 		}
@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
-                _msgs.add(notification);
+				_msgs.add(notification);
 			}
 			return _msgs;
 		}
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
-                _msgs.add(notification);
+				_msgs.add(notification);
 			}
 			return _msgs;
 		}
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
-                _msgs.add(notification);
+				_msgs.add(notification);
 			}
 			return _msgs;
 		}
@@ -457,7 +457,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 				// The language column defaults to null, so it counts as set whenever it holds any
 				// non-null string, the empty string included. The equals branch only matters if
 				// the default is ever changed to a non-null value.
-				return LANGUAGE_COLUMN_EDEFAULT == null ? this.languageColumn != null : !java.lang.String.instancehelper_equals(LANGUAGE_COLUMN_EDEFAULT, languageColumn);
+				return LANGUAGE_COLUMN_EDEFAULT == null ? this.languageColumn != null : !java.lang.String.instancehelper_equals(LANGUAGE_COLUMN_EDEFAULT, this.languageColumn);
 			}
 			return base.eIsSet(featureID);
 		}

@@ -443,7 +443,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 case DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES:
                     // The casts throw when newValue has the wrong type. Null passes through every
                     // cast and clears the feature.
-                    this.setAttributes((AttributeRefs)newValue);
+                    this.setAttributes(((AttributeRefs)newValue));
                     return;
                 case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES:
                     this.setAssociatedAttributeNames((AttributeNames)newValue);
@@ -460,7 +460,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_OBJECT_URI:
                     // A null newValue clears the URI. The next hashCode call then hashes a null
                     // value.
-                    this.setAssociatedObjectUri((string)newValue);
+                    this.setAssociatedObjectUri(((string)newValue));
                     return;
                 case DatafoundationPackage.LOGICAL_JOIN__LANGUAGE_ATTRIBUTE_NAME:
                     this.setLanguageAttributeName((string)newValue);

@@ -78,8 +78,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// which must be a collection.
 				case DatafoundationPackage.LOGICAL_JOINS__LOGICAL_JOIN: 
 				{
-                        getLogicalJoin().clear();
-                        getLogicalJoin().addAll((java.util.Collection)newValue);
+					getLogicalJoin().clear();
+					getLogicalJoin().addAll((java.util.Collection)newValue);
 					return;
 				}
 			}
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				case DatafoundationPackage.LOGICAL_JOINS__LOGICAL_JOIN: 
 				{
-                        getLogicalJoin().clear();
+					getLogicalJoin().clear();
 					// Unset leaves an empty list in place rather than dropping it back to null.
 					return;
 				}

@@ -459,7 +459,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				case DatafoundationPackage.LOGICAL_OBJECT__ALL_ATTRIBUTES:
 				{
 					this.getAllAttributes().clear();
-                        this.getAllAttributes().addAll((global::java.util.Collection)newValue);
+					this.getAllAttributes().addAll((global::java.util.Collection)newValue);
 					return;
 				}
 

@@ -232,7 +232,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				{
 					// With a null default, the name counts as set exactly when it is not null; an
 					// empty string still counts as set.
-					return ATTRIBUTE_NAME_EDEFAULT == null ? this.attributeName != null : !java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, attributeName) ? true : false;
+					return ATTRIBUTE_NAME_EDEFAULT == null ? this.attributeName != null : !java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, this.attributeName) ? true : false;
 				}
 				
 				case DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE: 

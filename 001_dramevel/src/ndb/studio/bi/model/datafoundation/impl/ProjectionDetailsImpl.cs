@@ -78,8 +78,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// which must be a collection.
 				case DatafoundationPackage.PROJECTION_DETAILS__PROJECTION_DETAILS: 
 				{
-                        getProjectionDetails().clear();
-                        getProjectionDetails().addAll((java.util.Collection)newValue);
+					getProjectionDetails().clear();
+					getProjectionDetails().addAll((java.util.Collection)newValue);
 					return;
 				}
 			}
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				case DatafoundationPackage.PROJECTION_DETAILS__PROJECTION_DETAILS: 
 				{
-                        getProjectionDetails().clear();
+					getProjectionDetails().clear();
 					// Unset empties the list but keeps the list object.
 					return;
 				}

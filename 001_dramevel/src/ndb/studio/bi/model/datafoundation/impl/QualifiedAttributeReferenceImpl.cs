@@ -143,13 +143,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				{
 					// With a null default this is true exactly when the name is not null; an empty
 					// string counts as set.
-					return ATTRIBUTE_NAME_EDEFAULT == null ? this.attributeName != null : !java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, attributeName) ? true : false;
+					return ATTRIBUTE_NAME_EDEFAULT == null ? this.attributeName != null : !java.lang.String.instancehelper_equals(ATTRIBUTE_NAME_EDEFAULT, this.attributeName) ? true : false;
 				}
 				
 				case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE__DIMENSION_URI: 
 				{
 					// Same rule for the dimension URI.
-					return DIMENSION_URI_EDEFAULT == null ? this.dimensionUri != null : !java.lang.String.instancehelper_equals(DIMENSION_URI_EDEFAULT, dimensionUri) ? true : false;
+					return DIMENSION_URI_EDEFAULT == null ? this.dimensionUri != null : !java.lang.String.instancehelper_equals(DIMENSION_URI_EDEFAULT, this.dimensionUri) ? true : false;
 				}
 			}
 			return base.eIsSet(featureID);

@@ -111,8 +111,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// A null value fails in addAll once the list is already empty.
 				case DatafoundationPackage.SHAPES__SHAPE:
 					{
-                        this.getShape().clear();
-                        this.getShape().addAll((global::java.util.Collection) (newValue));
+						this.getShape().clear();
+						this.getShape().addAll((global::java.util.Collection) (newValue));
 						return ;
 					}
 
@@ -136,7 +136,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				case DatafoundationPackage.SHAPES__SHAPE:
 					{
-                        this.getShape().clear();
+						this.getShape().clear();
 						return ;
 					}
 
@@ -162,7 +162,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					{
 						// A list that was never created or is empty both count as unset, so
 						// reading the list alone never makes it look set.
-						return (this.shape != null) && (!shape.isEmpty());
+						return (this.shape != null) && (!this.shape.isEmpty());
 					}
 
 				default:

@@ -110,8 +110,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// added, so duplicates from the old list do not linger.
 				case DatafoundationPackage.TABLE_PROXIES__TABLE_PROXY:
 					{
-                        this.getTableProxy().clear();
-                        this.getTableProxy().addAll((global::java.util.Collection) (newValue));
+						this.getTableProxy().clear();
+						this.getTableProxy().addAll((global::java.util.Collection) (newValue));
 						return ;
 					}
 
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				case DatafoundationPackage.TABLE_PROXIES__TABLE_PROXY:
 					{
-                        this.getTableProxy().clear();
+						this.getTableProxy().clear();
 						return ;
 					}
 
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				case DatafoundationPackage.TABLE_PROXIES__TABLE_PROXY:
 					{
 						// Both a missing list and an empty one count as unset.
-						return (this.tableProxy != null) && (!tableProxy.isEmpty());
+						return (this.tableProxy != null) && (!this.tableProxy.isEmpty());
 					}
 
 				default:

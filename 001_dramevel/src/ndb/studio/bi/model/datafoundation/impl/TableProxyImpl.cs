@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				}
 				else
 				{
-                    msgs.add(notification);
+					msgs.add(notification);
 				}
 			}
 			
@@ -108,11 +108,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				// Detach the old table name first so it no longer refers back to this proxy.
 				if ((this.table != null))
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) this.table).eInverseRemove(this, -1, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) this.table).eInverseRemove(this, - 1, null, msgs);
 				
 				// Attaching the new name may take it away from its previous owner.
 				if ((newTable != null))
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) newTable).eInverseAdd(this, -1, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) newTable).eInverseAdd(this, - 1, null, msgs);
 				
 				// All notifications, own and from both ends, are sent together once the field has
 				// changed.
@@ -290,8 +290,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 				case DatafoundationPackage.TABLE_PROXY__COLUMN_FILTER:
 					{
-                        this.getColumnFilter().clear();
-                        this.getColumnFilter().addAll((global::java.util.Collection) (newValue));
+						this.getColumnFilter().clear();
+						this.getColumnFilter().addAll((global::java.util.Collection) (newValue));
 						return ;
 					}
 
@@ -334,7 +334,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 				case DatafoundationPackage.TABLE_PROXY__COLUMN_FILTER:
 					{
-                        this.getColumnFilter().clear();
+						this.getColumnFilter().clear();
 						return ;
 					}
 
@@ -379,7 +379,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 				case DatafoundationPackage.TABLE_PROXY__COLUMN_FILTER:
 					{
-						return (this.columnFilter != null) && (!columnFilter.isEmpty());
+						return (this.columnFilter != null) && (!this.columnFilter.isEmpty());
 					}
 
 				case DatafoundationPackage.TABLE_PROXY__CENTRAL_TABLE:
@@ -393,7 +393,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					{
 						// Compares with the default that is null, so any non-null client column,
 						// even an empty string, counts as set.
-						return CLIENT_COLUMN_EDEFAULT == null ? this.clientColumn != null : !global::java.lang.String.instancehelper_equals(CLIENT_COLUMN_EDEFAULT, clientColumn);
+						return CLIENT_COLUMN_EDEFAULT == null ? this.clientColumn != null : !global::java.lang.String.instancehelper_equals(CLIENT_COLUMN_EDEFAULT, this.clientColumn);
 					}
 
 				default:

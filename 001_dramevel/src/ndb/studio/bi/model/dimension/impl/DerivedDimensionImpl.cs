@@ -106,10 +106,10 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// Identity comparison, not equals(): a different but equal Dimension still counts as a
 			// change and re-links both inverse ends.
-			if (newBaseDimension != baseDimension)
+			if (newBaseDimension != this.baseDimension)
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
-				if (baseDimension != null)
+				if (this.baseDimension != null)
 				{
 					// Detach this object from the old base dimension first, so the old side's
 					// inverse reference is cleared before the new link is made. The negative id
@@ -321,7 +321,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 					}
 					else
 					{
-						result = !global::java.lang.String.instancehelper_equals(BASE_DIMENSION_URI_EDEFAULT, baseDimensionUri);
+						result = !global::java.lang.String.instancehelper_equals(BASE_DIMENSION_URI_EDEFAULT, this.baseDimensionUri);
 					}
 					return result;
 				}

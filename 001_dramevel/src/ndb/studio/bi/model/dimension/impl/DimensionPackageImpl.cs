@@ -198,16 +198,16 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			dramevel.ndb.studio.repository.model.resource.ResourcePackage resourcePackage = (dramevel.ndb.studio.repository.model.resource.ResourcePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
 			dramevel.ndb.studio.model.@base.BasePackage basePackage = (dramevel.ndb.studio.model.@base.BasePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BaseModelBase.ecore");
 			org.eclipse.emf.ecore.xml.type.XMLTypePackage xmLType = (org.eclipse.emf.ecore.xml.type.XMLTypePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
-            derivedDimensionEClass.getESuperTypes().add(getDimension());
-            dimensionEClass.getESuperTypes().add(datafoundationPackage.getLogicalObject());
-            dimensionEClass.getESuperTypes().add(getIDimension());
-            externalHierarchyEClass.getESuperTypes().add(getHierarchy());
-            hierarchyEClass.getESuperTypes().add(resourcePackage.getEcoreIDObjectWithDescription());
-            hierarchyEClass.getESuperTypes().add(datafoundationPackage.getIConsumableObject());
-            leveledHierarchyEClass.getESuperTypes().add(getHierarchy());
-            localDimensionEClass.getESuperTypes().add(resourcePackage.getEcoreIDObjectWithDescription());
-            localDimensionEClass.getESuperTypes().add(getIDimension());
-            parentChildHierarchyEClass.getESuperTypes().add(getHierarchy());
+			derivedDimensionEClass.getESuperTypes().add(getDimension());
+			dimensionEClass.getESuperTypes().add(datafoundationPackage.getLogicalObject());
+			dimensionEClass.getESuperTypes().add(getIDimension());
+			externalHierarchyEClass.getESuperTypes().add(getHierarchy());
+			hierarchyEClass.getESuperTypes().add(resourcePackage.getEcoreIDObjectWithDescription());
+			hierarchyEClass.getESuperTypes().add(datafoundationPackage.getIConsumableObject());
+			leveledHierarchyEClass.getESuperTypes().add(getHierarchy());
+			localDimensionEClass.getESuperTypes().add(resourcePackage.getEcoreIDObjectWithDescription());
+			localDimensionEClass.getESuperTypes().add(getIDimension());
+			parentChildHierarchyEClass.getESuperTypes().add(getHierarchy());
 			// Reading the booleans in order: not abstract, not an interface, and a generated
 			// instance class.
 			initEClass(this.attributeParentPairEClass, ikvm.@internal.ClassLiteral<AttributeParentPair>.Value, "AttributeParentPair", false, false, true);
@@ -403,7 +403,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			// The sibling packages are not frozen or registered here. That happens through their
 			// own init paths.
 			compositePackageImpl.initializePackageContents();
-            dimensionPackageImpl.freeze();
+			dimensionPackageImpl.freeze();
 			((java.util.Map)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE).put("http://www.sap.com/ndb/BiModelDimension.ecore", dimensionPackageImpl);
 			// The caller receives the same instance that the registry now holds for this namespace
 			// URI.

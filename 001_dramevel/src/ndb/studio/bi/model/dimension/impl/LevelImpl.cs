@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
                 this.levelAttribute = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)(object)this.eResolveProxy((global::org.eclipse.emf.ecore.InternalEObject)(object)oldLevelAttribute);
                 // Identity comparison: if the proxy could not be resolved, eResolveProxy returns
                 // the same object and no event is sent.
-                if (levelAttribute != oldLevelAttribute)
+                if (this.levelAttribute != oldLevelAttribute)
                 {
                     if (this.eNotificationRequired())
                         this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, DimensionPackage.LEVEL__LEVEL_ATTRIBUTE, oldLevelAttribute, levelAttribute));
@@ -357,7 +357,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         // different. For example, "(levelType: <unset>, order: 3)".
         result.append((object)" (levelType: ");
                 if (this.levelTypeESet)
-                    result.append(levelType);
+                    result.append(this.levelType);
                 else
                     result.append((object)"<unset>");
         result.append((object)", order: ");

@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
         // When the containment changes, the old Levels is detached from this container before the
         // new one is attached. -7 is the EMF opposite-feature code for feature 6 (-1 - 6).
-        if (newLevels != levels)
+        if (newLevels != this.levels)
             {
         global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (this.levels != null)
@@ -232,7 +232,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         global::java.lang.StringBuffer result = new global::java.lang.StringBuffer(base.toString());
         result.append((object)" (nodeStyle: ");
                 if (this.nodeStyleESet)
-                    result.append(nodeStyle);
+                    result.append(this.nodeStyle);
                 else
                     result.append((object)"<unset>");
                 result.append(')');

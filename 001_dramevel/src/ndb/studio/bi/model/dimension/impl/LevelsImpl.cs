@@ -133,8 +133,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 0:
-                    this.getLevel().clear();
-                    this.getLevel().addAll((global::java.util.Collection)newValue);
+					this.getLevel().clear();
+					this.getLevel().addAll((global::java.util.Collection)newValue);
 					return;
 			}
 			base.eSet(featureID, newValue);
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 0:
-                    this.getLevel().clear();
+					this.getLevel().clear();
 					return;
 			}
 			base.eUnset(featureID);

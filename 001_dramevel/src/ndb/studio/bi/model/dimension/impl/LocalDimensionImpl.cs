@@ -342,8 +342,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			switch (featureID)
 			{
 				case 2 :
-                    this.getAttributeRef().clear();
-                    this.getAttributeRef().addAll((global::java.util.Collection)newValue);
+					this.getAttributeRef().clear();
+					this.getAttributeRef().addAll((global::java.util.Collection)newValue);
 					return;
 				case 3 :
 					this.setHierarchies((Hierarchies)newValue);
@@ -371,7 +371,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			switch (featureID)
 			{
 				case 2 :
-                    this.getAttributeRef().clear();
+					this.getAttributeRef().clear();
 					return;
 				case 3 :
 					this.setHierarchies(null);
@@ -399,7 +399,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			switch (featureID)
 			{
 				case 2 :
-					return this.attributeRef != null && !attributeRef.isEmpty();
+					return this.attributeRef != null && !this.attributeRef.isEmpty();
 				case 3 :
 					return this.hierarchies != null;
 				case 4 :
@@ -428,7 +428,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			result.append(defaultMember);
 			result.append(", dimensionType: ");
 			if (this.dimensionTypeESet)
-				result.append(dimensionType);
+				result.append(this.dimensionType);
 			else
 				result.append("<unset>");
 			result.append(')');

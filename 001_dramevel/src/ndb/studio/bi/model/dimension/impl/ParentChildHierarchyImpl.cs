@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		public virtual dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute getParentAttribute(
 		)
 		{
-			if (this.parentAttribute != null && parentAttribute.eIsProxy())
+			if (this.parentAttribute != null && this.parentAttribute.eIsProxy())
 			{
 				InternalEObject oldParentAttribute = (InternalEObject)this.parentAttribute;
 				this.parentAttribute = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)this.eResolveProxy(oldParentAttribute);
@@ -196,8 +196,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 6:
-                    this.getAttributeParentPair().clear();
-                    this.getAttributeParentPair().addAll((global::java.util.Collection)newValue);
+					this.getAttributeParentPair().clear();
+					this.getAttributeParentPair().addAll((global::java.util.Collection)newValue);
 					return;
 				case 7:
 					this.setParentAttribute((dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)newValue);
@@ -218,7 +218,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 6:
-                    this.getAttributeParentPair().clear();
+					this.getAttributeParentPair().clear();
 					return;
 				case 7:
 					this.setParentAttribute(null);
@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID) {
 				case 6:
-					return this.attributeParentPair != null && !attributeParentPair.isEmpty();
+					return this.attributeParentPair != null && !this.attributeParentPair.isEmpty();
 				case 7:
 					return this.parentAttribute != null;
 			}

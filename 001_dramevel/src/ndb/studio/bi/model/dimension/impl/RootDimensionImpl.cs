@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		})]
 		public virtual void setDimension(Dimension newDimension)
 		{
-            this.getMixed().set(DimensionPackage.Literals.ROOT_DIMENSION__DIMENSION, newDimension);
+			this.getMixed().set(DimensionPackage.Literals.ROOT_DIMENSION__DIMENSION, newDimension);
 		}
 
 		// Links this implementation to its metaclass. Feature IDs 0 to 3 in the reflective methods
@@ -323,7 +323,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			case DimensionPackage.ROOT_DIMENSION__MIXED:
 				// Reads the field directly so that a query does not create an empty map. An absent
 				// map and an empty map both count as unset.
-				result = (this.mixed != null && !mixed.isEmpty());
+				result = (this.mixed != null && !this.mixed.isEmpty());
 				break;
 			case DimensionPackage.ROOT_DIMENSION__XMLNS_PREFIX_MAP:
 				result = (this.xMLNSPrefixMap != null && !xMLNSPrefixMap.isEmpty());
@@ -369,7 +369,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				stringBuffer.append(" (mixed: ");
 				// Only the mixed map is printed. When it has not been created yet, this appends
 				// null.
-				stringBuffer.append(mixed);
+				stringBuffer.append(this.mixed);
 				stringBuffer.append(')');
 				result = stringBuffer.toString();
 			}

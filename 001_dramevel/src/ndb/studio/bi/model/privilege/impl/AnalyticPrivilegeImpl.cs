@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 				}
 				else
 				{
-                    msgs.add(notification);
+					msgs.add(notification);
 				}
 			}
 			// This may be null when nobody listens and no chain was passed in, so callers must
@@ -405,7 +405,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
             // result keeps the old URI.
             for (int j = 0; j < listWithModelIDEsOfAllSecuredViews.size(); j++)
             {
-                string modelUri = (string)listWithModelIDEsOfAllSecuredViews.get(j);
+                string modelUri = (string) listWithModelIDEsOfAllSecuredViews.get(j);
                 string refactoredUri = refactoringParameterization.getRefactoredUri(modelUri);
 
                 if (refactoredUri != null)

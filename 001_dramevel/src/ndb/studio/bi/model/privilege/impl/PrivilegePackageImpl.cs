@@ -125,9 +125,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			dramevel.ndb.studio.model.@base.BasePackage basePackage = (dramevel.ndb.studio.model.@base.BasePackage)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BaseModelBase.ecore");
 			dramevel.ndb.studio.repository.model.resource.ResourcePackage resourcePackage = (dramevel.ndb.studio.repository.model.resource.ResourcePackage)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
 			org.eclipse.emf.ecore.xml.type.XMLTypePackage xmLTypePackage = (org.eclipse.emf.ecore.xml.type.XMLTypePackage)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
-            analyticPrivilegeEClass.getESuperTypes().add(datafoundationPackage.getBIResource());
-            attributeFilterEClass.getESuperTypes().add(getFilter());
-            restrictionEClass.getESuperTypes().add(getRestrictionNode());
+			analyticPrivilegeEClass.getESuperTypes().add(datafoundationPackage.getBIResource());
+			attributeFilterEClass.getESuperTypes().add(getFilter());
+			restrictionEClass.getESuperTypes().add(getRestrictionNode());
 			// Supertypes are attached before initEClass. AnalyticPrivilege becomes a BIResource,
 			// AttributeFilter a Filter, and Restriction a RestrictionNode, so Restriction also
 			// carries filter and logicalOperator.

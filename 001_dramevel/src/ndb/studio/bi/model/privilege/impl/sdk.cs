@@ -208,7 +208,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             // Text depends on the flag. A default AND that was never set prints "<unset>", but an
             // explicit AND prints the value.
             if (this.logicalOperatorESet) {
-                result.append(logicalOperator);
+                result.append(this.logicalOperator);
             }
             else {
                 result.append("<unset>");
@@ -684,7 +684,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             result.append(" (mixed: ");
             // The field is read directly rather than through getMixed, so a root whose map was
             // never created prints null.
-            result.append(mixed);
+            result.append(this.mixed);
             result.append(')');
             return result.toString();
         }

@@ -162,14 +162,14 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			// Resolved from the registry rather than referenced directly. This depends on init
 			// having forced XMLTypePackage to register first.
 			XMLTypePackage xMLTypePackage = (XMLTypePackage)EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
-            this.attributeReferenceOrderedEClass.getESuperTypes().add(getAttributeReference());
-			initEClass(attributeReferenceEClass, ikvm.@internal.ClassLiteral<AttributeReference>.Value, "AttributeReference", false, false, true);
+			this.attributeReferenceOrderedEClass.getESuperTypes().add(getAttributeReference());
+			initEClass(this.attributeReferenceEClass, ikvm.@internal.ClassLiteral<AttributeReference>.Value, "AttributeReference", false, false, true);
 			// attribute references any EObject and is required, with bounds 1..1.
 			initEReference(getAttributeReference_Attribute(), this.ecorePackage.getEObject(), null, "attribute", null, 1, 1, ikvm.@internal.ClassLiteral<AttributeReference>.Value, false, false, true, false, true, false, true, false, true);
-			initEClass(attributeReferenceOrderedEClass, ikvm.@internal.ClassLiteral<AttributeReferenceOrdered>.Value, "AttributeReferenceOrdered", false, false, true);
+			initEClass(this.attributeReferenceOrderedEClass, ikvm.@internal.ClassLiteral<AttributeReferenceOrdered>.Value, "AttributeReferenceOrdered", false, false, true);
 			// order is a required XML int, with bounds 1..1.
 			initEAttribute(getAttributeReferenceOrdered_Order(), xMLTypePackage.getInt(), "order", null, 1, 1, ikvm.@internal.ClassLiteral<AttributeReferenceOrdered>.Value, false, false, true, true, false, true, false, true);
-			initEClass(searchableAttributePropertiesEClass, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, "SearchableAttributeProperties", false, false, true);
+			initEClass(this.searchableAttributePropertiesEClass, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, "SearchableAttributeProperties", false, false, true);
 			// rankingWeight defaults to the literal "0.5". It is parsed through the RankingWeight
 			// float type, whose annotations limit it to 0 to 1.
 			initEAttribute(getSearchableAttributeProperties_RankingWeight(), getRankingWeight(), "rankingWeight", "0.5", 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, false, false, true, true, false, true, false, true);
@@ -186,16 +186,16 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			// usedSynonymList is a plain string and has no Object companion type, unlike the
 			// boolean and numeric settings.
 			initEAttribute(getSearchableAttributeProperties_UsedSynonymList(), getUsedSynonymList(), "usedSynonymList", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableAttributeProperties>.Value, true, false, true, false, false, true, false, true);
-			initEClass(searchableObjectPropertiesEClass, ikvm.@internal.ClassLiteral<SearchableObjectProperties>.Value, "SearchableObjectProperties", false, false, true);
+			initEClass(this.searchableObjectPropertiesEClass, ikvm.@internal.ClassLiteral<SearchableObjectProperties>.Value, "SearchableObjectProperties", false, false, true);
 			// uiAreas is optional, with bounds 0..1.
 			initEReference(getSearchableObjectProperties_UiAreas(), getUiAreas(), null, "uiAreas", null, 0, 1, ikvm.@internal.ClassLiteral<SearchableObjectProperties>.Value, true, false, true, true, false, false, true, false, true);
-			initEClass(uiAreaAttributeReferenceEClass, ikvm.@internal.ClassLiteral<UiAreaAttributeReference>.Value, "UiAreaAttributeReference", false, false, true);
+			initEClass(this.uiAreaAttributeReferenceEClass, ikvm.@internal.ClassLiteral<UiAreaAttributeReference>.Value, "UiAreaAttributeReference", false, false, true);
 			// The single-reference UI slot points at a plain AttributeReference.
 			// UiAreaAttributeReferences points at the ordered variant instead.
 			initEReference(getUiAreaAttributeReference_AttributeReference(), getAttributeReference(), null, "attributeReference", null, 1, 1, ikvm.@internal.ClassLiteral<UiAreaAttributeReference>.Value, false, false, true, true, false, false, true, false, true);
-			initEClass(uiAreaAttributeReferencesEClass, ikvm.@internal.ClassLiteral<UiAreaAttributeReferences>.Value, "UiAreaAttributeReferences", false, false, true);
+			initEClass(this.uiAreaAttributeReferencesEClass, ikvm.@internal.ClassLiteral<UiAreaAttributeReferences>.Value, "UiAreaAttributeReferences", false, false, true);
 			initEReference(getUiAreaAttributeReferences_AttributeReference(), getAttributeReferenceOrdered(), null, "attributeReference", null, 1, 1, ikvm.@internal.ClassLiteral<UiAreaAttributeReferences>.Value, false, false, true, true, false, false, true, false, true);
-			initEClass(uiAreasEClass, ikvm.@internal.ClassLiteral<UiAreas>.Value, "UiAreas", false, false, true);
+			initEClass(this.uiAreasEClass, ikvm.@internal.ClassLiteral<UiAreas>.Value, "UiAreas", false, false, true);
 			// title, summary and details take the ordered multi-reference holder. detailImage,
 			// thumbnail and icon take the single-reference holder.
 			initEReference(getUiAreas_Title(), getUiAreaAttributeReferences(), null, "title", null, 0, 1, ikvm.@internal.ClassLiteral<UiAreas>.Value, true, false, true, true, false, false, true, false, true);
@@ -555,7 +555,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			string str = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
 			// kind "empty" means the class has no element content. Its feature is written as an
 			// XML attribute, as declared for attribute just below.
-			addAnnotation(attributeReferenceEClass, str, new string[]
+			addAnnotation(this.attributeReferenceEClass, str, new string[]
 				{
 					"name",
 					"AttributeReference",
@@ -570,7 +570,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"name",
 					"attribute"
 				});
-			addAnnotation(attributeReferenceOrderedEClass, str, new string[]
+			addAnnotation(this.attributeReferenceOrderedEClass, str, new string[]
 				{
 					"name",
 					"AttributeReferenceOrdered",
@@ -584,7 +584,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"name",
 					"order"
 				});
-			addAnnotation(attributeSearchEDataType, str, new string[]
+			addAnnotation(this.attributeSearchEDataType, str, new string[]
 				{
 					"name",
 					"AttributeSearch",
@@ -593,7 +593,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				});
 			// The Object variants take the name "X:Object" and use the primitive type as their
 			// base, so they inherit its facets.
-			addAnnotation(attributeSearchObjectEDataType, str, new string[]
+			addAnnotation(this.attributeSearchObjectEDataType, str, new string[]
 				{
 					"name",
 					"AttributeSearch:Object",
@@ -602,7 +602,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				});
 			// The type is restricted to unsignedShort 0 to 100 in XML, while the Java type is int.
 			// Values outside 0 to 100 fail facet validation and do not overflow.
-			addAnnotation(defaultFuzzinessEDataType, str, new string[]
+			addAnnotation(this.defaultFuzzinessEDataType, str, new string[]
 				{
 					"name",
 					"DefaultFuzziness",
@@ -613,35 +613,35 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"maxInclusive",
 					"100"
 				});
-			addAnnotation(defaultFuzzinessObjectEDataType, str, new string[]
+			addAnnotation(this.defaultFuzzinessObjectEDataType, str, new string[]
 				{
 					"name",
 					"DefaultFuzziness:Object",
 					"baseType",
 					"DefaultFuzziness"
 				});
-			addAnnotation(externalIdentifierEDataType, str, new string[]
+			addAnnotation(this.externalIdentifierEDataType, str, new string[]
 				{
 					"name",
 					"ExternalIdentifier",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#boolean"
 				});
-			addAnnotation(externalIdentifierObjectEDataType, str, new string[]
+			addAnnotation(this.externalIdentifierObjectEDataType, str, new string[]
 				{
 					"name",
 					"ExternalIdentifier:Object",
 					"baseType",
 					"ExternalIdentifier"
 				});
-			addAnnotation(freestyleSearchEDataType, str, new string[]
+			addAnnotation(this.freestyleSearchEDataType, str, new string[]
 				{
 					"name",
 					"FreestyleSearch",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#boolean"
 				});
-			addAnnotation(freestyleSearchObjectEDataType, str, new string[]
+			addAnnotation(this.freestyleSearchObjectEDataType, str, new string[]
 				{
 					"name",
 					"FreestyleSearch:Object",
@@ -650,7 +650,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				});
 			// FuzzinessFactor is a float in the inclusive range 0 to 1. For example, 0.8 is valid
 			// and 1.2 is not.
-			addAnnotation(fuzzinessFactorEDataType, str, new string[]
+			addAnnotation(this.fuzzinessFactorEDataType, str, new string[]
 				{
 					"name",
 					"FuzzinessFactor",
@@ -661,21 +661,21 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"maxInclusive",
 					"1"
 				});
-			addAnnotation(fuzzinessFactorObjectEDataType, str, new string[]
+			addAnnotation(this.fuzzinessFactorObjectEDataType, str, new string[]
 				{
 					"name",
 					"FuzzinessFactor:Object",
 					"baseType",
 					"FuzzinessFactor"
 				});
-			addAnnotation(interactiveNavigationEDataType, str, new string[]
+			addAnnotation(this.interactiveNavigationEDataType, str, new string[]
 				{
 					"name",
 					"InteractiveNavigation",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#boolean"
 				});
-			addAnnotation(interactiveNavigationObjectEDataType, str, new string[]
+			addAnnotation(this.interactiveNavigationObjectEDataType, str, new string[]
 				{
 					"name",
 					"InteractiveNavigation:Object",
@@ -684,7 +684,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				});
 			// RankingWeight has the same 0 to 1 float range. The 0.5 default of rankingWeight lies
 			// inside it.
-			addAnnotation(rankingWeightEDataType, str, new string[]
+			addAnnotation(this.rankingWeightEDataType, str, new string[]
 				{
 					"name",
 					"RankingWeight",
@@ -695,7 +695,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"maxInclusive",
 					"1"
 				});
-			addAnnotation(rankingWeightObjectEDataType, str, new string[]
+			addAnnotation(this.rankingWeightObjectEDataType, str, new string[]
 				{
 					"name",
 					"RankingWeight:Object",
@@ -704,7 +704,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				});
 			// elementOnly means the content is child elements only. Every feature of this class is
 			// annotated as kind element.
-			addAnnotation(searchableAttributePropertiesEClass, str, new string[]
+			addAnnotation(this.searchableAttributePropertiesEClass, str, new string[]
 				{
 					"name",
 					"SearchableAttributeProperties",
@@ -781,7 +781,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"name",
 					"usedSynonymList"
 				});
-			addAnnotation(searchableObjectPropertiesEClass, str, new string[]
+			addAnnotation(this.searchableObjectPropertiesEClass, str, new string[]
 				{
 					"name",
 					"SearchableObjectProperties",
@@ -795,21 +795,21 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"name",
 					"uiAreas"
 				});
-			addAnnotation(searchResponseEDataType, str, new string[]
+			addAnnotation(this.searchResponseEDataType, str, new string[]
 				{
 					"name",
 					"SearchResponse",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#boolean"
 				});
-			addAnnotation(searchResponseObjectEDataType, str, new string[]
+			addAnnotation(this.searchResponseObjectEDataType, str, new string[]
 				{
 					"name",
 					"SearchResponse:Object",
 					"baseType",
 					"SearchResponse"
 				});
-			addAnnotation(uiAreaAttributeReferenceEClass, str, new string[]
+			addAnnotation(this.uiAreaAttributeReferenceEClass, str, new string[]
 				{
 					"name",
 					"UiAreaAttributeReference",
@@ -823,7 +823,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"name",
 					"attributeReference"
 				});
-			addAnnotation(uiAreaAttributeReferencesEClass, str, new string[]
+			addAnnotation(this.uiAreaAttributeReferencesEClass, str, new string[]
 				{
 					"name",
 					"UiAreaAttributeReferences",
@@ -837,7 +837,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"name",
 					"attributeReference"
 				});
-			addAnnotation(uiAreasEClass, str, new string[]
+			addAnnotation(this.uiAreasEClass, str, new string[]
 				{
 					"name",
 					"UiAreas",
@@ -886,21 +886,21 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 					"name",
 					"icon"
 				});
-			addAnnotation(usedSynonymListEDataType, str, new string[]
+			addAnnotation(this.usedSynonymListEDataType, str, new string[]
 				{
 					"name",
 					"UsedSynonymList",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#string"
 				});
-			addAnnotation(valueHelpEDataType, str, new string[]
+			addAnnotation(this.valueHelpEDataType, str, new string[]
 				{
 					"name",
 					"ValueHelp",
 					"baseType",
 					"http://www.eclipse.org/emf/2003/XMLType#boolean"
 				});
-			addAnnotation(valueHelpObjectEDataType, str, new string[]
+			addAnnotation(this.valueHelpObjectEDataType, str, new string[]
 				{
 					"name",
 					"ValueHelp:Object",

@@ -36,12 +36,12 @@ namespace dramevel.ndb.studio.bi.model.search.util
 			// Each new resource gets these defaults; options passed explicitly to a load or save
 			// call can still override them.
 			global::org.eclipse.emf.ecore.resource.Resource resource = new global::dramevel.ndb.studio.bi.model.search.util.SearchResourceImpl(uri);
-			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultSaveOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
-			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultLoadOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
-			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultSaveOptions().put("SCHEMA_LOCATION", java.lang.Boolean.TRUE);
-			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
-			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
-			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", java.lang.Boolean.TRUE);
+			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultSaveOptions().put("EXTENDED_META_DATA", global::java.lang.Boolean.TRUE);
+			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultLoadOptions().put("EXTENDED_META_DATA", global::java.lang.Boolean.TRUE);
+			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultSaveOptions().put("SCHEMA_LOCATION", global::java.lang.Boolean.TRUE);
+			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", global::java.lang.Boolean.TRUE);
+			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", global::java.lang.Boolean.TRUE);
+			((global::org.eclipse.emf.ecore.xmi.XMLResource)resource).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", global::java.lang.Boolean.TRUE);
 			return resource;
 		}
 	}

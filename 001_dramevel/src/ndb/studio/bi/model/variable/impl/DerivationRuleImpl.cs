@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         public virtual void setResultColumn(ColumnMapping newResultColumn)
         {
             // Same instance: only a touch notification is sent, and no inverse calls are made.
-            if (newResultColumn != resultColumn)
+            if (newResultColumn != this.resultColumn)
             {
                 // Both inverse updates and the local set share one chain, which is dispatched once
                 // at the end.

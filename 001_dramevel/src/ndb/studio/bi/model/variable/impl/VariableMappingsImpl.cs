@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			case VariablePackage.VARIABLE_MAPPINGS__MAPPING:
 				// A list never created and an empty list both count as not set, so this check does
 				// not create the list.
-				if (this.mapping != null && !mapping.isEmpty())
+				if (this.mapping != null && !this.mapping.isEmpty())
 				{
 					return true;
 				}

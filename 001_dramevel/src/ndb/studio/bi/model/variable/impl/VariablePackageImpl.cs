@@ -103,12 +103,12 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			dramevel.ndb.studio.bi.model.calculation.CalculationPackage calculationPackage = (dramevel.ndb.studio.bi.model.calculation.CalculationPackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelCalculation.ecore");
 			XMLTypePackage xmltypePackage = (XMLTypePackage)EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
 			dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage datafoundationPackage = (dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BiModelDataFoundation.ecore");
-            this.constantVariableMappingEClass.getESuperTypes().add(getAbstractVariableMapping());
-            this.localVariableEClass.getESuperTypes().add(resourcePackage.getEcoreIDObjectWithDescription());
-            this.valueListEntryEClass.getESuperTypes().add(resourcePackage.getIDObjectWithDescription());
-            this.variableMappingEClass.getESuperTypes().add(getAbstractVariableMapping());
-            this.variableMappingEClass.getESuperTypes().add(getIVariableEnabled());
-            this.variablePropertiesEClass.getESuperTypes().add(datafoundationPackage.getIDatatyped());
+			this.constantVariableMappingEClass.getESuperTypes().add(getAbstractVariableMapping());
+			this.localVariableEClass.getESuperTypes().add(resourcePackage.getEcoreIDObjectWithDescription());
+			this.valueListEntryEClass.getESuperTypes().add(resourcePackage.getIDObjectWithDescription());
+			this.variableMappingEClass.getESuperTypes().add(getAbstractVariableMapping());
+			this.variableMappingEClass.getESuperTypes().add(getIVariableEnabled());
+			this.variablePropertiesEClass.getESuperTypes().add(datafoundationPackage.getIDatatyped());
 			// initEClass flags, in order: abstract, interface, generated. AbstractVariableMapping
 			// is abstract but not an interface. IMultiVariableEnabled and IVariableEnabled are
 			// both.
@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			conversionPackageImpl.initializePackageContents();
 			dimensionPackageImpl.initializePackageContents();
 			compositePackageImpl.initializePackageContents();
-            variablePackageImpl.freeze();
+			variablePackageImpl.freeze();
 			// The registry entry is written last, so the return at the top only ever sees a fully
 			// built package once this point is reached.
 			EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/BiModelVariable.ecore", variablePackageImpl);

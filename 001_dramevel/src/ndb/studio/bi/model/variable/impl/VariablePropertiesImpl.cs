@@ -313,7 +313,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // Reversing the order could leave both children pointing at this object.
         public virtual void setValueDomain(ValueDomain newValueDomain)
         {
-            if (newValueDomain != valueDomain)
+            if (newValueDomain != this.valueDomain)
             {
                 NotificationChain notificationChain = null;
                 if (this.valueDomain != null)
@@ -346,7 +346,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // Same containment protocol as setValueDomain, for feature 5; -6 is -1 minus 5.
         public virtual void setSelection(Selection newSelection)
         {
-            if (newSelection != selection)
+            if (newSelection != this.selection)
             {
                 NotificationChain notificationChain = null;
                 if (this.selection != null)
@@ -373,7 +373,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // Same containment protocol as setValueDomain, for feature 6; -7 is -1 minus 6.
         public virtual void setDerivationRule(DerivationRule newDerivationRule)
         {
-            if (newDerivationRule != derivationRule)
+            if (newDerivationRule != this.derivationRule)
             {
                 NotificationChain notificationChain = null;
                 if (this.derivationRule != null)
@@ -760,7 +760,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             stringBuffer.append(" (columnStoreDatatype: ");
             if (this.columnStoreDatatypeESet)
             {
-                stringBuffer.append(columnStoreDatatype);
+                stringBuffer.append(this.columnStoreDatatype);
             }
             else
             {
@@ -769,7 +769,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             stringBuffer.append(", datatype: ");
             if (this.datatypeESet)
             {
-                stringBuffer.append(datatype);
+                stringBuffer.append(this.datatype);
             }
             else
             {
@@ -778,7 +778,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             stringBuffer.append(", length: ");
             if (this.lengthESet)
             {
-                stringBuffer.append(length);
+                stringBuffer.append(this.length);
             }
             else
             {
@@ -787,7 +787,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             stringBuffer.append(", scale: ");
             if (this.scaleESet)
             {
-                stringBuffer.append(scale);
+                stringBuffer.append(this.scale);
             }
             else
             {

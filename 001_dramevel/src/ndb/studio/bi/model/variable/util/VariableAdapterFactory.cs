@@ -133,11 +133,11 @@ namespace dramevel.ndb.studio.bi.model.variable.util {
                 16, 104, 130, 104, 155})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override bool isFactoryForType(object @object) {
-            if ((@object == modelPackage)) {
+            if ((@object == VariableAdapterFactory.modelPackage)) {
                 return true;
             }
             if ((@object is global::org.eclipse.emf.ecore.EObject)) {
-                if (((global::org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == modelPackage) {
+                if (((global::org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == VariableAdapterFactory.modelPackage) {
                     return true;
                 }
                 return false;

@@ -29,12 +29,12 @@ namespace dramevel.ndb.studio.bi.model.variable.util {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override global::org.eclipse.emf.ecore.resource.Resource createResource(global::org.eclipse.emf.common.util.URI uri) {
             dramevel.ndb.studio.bi.model.variable.util.VariableResourceImpl result = new global::dramevel.ndb.studio.bi.model.variable.util.VariableResourceImpl(uri);
-            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultSaveOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
-            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultLoadOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
-            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultSaveOptions().put("SCHEMA_LOCATION", java.lang.Boolean.TRUE);
-            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
-            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
-            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", java.lang.Boolean.TRUE);
+            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultSaveOptions().put("EXTENDED_META_DATA", global::java.lang.Boolean.TRUE);
+            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultLoadOptions().put("EXTENDED_META_DATA", global::java.lang.Boolean.TRUE);
+            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultSaveOptions().put("SCHEMA_LOCATION", global::java.lang.Boolean.TRUE);
+            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", global::java.lang.Boolean.TRUE);
+            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", global::java.lang.Boolean.TRUE);
+            ((global::org.eclipse.emf.ecore.xmi.XMLResource)result).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", global::java.lang.Boolean.TRUE);
             return result;
         }
     }

@@ -516,7 +516,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 						{
 							if (whereUsedMode)
 							{
-                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
+								messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_LEVEL,
@@ -525,12 +525,12 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 							}
 							else
 							{
-                                leveledHierarchy.getLevels().remove(i);
+								leveledHierarchy.getLevels().remove(i);
 								// This steps back after a removal so the level that moved into
 								// slot i is checked too. Without it, when two levels in a row name
 								// the element, the second one would be skipped.
 								i--;
-                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
+								messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_LEVEL,
@@ -559,7 +559,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 						{
 							if (whereUsedMode)
 							{
-                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
+								messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_CHILD,
@@ -572,7 +572,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 								// to null. Leveled hierarchies work differently, because the whole
 								// level is removed there.
 								parentDefinition.setElementName(null);
-                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
+								messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_CHILD,
@@ -584,7 +584,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 						{
 							if (whereUsedMode)
 							{
-                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
+								messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_NEXT,
@@ -594,7 +594,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 							else
 							{
 								parentDefinition.setNextName(null);
-                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
+								messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_NEXT,
@@ -606,7 +606,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 						{
 							if (whereUsedMode)
 							{
-                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
+								messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_PARENT,
@@ -616,7 +616,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 							else
 							{
 								parentDefinition.setParentName(null);
-                                messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
+								messages.add(NLS.bind(dramevel.ndb.studio.model.data.i18n.Messages.USAGE_ELEMENT_HIER_DELETED_YINF, new string[]
 								{
 									element.getName(),
 									dramevel.ndb.studio.model.data.i18n.Messages.HIER_PARENT,

@@ -125,33 +125,33 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			// Lower bound 1 and upper bound -1 mean a list filter needs at least one operand, with
 			// no maximum. The first true marks the reference as containment, so operands belong to
 			// their filter.
-			initEReference(getListValueFilter_Operands(), getValueFilterOperand(), null, "operands", null, 1, -1,
-                ClassLiteral<ListValueFilter>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getListValueFilter_Operands(), getValueFilterOperand(), null, "operands", null, 1, -1, 
+				ClassLiteral<ListValueFilter>.Value, false, false, true, true, false, false, true, false, true);
 			initEClass(rangeValueFilterEClass, ClassLiteral<RangeValueFilter>.Value, "RangeValueFilter",
 				false, false, true);
 			// Bounds 0..1 with no default, so highValue may be absent and then reads as null.
-			initEAttribute(getRangeValueFilter_HighValue(), xmlTypePackage.getString(), "highValue", null, 0, 1,
-                ClassLiteral<RangeValueFilter>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(getRangeValueFilter_LowValue(), xmlTypePackage.getString(), "lowValue", null, 0, 1,
-                ClassLiteral<RangeValueFilter>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getRangeValueFilter_HighValue(), xmlTypePackage.getString(), "highValue", null, 0, 1, 
+				ClassLiteral<RangeValueFilter>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getRangeValueFilter_LowValue(), xmlTypePackage.getString(), "lowValue", null, 0, 1, 
+				ClassLiteral<RangeValueFilter>.Value, false, false, true, false, false, true, false, true);
 			initEClass(singleValueFilterEClass, ClassLiteral<SingleValueFilter>.Value, "SingleValueFilter",
 				false, false, true);
-			initEAttribute(getSingleValueFilter_Value(), xmlTypePackage.getString(), "value", null, 0, 1,
-                ClassLiteral<SingleValueFilter>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getSingleValueFilter_Value(), xmlTypePackage.getString(), "value", null, 0, 1, 
+				ClassLiteral<SingleValueFilter>.Value, false, false, true, false, false, true, false, true);
 			// ValueFilter is abstract. Only the list, range and single subclasses can be created.
 			initEClass(valueFilterEClass, ClassLiteral<ValueFilter>.Value, "ValueFilter", true, false, true);
 			// The default literal "true" means a filter includes matching values unless it is set
 			// otherwise.
-			initEAttribute(getValueFilter_Including(), xmlTypePackage.getBoolean(), "including", "true", 0, 1,
-                ClassLiteral<ValueFilter>.Value, false, false, true, true, false, true, false, true);
+			initEAttribute(getValueFilter_Including(), xmlTypePackage.getBoolean(), "including", "true", 0, 1, 
+				ClassLiteral<ValueFilter>.Value, false, false, true, true, false, true, false, true);
 			// Bounds 1..1 make operator required. A filter without one breaks the lower-bound
 			// rule.
-			initEAttribute(getValueFilter_Operator(), getValueFilterOperator(), "operator", null, 1, 1,
-                ClassLiteral<ValueFilter>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getValueFilter_Operator(), getValueFilterOperator(), "operator", null, 1, 1, 
+				ClassLiteral<ValueFilter>.Value, false, false, true, false, false, true, false, true);
 			initEClass(valueFilterOperandEClass, ClassLiteral<ValueFilterOperand>.Value, "ValueFilterOperand",
 				false, false, true);
-			initEAttribute(getValueFilterOperand_Value(), xmlTypePackage.getString(), "value", null, 0, 1,
-                ClassLiteral<ValueFilterOperand>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getValueFilterOperand_Value(), xmlTypePackage.getString(), "value", null, 0, 1, 
+				ClassLiteral<ValueFilterOperand>.Value, false, false, true, false, false, true, false, true);
 			initEEnum(valueFilterOperatorEEnum, ClassLiteral<ValueFilterOperator>.Value, "ValueFilterOperator");
 			// Literals are added in this sequence, which sets their position in the enum's literal
 			// list.
@@ -166,8 +166,8 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			addEEnumLiteral(valueFilterOperatorEEnum, ValueFilterOperator.IS_NULL);
 			// ValueFilterOperatorObject maps to the same Java enum and is marked serializable and
 			// generated. It serves as the nullable object form of the operator.
-			initEDataType(valueFilterOperatorObjectEDataType,
-                ClassLiteral<ValueFilterOperator>.Value, "ValueFilterOperatorObject", true, true);
+			initEDataType(valueFilterOperatorObjectEDataType, 
+				ClassLiteral<ValueFilterOperator>.Value, "ValueFilterOperatorObject", true, true);
 			// The resource is created after every classifier and literal is registered.
 			createResource("http://www.sap.com/ndb/DataModelFilter.ecore");
 			createExtendedMetaDataAnnotations();
@@ -212,7 +212,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 							 231, 107, 231, 159, 9
 						 })]
 		private FilterPackageImpl() : base("http://www.sap.com/ndb/DataModelFilter.ecore",
-            FilterFactory.eINSTANCE)
+			FilterFactory.eINSTANCE)
 		{
 			listValueFilterEClass = null;
 			rangeValueFilterEClass = null;

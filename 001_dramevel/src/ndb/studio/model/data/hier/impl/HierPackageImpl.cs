@@ -90,9 +90,9 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			
 			global::org.eclipse.emf.ecore.xml.type.XMLTypePackage xMLTypePackage = (org.eclipse.emf.ecore.xml.type.XMLTypePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2003/XMLType");
 			global::dramevel.ndb.studio.model.@base.BasePackage basePackage = (dramevel.ndb.studio.model.@base.BasePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/BaseModelBase.ecore");
-            inlineHierarchyEClass.getESuperTypes().add(resourcePackage.getNamedObjectWithDescription());
-            leveledHierarchyEClass.getESuperTypes().add(getInlineHierarchy());
-            parentChildHierarchyEClass.getESuperTypes().add(getInlineHierarchy());
+			inlineHierarchyEClass.getESuperTypes().add(resourcePackage.getNamedObjectWithDescription());
+			leveledHierarchyEClass.getESuperTypes().add(getInlineHierarchy());
+			parentChildHierarchyEClass.getESuperTypes().add(getInlineHierarchy());
 			// InlineHierarchy is abstract, so only its leveled and parent-child subclasses can be
 			// instantiated.
 			initEClass(inlineHierarchyEClass, global::ikvm.@internal.ClassLiteral<InlineHierarchy>.Value, "InlineHierarchy", isAbstract: true, isInterface: false, isGenerated: true);

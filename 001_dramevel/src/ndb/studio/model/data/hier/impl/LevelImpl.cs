@@ -256,7 +256,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			result.append(", levelType: ");
 			if (this.levelTypeESet)
 			{
-				result.append(levelType);
+				result.append(this.levelType);
 			}
 			else
 			{

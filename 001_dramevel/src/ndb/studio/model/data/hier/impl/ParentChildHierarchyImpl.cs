@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			case HierPackage.PARENT_CHILD_HIERARCHY__PARENT_DEFINITIONS:
 				// A list that was never created and one that is empty both count as unset, so
 				// reading the getter alone does not mark the feature as set.
-				if (this.parentDefinitions == null || parentDefinitions.isEmpty())
+				if (this.parentDefinitions == null || this.parentDefinitions.isEmpty())
 				{
 					break;
 				}

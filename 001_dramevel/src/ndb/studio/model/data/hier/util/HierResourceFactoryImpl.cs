@@ -42,12 +42,12 @@ namespace dramevel.ndb.studio.model.data.hier.util
 		public override org.eclipse.emf.ecore.resource.Resource createResource(org.eclipse.emf.common.util.URI uri)
 		{
 			dramevel.ndb.studio.model.data.hier.util.HierResourceImpl hierResourceImpl = new dramevel.ndb.studio.model.data.hier.util.HierResourceImpl(uri);
-			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultSaveOptions().put("EXTENDED_META_DATA", Boolean.TRUE);
-			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultLoadOptions().put("EXTENDED_META_DATA", Boolean.TRUE);
-			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultSaveOptions().put("SCHEMA_LOCATION", Boolean.TRUE);
-			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", Boolean.TRUE);
-			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", Boolean.TRUE);
-			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultSaveOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultLoadOptions().put("EXTENDED_META_DATA", java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultSaveOptions().put("SCHEMA_LOCATION", java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultLoadOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultSaveOptions().put("USE_ENCODED_ATTRIBUTE_STYLE", java.lang.Boolean.TRUE);
+			((org.eclipse.emf.ecore.xmi.XMLResource)hierResourceImpl).getDefaultLoadOptions().put("USE_LEXICAL_HANDLER", java.lang.Boolean.TRUE);
 			return hierResourceImpl;
 		}
 	}

@@ -193,7 +193,7 @@ namespace dramevel.ndb.studio.model.data.hier.util
 		{
 			// Compared by reference, so only this exact package instance matches; objects from any
 			// other package are not dispatched here.
-			if (ePackage == modelPackage)
+			if (ePackage == HierSwitch.modelPackage)
 			{
 				return true;
 			}

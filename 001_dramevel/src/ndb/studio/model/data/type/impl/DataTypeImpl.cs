@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute((ushort)41)]
 		protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
 {
-			return TypePackage.Literals.DATA_TYPE;
+			return global::dramevel.ndb.studio.model.data.type.TypePackage.Literals.DATA_TYPE;
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 173, 102})]

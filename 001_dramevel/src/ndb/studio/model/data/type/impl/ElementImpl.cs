@@ -1000,16 +1000,16 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					setUnitCurrencyElement((Element) newValue);
 					return ;
 				case /*ELEMENT_RELATIONSHIPS*/12:
-                    getElementRelationships().clear();
-                    getElementRelationships().addAll((java.util.Collection) newValue);
+					getElementRelationships().clear();
+					getElementRelationships().addAll((java.util.Collection) newValue);
 					return ;
 				case /*RESTRICTIONS*/13:
-                    getRestrictions().clear();
-                    getRestrictions().addAll((java.util.Collection) newValue);
+					getRestrictions().clear();
+					getRestrictions().addAll((java.util.Collection) newValue);
 					return ;
 				case /*EXCEPTION_AGGREGATION_STEPS*/14:
-                    getExceptionAggregationSteps().clear();
-                    getExceptionAggregationSteps().addAll((java.util.Collection) newValue);
+					getExceptionAggregationSteps().clear();
+					getExceptionAggregationSteps().addAll((java.util.Collection) newValue);
 					return ;
 				case /*SEARCH_PROPERTIES*/15:
                     setSearchProperties(newValue);
@@ -1074,13 +1074,13 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					setUnitCurrencyElement(null);
 					return ;
 				case /*ELEMENT_RELATIONSHIPS*/12:
-                    getElementRelationships().clear();
+					getElementRelationships().clear();
 					return ;
 				case /*RESTRICTIONS*/13:
-                    getRestrictions().clear();
+					getRestrictions().clear();
 					return ;
 				case /*EXCEPTION_AGGREGATION_STEPS*/14:
-                    getExceptionAggregationSteps().clear();
+					getExceptionAggregationSteps().clear();
 					return ;
 				case /*SEARCH_PROPERTIES*/15:
 					setSearchProperties(null);

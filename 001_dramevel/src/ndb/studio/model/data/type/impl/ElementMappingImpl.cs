@@ -79,10 +79,10 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newTargetEndUserTexts).eInverseAdd(this, -2, null, msgs);
 				msgs = basicSetTargetEndUserTexts(newTargetEndUserTexts, msgs);
 				if (msgs != null)
-                    msgs.dispatch();
+					msgs.dispatch();
 			}
 			 else if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, newTargetEndUserTexts, newTargetEndUserTexts));
+				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, newTargetEndUserTexts, newTargetEndUserTexts));
 		}
 
 
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			sourceName = newSourceName;
 			// Unlike the texts setter, this sends a notification even when the name is unchanged.
 			if (this.eNotificationRequired())
-                this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 2, oldSourceName, sourceName));
+				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 2, oldSourceName, sourceName));
 		}
 
 

@@ -338,7 +338,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			result.append(", language: ");
 			if (this.languageESet)
 			{
-				result.append(language);
+				result.append(this.language);
 			}
 			else
 			{

@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
                 // A RESOLVE notification (event type 9) for feature 7 goes out only when
                 // resolution produced a different object; a proxy that cannot be resolved comes
                 // back as the same instance and stays silent.
-                if (((checkEntity != oldCheckEntity) 
+                if (((this.checkEntity != oldCheckEntity) 
                             && this.eNotificationRequired()))
                 {
                     this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.SIMPLE_TYPE__CHECK_ENTITY, oldCheckEntity, this.checkEntity));
@@ -700,13 +700,13 @@ namespace dramevel.ndb.studio.model.data.type.impl
             result.append(" (dataElementName: ");
             // dataElementName is appended from the field directly, so a list that was never
             // created prints as null rather than as an empty list.
-            result.append(dataElementName);
+            result.append(this.dataElementName);
             result.append(", defaultAggregationBehavior: ");
             // Flagged attributes print "<unset>" instead of their default value, so an unset 0 can
             // be told apart from an explicit 0.
             if (this.defaultAggregationBehaviorESet)
             {
-                result.append(defaultAggregationBehavior);
+                result.append(this.defaultAggregationBehavior);
             }
             else
             {
@@ -718,7 +718,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             if (this.lengthESet)
             {
                 // The short is widened to int so it prints as a number.
-                result.append(length);
+                result.append(this.length);
             }
             else
             {
@@ -727,7 +727,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             result.append(", precision: ");
             if (this.precisionESet)
             {
-                result.append(precision);
+                result.append(this.precision);
             }
             else
             {
@@ -736,7 +736,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             result.append(", primitiveType: ");
             if (this.primitiveTypeESet)
             {
-                result.append(primitiveType);
+                result.append(this.primitiveType);
             }
             else
             {
@@ -745,7 +745,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             result.append(", scale: ");
             if (this.scaleESet)
             {
-                result.append(scale);
+                result.append(this.scale);
             }
             else
             {
@@ -754,7 +754,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
             result.append(", semanticType: ");
             if (this.semanticTypeESet)
             {
-                result.append(semanticType);
+                result.append(this.semanticType);
             }
             else
             {

@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute((ushort)103)]
 		protected internal override global::org.eclipse.emf.ecore.EClass eStaticClass()
 {
-			return ResourcePackage.Literals.REPOSITORY_OBJECT;
+			return global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.Literals.REPOSITORY_OBJECT;
 		}
 		
 		// Feature 3 is the containment of end-user texts: when the texts leave this container,

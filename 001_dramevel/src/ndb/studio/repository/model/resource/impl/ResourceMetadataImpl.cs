@@ -854,7 +854,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// stored value.
 			if (this.statusESet)
 			{
-				stringBuffer.append(status);
+				stringBuffer.append(this.status);
 			}
 			else
 			{
@@ -863,7 +863,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			stringBuffer.append(", version: ");
 			if (this.versionESet)
 			{
-				stringBuffer.append(version);
+				stringBuffer.append(this.version);
 			}
 			else
 			{

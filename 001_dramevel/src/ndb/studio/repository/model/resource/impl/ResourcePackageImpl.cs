@@ -717,36 +717,36 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// These ExtendedMetaData annotations control the XML form. A pattern is a facet on an
 			// XML token base type. AlphanumericName accepts letters, digits and underscores:
 			// "ab_12" matches and "a-b" does not. Because of *, an empty token also matches.
-			addAnnotation(alphanumericNameEDataType, source, new string[]{"name", "AlphanumericName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-zA-Z0-9_]*"});
+			addAnnotation(this.alphanumericNameEDataType, source, new string[]{"name", "AlphanumericName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-zA-Z0-9_]*"});
 			// An Identifier starts with a letter, _, $ or 0, followed by letters, digits, _ or $.
 			// "_tmp1" and "$x" match, while "1abc" does not.
-			addAnnotation(identifierEDataType, source, new string[]{"name", "Identifier", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-zA-Z_$0][a-zA-Z0-9_$]*"});
+			addAnnotation(this.identifierEDataType, source, new string[]{"name", "Identifier", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-zA-Z_$0][a-zA-Z0-9_$]*"});
 			// Same as AlphanumericName but uppercase only: "AB_1" matches and "Ab" does not.
-			addAnnotation(capitalAlphanumericNameEDataType, source, new string[]{"name", "CapitalAlphanumericName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[A-Z0-9_]*"});
+			addAnnotation(this.capitalAlphanumericNameEDataType, source, new string[]{"name", "CapitalAlphanumericName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[A-Z0-9_]*"});
 			// kind "empty" means the class has no element content, so its features are written as
 			// XML attributes.
-			addAnnotation(ecoreIDObjectEClass, source, new string[]{"name", "EcoreIDObject", "kind", "empty"});
+			addAnnotation(this.ecoreIDObjectEClass, source, new string[]{"name", "EcoreIDObject", "kind", "empty"});
 			// kind "attribute" writes id as an XML attribute named id. The names given here are
 			// the ones that appear in stored files, so renaming them breaks reading existing
 			// files.
 			addAnnotation(this.getEcoreIDObject_Id(), source, new string[]{"kind", "attribute", "name", "id"});
 			// kind "elementOnly" means the content consists of child elements, which matches the
 			// contained descriptions reference.
-			addAnnotation(ecoreIDObjectWithDescriptionEClass, source, new string[]{"name", "EcoreIDObjectWithDescription", "kind", "elementOnly"});
+			addAnnotation(this.ecoreIDObjectWithDescriptionEClass, source, new string[]{"name", "EcoreIDObjectWithDescription", "kind", "elementOnly"});
 			addAnnotation(this.getEcoreIDObjectWithDescription_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
-			addAnnotation(idObjectEClass, source, new string[]{"name", "IDObject", "kind", "empty"});
+			addAnnotation(this.idObjectEClass, source, new string[]{"name", "IDObject", "kind", "empty"});
 			addAnnotation(this.getIDObject_Id(), source, new string[]{"kind", "attribute", "name", "id"});
-			addAnnotation(idObjectWithDescriptionEClass, source, new string[]{"name", "IDObjectWithDescription", "kind", "elementOnly"});
+			addAnnotation(this.idObjectWithDescriptionEClass, source, new string[]{"name", "IDObjectWithDescription", "kind", "elementOnly"});
 			addAnnotation(this.getIDObjectWithDescription_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
 			addAnnotation(this.getNamedObjectWithDescription_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
 			addAnnotation(this.getNamedObjectWithEndUserTexts_EndUserTexts(), source, new string[]{"kind", "element", "name", "descriptions"});
-			addAnnotation(iLifeTimeEventsEClass, source, new string[]{"name", "ILifeTimeEvents", "kind", "empty"});
-			addAnnotation(iRefactoringParameterizationEClass, source, new string[]{"name", "IRefactoringParameterization", "kind", "empty"});
-			addAnnotation(originEClass, source, new string[]{"name", "Origin", "kind", "empty"});
+			addAnnotation(this.iLifeTimeEventsEClass, source, new string[]{"name", "ILifeTimeEvents", "kind", "empty"});
+			addAnnotation(this.iRefactoringParameterizationEClass, source, new string[]{"name", "IRefactoringParameterization", "kind", "empty"});
+			addAnnotation(this.originEClass, source, new string[]{"name", "Origin", "kind", "empty"});
 			addAnnotation(this.getOrigin_EntityName(), source, new string[]{"kind", "attribute", "name", "entityName"});
 			addAnnotation(this.getOrigin_EntityType(), source, new string[]{"kind", "attribute", "name", "entityType"});
 			addAnnotation(this.getOrigin_System(), source, new string[]{"kind", "attribute", "name", "system"});
-			addAnnotation(packageEClass, source, new string[]{"name", "Package", "kind", "elementOnly"});
+			addAnnotation(this.packageEClass, source, new string[]{"name", "Package", "kind", "elementOnly"});
 			addAnnotation(this.getPackage_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
 			addAnnotation(this.getPackage_Id(), source, new string[]{"kind", "attribute", "name", "id"});
 			addAnnotation(this.getPackage_OriginalLanguage(), source, new string[]{"kind", "attribute", "name", "originalLanguage"});
@@ -757,10 +757,10 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// A PackageName needs at least two characters: lowercase letters or digits at both
 			// ends, with dots allowed between them. "sap.demo" matches, while "a", "sap." and
 			// "Sap.demo" do not.
-			addAnnotation(packageNameEDataType, source, new string[]{"name", "PackageName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-z0-9][a-z0-9.]*[a-z0-9]"});
+			addAnnotation(this.packageNameEDataType, source, new string[]{"name", "PackageName", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[a-z0-9][a-z0-9.]*[a-z0-9]"});
 			// RepositoryUri has a token base type but no pattern, so any token is accepted.
-			addAnnotation(repositoryUriEDataType, source, new string[]{"name", "RepositoryUri", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token"});
-			addAnnotation(resourceMetadataEClass, source, new string[]{"name", "ResourceMetadata", "kind", "empty"});
+			addAnnotation(this.repositoryUriEDataType, source, new string[]{"name", "RepositoryUri", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token"});
+			addAnnotation(this.resourceMetadataEClass, source, new string[]{"name", "ResourceMetadata", "kind", "empty"});
 			addAnnotation(this.getResourceMetadata_ActivatedAt(), source, new string[]{"kind", "attribute", "name", "activatedAt"});
 			addAnnotation(this.getResourceMetadata_ActivatedBy(), source, new string[]{"kind", "attribute", "name", "activatedBy"});
 			addAnnotation(this.getResourceMetadata_ChangedAt(), source, new string[]{"kind", "attribute", "name", "changedAt"});
@@ -771,8 +771,8 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			addAnnotation(this.getResourceMetadata_Status(), source, new string[]{"kind", "attribute", "name", "status"});
 			addAnnotation(this.getResourceMetadata_Version(), source, new string[]{"kind", "attribute", "name", "version"});
 			addAnnotation(this.getResourceMetadata_VersionNumber(), source, new string[]{"kind", "attribute", "name", "versionNumber"});
-			addAnnotation(iResourceObjectEClass, source, new string[]{"name", "IResourceObject", "kind", "elementOnly"});
-			addAnnotation(resourceObjectEClass, source, new string[]{"name", "ResourceObject", "kind", "elementOnly"});
+			addAnnotation(this.iResourceObjectEClass, source, new string[]{"name", "IResourceObject", "kind", "elementOnly"});
+			addAnnotation(this.resourceObjectEClass, source, new string[]{"name", "ResourceObject", "kind", "elementOnly"});
 			addAnnotation(this.getResourceObject_Descriptions(), source, new string[]{"kind", "element", "name", "descriptions"});
 			addAnnotation(this.getResourceObject_Metadata(), source, new string[]{"kind", "element", "name", "metadata"});
 			addAnnotation(this.getResourceObject_RequiredSQLObjects(), source, new string[]{"kind", "element", "name", "requiredSQLObjects"});
@@ -780,14 +780,14 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			addAnnotation(this.getAbstractRepositoryObject_Origin(), source, new string[]{"kind", "element", "name", "origin"});
 			// SchemaVersion allows only digits and dots: "1.0" and "2" match, and "v1" does not.
 			// The * also accepts an empty token.
-			addAnnotation(schemaVersionEDataType, source, new string[]{"name", "SchemaVersion", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[0-9.]*"});
-			addAnnotation(statusEEnum, source, new string[]{"name", "Status"});
+			addAnnotation(this.schemaVersionEDataType, source, new string[]{"name", "SchemaVersion", "baseType", "http://www.eclipse.org/emf/2003/XMLType#token", "pattern", "[0-9.]*"});
+			addAnnotation(this.statusEEnum, source, new string[]{"name", "Status"});
 			// The XML name "Status:Object" with baseType Status ties the nullable wrapper to the
 			// Status enum type in serialization.
-			addAnnotation(statusObjectEDataType, source, new string[]{"name", "Status:Object", "baseType", "Status"});
-			addAnnotation(versionEEnum, source, new string[]{"name", "Version"});
+			addAnnotation(this.statusObjectEDataType, source, new string[]{"name", "Status:Object", "baseType", "Status"});
+			addAnnotation(this.versionEEnum, source, new string[]{"name", "Version"});
 			// Same link for Version:Object to the Version enum.
-			addAnnotation(versionObjectEDataType, source, new string[]{"name", "Version:Object", "baseType", "Version"});
+			addAnnotation(this.versionObjectEDataType, source, new string[]{"name", "Version:Object", "baseType", "Version"});
 		}
 		
 		/// <summary> <!-- begin-user-doc -->

@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		{
 			// Reference equality is used, not Equals, so only assigning a different object runs
 			// the inverse bookkeeping.
-			if (newTemplateObject != templateObject) 
+			if (newTemplateObject != this.templateObject) 
 			{
 				NotificationChain _msgs = null;
 				// The old target is detached before the new one is attached, and the negative ID

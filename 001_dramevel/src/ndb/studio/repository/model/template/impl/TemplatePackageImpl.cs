@@ -207,8 +207,8 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			// The resource package must already be registered under this URI; init puts it there
 			// before calling this method, and a null here would fail on the next line.
 			ResourcePackage resourcePackage = (ResourcePackage) org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
-            templateInstanceEClass.getESuperTypes().add(resourcePackage.getResourceObject());
-            templateInstanceEClass.getESuperTypes().add(resourcePackage.getIResourceObject());
+			templateInstanceEClass.getESuperTypes().add(resourcePackage.getResourceObject());
+			templateInstanceEClass.getESuperTypes().add(resourcePackage.getIResourceObject());
 			// TemplateInstance picks up the structural features of ResourceObject and
 			// IResourceObject through the two supertypes added just above.
 			initEClass(templateInstanceEClass, ClassLiteral<TemplateInstance>.Value, "TemplateInstance", false, false, true);

@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.repository.model.template.util
 		{
 			// Reference comparison: only the registered package instance counts as this switch's
 			// package, not an equal copy.
-			if (ePackage == modelPackage)
+			if (ePackage == TemplateSwitch.modelPackage)
 			{
 				return true;
 			}

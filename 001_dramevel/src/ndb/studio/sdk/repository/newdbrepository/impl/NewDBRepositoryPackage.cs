@@ -54,19 +54,19 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository.impl
 			// on the target and on the source.
 			NewDBRepositoryPackage locationURI = (NewDBRepositoryPackage)fromPackage;
 			NewDBRepositoryPackage locationURI_1 = (NewDBRepositoryPackage)toPackage;
-            locationURI_1.setDeliveryUnit(locationURI.getDeliveryUnit());
-            locationURI_1.setOriginalLanguage(locationURI.getOriginalLanguage());
-            locationURI_1.setResponsible(locationURI.getResponsible());
-            locationURI_1.setSourceSystem(locationURI.getSourceSystem());
-            locationURI_1.setSourceTenant(locationURI.getSourceTenant());
-            locationURI_1.setTenant(locationURI.getTenant());
-            locationURI_1.setVendor(locationURI.getVendor());
-            locationURI_1.setTerminologyDomain(locationURI.getTerminologyDomain());
-            locationURI_1.setTranslationHint(locationURI.getTranslationHint());
-            locationURI_1.setTextCollection(locationURI.getTextCollection());
-            locationURI_1.setTextStatus(locationURI.getTextStatus());
-            locationURI_1.setContentType(locationURI.getContentType());
-            locationURI_1.setTransportability(locationURI.isTransportable());
+			locationURI_1.setDeliveryUnit(locationURI.getDeliveryUnit());
+			locationURI_1.setOriginalLanguage(locationURI.getOriginalLanguage());
+			locationURI_1.setResponsible(locationURI.getResponsible());
+			locationURI_1.setSourceSystem(locationURI.getSourceSystem());
+			locationURI_1.setSourceTenant(locationURI.getSourceTenant());
+			locationURI_1.setTenant(locationURI.getTenant());
+			locationURI_1.setVendor(locationURI.getVendor());
+			locationURI_1.setTerminologyDomain(locationURI.getTerminologyDomain());
+			locationURI_1.setTranslationHint(locationURI.getTranslationHint());
+			locationURI_1.setTextCollection(locationURI.getTextCollection());
+			locationURI_1.setTextStatus(locationURI.getTextStatus());
+			locationURI_1.setContentType(locationURI.getContentType());
+			locationURI_1.setTransportability(locationURI.isTransportable());
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -277,19 +277,19 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository.impl
 			// held null.
 			NewDBRepositoryPackage repositoryPackage = new NewDBRepositoryPackage();
 			base.clone(repositoryPackage);
-            repositoryPackage.setDeliveryUnit(getDeliveryUnit());
-            repositoryPackage.setOriginalLanguage(getOriginalLanguage());
-            repositoryPackage.setResponsible(getResponsible());
-            repositoryPackage.setSourceSystem(getSourceSystem());
-            repositoryPackage.setSourceTenant(getSourceTenant());
-            repositoryPackage.setTenant(getTenant());
-            repositoryPackage.setVendor(getVendor());
-            repositoryPackage.setTerminologyDomain(getTerminologyDomain());
-            repositoryPackage.setTranslationHint(getTranslationHint());
-            repositoryPackage.setTextCollection(getTextCollection());
-            repositoryPackage.setTextStatus(getTextStatus());
-            repositoryPackage.setContentType(getContentType());
-            repositoryPackage.setTransportability(isTransportable());
+			repositoryPackage.setDeliveryUnit(getDeliveryUnit());
+			repositoryPackage.setOriginalLanguage(getOriginalLanguage());
+			repositoryPackage.setResponsible(getResponsible());
+			repositoryPackage.setSourceSystem(getSourceSystem());
+			repositoryPackage.setSourceTenant(getSourceTenant());
+			repositoryPackage.setTenant(getTenant());
+			repositoryPackage.setVendor(getVendor());
+			repositoryPackage.setTerminologyDomain(getTerminologyDomain());
+			repositoryPackage.setTranslationHint(getTranslationHint());
+			repositoryPackage.setTextCollection(getTextCollection());
+			repositoryPackage.setTextStatus(getTextStatus());
+			repositoryPackage.setContentType(getContentType());
+			repositoryPackage.setTransportability(isTransportable());
 			return repositoryPackage;
 		}
 		

@@ -47,8 +47,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 		{
 			global::java.sql.Connection conn = mainObjectResource.getResourceManager().getInput
 				().getConnectionProvider().getConnection();
-			return factory(biResource, conn,
-                null, mainObjectResource);
+			return factory(biResource, conn, 
+				null, mainObjectResource);
 		}
 
 		public virtual void initialize()
@@ -348,8 +348,8 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			, global::java.sql.Connection jdbcConnection, global::dramevel.ndb.studio.sdk.resource.deployment.bi.IDeploymentResourceProvider
 			 resourceProvider)
 		{
-			return factory(biResource, jdbcConnection, resourceProvider,
-                null);
+			return factory(biResource, jdbcConnection, resourceProvider, 
+				null);
 		}
 
 		protected internal DeploymentExecutor(global::java.sql.Connection jdbcConnection, 

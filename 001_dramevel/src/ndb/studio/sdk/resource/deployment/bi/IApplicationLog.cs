@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			{
 				// INFO text is returned bare; any other severity gets a prefix such as "Warning:
 				// text".
-				if (this.getSeverity() != Severity.INFO)
+				if (this.getSeverity() != IApplicationLog.Severity.INFO)
 				{
 					return new StringBuilder(String.valueOf(this.getSeverity().getDisplayName())).append(": ").append(this.getText()).toString();
 				}

@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			this.context.addItem(IApplicationLog.Severity.WARNING, "Please migrate the old calculation view to the new format by running migrate from the Quick Launch Page - the deployment of the old format is not supported anymore!");
 			try
 			{
-                calculationScenario.deploy(this.jdbcConnection, true);
+				this.calculationScenario.deploy(this.jdbcConnection, true);
 				if (ddlLog == null)
 				{
 					// A null log is swapped for a local buffer, so the success text never reaches

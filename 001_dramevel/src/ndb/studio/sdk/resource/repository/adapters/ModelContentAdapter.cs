@@ -27,7 +27,7 @@ public ModelContentAdapter(IResourceController resource)
 [MethodImpl(MethodImplOptions.NoInlining)]
 public virtual void observeResource(MDResource resource)
 {
-            resource.eAdapters().add(this);
+	resource.eAdapters().add(this);
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]

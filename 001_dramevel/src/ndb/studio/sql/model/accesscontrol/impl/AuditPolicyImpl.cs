@@ -725,7 +725,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// recreated.
 			string message = Messages.ERROR_AUDIT_POLICY_CREATE_xmsg;
 			global::dramevel.ndb.studio.sql.model.interfaces.DeployResult result = validate();
-			if (result.getResultCode() == interfaces.DeployResultCode.FAILURE)
+			if (result.getResultCode() == global::dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE)
 			{
 				return result;
 			}
@@ -738,14 +738,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			// A failed drop stops here, so a create is never attempted against a policy that may
 			// still exist.
-			if (result.getResultCode() == interfaces.DeployResultCode.FAILURE)
+			if (result.getResultCode() == global::dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE)
 			{
 				return result;
 			}
 			// Create and enable are separate statements. The enable/disable statement runs only
 			// after a successful create, and its errors are merged into the same result.
 			result = executeSQL(connection, getCreateDDL(), global::org.eclipse.osgi.util.NLS.bind(message, getPolicyName()));
-			if (result.getResultCode() == interfaces.DeployResultCode.SUCCESS)
+			if (result.getResultCode() == global::dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.SUCCESS)
 			{
 				result.merge(executeSQL(connection, getEnableDDL(), global::org.eclipse.osgi.util.NLS.bind(message, getPolicyName())));
 			}

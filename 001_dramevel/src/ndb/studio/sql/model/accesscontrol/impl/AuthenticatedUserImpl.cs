@@ -66,9 +66,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			kerberosActive = false;
 			samlActive = false;
 			type = PrincipalMode.AUTHENTICATED;
-            getAuthenticationMethods().add(AccesscontrolFactory.eINSTANCE.createPasswordAuthentication());
-            getAuthenticationMethods().add(AccesscontrolFactory.eINSTANCE.createKerberosAuthentication());
-            getAuthenticationMethods().add(AccesscontrolFactory.eINSTANCE.createSamlAuthentication());
+			getAuthenticationMethods().add(AccesscontrolFactory.eINSTANCE.createPasswordAuthentication());
+			getAuthenticationMethods().add(AccesscontrolFactory.eINSTANCE.createKerberosAuthentication());
+			getAuthenticationMethods().add(AccesscontrolFactory.eINSTANCE.createSamlAuthentication());
 		}
 
 		[Signature("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/sql/model/accesscontrol/AuthenticationMethod;>;")]
@@ -267,7 +267,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					PreparedStatement preparedStatement = connection.prepareStatement(changeCredentialCommand);
 					preparedStatement.execute();
 					deployResultImpl.setResultCode(DeployResultCode.SUCCESS);
-                    deployResultImpl.getChangedSQLObjects().add(this);
+					deployResultImpl.getChangedSQLObjects().add(this);
 				}
 				catch (SQLException ex2)
 				{
@@ -283,7 +283,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						deployError.setMessage(ex2.getLocalizedMessage());
 					}
 					deployResultImpl.setResultCode(DeployResultCode.FAILURE);
-                    deployResultImpl.getErrorsOnSQLObjects().add(deployError);
+					deployResultImpl.getErrorsOnSQLObjects().add(deployError);
 				}
 			}
 			return deployResultImpl;
@@ -491,8 +491,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				{
 					string arg = (!isPasswordActive()) ? "DISABLE" : "ENABLE";
 					((List)arrayList).add(new StringBuilder("alter user ").append(this.getName()).append(" ").append(arg)
-                        .append(" PASSWORD")
-                        .toString());
+						.append(" PASSWORD")
+						.toString());
 				}
 				// While Kerberos is active, the stored identity is always dropped and then
 				// re-added with the current value, even if it did not change. The drop has to be
@@ -575,10 +575,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						// without an exception, however many statements succeed.
 						if (firstChange)
 						{
-                            deployResultImpl.getChangedSQLObjects().add(this);
+							deployResultImpl.getChangedSQLObjects().add(this);
 							firstChange = false;
 						}
-                        preparedStatement.close();
+						preparedStatement.close();
 					}
 					catch (SQLException ex2)
 					{
@@ -598,7 +598,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						}
 						((DeployResult)deployResultImpl2).setResultCode(DeployResultCode.FAILURE);
 						mergeResultCode(deployResultImpl, deployResultImpl2);
-                        deployResultImpl.getErrorsOnSQLObjects().add(deployError);
+						deployResultImpl.getErrorsOnSQLObjects().add(deployError);
 					}
 				}
 			}
@@ -610,10 +610,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// its object lists are merged into this result, so callers get one combined outcome.
 			DeployResult result = base.deployModifications(connection);
 			mergeResultCode(deployResultImpl, result);
-            ((DeployResult)deployResultImpl).getAddedSQLObjects().addAll(result.getAddedSQLObjects());
-            ((DeployResult)deployResultImpl).getChangedSQLObjects().addAll(result.getChangedSQLObjects());
-            ((DeployResult)deployResultImpl).getDeletedSQLObjects().addAll(result.getDeletedSQLObjects());
-            ((DeployResult)deployResultImpl).getErrorsOnSQLObjects().addAll(result.getErrorsOnSQLObjects());
+			((DeployResult)deployResultImpl).getAddedSQLObjects().addAll(result.getAddedSQLObjects());
+			((DeployResult)deployResultImpl).getChangedSQLObjects().addAll(result.getChangedSQLObjects());
+			((DeployResult)deployResultImpl).getDeletedSQLObjects().addAll(result.getDeletedSQLObjects());
+			((DeployResult)deployResultImpl).getErrorsOnSQLObjects().addAll(result.getErrorsOnSQLObjects());
 			return deployResultImpl;
 		}
 

@@ -111,8 +111,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// and eSet.
 				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, 3));
 			}
-
-            principalNames.clear();
+			
+			this.principalNames.clear();
 			
 			// A null name becomes "%", which matches every user and role.
 			if (principalName == null)
@@ -174,8 +174,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				}
 				
 				fpPrincipal.setCreator(rs.getString(3));
-
-                principalNames.add(fpPrincipal);
+				
+				this.principalNames.add(fpPrincipal);
 			}
 			
 			rs.close();
@@ -227,8 +227,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, 3));
 			}
-
-            principalNames.clear();
+			
+			this.principalNames.clear();
 			
 			// A null name becomes "%", which matches every role.
 			if (principalName == null)
@@ -270,8 +270,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				}
 				
 				fpPrincipal.setCreator(rs.getString(3));
-
-                principalNames.add(fpPrincipal);
+				
+				this.principalNames.add(fpPrincipal);
 			}
 			
 			rs.close();
@@ -450,8 +450,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				this.structuredPrivilegeList = AccesscontrolFactory.eINSTANCE.createPrivileges();
 			}
-
-            this.structuredPrivilegeList.getPrivileges().clear();
+			
+			this.structuredPrivilegeList.getPrivileges().clear();
 			
 			// A null name becomes "%", which matches every structured privilege.
 			if (privilegeName == null)
@@ -477,8 +477,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// The grant option is cleared explicitly rather than relying on the factory
 				// default.
 				fpPrincipal.setGrantOption(false);
-
-                this.structuredPrivilegeList.getPrivileges().add(fpPrincipal);
+				
+				this.structuredPrivilegeList.getPrivileges().add(fpPrincipal);
 			}
 			
 			rs.close();

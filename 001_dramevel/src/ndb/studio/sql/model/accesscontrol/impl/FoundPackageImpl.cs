@@ -263,7 +263,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			case AccesscontrolPackage.FOUND_PACKAGE__TYPE:
 				// Reference comparison is enough because enum literals are single instances;
 				// assigning NATIVE explicitly still reads as unset.
-				return type != TYPE_EDEFAULT;
+				return this.type != TYPE_EDEFAULT;
 			default:
 				return base.eIsSet(featureID);
 			}
@@ -290,7 +290,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			stringBuffer.append(" (name: ");
 			stringBuffer.append(this.name);
 			stringBuffer.append(", type: ");
-			stringBuffer.append(type);
+			stringBuffer.append(this.type);
 			stringBuffer.append(')');
 			return stringBuffer.toString();
 		}

@@ -197,7 +197,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                     if (NAME_EDEFAULT == null) {
                         isSet = this.name != null;
                     } else {
-                        var isDefault = global::java.lang.String.instancehelper_equals(NAME_EDEFAULT, name);
+                        var isDefault = global::java.lang.String.instancehelper_equals(NAME_EDEFAULT, this.name);
                         isSet = !isDefault;
                     }
                     return isSet;
@@ -215,7 +215,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                     if (CREATOR_EDEFAULT == null) {
                         isSet = this.creator != null;
                     } else {
-                        var isDefault = global::java.lang.String.instancehelper_equals(CREATOR_EDEFAULT, creator);
+                        var isDefault = global::java.lang.String.instancehelper_equals(CREATOR_EDEFAULT, this.creator);
                         isSet = !isDefault;
                     }
                     return isSet;

@@ -224,7 +224,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			case AccesscontrolPackage.GRANTED_ROLES__ROLES:
 				// Checks the field and not getRoles, so asking whether roles are set never creates
 				// the list; an empty list counts as unset.
-				return this.roles != null && !roles.isEmpty();
+				return this.roles != null && !this.roles.isEmpty();
 			default:
 				return base.eIsSet(featureID);
 			}

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// "a""b" and the name stays one identifier.
 			return new StringBuilder().append("\"").append(
 				global::java.lang.String.instancehelper_replace(this.getName(), (CharSequence)"\""
-                , (CharSequence)"\"\"")).append("\"").toString();
+				, (CharSequence)"\"\"")).append("\"").toString();
 		}
 
 		public virtual string getGlobalId()
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					// The placeholder inherits this role's quoting mode so its own DDL quotes
 					// names the same way.
 					grantedRole.setQuotedRoleSupport(isQuotedRoleSupport());
-                    partOfRoles.getRoles().add(grantedRole);
+					partOfRoles.getRoles().add(grantedRole);
 				}
 			}
 			rs.close();
@@ -277,7 +277,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				{
 					PreparedStatement stmt = connection.prepareStatement(sql);
 					stmt.execute();
-                    res.getChangedSQLObjects().add(this);
+					res.getChangedSQLObjects().add(this);
 				}
 			}
 			else
@@ -314,10 +314,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					res.setResultCode(DeployResultCode.FAILURE);
 				}
 			}
-            res.getAddedSQLObjects().addAll(res2.getAddedSQLObjects());
-            res.getChangedSQLObjects().addAll(res2.getChangedSQLObjects());
-            res.getDeletedSQLObjects().addAll(res2.getDeletedSQLObjects());
-            res.getErrorsOnSQLObjects().addAll(res2.getErrorsOnSQLObjects());
+			res.getAddedSQLObjects().addAll(res2.getAddedSQLObjects());
+			res.getChangedSQLObjects().addAll(res2.getChangedSQLObjects());
+			res.getDeletedSQLObjects().addAll(res2.getDeletedSQLObjects());
+			res.getErrorsOnSQLObjects().addAll(res2.getErrorsOnSQLObjects());
 			return res;
 		}
 

@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					samlIdentityProvider.setSamlProviderName(resultSet.getString(SAML_PROVIDERS_TABLE.SAML_PROVIDER_NAME.ordinal() + 1));
 					samlIdentityProvider.setIssuerName(resultSet.getString(SAML_PROVIDERS_TABLE.ISSUER_NAME.ordinal() + 1));
 					samlIdentityProvider.setSubjectName(resultSet.getString(SAML_PROVIDERS_TABLE.SUBJECT_NAME.ordinal() + 1));
-                    this.getIdentityProviders().add(samlIdentityProvider);
+					this.getIdentityProviders().add(samlIdentityProvider);
 				}
 			}
 			finally
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				{
 					if (preparedStatement != null)
 					{
-                        preparedStatement.close();
+						preparedStatement.close();
 					}
 				}
 				catch (SQLException)
@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 			case AccesscontrolPackage.SAML_IDENTITY_PROVIDERS__IDENTITY_PROVIDERS:
 				// A list that was never created and an empty list both count as unset.
-				if (this.identityProviders != null && !identityProviders.isEmpty())
+				if (this.identityProviders != null && !this.identityProviders.isEmpty())
 				{
 					return true;
 				}

@@ -123,10 +123,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 					// The message is chosen by grantee kind. For a grantee that is neither a User
 					// nor a Role, no message is set, although the exception is still attached.
 					if (getGrantee() is dramevel.ndb.studio.sql.model.accesscontrol.User) {
-						deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, getGrantee().getName()) }));
+						deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, getGrantee().getName())}));
 					} else {
 						if (getGrantee() is dramevel.ndb.studio.sql.model.accesscontrol.Role) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, getGrantee().getName()) }));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, getGrantee().getName())}));
 						}
 					}
 				} else {
@@ -134,13 +134,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 						// Code 2 is refined by the ending of the driver's message text. This check
 						// depends on the exact English suffix the driver returns.
 						if (global::java.lang.String.instancehelper_endsWith(e.getLocalizedMessage(), "invalid structured privilege")) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName()) }));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName())}));
 						} else {
 							deployError.setMessage(e.getLocalizedMessage());
 						}
 					} else {
 						if (e.getErrorCode() == 404) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName()) }));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName())}));
 						} else {
 							// Both codes produce the same not-authorized message.
 							if ((e.getErrorCode() == 258) || (e.getErrorCode() == 2048)) {
@@ -188,16 +188,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 				// wording.
 				if (e.getErrorCode() == 332) {
 					if (getGrantee() is dramevel.ndb.studio.sql.model.accesscontrol.User) {
-						deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, getGrantee().getName()) }));
+						deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, getGrantee().getName())}));
 					} else {
 						if (getGrantee() is dramevel.ndb.studio.sql.model.accesscontrol.Role) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, getGrantee().getName()) }));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, getGrantee().getName())}));
 						}
 					}
 				} else {
 					if (e.getErrorCode() == 2) {
 						if (global::java.lang.String.instancehelper_endsWith(e.getLocalizedMessage(), "invalid structured privilege")) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName()) }));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName())}));
 						} else {
 							// Unlike drop, a code-2 failure that ends with this text is reported
 							// as not authorized instead of showing the raw message.
@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 						}
 					} else {
 						if (e.getErrorCode() == 404) {
-							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName()) }));
+							deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, getName())}));
 						} else {
 							if ((e.getErrorCode() == 258) || (e.getErrorCode() == 2048)) {
 								deployError.setMessage(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new object[] {getName(), dramevel.ndb.studio.sql.model.i18n.Messages.Error_NotAuthorized_YMSG}));
@@ -259,8 +259,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 
 				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__RESTRICTIONS: 
 				{
-                        getRestrictions().clear();
-                        getRestrictions().addAll((global::java.util.Collection)newValue);
+					getRestrictions().clear();
+					getRestrictions().addAll((global::java.util.Collection)newValue);
 					return ;
 				}
 
@@ -284,7 +284,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 
 				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__RESTRICTIONS: 
 				{
-                        getRestrictions().clear();
+					getRestrictions().clear();
 					return ;
 				}
 

@@ -230,20 +230,20 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                     if (getGrantee() is User) {
                         errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new string[] {
                             action.getLiteral(),
-                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG,  getGrantee().getName())
+                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, getGrantee().getName())
                         }));
                     }
                      else if (getGrantee() is Role) {
                         errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new string[] {
                             action.getLiteral(),
-                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG,  getGrantee().getName())
+                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, getGrantee().getName())
                         }));
                     }
                 }
                  else if (e.getErrorCode() == 334) {
                     errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_GrantPrivilege_YMSG, new string[] {
                         action.getLiteral(),
-                                        org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG,  action.getLiteral())
+                                        org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, action.getLiteral())
                     }));
                 }
                  else if (e.getErrorCode() == 258) {
@@ -290,7 +290,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                     errorImpl.setException(null);
                     errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new string[] {
                                                 action.getLiteral(),
-                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG,  action.getLiteral())
+                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_PrivilegeNotExist_YMSG, action.getLiteral())
                     }));
                     result.getErrorsOnSQLObjects().add(errorImpl);
                     result.setResultCode(dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE);
@@ -307,13 +307,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                     if (getGrantee() is User) {
                         errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new string[] {
                             action.getLiteral(),
-                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG,  getGrantee().getName())
+                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_UserNotExist_YMSG, getGrantee().getName())
                         }));
                     }
                      else if (getGrantee() is Role) {
                         errorImpl.setMessage(org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_CouldNot_RevokePrivilege_YMSG, new string[] {
                             action.getLiteral(),
-                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG,  getGrantee().getName())
+                                                org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sql.model.i18n.Messages.Error_RoleNotExist_YMSG, getGrantee().getName())
                         }));
                     }
                 }

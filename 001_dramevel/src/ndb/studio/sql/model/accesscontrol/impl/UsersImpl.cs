@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // A null name means a full reload, so the list is cleared first to avoid duplicates. A
         // named lookup only appends to what is already cached.
         if (name == null) {
-                    users.clear();
+          this.users.clear();
           statement = connection.prepareStatement(dramevel.ndb.studio.sql.model.accesscontrol.impl.UsersImpl.SQL_GET_ALL_USERS);
         } else {
           statement = connection.prepareStatement(dramevel.ndb.studio.sql.model.accesscontrol.impl.UsersImpl.SQL_GET_USER);
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             if (!lazy) {
               user.populate(connection);
             }
-                        users.add(user);
+            this.users.add(user);
           }
         }
       } finally {
@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // one that reaches the caller.
         try {
           if (statement != null) {
-                        statement.close();
+            statement.close();
           }
         }
         catch (global::java.sql.SQLException) {
@@ -316,8 +316,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // or the cast fails.
         case AccesscontrolPackage.USERS__USERS:
         {
-                        this.getUsers().clear();
-                        this.getUsers().addAll(((global::java.util.Collection) newValue));
+          this.getUsers().clear();
+          this.getUsers().addAll(((global::java.util.Collection) newValue));
           break;
         }
         default:
@@ -336,7 +336,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         // Unsetting empties the list but keeps the list object.
         case AccesscontrolPackage.USERS__USERS:
         {
-                        this.getUsers().clear();
+          this.getUsers().clear();
           break;
         }
         default:
@@ -356,7 +356,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         {
           // Counts as set only when at least one user is loaded. An empty list and a list never
           // created both count as unset.
-          if (this.users != null && !users.isEmpty()) {
+          if (this.users != null && !this.users.isEmpty()) {
             return true;
           }
           return false;

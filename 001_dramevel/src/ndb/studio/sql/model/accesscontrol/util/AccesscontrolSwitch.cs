@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				// recurses on the first supertype until it reaches a class owned by this package
 				// or runs out of parents. For example, a foreign subclass of User recurses once
 				// and lands in case 17, with theEObject still being the original instance.
-				return eSuperTypes.isEmpty() ? this.defaultCase(theEObject) : this.doSwitch((global::org.eclipse.emf.ecore.EClass)eSuperTypes.get(0), theEObject);
+				return eSuperTypes.isEmpty() ? this.defaultCase(theEObject) : this.doSwitch((global::org.eclipse.emf.ecore.EClass) eSuperTypes.get(0), theEObject);
 			}
 		}
 

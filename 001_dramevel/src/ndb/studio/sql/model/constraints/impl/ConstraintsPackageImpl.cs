@@ -121,19 +121,19 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			global::org.eclipse.emf.ecore.EcorePackage theEcorePackage = (global::org.eclipse.emf.ecore.EcorePackage) global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2002/Ecore");
 			global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage theInterfacesPackage = (global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage) global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelInterfaces.ecore");
 
-            // Add supertypes to classes
-            this.constraintEClass.getESuperTypes().add(theSqlBasePackage.getSQLObject());
-            this.tableConstraintEClass.getESuperTypes().add(this.getConstraint());
-            this.referentialConstraintEClass.getESuperTypes().add(this.getTableConstraint());
-            this.foreignKeyEClass.getESuperTypes().add(this.getReferentialConstraint());
-            this.uniqueConstraintEClass.getESuperTypes().add(this.getReferentialConstraint());
-            this.primaryKeyEClass.getESuperTypes().add(this.getUniqueConstraint());
-            this.constraintColumnEClass.getESuperTypes().add(theSqlBasePackage.getSQLObject());
-            this.sqlIndexEClass.getESuperTypes().add(theSqlBasePackage.getSQLObject());
-            this.sqlIndexEClass.getESuperTypes().add(theInterfacesPackage.getIDeployable());
-            this.sqlIndexEClass.getESuperTypes().add(theInterfacesPackage.getIRetrievable());
-            this.sqlIndexEClass.getESuperTypes().add(theInterfacesPackage.getIModifiable());
-            this.sqlIndexColumnEClass.getESuperTypes().add(theSqlBasePackage.getSQLObject());
+			// Add supertypes to classes
+			this.constraintEClass.getESuperTypes().add(theSqlBasePackage.getSQLObject());
+			this.tableConstraintEClass.getESuperTypes().add(this.getConstraint());
+			this.referentialConstraintEClass.getESuperTypes().add(this.getTableConstraint());
+			this.foreignKeyEClass.getESuperTypes().add(this.getReferentialConstraint());
+			this.uniqueConstraintEClass.getESuperTypes().add(this.getReferentialConstraint());
+			this.primaryKeyEClass.getESuperTypes().add(this.getUniqueConstraint());
+			this.constraintColumnEClass.getESuperTypes().add(theSqlBasePackage.getSQLObject());
+			this.sqlIndexEClass.getESuperTypes().add(theSqlBasePackage.getSQLObject());
+			this.sqlIndexEClass.getESuperTypes().add(theInterfacesPackage.getIDeployable());
+			this.sqlIndexEClass.getESuperTypes().add(theInterfacesPackage.getIRetrievable());
+			this.sqlIndexEClass.getESuperTypes().add(theInterfacesPackage.getIModifiable());
+			this.sqlIndexColumnEClass.getESuperTypes().add(theSqlBasePackage.getSQLObject());
 			
 			// Initialize classes and features; add operations and parameters
 			initEClass(constraintEClass, global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.Constraint>.Value, "Constraint", true, false, true);
@@ -256,19 +256,19 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			// matching impl type. Otherwise it is taken from its eINSTANCE, which initializes it.
 			// The cast then assumes eINSTANCE is that impl type.
 			object tmp81 = (global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore"));
-			global::dramevel.ndb.studio.sql.model.sqlbase.impl.SqlBasePackageImpl theSqlBasePackage = (global::dramevel.ndb.studio.sql.model.sqlbase.impl.SqlBasePackageImpl)((tmp81 is global::dramevel.ndb.studio.sql.model.sqlbase.impl.SqlBasePackageImpl) ? tmp81 : global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE);
+			global::dramevel.ndb.studio.sql.model.sqlbase.impl.SqlBasePackageImpl theSqlBasePackage = (global::dramevel.ndb.studio.sql.model.sqlbase.impl.SqlBasePackageImpl) ((tmp81 is global::dramevel.ndb.studio.sql.model.sqlbase.impl.SqlBasePackageImpl)?tmp81:global::dramevel.ndb.studio.sql.model.sqlbase.SqlBasePackage.eINSTANCE);
 			object tmp92 = (global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelTables.ecore"));
-			global::dramevel.ndb.studio.sql.model.tables.impl.TablesPackageImpl theTablesPackage = (global::dramevel.ndb.studio.sql.model.tables.impl.TablesPackageImpl)((tmp92 is global::dramevel.ndb.studio.sql.model.tables.impl.TablesPackageImpl) ? tmp92 : global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE);
+			global::dramevel.ndb.studio.sql.model.tables.impl.TablesPackageImpl theTablesPackage = (global::dramevel.ndb.studio.sql.model.tables.impl.TablesPackageImpl) ((tmp92 is global::dramevel.ndb.studio.sql.model.tables.impl.TablesPackageImpl)?tmp92:global::dramevel.ndb.studio.sql.model.tables.TablesPackage.eINSTANCE);
 			object tmp103 = (global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore"));
-			global::dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl theExpressionsPackage = (global::dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl)((tmp103 is global::dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl) ? tmp103 : global::dramevel.ndb.studio.sql.model.expressions.ExpressionsPackage.eINSTANCE);
+			global::dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl theExpressionsPackage = (global::dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl) ((tmp103 is global::dramevel.ndb.studio.sql.model.expressions.impl.ExpressionsPackageImpl)?tmp103:global::dramevel.ndb.studio.sql.model.expressions.ExpressionsPackage.eINSTANCE);
 			object tmp114 = (global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelDataTypes.ecore"));
-			global::dramevel.ndb.studio.sql.model.datatypes.impl.DatatypesPackageImpl theDatatypesPackage = (global::dramevel.ndb.studio.sql.model.datatypes.impl.DatatypesPackageImpl)((tmp114 is global::dramevel.ndb.studio.sql.model.datatypes.impl.DatatypesPackageImpl) ? tmp114 : global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE);
+			global::dramevel.ndb.studio.sql.model.datatypes.impl.DatatypesPackageImpl theDatatypesPackage = (global::dramevel.ndb.studio.sql.model.datatypes.impl.DatatypesPackageImpl) ((tmp114 is global::dramevel.ndb.studio.sql.model.datatypes.impl.DatatypesPackageImpl)?tmp114:global::dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE);
 			object tmp125 = (global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelInterfaces.ecore"));
-			global::dramevel.ndb.studio.sql.model.interfaces.impl.InterfacesPackageImpl theInterfacesPackage = (global::dramevel.ndb.studio.sql.model.interfaces.impl.InterfacesPackageImpl)((tmp125 is global::dramevel.ndb.studio.sql.model.interfaces.impl.InterfacesPackageImpl) ? tmp125 : global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE);
+			global::dramevel.ndb.studio.sql.model.interfaces.impl.InterfacesPackageImpl theInterfacesPackage = (global::dramevel.ndb.studio.sql.model.interfaces.impl.InterfacesPackageImpl) ((tmp125 is global::dramevel.ndb.studio.sql.model.interfaces.impl.InterfacesPackageImpl)?tmp125:global::dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE);
 			object tmp143 = (global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelAccessControl.ecore"));
-			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.AccesscontrolPackageImpl theAccesscontrolPackage = (global::dramevel.ndb.studio.sql.model.accesscontrol.impl.AccesscontrolPackageImpl)((tmp143 is global::dramevel.ndb.studio.sql.model.accesscontrol.impl.AccesscontrolPackageImpl) ? tmp143 : global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE);
+			global::dramevel.ndb.studio.sql.model.accesscontrol.impl.AccesscontrolPackageImpl theAccesscontrolPackage = (global::dramevel.ndb.studio.sql.model.accesscontrol.impl.AccesscontrolPackageImpl) ((tmp143 is global::dramevel.ndb.studio.sql.model.accesscontrol.impl.AccesscontrolPackageImpl)?tmp143:global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolPackage.eINSTANCE);
 			object tmp160 = (global::org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelUDE.ecore"));
-			global::dramevel.ndb.studio.sql.model.ude.impl.UdePackageImpl theUdePackage = (global::dramevel.ndb.studio.sql.model.ude.impl.UdePackageImpl)((tmp160 is global::dramevel.ndb.studio.sql.model.ude.impl.UdePackageImpl) ? tmp160 : global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE);
+			global::dramevel.ndb.studio.sql.model.ude.impl.UdePackageImpl theUdePackage = (global::dramevel.ndb.studio.sql.model.ude.impl.UdePackageImpl) ((tmp160 is global::dramevel.ndb.studio.sql.model.ude.impl.UdePackageImpl)?tmp160:global::dramevel.ndb.studio.sql.model.ude.UdePackage.eINSTANCE);
 			
 			// Create package meta-data objects
 			theConstraintsPackage.createPackageContents();
@@ -358,7 +358,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			// The index refers to the local feature list and must match the order of the
 			// createEReference calls in createPackageContents.
-			return (global::org.eclipse.emf.ecore.EReference)this.tableConstraintEClass.getEStructuralFeatures().get(0);
+			return (global::org.eclipse.emf.ecore.EReference) this.tableConstraintEClass.getEStructuralFeatures().get(0);
 		}
 		
 		/// <summary>
@@ -369,7 +369,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getReferentialConstraint_ConstraintColumns()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)this.referentialConstraintEClass.getEStructuralFeatures().get(0);
+			return (global::org.eclipse.emf.ecore.EReference) this.referentialConstraintEClass.getEStructuralFeatures().get(0);
 		}
 		
 		/// <summary>
@@ -388,7 +388,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getForeignKey_UniqueConstraint()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)this.foreignKeyEClass.getEStructuralFeatures().get(0);
+			return (global::org.eclipse.emf.ecore.EReference) this.foreignKeyEClass.getEStructuralFeatures().get(0);
 		}
 		
 		/// <summary>
@@ -400,7 +400,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		public virtual global::org.eclipse.emf.ecore.EReference getForeignKey_ReferencedColumns()
 		{
 			// Position 1 is the second feature created for ForeignKey.
-			return (global::org.eclipse.emf.ecore.EReference)this.foreignKeyEClass.getEStructuralFeatures().get(1);
+			return (global::org.eclipse.emf.ecore.EReference) this.foreignKeyEClass.getEStructuralFeatures().get(1);
 		}
 		
 		/// <summary>
@@ -412,7 +412,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		public virtual global::org.eclipse.emf.ecore.EReference getForeignKey_UniqueIndex()
 		{
 			// Position 2 is the third feature created for ForeignKey.
-			return (global::org.eclipse.emf.ecore.EReference)this.foreignKeyEClass.getEStructuralFeatures().get(2);
+			return (global::org.eclipse.emf.ecore.EReference) this.foreignKeyEClass.getEStructuralFeatures().get(2);
 		}
 		
 		/// <summary>
@@ -431,7 +431,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getConstraintColumn_Column()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)this.constraintColumnEClass.getEStructuralFeatures().get(0);
+			return (global::org.eclipse.emf.ecore.EReference) this.constraintColumnEClass.getEStructuralFeatures().get(0);
 		}
 		
 		/// <summary>
@@ -444,7 +444,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			// Positions 0 and 1 of SQLIndex are the two attributes, which are created before its
 			// references.
-			return (global::org.eclipse.emf.ecore.EAttribute)this.sqlIndexEClass.getEStructuralFeatures().get(0);
+			return (global::org.eclipse.emf.ecore.EAttribute) this.sqlIndexEClass.getEStructuralFeatures().get(0);
 		}
 		
 		/// <summary>
@@ -455,7 +455,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EAttribute getSQLIndex_SystemIndex()
 		{
-			return (global::org.eclipse.emf.ecore.EAttribute)this.sqlIndexEClass.getEStructuralFeatures().get(1);
+			return (global::org.eclipse.emf.ecore.EAttribute) this.sqlIndexEClass.getEStructuralFeatures().get(1);
 		}
 		
 		/// <summary>
@@ -466,7 +466,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getSQLIndex_Table()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)this.sqlIndexEClass.getEStructuralFeatures().get(2);
+			return (global::org.eclipse.emf.ecore.EReference) this.sqlIndexEClass.getEStructuralFeatures().get(2);
 		}
 		
 		/// <summary>
@@ -478,7 +478,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		public virtual global::org.eclipse.emf.ecore.EReference getSQLIndex_IndexColumns()
 		{
 			// Position 3 is the first reference after the two attributes and table.
-			return (global::org.eclipse.emf.ecore.EReference)this.sqlIndexEClass.getEStructuralFeatures().get(3);
+			return (global::org.eclipse.emf.ecore.EReference) this.sqlIndexEClass.getEStructuralFeatures().get(3);
 		}
 		
 		/// <summary>
@@ -497,7 +497,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getSQLIndex_ForeignKey()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)this.sqlIndexEClass.getEStructuralFeatures().get(4);
+			return (global::org.eclipse.emf.ecore.EReference) this.sqlIndexEClass.getEStructuralFeatures().get(4);
 		}
 		
 		/// <summary>
@@ -516,7 +516,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getSQLIndex_Schema()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)this.sqlIndexEClass.getEStructuralFeatures().get(5);
+			return (global::org.eclipse.emf.ecore.EReference) this.sqlIndexEClass.getEStructuralFeatures().get(5);
 		}
 		
 		/// <summary>
@@ -528,7 +528,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		public virtual global::org.eclipse.emf.ecore.EReference getSQLIndex_OriginalIndex()
 		{
 			// Position 6 is the last feature created for SQLIndex.
-			return (global::org.eclipse.emf.ecore.EReference)this.sqlIndexEClass.getEStructuralFeatures().get(6);
+			return (global::org.eclipse.emf.ecore.EReference) this.sqlIndexEClass.getEStructuralFeatures().get(6);
 		}
 		
 		/// <summary>
@@ -539,7 +539,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.ecore.EReference getSQLIndexColumn_Column()
 		{
-			return (global::org.eclipse.emf.ecore.EReference)this.sqlIndexColumnEClass.getEStructuralFeatures().get(0);
+			return (global::org.eclipse.emf.ecore.EReference) this.sqlIndexColumnEClass.getEStructuralFeatures().get(0);
 		}
 		
 		/// <summary>
@@ -552,7 +552,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			// Position 1 of SQLIndexColumn is the attribute, which is created after the column
 			// reference.
-			return (global::org.eclipse.emf.ecore.EAttribute)this.sqlIndexColumnEClass.getEStructuralFeatures().get(1);
+			return (global::org.eclipse.emf.ecore.EAttribute) this.sqlIndexColumnEClass.getEStructuralFeatures().get(1);
 		}
 		
 		/// <summary>
@@ -571,58 +571,58 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			string source = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
 
             // The abstract classes use kind elementOnly. The concrete classes use element.
-            this.addAnnotation(constraintEClass, source, new string[]{"name", "Constraint",
+            this.addAnnotation(constraintEClass , source, new string[]{"name", "Constraint",
                     "kind", "elementOnly"});
-		    this.addAnnotation(tableConstraintEClass, source, new string[]{"name", "TableConstraint",
+		    this.addAnnotation(tableConstraintEClass , source, new string[]{"name", "TableConstraint",
                     "kind", "elementOnly"});
-		    this.addAnnotation(this.getTableConstraint_BaseTable(), source, new string[]{"name", "baseTable",
+		    this.addAnnotation(this.getTableConstraint_BaseTable() , source, new string[]{"name", "baseTable",
                     "kind", "element"});
 		    // The XML name here is ReferenceConstraint, while the class name is
 		    // ReferentialConstraint. Serialized documents use the annotated name.
-		    this.addAnnotation(referentialConstraintEClass, source, new string[]{"name", "ReferenceConstraint",
+		    this.addAnnotation(referentialConstraintEClass , source, new string[]{"name", "ReferenceConstraint",
                     "kind", "elementOnly"});
-		    this.addAnnotation(this.getReferentialConstraint_ConstraintColumns(), source, new string[]{"name", "constraintColumns",
+		    this.addAnnotation(this.getReferentialConstraint_ConstraintColumns() , source, new string[]{"name", "constraintColumns",
                     "kind", "element"});
-		    this.addAnnotation(foreignKeyEClass, source, new string[]{"name", "ForeignKey",
+		    this.addAnnotation(this.foreignKeyEClass , source, new string[]{"name", "ForeignKey",
                     "kind", "element"});
-		    this.addAnnotation(this.getForeignKey_UniqueConstraint(), source, new string[]{"name", "uniqueConstraint",
+		    this.addAnnotation(this.getForeignKey_UniqueConstraint() , source, new string[]{"name", "uniqueConstraint",
                     "kind", "element"});
-		    this.addAnnotation(this.getForeignKey_ReferencedColumns(), source, new string[]{"name", "referencedColumns",
+		    this.addAnnotation(this.getForeignKey_ReferencedColumns() , source, new string[]{"name", "referencedColumns",
                     "kind", "element"});
-		    this.addAnnotation(this.getForeignKey_UniqueIndex(), source, new string[]{"name", "uniqueIndex",
+		    this.addAnnotation(this.getForeignKey_UniqueIndex() , source, new string[]{"name", "uniqueIndex",
                     "kind", "element"});
-		    this.addAnnotation(uniqueConstraintEClass, source, new string[]{"name", "UniqueConstraint",
+		    this.addAnnotation(uniqueConstraintEClass , source, new string[]{"name", "UniqueConstraint",
                     "kind", "element"});
-		    this.addAnnotation(primaryKeyEClass, source, new string[]{"name", "PrimaryKey",
+		    this.addAnnotation(primaryKeyEClass , source, new string[]{"name", "PrimaryKey",
                     "kind", "element"});
-		    this.addAnnotation(constraintColumnEClass, source, new string[]{"name", "ConstraintColumn",
+		    this.addAnnotation(constraintColumnEClass , source, new string[]{"name", "ConstraintColumn",
                     "kind", "element"});
-		    this.addAnnotation(this.getConstraintColumn_Column(), source, new string[]{"name", "column",
+		    this.addAnnotation(this.getConstraintColumn_Column() , source, new string[]{"name", "column",
                     "kind", "element"});
-		    this.addAnnotation(sqlIndexEClass, source, new string[]{"name", "SQLIndex",
+		    this.addAnnotation(sqlIndexEClass , source, new string[]{"name", "SQLIndex",
                     "kind", "element"});
 		    // Boolean flags are serialized as XML attributes. References and contained objects are
 		    // serialized as elements.
-		    this.addAnnotation(this.getSQLIndex_Unique(), source, new string[]{"name", "unique",
+		    this.addAnnotation(this.getSQLIndex_Unique() , source, new string[]{"name", "unique",
                     "kind", "attribute"});
-		    this.addAnnotation(this.getSQLIndex_SystemIndex(), source, new string[]{"name", "systemIndex",
+		    this.addAnnotation(this.getSQLIndex_SystemIndex() , source, new string[]{"name", "systemIndex",
                     "kind", "attribute"});
-		    this.addAnnotation(this.getSQLIndex_Table(), source, new string[]{"name", "table",
+		    this.addAnnotation(this.getSQLIndex_Table() , source, new string[]{"name", "table",
                     "kind", "element"});
-		    this.addAnnotation(this.getSQLIndex_IndexColumns(), source, new string[]{"name", "indexColumns",
+		    this.addAnnotation(this.getSQLIndex_IndexColumns() , source, new string[]{"name", "indexColumns",
                     "kind", "element"});
-		    this.addAnnotation(this.getSQLIndex_ForeignKey(), source, new string[]{"name", "foreignKey",
+		    this.addAnnotation(this.getSQLIndex_ForeignKey() , source, new string[]{"name", "foreignKey",
                     "kind", "element"});
-		    this.addAnnotation(this.getSQLIndex_Schema(), source, new string[]{"name", "schema",
+		    this.addAnnotation(this.getSQLIndex_Schema() , source, new string[]{"name", "schema",
                     "kind", "element"});
-		    this.addAnnotation(sqlIndexColumnEClass, source, new string[]{"name", "SQLIndexColumn",
+		    this.addAnnotation(sqlIndexColumnEClass , source, new string[]{"name", "SQLIndexColumn",
                     "kind", "element"});
-		    this.addAnnotation(this.getSQLIndexColumn_Column(), source, new string[]{"name", "column",
+		    this.addAnnotation(this.getSQLIndexColumn_Column() , source, new string[]{"name", "column",
                     "kind", "element"});
-		    this.addAnnotation(this.getSQLIndexColumn_IncrementType(), source, new string[]{"name", "incrementType",
+		    this.addAnnotation(this.getSQLIndexColumn_IncrementType() , source, new string[]{"name", "incrementType",
                     "kind", "attribute"});
 		    // The enum annotation gives only a name, with no kind.
-		    this.addAnnotation(incrementTypeEEnum, source, new string[]{"name", "IncrementType"});
+		    this.addAnnotation(incrementTypeEEnum , source, new string[]{"name", "IncrementType"});
         }
 
 		static ConstraintsPackageImpl()

@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			{
 				global::org.eclipse.emf.ecore.InternalEObject internalEObject = (global::org.eclipse.emf.ecore.InternalEObject)this.uniqueConstraint;
 				this.uniqueConstraint = (global::dramevel.ndb.studio.sql.model.constraints.UniqueConstraint)this.eResolveProxy(internalEObject);
-				if (uniqueConstraint != internalEObject)
+				if (this.uniqueConstraint != internalEObject)
 				{
 					global::org.eclipse.emf.ecore.InternalEObject internalEObject2 = (global::org.eclipse.emf.ecore.InternalEObject)this.uniqueConstraint;
 					// The back link is detached from the proxy before being attached to the
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			{
 				global::org.eclipse.emf.ecore.InternalEObject oldObject = (global::org.eclipse.emf.ecore.InternalEObject)this.referencedColumns;
 				this.referencedColumns = (global::dramevel.ndb.studio.sql.model.tables.Column)this.eResolveProxy(oldObject);
-				if (referencedColumns != oldObject && this.eNotificationRequired())
+				if (this.referencedColumns != oldObject && this.eNotificationRequired())
 				{
 					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.FOREIGN_KEY__REFERENCED_COLUMNS, oldObject, this.referencedColumns));
 				}
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			{
 				global::org.eclipse.emf.ecore.InternalEObject oldObject = (global::org.eclipse.emf.ecore.InternalEObject)this.uniqueIndex;
 				this.uniqueIndex = (global::dramevel.ndb.studio.sql.model.constraints.SQLIndex)this.eResolveProxy(oldObject);
-				if (uniqueIndex != oldObject && this.eNotificationRequired())
+				if (this.uniqueIndex != oldObject && this.eNotificationRequired())
 				{
 					this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.FOREIGN_KEY__UNIQUE_INDEX, oldObject, this.uniqueIndex));
 				}

@@ -90,7 +90,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             {
                 global::org.eclipse.emf.ecore.InternalEObject oldSchema = (global::org.eclipse.emf.ecore.InternalEObject)this.schema;
                 this.schema = (global::dramevel.ndb.studio.sql.model.tables.Schema)this.eResolveProxy(oldSchema);
-                if (schema != oldSchema)
+                if (this.schema != oldSchema)
                 {
                     global::org.eclipse.emf.ecore.InternalEObject newSchema = (global::org.eclipse.emf.ecore.InternalEObject)this.schema;
                     // The schema reference is bidirectional (inverse feature -15), so resolving
@@ -223,7 +223,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             // Setting a different schema first removes this index from the old schema's inverse
             // side, then adds it to the new one, then stores the field; all resulting
             // notifications go out together in one chain so listeners see a consistent state.
-            if (newSchema != schema)
+            if (newSchema != this.schema)
             {
                 global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (this.schema != null)

@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			{
 			case DatatypesPackage.PREDEFINED_ABAP_DATA_TYPE__PRIMITIVE_ABAP_TYPE:
 				// The field counts as set only when it is non-null, since the default is null.
-				if (primitiveABAPType != PRIMITIVE_ABAP_TYPE_EDEFAULT)
+				if (this.primitiveABAPType != PredefinedABAPDataTypeImpl.PRIMITIVE_ABAP_TYPE_EDEFAULT)
 				{
 					return true;
 				}
@@ -192,7 +192,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			StringBuffer stringBuffer = new StringBuffer(base.toString());
 			StringBuffer stringBuffer2 = stringBuffer.append(" (primitiveABAPType: ");
 			// When the field is null, StringBuffer appends the text "null".
-			stringBuffer2.append(primitiveABAPType);
+			stringBuffer2.append(this.primitiveABAPType);
 			StringBuffer stringBuffer3 = stringBuffer2.append(')');
 			return stringBuffer3.toString();
 		}

@@ -171,7 +171,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			case DatatypesPackage.PREDEFINED_NATIVE_DATA_TYPE__PRIMITIVE_NATIVE_TYPE:
 				// This compares references, which is enough for enum literals. The field counts as
 				// set only when it differs from ALPHANUM, so an explicit ALPHANUM reads as unset.
-				if (primitiveNativeType != PRIMITIVE_NATIVE_TYPE_EDEFAULT)
+				if (this.primitiveNativeType != PredefinedNativeDataTypeImpl.PRIMITIVE_NATIVE_TYPE_EDEFAULT)
 				{
 					return true;
 				}
@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			}
 			StringBuffer stringBuffer = new StringBuffer(base.toString());
 			StringBuffer stringBuffer2 = stringBuffer.append(" (primitiveNativeType: ");
-			stringBuffer2.append(primitiveNativeType);
+			stringBuffer2.append(this.primitiveNativeType);
 			StringBuffer stringBuffer3 = stringBuffer2.append(')');
 			return stringBuffer3.toString();
 		}

@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
                 try
                 {
                     if (columnsResult != null)
-                        columnsResult.close();
+                        (columnsResult).close();
                 }
                 catch (java.sql.SQLException )
                 {
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
                 try
                 {
                     if (keysResult != null)
-                        keysResult.close();
+                        (keysResult).close();
                 }
                 catch (java.sql.SQLException )
                 {

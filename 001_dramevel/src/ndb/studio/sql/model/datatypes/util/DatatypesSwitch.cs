@@ -28,7 +28,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 			// Only classes owned by this package have classifier IDs that match the switch below.
 			// The check compares references, so a different package instance with equal content
 			// would not count as this package. Any other class takes the supertype walk instead.
-			if (theEClass.eContainer() == modelPackage)
+			if (theEClass.eContainer() == DatatypesSwitch.modelPackage)
 			{
 				// The classifier ID is only meaningful together with the package checked above. An
 				// ID from a foreign package could pick the wrong branch, and its cast would then

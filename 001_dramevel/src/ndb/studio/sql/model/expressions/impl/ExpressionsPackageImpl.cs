@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 			// supertype and the EString types below come from it, so it must already be
 			// registered.
 			org.eclipse.emf.ecore.EcorePackage ecorePackage = (org.eclipse.emf.ecore.EcorePackage)(object)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2002/Ecore");
-            this.queryExpressionEClass.getESuperTypes().add(ecorePackage.getEObject());
+			this.queryExpressionEClass.getESuperTypes().add(ecorePackage.getEObject());
 			// QueryExpression is registered as abstract and as an interface, so the factory
 			// produces no instances of it directly.
 			this.initEClass(this.queryExpressionEClass, ikvm.runtime.Util.getClassFromTypeHandle(typeof(dramevel.ndb.studio.sql.model.expressions.QueryExpression).TypeHandle), "QueryExpression", false, false, true);
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 			interfacesPackageImpl.initializePackageContents();
 			accesscontrolPackageImpl.initializePackageContents();
 			udePackageImpl.initializePackageContents();
-            expressionsPackageImpl.freeze();
+			expressionsPackageImpl.freeze();
 			// Registered last, so lookups by namespace see only a fully built and frozen package.
 			org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore", expressionsPackageImpl);
 			return expressionsPackageImpl;
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 		[LineNumberTable(new byte[] {15, 242, 46, 231, 160, 125, 231, 87, 231, 159, 127})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private ExpressionsPackageImpl()
-			: base("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore", ExpressionsFactory.eINSTANCE)
+			: base("http://www.sap.com/ndb/SQLCoreModelExpressions.ecore", dramevel.ndb.studio.sql.model.expressions.ExpressionsFactory.eINSTANCE)
 		{
 			this.queryExpressionEClass = null;
 			this.isCreated = false;
@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 			// ExtendedMetaData source; these annotations map QueryExpression to an XML element
 			// named QueryExpression.
 			string source = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
-			this.addAnnotation(queryExpressionEClass, source, new string[4]
+			this.addAnnotation(this.queryExpressionEClass, source, new string[4]
 			{
 				"name",
 				"QueryExpression",

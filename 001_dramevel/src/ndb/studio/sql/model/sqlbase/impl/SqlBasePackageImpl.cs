@@ -173,9 +173,9 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 			ResourcePackage resourcePackage = (ResourcePackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
 			EcorePackage ecorePackage = (EcorePackage)EPackage.Registry.INSTANCE.getEPackage("http://www.eclipse.org/emf/2002/Ecore");
 			DatatypesPackage datatypesPackage = (DatatypesPackage)EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/SQLCoreModelDataTypes.ecore");
-            namedResourceObjectEClass.getESuperTypes().add(resourcePackage.getResourceObject());
-            sqlObjectEClass.getESuperTypes().add(getNamedResourceObject());
-            typedElementEClass.getESuperTypes().add(getSQLObject());
+			namedResourceObjectEClass.getESuperTypes().add(resourcePackage.getResourceObject());
+			sqlObjectEClass.getESuperTypes().add(getNamedResourceObject());
+			typedElementEClass.getESuperTypes().add(getSQLObject());
 			initEClass(namedResourceObjectEClass, ClassLiteral<NamedResourceObject>.Value, "NamedResourceObject", true, false, true);
 			// activated has bounds 1..1, so it is required.
 			initEAttribute(getNamedResourceObject_Activated(), ecorePackage.getEBoolean(), "activated", null, 1, 1, ClassLiteral<NamedResourceObject>.Value, false, false, true, false, false, true, false, true);
@@ -310,7 +310,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 			interfacesPackageImpl.initializePackageContents();
 			accesscontrolPackageImpl.initializePackageContents();
 			udePackageImpl.initializePackageContents();
-            sqlBasePackageImpl.freeze();
+			sqlBasePackageImpl.freeze();
 			// Registered last, so the entry is only in place once the package is fully built.
 			EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/SQLCoreModelSqlBase.ecore", sqlBasePackageImpl);
 			return sqlBasePackageImpl;
@@ -440,21 +440,21 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 			// and features to XML names. elementOnly marks element-only content, and element marks
 			// a reference written as a child element.
 			string source = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
-			addAnnotation(namedResourceObjectEClass, source, new string[]
+			addAnnotation(this.namedResourceObjectEClass, source, new string[]
 			{
 				"name",
 				"NamedResourceObject",
 				"kind",
 				"elementOnly"
 			});
-			addAnnotation(sqlObjectEClass, source, new string[]
+			addAnnotation(this.sqlObjectEClass, source, new string[]
 			{
 				"name",
 				"SQLObject",
 				"kind",
 				"elementOnly"
 			});
-			addAnnotation(typedElementEClass, source, new string[]
+			addAnnotation(this.typedElementEClass, source, new string[]
 			{
 				"name",
 				"TypedElement",
@@ -483,12 +483,12 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
 				"element"
 			});
 			// The data types get a name only, with no kind.
-			addAnnotation(listEDataType, source, new string[]
+			addAnnotation(this.listEDataType, source, new string[]
 			{
 				"name",
 				"List"
 			});
-			addAnnotation(tokenEDataType, source, new string[]
+			addAnnotation(this.tokenEDataType, source, new string[]
 			{
 				"name",
 				"Token"

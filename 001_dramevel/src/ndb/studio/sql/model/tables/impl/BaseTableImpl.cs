@@ -66,7 +66,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			// Feature id 15 ties this list to the constraints case in eInverseRemove, eGet, eSet,
 			// eUnset and eIsSet; the number must stay the same in all of them.
-			this.constraints = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ClassLiteral<TableConstraint>.Value, this, 15);
+			this.constraints = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.TableConstraint>.Value, this, 15);
 			return this.constraints;
 		}
 
@@ -80,7 +80,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			// Containment list under feature id 16; adding a foreign key here makes this table its
 			// container, detaching it from any previous one.
-			this.referencingForeignKeys = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ClassLiteral<ForeignKey>.Value, this, 16);
+			this.referencingForeignKeys = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ForeignKey>.Value, this, 16);
 			return this.referencingForeignKeys;
 		}
 
@@ -93,7 +93,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		if (this.indices == null)
 		{
 			// Containment list under feature id 17 for indexes, created lazily like the other two.
-			this.indices = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ClassLiteral<SQLIndex>.Value, this, 17);
+			this.indices = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.SQLIndex>.Value, this, 17);
 			return this.indices;
 		}
 
@@ -130,11 +130,11 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		}
 
 		// Only the first primary key in list order is returned; any later one is ignored.
-		for (int i = 0; i < constraints.size(); i++)
+		for (int i = 0; i < this.constraints.size(); i++)
 		{
-			if (constraints.get(i) is global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey)
+			if (this.constraints.get(i) is global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey)
 			{
-				global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey result = (global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey)constraints.get(i);
+				global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey result = (global::dramevel.ndb.studio.sql.model.constraints.PrimaryKey)this.constraints.get(i);
 				return result;
 			}
 		}
@@ -217,22 +217,22 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			case TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS:
 			{
-                        this.getConstraints().clear();
-                        this.getConstraints().addAll((global::java.util.Collection)newValue);
+				this.getConstraints().clear();
+				this.getConstraints().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
 			case TablesPackage.__Fields.BASE_TABLE__REFERENCING_FOREIGN_KEYS:
 			{
-                        this.getReferencingForeignKeys().clear();
-                        this.getReferencingForeignKeys().addAll((global::java.util.Collection)newValue);
+				this.getReferencingForeignKeys().clear();
+				this.getReferencingForeignKeys().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
 			case TablesPackage.__Fields.BASE_TABLE__INDICES:
 			{
-                        this.getIndices().clear();
-                        this.getIndices().addAll((global::java.util.Collection)newValue);
+				this.getIndices().clear();
+				this.getIndices().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
@@ -252,19 +252,19 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			case TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS:
 			{
-                        this.getConstraints().clear();
+				this.getConstraints().clear();
 				return;
 			}
 
 			case TablesPackage.__Fields.BASE_TABLE__REFERENCING_FOREIGN_KEYS:
 			{
-                        this.getReferencingForeignKeys().clear();
+				this.getReferencingForeignKeys().clear();
 				return;
 			}
 
 			case TablesPackage.__Fields.BASE_TABLE__INDICES:
 			{
-                        this.getIndices().clear();
+				this.getIndices().clear();
 				return;
 			}
 
@@ -285,7 +285,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			case TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS:
 			{
-				if (this.constraints != null && !constraints.isEmpty())
+				if (this.constraints != null && !this.constraints.isEmpty())
 				{
 					return true;
 				}
@@ -295,7 +295,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 
 			case TablesPackage.__Fields.BASE_TABLE__REFERENCING_FOREIGN_KEYS:
 			{
-				if (this.referencingForeignKeys != null && !referencingForeignKeys.isEmpty())
+				if (this.referencingForeignKeys != null && !this.referencingForeignKeys.isEmpty())
 				{
 					return true;
 				}
@@ -305,7 +305,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 
 			case TablesPackage.__Fields.BASE_TABLE__INDICES:
 			{
-				if (this.indices != null && !indices.isEmpty())
+				if (this.indices != null && !this.indices.isEmpty())
 				{
 					return true;
 				}

@@ -115,10 +115,10 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		int triggersFlag = (withTriggers ? 1 : 0);
 		if (this.catalogObjects == null)
 		{
-			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<FoundCatalogObject>.Value, this, 2);
+			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.FoundCatalogObject>.Value, this, 2);
 		}
 
-            catalogObjects.clear();
+		this.catalogObjects.clear();
 		if (objectName == null)
 		{
 			// A null name becomes the LIKE wildcard, matching every object.
@@ -128,7 +128,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		string sql = this.getStatementForNameOrOwner(objectName, owner);
 		// Formatting runs on both statements; for the owner query it only collapses the doubled
 		// quotes.
-		global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(java.text.MessageFormat.format(sql, new object[] { (triggersFlag == 0 ? "" : SQL_GET_CATALOG_OBJECT_TRIGGERS) }));
+		global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(java.text.MessageFormat.format(sql, new object[]{(triggersFlag == 0 ? "" : SQL_GET_CATALOG_OBJECT_TRIGGERS)}));
 		if (owner != null)
 		{
 			// The owner fills all three placeholders in the owner query, followed by the limit at
@@ -223,10 +223,10 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 			// queries sort by.
 			catalog.setSchemaName(resultSet.getString(2));
 			catalog.setName(resultSet.getString(3));
-                catalogObjects.add(catalog);
+			this.catalogObjects.add(catalog);
 		}
 
-            resultSet.close();
+		resultSet.close();
 		// Result set and statement are closed only on success; an SQLException thrown earlier
 		// leaves them open.
 		preparedStatement.close();
@@ -238,7 +238,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	{
 		if (this.schemas == null)
 		{
-			this.schemas = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<Schema>.Value, this, 0);
+			this.schemas = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.Schema>.Value, this, 0);
 			return this.schemas;
 		}
 
@@ -254,7 +254,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		{
 			global::org.eclipse.emf.ecore.InternalEObject oldAuthorization = (global::org.eclipse.emf.ecore.InternalEObject)(object)this.authorization;
 			this.authorization = (global::dramevel.ndb.studio.sql.model.accesscontrol.Authorization)(object)this.eResolveProxy(oldAuthorization);
-			if (authorization != oldAuthorization && this.eNotificationRequired())
+			if (this.authorization != oldAuthorization && this.eNotificationRequired())
 			{
 				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.CATALOG__AUTHORIZATION, oldAuthorization, authorization));
 			}
@@ -274,7 +274,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	{
 		if (this.catalogObjects == null)
 		{
-			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<FoundCatalogObject>.Value, this, 2);
+			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.FoundCatalogObject>.Value, this, 2);
 			return this.catalogObjects;
 		}
 
@@ -364,8 +364,8 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		{
 			case TablesPackage.__Fields.CATALOG__SCHEMAS:
 			{
-                        this.getSchemas().clear();
-                        this.getSchemas().addAll((global::java.util.Collection)newValue);
+				this.getSchemas().clear();
+				this.getSchemas().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
@@ -378,8 +378,8 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 
 			case TablesPackage.__Fields.CATALOG__CATALOG_OBJECTS:
 			{
-                        this.getCatalogObjects().clear();
-                        this.getCatalogObjects().addAll((global::java.util.Collection)newValue);
+				this.getCatalogObjects().clear();
+				this.getCatalogObjects().addAll((global::java.util.Collection)newValue);
 				return;
 			}
 
@@ -398,7 +398,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		{
 			case TablesPackage.__Fields.CATALOG__SCHEMAS:
 			{
-                        this.getSchemas().clear();
+				this.getSchemas().clear();
 				return;
 			}
 
@@ -411,7 +411,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 
 			case TablesPackage.__Fields.CATALOG__CATALOG_OBJECTS:
 			{
-                        this.getCatalogObjects().clear();
+				this.getCatalogObjects().clear();
 				return;
 			}
 
@@ -430,7 +430,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		{
 			case TablesPackage.__Fields.CATALOG__SCHEMAS:
 			{
-				if (this.schemas != null && !schemas.isEmpty())
+				if (this.schemas != null && !this.schemas.isEmpty())
 				{
 					return true;
 				}
@@ -450,7 +450,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 
 			case TablesPackage.__Fields.CATALOG__CATALOG_OBJECTS:
 			{
-				if (this.catalogObjects != null && !catalogObjects.isEmpty())
+				if (this.catalogObjects != null && !this.catalogObjects.isEmpty())
 				{
 					return true;
 				}

@@ -113,8 +113,8 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				
 				case TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS:
 				{
-                        getColumns().clear();
-                        getColumns().addAll((java.util.Collection) newValue);
+					getColumns().clear();
+					getColumns().addAll((java.util.Collection) newValue);
 					return ;
 				}
 			}
@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				
 				case TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS:
 				{
-                        getColumns().clear();
+					getColumns().clear();
 					return ;
 				}
 			}

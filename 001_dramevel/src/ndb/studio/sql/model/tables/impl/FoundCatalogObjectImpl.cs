@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// Every kind except SCHEMA is shown as "name (schema)", for example "ORDERS (SALES)".
 			// A schema is shown by its name alone, and a null schema name prints as "null" inside
 			// the parentheses.
-			if (getType() != ObjectType.SCHEMA)
+			if (getType() != dramevel.ndb.studio.sql.model.tables.ObjectType.SCHEMA)
 			{
 				string displayString = new java.lang.StringBuilder(java.lang.String.valueOf(getName())).append(" (").append(getSchemaName()).append(")").toString();
 				return displayString;

@@ -384,9 +384,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
             java.lang.StringBuffer result = new java.lang.StringBuffer();
             result.append(base.toString());
             result.append(" (tableType: ");
-            result.append(tableType);
+            result.append(this.tableType);
             result.append(", loggingType: ");
-            result.append(loggingType);
+            result.append(this.loggingType);
             result.append(", noLoggingRetentionPeriod: ");
             result.append(this.noLoggingRetentionPeriod);
             result.append(')');

@@ -27,7 +27,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			// reached. A class with no supertypes ends in defaultCase. Supertypes after the first
 			// are never tried, so a foreign class whose only link to this package is a second
 			// supertype gets defaultCase.
-			return theEClass.eContainer() == modelPackage ? doSwitch(theEClass.getClassifierID(), theEObject) : theEClass.getESuperTypes().isEmpty() ? this.defaultCase(theEObject) : this.doSwitch((org.eclipse.emf.ecore.EClass)theEClass.getESuperTypes().get(0), theEObject);
+			return theEClass.eContainer() == modelPackage ? doSwitch(theEClass.getClassifierID(), theEObject) : theEClass.getESuperTypes().isEmpty() ? this.defaultCase(theEObject) : this.doSwitch((org.eclipse.emf.ecore.EClass) theEClass.getESuperTypes().get(0), theEObject);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -284,8 +284,8 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             switch (featureID) {
                 case 15:
                 {
-                        this.getParameters().clear();
-                        this.getParameters().addAll((global::java.util.Collection)newValue);
+                    this.getParameters().clear();
+                    this.getParameters().addAll(((global::java.util.Collection)newValue));
                     return;
                 }
                 default:
@@ -303,7 +303,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             switch (featureID) {
                 case 15:
                 {
-                        this.getParameters().clear();
+                    this.getParameters().clear();
                     return;
                 }
                 default:
@@ -323,7 +323,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 {
                     // An empty list or a list never created both count as unset. Checking the
                     // field directly avoids creating the list just to answer this question.
-                    if (this.parameters != null && !parameters.isEmpty()) {
+                    if (this.parameters != null && !this.parameters.isEmpty()) {
                         return true;
                     }
                     else {

@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				org.eclipse.emf.ecore.InternalEObject oldType = (org.eclipse.emf.ecore.InternalEObject)(object)this.type;
 				this.type = (dramevel.ndb.studio.sql.model.datatypes.SQLDataType)(object)eResolveProxy(oldType);
-				if (type != oldType)
+				if (this.type != oldType)
 				{
 					org.eclipse.emf.ecore.InternalEObject resolvedType = (org.eclipse.emf.ecore.InternalEObject)(object)this.type;
 					// The inverse link moves from the proxy to the resolved object, and is added
@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				org.eclipse.emf.ecore.InternalEObject oldTypeReference = (org.eclipse.emf.ecore.InternalEObject)(object)this.typeReference;
 				this.typeReference = (dramevel.ndb.studio.repository.model.resource.SimpleQualifiedName)(object)eResolveProxy(oldTypeReference);
-				if (typeReference != oldTypeReference)
+				if (this.typeReference != oldTypeReference)
 				{
 					org.eclipse.emf.ecore.InternalEObject resolvedTypeReference = (org.eclipse.emf.ecore.InternalEObject)(object)this.typeReference;
 					org.eclipse.emf.common.notify.NotificationChain notificationChain = oldTypeReference.eInverseRemove(this, -11, null, null);
@@ -225,7 +225,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		{
 			// A real change detaches the old value before the new one is attached, so both inverse
 			// updates and the SET land in one chain dispatched once.
-			if (newType != type)
+			if (newType != this.type)
 			{
 				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.type != null)
@@ -275,7 +275,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		public virtual void setTypeReference(dramevel.ndb.studio.repository.model.resource.SimpleQualifiedName newTypeReference)
 		{
 			// Same order as setType: detach old, attach new, then record and dispatch.
-			if (newTypeReference != typeReference)
+			if (newTypeReference != this.typeReference)
 			{
 				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.typeReference != null)
@@ -491,7 +491,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			case 11:
 				// Reference comparison works because ParamType values compare as single instances;
 				// an explicit IN counts as not set.
-				return paramType != PARAM_TYPE_EDEFAULT;
+				return this.paramType != UDEParameterImpl.PARAM_TYPE_EDEFAULT;
 			default:
 				return base.eIsSet(featureID);
 			}
@@ -516,7 +516,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			}
 			java.lang.StringBuffer stringBuffer = new java.lang.StringBuffer(base.toString());
 			stringBuffer.append(" (paramType: ");
-			stringBuffer.append(paramType);
+			stringBuffer.append(this.paramType);
 			stringBuffer.append(')');
 			return stringBuffer.toString();
 		}

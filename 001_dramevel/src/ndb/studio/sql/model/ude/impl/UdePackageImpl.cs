@@ -341,7 +341,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
         // key/value pairs, so its length must stay even.
         protected internal virtual void createExtendedMetaDataAnnotations() {
             string source = "http:///org/eclipse/emf/ecore/util/ExtendedMetaData";
-            this.addAnnotation(udeEClass, source, new string[4]
+            this.addAnnotation(this.udeEClass, source, new string[4]
             {
                 "name",
                 "UDE",
@@ -378,7 +378,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 "kind",
                 "attribute"
             });
-            this.addAnnotation(functionEClass, source, new string[4]
+            this.addAnnotation(this.functionEClass, source, new string[4]
             {
                 "name",
                 "Function",
@@ -392,7 +392,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 "kind",
                 "element"
             });
-            this.addAnnotation(functionParameterEClass, source, new string[4]
+            this.addAnnotation(this.functionParameterEClass, source, new string[4]
             {
                 "name",
                 "FunctionParameter",
@@ -400,12 +400,12 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 "element"
             });
             // ParamType is given only an XML name, with no kind.
-            this.addAnnotation(paramTypeEEnum, source, new string[2]
+            this.addAnnotation(this.paramTypeEEnum, source, new string[2]
             {
                 "name",
                 "ParamType"
             });
-            this.addAnnotation(procedureEClass, source, new string[4]
+            this.addAnnotation(this.procedureEClass, source, new string[4]
             {
                 "name",
                 "Procedure",
@@ -429,14 +429,14 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 "kind",
                 "element"
             });
-            this.addAnnotation(procedureParameterEClass, source, new string[4]
+            this.addAnnotation(this.procedureParameterEClass, source, new string[4]
             {
                 "name",
                 "ProcedureParameter",
                 "kind",
                 "element"
             });
-            this.addAnnotation(udeParameterEClass, source, new string[4]
+            this.addAnnotation(this.udeParameterEClass, source, new string[4]
             {
                 "name",
                 "UDEParameter",
@@ -457,7 +457,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 "kind",
                 "element"
             });
-            this.addAnnotation(triggerEClass, source, new string[4]
+            this.addAnnotation(this.triggerEClass, source, new string[4]
             {
                 "name",
                 "Trigger",

@@ -267,7 +267,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 		{
 			// Matching the package object itself lets callers ask whether this factory serves the
 			// whole model.
-			if (@object == modelPackage)
+			if (@object == UdeAdapterFactory.modelPackage)
 			{
 				return true;
 			}
@@ -279,7 +279,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 			}
 			// Only objects whose class belongs to this exact package qualify; classes from other
 			// packages, even if they implement the shared interfaces, are rejected.
-			if (((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == modelPackage)
+			if (((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == UdeAdapterFactory.modelPackage)
 			{
 				return true;
 			}

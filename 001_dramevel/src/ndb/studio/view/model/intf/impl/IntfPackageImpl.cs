@@ -132,8 +132,8 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 			addEOperation(iProxyEnabledEClass, null, "fillReferences", 0, 1, true, true);
 			// Registered as serializable but not generated, so the metamodel can name
 			// DataModelException as a data type.
-			initEDataType(dataModelExceptionEDataType,
-                ClassLiteral<DataModelException>.Value, "DataModelException", true, false);
+			initEDataType(dataModelExceptionEDataType, 
+				ClassLiteral<DataModelException>.Value, "DataModelException", true, false);
 			// The resource is created only after all classifiers are complete, so it holds the
 			// finished package.
 			createResource("http://www.sap.com/ndb/DataModelInterfaces.ecore");
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 							 231, 160, 133, 231, 93, 231, 159, 113
 						 })]
 		private IntfPackageImpl() : base("http://www.sap.com/ndb/DataModelInterfaces.ecore",
-            IntfFactory.eINSTANCE)
+			IntfFactory.eINSTANCE)
 		{
 			iDatatypedEClass = null;
 			iExpressionBasedEClass = null;

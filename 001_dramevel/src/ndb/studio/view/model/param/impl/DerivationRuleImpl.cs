@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			{
 				org.eclipse.emf.ecore.InternalEObject internalEObject = (org.eclipse.emf.ecore.InternalEObject)this.lookupEntity;
 				this.lookupEntity = (dramevel.ndb.studio.model.data.entity.Entity)this.eResolveProxy(internalEObject);
-				if (lookupEntity != internalEObject && this.eNotificationRequired())
+				if (this.lookupEntity != internalEObject && this.eNotificationRequired())
 				{
 					// Event type 9 is a proxy resolution, sent only if resolution produced a
 					// different object.
@@ -319,7 +319,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			}
 			case ParamPackage.DERIVATION_RULE__ELEMENT_FILTERS:
 				// An empty list counts as unset, the same state as a list that was never created.
-				if (this.elementFilters != null && !elementFilters.isEmpty())
+				if (this.elementFilters != null && !this.elementFilters.isEmpty())
 				{
 					return true;
 				}

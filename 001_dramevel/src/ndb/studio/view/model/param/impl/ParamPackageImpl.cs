@@ -81,7 +81,7 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
     // The constructor is private, so instances come from init, which registers the one package
     // under its namespace URI. The factory is bound here as the package's EFactory instance.
     private ParamPackageImpl() : 
-            base("http://www.sap.com/ndb/ViewModelParameter.ecore" /*eNS_URI*/, ParamFactory.eINSTANCE) {
+            base("http://www.sap.com/ndb/ViewModelParameter.ecore" /*eNS_URI*/, dramevel.ndb.studio.view.model.param.ParamFactory.eINSTANCE) {
     }
     
     public virtual org.eclipse.emf.ecore.EClass getAbstractParameter() {
@@ -242,12 +242,12 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
         dramevel.ndb.studio.repository.model.resource.ResourcePackage theResourcePackage = (dramevel.ndb.studio.repository.model.resource.ResourcePackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/RepositoryModelResource.ecore");
         dramevel.ndb.studio.model.data.entity.EntityPackage theEntityPackage = (dramevel.ndb.studio.model.data.entity.EntityPackage)org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.getEPackage("http://www.sap.com/ndb/DataModelEntity.ecore");
 
-            // Add supertypes to classes
-            abstractParameterEClass.getESuperTypes().add(theTypePackage_1.getTypedObject());
-            constantParameterMappingEClass.getESuperTypes().add(getAbstractParameterMapping());
-            parameterEClass.getESuperTypes().add(getAbstractParameter());
-            parameterMappingEClass.getESuperTypes().add(getAbstractParameterMapping());
-            variableEClass.getESuperTypes().add(getAbstractParameter());
+        // Add supertypes to classes
+        abstractParameterEClass.getESuperTypes().add(theTypePackage_1.getTypedObject());
+        constantParameterMappingEClass.getESuperTypes().add(getAbstractParameterMapping());
+        parameterEClass.getESuperTypes().add(getAbstractParameter());
+        parameterMappingEClass.getESuperTypes().add(getAbstractParameterMapping());
+        variableEClass.getESuperTypes().add(getAbstractParameter());
 
         // Initialize classes and features; add operations and parameters
         initEClass(abstractParameterEClass, typeof(dramevel.ndb.studio.view.model.param.AbstractParameter), "AbstractParameter", true, false, true);

@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			// Replacing a rule updates both ends: the old rule is detached from this container and
 			// the new one is attached, and then all notifications are sent once.
-			if (newDerivationRule != derivationRule)
+			if (newDerivationRule != this.derivationRule)
 			{
 				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.derivationRule != null)

@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 case ParamPackage.VARIABLE__ASSIGNED_ELEMENT_NAMES:
                     // The list counts as set only when it exists and holds at least one name; a
                     // null list and an empty list both report false.
-                    if (this.assignedElementNames != null && !assignedElementNames.isEmpty())
+                    if (this.assignedElementNames != null && !this.assignedElementNames.isEmpty())
                         return true;
                     return false;
                 case ParamPackage.VARIABLE__MULTIPLE_SELECTIONS:
@@ -261,9 +261,9 @@ namespace dramevel.ndb.studio.view.model.param.impl
             if (eIsProxy())
                 return base.toString();
             java.lang.StringBuffer stringBuffer1 = new java.lang.StringBuffer(base.toString());
-            java.lang.StringBuffer stringBuffer2 = stringBuffer1.append((object)" (assignedElementNames: ");
+            java.lang.StringBuffer stringBuffer2 = stringBuffer1.append((object) " (assignedElementNames: ");
             // A list that was never accessed prints as null.
-            java.lang.StringBuffer stringBuffer3 = stringBuffer2.append(assignedElementNames);
+            java.lang.StringBuffer stringBuffer3 = stringBuffer2.append(this.assignedElementNames);
             stringBuffer3.append((object) ", multipleSelections: ");
             // Unsettable features print "<unset>" when their set flag is clear, so the text tells
             // a default value apart from an explicitly assigned one.
@@ -278,7 +278,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             stringBuffer3.append((object) ", selectionType: ");
             if (this.selectionTypeESet)
             {
-                stringBuffer3.append(selectionType);
+                stringBuffer3.append(this.selectionType);
             }
             else
             {

@@ -333,7 +333,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				while (enumerator3.hasNext())
 				{
 					Join join2 = (Join)enumerator3.next();
-                    joinNode.getJoins().remove(join2);
+					joinNode.getJoins().remove(join2);
 				}
 				// Clearing the list does not affect the removals already made.
 				arrayList.clear();
@@ -550,7 +550,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									ViewNode defaultNode = ((ColumnView)dictionaryEntry.getValue()).getDefaultNode();
 									if (defaultNode != null)
 									{
-                                        defaultNode.getElements().remove(dictionaryEntry.getKey());
+										defaultNode.getElements().remove(dictionaryEntry.getKey());
 									}
 								}
 								else
@@ -558,7 +558,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									bool catalogOnly = ((Entity)dictionaryEntry.getValue()).isCatalogOnly();
 									if (catalogOnly)
 									{
-                                        ((Entity)dictionaryEntry.getValue()).getElements().remove(dictionaryEntry.getKey());
+										((Entity)dictionaryEntry.getValue()).getElements().remove(dictionaryEntry.getKey());
 									}
 								}
 							}
@@ -642,31 +642,31 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				columnView.setSchemaVersion(null);
 				if (columnView.getElements() != null)
 				{
-                    columnView.getElements().clear();
+					columnView.getElements().clear();
 				}
 				if (columnView.getInlineHierarchies() != null)
 				{
-                    columnView.getInlineHierarchies().clear();
+					columnView.getInlineHierarchies().clear();
 				}
 				if (columnView.getKeyElements() != null)
 				{
-                    columnView.getKeyElements().clear();
+					columnView.getKeyElements().clear();
 				}
 				if (columnView.getParameters() != null)
 				{
-                    columnView.getParameters().clear();
+					columnView.getParameters().clear();
 				}
 				if (columnView.getRequiredObjects() != null)
 				{
-                    columnView.getRequiredObjects().clear();
+					columnView.getRequiredObjects().clear();
 				}
 				if (columnView.getVariables() != null)
 				{
-                    columnView.getVariables().clear();
+					columnView.getVariables().clear();
 				}
 				if (columnView.getViewNodes() != null)
 				{
-                    columnView.getViewNodes().clear();
+					columnView.getViewNodes().clear();
 				}
 				// Runs last, after every list has been cleared, so the defaults it sets are not
 				// wiped.

@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									// shape list is absent.
 									if (dataFoundation != null && dataFoundation.getLayout() != null && dataFoundation.getLayout().getShapes() != null)
 									{
-                                        dataFoundation.getLayout().getShapes().getShape().add(shape);
+										dataFoundation.getLayout().getShapes().getShape().add(shape);
 									}
 								}
 								else
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									shape.setNameSpace("MeasureGroup");
 									shape.setModelObjectName("Output");
 								}
-								else if (viewNode is dramevel.ndb.studio.view.model.view.Projection && ((dramevel.ndb.studio.view.model.view.Projection)viewNode).isDataSource())
+								else if (viewNode is dramevel.ndb.studio.view.model.view.Projection && ((dramevel.ndb.studio.view.model.view.Projection) viewNode).isDataSource())
 								{
 									shape = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createShape();
 									shape.setNameSpace("DataSource");
@@ -280,7 +280,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// The shape is dropped silently when the scenario has no layout or shape list.
 			if (calculationScenario.getLayout() != null && calculationScenario.getLayout().getShapes() != null)
 			{
-                calculationScenario.getLayout().getShapes().getShape().add(shape);
+				calculationScenario.getLayout().getShapes().getShape().add(shape);
 			}
 		}
 		
@@ -293,7 +293,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				dramevel.ndb.studio.bi.model.datafoundation.DataFoundation dataFoundation = cube.getPrivateMeasureGroup().getPrivateDataFoundation();
 				if (dataFoundation.getLayout() != null && dataFoundation.getLayout().getShapes() != null)
 				{
-                    dataFoundation.getLayout().getShapes().getShape().add(shape);
+					dataFoundation.getLayout().getShapes().getShape().add(shape);
 				}
 			}
 			else
@@ -301,7 +301,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				dramevel.ndb.studio.bi.model.cube.MeasureGroup measureGroup = cube.getPrivateMeasureGroup();
 				if (measureGroup != null && measureGroup.getLayout() != null && measureGroup.getLayout().getShapes() != null)
 				{
-                    measureGroup.getLayout().getShapes().getShape().add(shape);
+					measureGroup.getLayout().getShapes().getShape().add(shape);
 				}
 			}
 		}

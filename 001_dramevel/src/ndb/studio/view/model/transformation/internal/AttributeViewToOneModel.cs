@@ -227,7 +227,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// on it, so it must exist before any attribute is converted.
 			JoinNode joinNode = ViewFactory.eINSTANCE.createJoinNode();
 			joinNode.setName(JOIN_NODE_DATA_FOUNDATION);
-            targetView.getViewNodes().add(joinNode);
+			targetView.getViewNodes().add(joinNode);
 			targetView.setDefaultNode(joinNode);
 			M2MLogManager.getLogger().fine("Transforming Table proxies...");
 			TableProxies tableProxies = dimension.getPrivateDataFoundation().getTableProxies();
@@ -262,7 +262,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// Joins come after the inputs because each join refers to inputs already
 					// placed on the join node.
 					Join1 tmpJoin = getHelper().createJoinFromDFJoin(join, joinNode);
-                    joinNode.getJoins().add(tmpJoin);
+					joinNode.getJoins().add(tmpJoin);
 				}
 			}
 			M2MLogManager.getLogger().fine("Transforming Attributes into Elements...");
@@ -375,7 +375,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// Relationship types are matched by literal, so source and target enums must
 					// share literal names.
 					relation.setType(ElementRelationshipType.get(attrRelation.getType().getLiteral()));
-                    element.getElementRelationships().add(relation);
+					element.getElementRelationships().add(relation);
 				}
 			}
 			M2MLogManager.getLogger().fine("Transforming Hierarchies...");

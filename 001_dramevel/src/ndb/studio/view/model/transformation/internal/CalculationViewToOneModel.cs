@@ -314,7 +314,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					outputNode = dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createProjection();
 					((dramevel.ndb.studio.view.model.view.Projection)outputNode).setName(CalculationViewType.PROJECTION.getLiteral());
 				}
-                columnView.getViewNodes().add(outputNode);
+				columnView.getViewNodes().add(outputNode);
 				dramevel.ndb.studio.view.model.view.ViewNode viewNode = (dramevel.ndb.studio.view.model.view.ViewNode)outputNode;
 				columnView.setDefaultNode(viewNode);
 				// The logical model id names the view node that feeds the output. If no node has
@@ -327,7 +327,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						dramevel.ndb.studio.view.model.view.Input input = dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createInput();
 						input.setViewNode(viewNodeByName);
 						input.setSelectAll(true);
-                        viewNode.getInputs().add(input);
+						viewNode.getInputs().add(input);
 					}
 					catch (TransformationException ex)
 					{
@@ -399,7 +399,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							// The relationship type is matched by its literal string, so the
 							// source and target enums must share literals.
 							elementRelationship.setType(dramevel.ndb.studio.model.data.type.ElementRelationshipType.get(attributeRelationship.getType().getLiteral()));
-                            element.getElementRelationships().add(elementRelationship);
+							element.getElementRelationships().add(elementRelationship);
 						}
 					}
 				}
@@ -562,7 +562,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// objects, and analytic views as repository objects.
 			dramevel.ndb.studio.view.model.view.Projection projection = dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createProjection();
 			projection.setName(dataSource.getName());
-            targetColumnView.getViewNodes().add(projection);
+			targetColumnView.getViewNodes().add(projection);
 			dramevel.ndb.studio.view.model.view.Input input = dramevel.ndb.studio.view.model.view.ViewFactory.eINSTANCE.createInput();
 			if (dataSource.getType() == DataSourceType.DATA_BASE_TABLE)
 			{
@@ -590,8 +590,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				input.setEntity(entity3);
 				input.setSelectAll(true);
 			}
-            projection.getInputs().add(input);
-            targetColumnView.getViewNodes().add(projection);
+			projection.getInputs().add(input);
+			targetColumnView.getViewNodes().add(projection);
 		}
 
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]

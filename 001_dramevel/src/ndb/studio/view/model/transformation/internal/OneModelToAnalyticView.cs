@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				{
 					dataFoundation.setTableProxies(DatafoundationFactory.eINSTANCE.createTableProxies());
 				}
-                dataFoundation.getTableProxies().getTableProxy().add(tableProxy);
+				dataFoundation.getTableProxies().getTableProxy().add(tableProxy);
 			}
 			
 			M2MLogManager.getLogger().finer("Processing Joins...");
@@ -302,15 +302,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								{
 									getHelper().setAttributeDescriptionMapping(attribute, cube, element, previousOutputNodeRef.getViewNode());
 								}
-
-                                //Add to measure group
-                                measureGroup.getAttributes().getAttribute().add(attribute);
+								
+								//Add to measure group
+								measureGroup.getAttributes().getAttribute().add(attribute);
 							}
 							else
 							{
 								//Else we have a calculated attribute
 								dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute attribute = (dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)result;
-                                measureGroup.getCalculatedAttributes().getCalculatedAttribute().add(attribute);
+								measureGroup.getCalculatedAttributes().getCalculatedAttribute().add(attribute);
 								
 								//Check if we have a label element and set the description mapping information
 								if (element.getLabelElement() != null)
@@ -358,7 +358,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								{
 									ExceptionAggregationStep exceptionAggregationStep = (ExceptionAggregationStep)iterator.next();
 									dramevel.ndb.studio.bi.model.cube.MeasureDimensionality measureDimensionality = getHelper().createDimensionalityForXAggrStep(exceptionAggregationStep, cube, joinNode);
-                                    ((Measure)result).getExceptionAggregation().add(measureDimensionality);
+									((Measure)result).getExceptionAggregation().add(measureDimensionality);
 								}
 							}
 						}
@@ -392,8 +392,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute result = getHelper().createAttributeForElement(element, joinNode, cube);
 						if (result is dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)
 						{
-                            //we dont create a node for this, as analytic views should not have an attribute node. the attribute should be part of the measure group directly
-                            measureGroup.getCalculatedAttributes().getCalculatedAttribute().add((dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)result);
+							//we dont create a node for this, as analytic views should not have an attribute node. the attribute should be part of the measure group directly
+							measureGroup.getCalculatedAttributes().getCalculatedAttribute().add((dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)result);
 						}
 					}
 					else if (getHelper().isRestrictedMeasure(element))
@@ -449,8 +449,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					logicalJoin.setAssociatedAttributeNames(DatafoundationFactory.eINSTANCE.createAttributeNames());
 					logicalJoin.setProperties(DatafoundationFactory.eINSTANCE.createJoinProperties());
 					logicalJoin.setAssociatedAttributeFeatures(DatafoundationFactory.eINSTANCE.createFeaturedAttributeReferences());
-
-                    measureGroup.getSharedDimensions().getLogicalJoin().add(logicalJoin);
+					
+					measureGroup.getSharedDimensions().getLogicalJoin().add(logicalJoin);
 					// Keyed by the entity object itself, so the join loop below finds this logical
 					// join only through the same entity instance.
 					logicalJoinMap.put(input.getEntity(), logicalJoin);
@@ -488,8 +488,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 									}
 									attributeRef.getDescriptions().setDefaultDescription(((ElementMapping)mapping).getTargetEndUserTexts().getLabel());
 								}
-
-                                logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().add(attributeRef);
+								
+								logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().add(attributeRef);
 							}
 						}
 						
@@ -506,7 +506,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								attributeRef = DatafoundationFactory.eINSTANCE.createFeaturedAttributeReference();
 								elemFeatAttrRefs.put(excludedElementName, attributeRef);
 								attributeRef.setAttributeName(excludedElementName);
-                                logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().add(attributeRef);
+								logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().add(attributeRef);
 							}
 							attributeRef = (dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReference)elemFeatAttrRefs.get(excludedElementName);
 							//incase the element was excluded we set the hidden flag to true.
@@ -542,9 +542,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							{
 								attribute = getHelper().createAttributeForElement(leftElement, leftInput.getViewNode(), cube);
 								if (attribute is dramevel.ndb.studio.bi.model.datafoundation.Attribute)
-                                    measureGroup.getAttributes().getAttribute().add((dramevel.ndb.studio.bi.model.datafoundation.Attribute)attribute);
+									measureGroup.getAttributes().getAttribute().add((dramevel.ndb.studio.bi.model.datafoundation.Attribute)attribute);
 								else if (attribute is dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute) {
-                                    measureGroup.getCalculatedAttributes().getCalculatedAttribute().add((dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)attribute);
+									measureGroup.getCalculatedAttributes().getCalculatedAttribute().add((dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)attribute);
 								}
 							}
 							catch (TransformationException e)
@@ -561,10 +561,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						
 						if (attribute != null && attribute is dramevel.ndb.studio.bi.model.datafoundation.Attribute)
 						{
-                            logicalJoin.getAttributes().getAttributeRef().add((dramevel.ndb.studio.bi.model.datafoundation.Attribute)attribute);
+							logicalJoin.getAttributes().getAttributeRef().add((dramevel.ndb.studio.bi.model.datafoundation.Attribute)attribute);
 						}
-
-                        logicalJoin.getAssociatedAttributeNames().getAttributeName().add((string)viewJoin.getRightElementNames().get(count));
+						
+						logicalJoin.getAssociatedAttributeNames().getAttributeName().add((string)viewJoin.getRightElementNames().get(count));
 						
 						dramevel.ndb.studio.bi.model.datafoundation.JoinProperties joinProperties = DatafoundationFactory.eINSTANCE.createJoinProperties();
 						joinProperties.setCardinality(viewJoin.getCardinality());
@@ -658,7 +658,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 										dramevel.ndb.studio.bi.model.datafoundation.FeaturedAttributeReference featuredAttributeReference = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createFeaturedAttributeReference();
 										featuredAttributeReference.setAttributeName(elemName);
 										featuredAttributeReference.setLocalVariable(localVariable);
-                                        logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().add(featuredAttributeReference);
+										logicalJoin.getAssociatedAttributeFeatures().getAttributeReference().add(featuredAttributeReference);
 										found = true;
 										break;
 									}

@@ -19,8 +19,8 @@ private dramevel.ndb.studio.sdk.@base.IStatusMessage processJoinNode(dramevel.nd
     // element does not stop the rest.
     dramevel.ndb.studio.sdk.@base.StatusMessage statusResult = new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, dramevel.ndb.studio.view.model.transformation.i18n.Messages.PROCESSING_START_DF_YMSG);
     dramevel.ndb.studio.bi.model.datafoundation.DataFoundation dataFoundation = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createDataFoundation();
-            this.dimensionModel.getAttributes().getAttribute().clear();
-            this.dimensionModel.getCalculatedAttributes().getCalculatedAttribute().clear();
+    this.dimensionModel.getAttributes().getAttribute().clear();
+    this.dimensionModel.getCalculatedAttributes().getCalculatedAttribute().clear();
     this.dimensionModel.setPrivateDataFoundation(dataFoundation);
     // Runs after the new data foundation is attached so default elements are created against it.
     this.dimensionModel.setDefaultModelElements();
@@ -33,7 +33,7 @@ private dramevel.ndb.studio.sdk.@base.IStatusMessage processJoinNode(dramevel.nd
       if(dataFoundation.getTableProxies() == null) {
         dataFoundation.setTableProxies(dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createTableProxies());
       }
-                dataFoundation.getTableProxies().getTableProxy().add(tableProxy);
+      dataFoundation.getTableProxies().getTableProxy().add(tableProxy);
     }
     ii = joinNode.getElements().iterator();
     while(ii.hasNext()) {
@@ -45,13 +45,13 @@ private dramevel.ndb.studio.sdk.@base.IStatusMessage processJoinNode(dramevel.nd
           dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = this.getHelper().createAttributeForElement(elem, joinNode, this.dimensionModel);
           if(abstractAttribute is dramevel.ndb.studio.bi.model.datafoundation.Attribute) {
             dramevel.ndb.studio.bi.model.datafoundation.Attribute attribute = (dramevel.ndb.studio.bi.model.datafoundation.Attribute)(object)abstractAttribute;
-                            this.dimensionModel.getAttributes().getAttribute().add(attribute);
+            this.dimensionModel.getAttributes().getAttribute().add(attribute);
           }
           else {
             // Anything that is not an Attribute is cast to CalculatedAttribute; another subtype
             // would throw here.
             dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute calcAttribute = (dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)(object)abstractAttribute;
-                            this.dimensionModel.getCalculatedAttributes().getCalculatedAttribute().add(calcAttribute);
+            this.dimensionModel.getCalculatedAttributes().getCalculatedAttribute().add(calcAttribute);
           }
         }
         catch(TransformationException te) {
@@ -123,17 +123,17 @@ protected internal override dramevel.ndb.studio.sdk.@base.IStatusMessage transfo
     dramevel.ndb.studio.sdk.@base.StatusMessage statusResult = new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.PROCESSING_START_ATV_YMSG, columnView.getName()));
     dramevel.ndb.studio.view.model.transformation.@internal.M2MLogManager.getLogger().fine(statusResult.getMessage());
     // The base result is kept only when it is not OK, so a plain success adds no child.
-    if(baseStatus.getStatus() != sdk.@base.IStatusMessage.StatusType.OK) {
+    if(baseStatus.getStatus() != dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.OK) {
       statusResult.getChildren().add(baseStatus);
     }
 
     this.dimensionModel = (dramevel.ndb.studio.bi.model.dimension.Dimension)targetModel;
     dramevel.ndb.studio.model.data.entity.DimensionType dimensionType = columnView.getDimensionType();
     // Dimension types other than STANDARD and TIME leave the target type unchanged.
-    if(dimensionType == studio.model.data.entity.DimensionType.STANDARD) {
+    if(dimensionType == dramevel.ndb.studio.model.data.entity.DimensionType.STANDARD) {
       this.dimensionModel.setDimensionType(dramevel.ndb.studio.bi.model.dimension.DimensionType.STANDARD);
     }
-    else if(dimensionType == studio.model.data.entity.DimensionType.TIME) {
+    else if(dimensionType == dramevel.ndb.studio.model.data.entity.DimensionType.TIME) {
       this.dimensionModel.setDimensionType(dramevel.ndb.studio.bi.model.dimension.DimensionType.TIME);
     }
     this.dimensionModel.setSchemaVersion(columnView.getSchemaVersion());
@@ -145,10 +145,10 @@ protected internal override dramevel.ndb.studio.sdk.@base.IStatusMessage transfo
           dramevel.ndb.studio.sdk.@base.IStatusMessage importStatus = this.processJoinNode((dramevel.ndb.studio.view.model.view.JoinNode)(object)node);
           // INFORMATION and WARNING are recorded and processing continues; ERROR is recorded and
           // returns at once, skipping hierarchies.
-          if(importStatus.getStatus() == sdk.@base.IStatusMessage.StatusType.INFORMATION || importStatus.getStatus() == sdk.@base.IStatusMessage.StatusType.WARNING) {
+          if(importStatus.getStatus() == dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.INFORMATION || importStatus.getStatus() == dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.WARNING) {
             statusResult.getChildren().add(importStatus);
           }
-          else if(importStatus.getStatus() == sdk.@base.IStatusMessage.StatusType.ERROR) {
+          else if(importStatus.getStatus() == dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR) {
             statusResult.getChildren().add(importStatus);
             return statusResult;
           }
@@ -170,7 +170,7 @@ protected internal override dramevel.ndb.studio.sdk.@base.IStatusMessage transfo
     }
 
     // NONE means nothing raised the status, so it becomes OK; any status set by a child is kept.
-    if(statusResult.getStatus() == sdk.@base.IStatusMessage.StatusType.NONE) {
+    if(statusResult.getStatus() == dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE) {
       statusResult.setStatus(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.OK);
     }
 

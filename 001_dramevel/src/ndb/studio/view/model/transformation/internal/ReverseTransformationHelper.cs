@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							global::dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (global::dramevel.ndb.studio.model.data.type.ElementFilter) iterator.next();
 							global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter createColumnFilter = this.createColumnFilter(elementFilter);
 							if (createColumnFilter != null) {
-                                DerivationRule.getColumnFilter().add(createColumnFilter);
+								DerivationRule.getColumnFilter().add(createColumnFilter);
 							}
 						}
 					}
@@ -171,7 +171,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							}
 							ValueListEntry.getDescriptions().setDefaultDescription(valueRange.getEndUserTexts().getLabel());
 						}
-                        ValueDomain.getListEntry().add(ValueListEntry);
+						ValueDomain.getListEntry().add(ValueListEntry);
 					}
 				}
 				// The SQL datatype is looked up by the literal of the inline primitive type, so
@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			}
 			VariableProperties.setValueDomain(ValueDomain);
 			LocalVariable.setVariableProperties(VariableProperties);
-            cube.getLocalVariables().getVariable().add(LocalVariable);
+			cube.getLocalVariables().getVariable().add(LocalVariable);
 			return LocalVariable;
 		}
 		
@@ -483,7 +483,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			this.setMeasureProperties(BaseMeasure, element, viewNode);
 			global::dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping columnMapping = (elementDF != null) ? this.getColumnMapping((global::dramevel.ndb.studio.model.data.type.ElementMapping) mappingForElement, elementDF, input) : this.getColumnMapping((global::dramevel.ndb.studio.model.data.type.ElementMapping) mappingForElement, element, input);
 			BaseMeasure.setMeasureMapping(columnMapping);
-            measureGroup.getBaseMeasures().getMeasure().add(BaseMeasure);
+			measureGroup.getBaseMeasures().getMeasure().add(BaseMeasure);
 			return BaseMeasure;
 		}
 		
@@ -523,7 +523,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					CalculatedMeasure.setScale(element.getInlineType().getScale());
 				}
 			}
-            measureGroup.getCalculatedMeasures().getMeasure().add(CalculatedMeasure);
+			measureGroup.getCalculatedMeasures().getMeasure().add(CalculatedMeasure);
 			return CalculatedMeasure;
 		}
 		
@@ -627,7 +627,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				} else {
 					global::dramevel.ndb.studio.bi.model.datafoundation.QualifiedAttributeReference QualifiedAttributeReference2 = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createQualifiedAttributeReference();
 					QualifiedAttributeReference2.setAttributeName(element.getName());
-                    MeasureDimensionality.getAttribute().add(QualifiedAttributeReference2);
+					MeasureDimensionality.getAttribute().add(QualifiedAttributeReference2);
 				}
 			}
 			return MeasureDimensionality;
@@ -695,10 +695,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					global::java.util.Iterator iterator2 = elementFilter.getValueFilters().iterator();
 					while (iterator2.hasNext()) {
 						global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator2.next();
-                        AttributeFilter.getValueFilter().add(this.createValueFilter(valueFilter));
-                        Restriction.getFilter().add(AttributeFilter);
+						AttributeFilter.getValueFilter().add(this.createValueFilter(valueFilter));
+						Restriction.getFilter().add(AttributeFilter);
 					}
-                    RestrictedMeasure.getRestriction().add(Restriction);
+					RestrictedMeasure.getRestriction().add(Restriction);
 				} else {
 					// Filters on elements that come from a column-view input are grouped by
 					// attribute-view URI. The filter joins an existing restriction for that URI,
@@ -726,8 +726,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 									global::java.util.Iterator iterator4 = elementFilter.getValueFilters().iterator();
 									while (iterator4.hasNext()) {
 										global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter2 = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator4.next();
-                                        AttributeFilter2.getValueFilter().add(this.createValueFilter(valueFilter2));
-                                        Restriction2.getFilter().add(AttributeFilter2);
+										AttributeFilter2.getValueFilter().add(this.createValueFilter(valueFilter2));
+										Restriction2.getFilter().add(AttributeFilter2);
 									}
 									break;
 								}
@@ -743,12 +743,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 								global::java.util.Iterator iterator5 = elementFilter.getValueFilters().iterator();
 								while (iterator5.hasNext()) {
 									global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter3 = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator5.next();
-                                    AttributeFilter3.getValueFilter().add(this.createValueFilter(valueFilter3));
-                                    Restriction3.getFilter().add(AttributeFilter3);
+									AttributeFilter3.getValueFilter().add(this.createValueFilter(valueFilter3));
+									Restriction3.getFilter().add(AttributeFilter3);
 								}
 								((global::java.util.List) arrayList).add(Restriction3);
 							}
-                            RestrictedMeasure.getRestriction().addAll(arrayList);
+							RestrictedMeasure.getRestriction().addAll(arrayList);
 						} else {
 							global::dramevel.ndb.studio.bi.model.privilege.Restriction Restriction4 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createRestriction();
 							Restriction4.setLogicalOperator(global::dramevel.ndb.studio.bi.model.privilege.LogicalOperator.AND);
@@ -760,15 +760,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							global::java.util.Iterator iterator6 = elementFilter.getValueFilters().iterator();
 							while (iterator6.hasNext()) {
 								global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter4 = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator6.next();
-                                AttributeFilter4.getValueFilter().add(this.createValueFilter(valueFilter4));
-                                Restriction4.getFilter().add(AttributeFilter4);
+								AttributeFilter4.getValueFilter().add(this.createValueFilter(valueFilter4));
+								Restriction4.getFilter().add(AttributeFilter4);
 							}
-                            RestrictedMeasure.getRestriction().add(Restriction4);
+							RestrictedMeasure.getRestriction().add(Restriction4);
 						}
 					}
 				}
 			}
-            measureGroup.getRestrictedMeasures().getMeasure().add(RestrictedMeasure);
+			measureGroup.getRestrictedMeasures().getMeasure().add(RestrictedMeasure);
 			return RestrictedMeasure;
 		}
 		
@@ -796,7 +796,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (global::dramevel.ndb.studio.model.data.type.ElementFilter) iterator.next();
 					global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter columnFilter = this.createColumnFilter(elementFilter);
-                    TableProxy.getColumnFilter().add(columnFilter);
+					TableProxy.getColumnFilter().add(columnFilter);
 				}
 			}
 			return TableProxy;
@@ -851,7 +851,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			if (dataFoundation.getJoins() == null) {
 				dataFoundation.setJoins(global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createJoins());
 			}
-            dataFoundation.getJoins().getJoin().add(Join);
+			dataFoundation.getJoins().getJoin().add(Join);
 		}
 		
 		/// <summary>
@@ -920,7 +920,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttributeForElement3 = this.getAbstractAttributeForElement(parentDefinition.getParentName(), dimensionModel);
 							ParentChildHierarchy.setParentAttribute(abstractAttributeForElement3);
 							AttributeParentPair.setParentAttribute(abstractAttributeForElement3);
-                            ParentChildHierarchy.getAttributeParentPair().add(AttributeParentPair);
+							ParentChildHierarchy.getAttributeParentPair().add(AttributeParentPair);
 						} else {
 							global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttributeForElement4 = this.getAbstractAttributeForElement(parentDefinition.getParentName(), dimensionModel);
 							ParentChildHierarchy.setParentAttribute(abstractAttributeForElement4);
@@ -974,7 +974,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 					AttributeRelationship.setParentAttribute(abstractAttribute);
 					AttributeRelationship.setType(global::dramevel.ndb.studio.bi.model.datafoundation.AttributeRelationshipType.get(elementRelationship.getType().getLiteral()));
-                    absAttr.getAttributeRelationship().add(AttributeRelationship);
+					absAttr.getAttributeRelationship().add(AttributeRelationship);
 				}
 			}
 		}
@@ -991,7 +991,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// returns null without caching that result.
 				if (projection.isDataSource()) {
 					if (projection.getInputs() != null) {
-						global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input)projection.getInputs().get(0);
+						global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) projection.getInputs().get(0);
 						global::dramevel.ndb.studio.model.data.entity.Entity entity = input.getEntity();
 						this.createCVDataSourceForEntity(entity, input, null, calcSc);
 					}
@@ -1119,7 +1119,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter ColumnFilter = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createColumnFilter();
 			ColumnFilter.setColumnName(elemFilter.getElementName());
 			if (((elemFilter.getValueFilters() != null) && (elemFilter.getValueFilters().size() > 0)) && (elemFilter.getValueFilters().get(0) != null)) {
-				global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter valueFilter = this.createValueFilter((global::dramevel.ndb.studio.model.data.filter.ValueFilter)elemFilter.getValueFilters().get(0));
+				global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter valueFilter = this.createValueFilter((global::dramevel.ndb.studio.model.data.filter.ValueFilter) elemFilter.getValueFilters().get(0));
 				ColumnFilter.setValueFilter(valueFilter);
 			}
 			return ColumnFilter;
@@ -1157,7 +1157,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					global::dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (global::dramevel.ndb.studio.model.data.filter.ValueFilterOperand) iterator.next();
 					global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilterOperand ValueFilterOperand = global::dramevel.ndb.studio.sql.model.accesscontrol.AccesscontrolFactory.eINSTANCE.createValueFilterOperand();
 					ValueFilterOperand.setValue(valueFilterOperand.getValue());
-                    ListValueFilter.getOperands().add(ValueFilterOperand);
+					ListValueFilter.getOperands().add(ValueFilterOperand);
 				}
 				return ListValueFilter;
 			}
@@ -1345,7 +1345,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 					global::dramevel.ndb.studio.bi.model.datafoundation.QualifiedAttributeReference QualifiedAttributeReference = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createQualifiedAttributeReference();
 					QualifiedAttributeReference.setAttributeName(element.getName());
-                    MeasureDimensionality.getAttribute().add(QualifiedAttributeReference);
+					MeasureDimensionality.getAttribute().add(QualifiedAttributeReference);
 				}
 			}
 			return MeasureDimensionality;
@@ -1445,7 +1445,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.model.data.type.ExceptionAggregationStep exceptionAggregationStep = (global::dramevel.ndb.studio.model.data.type.ExceptionAggregationStep) iterator.next();
 					global::dramevel.ndb.studio.bi.model.cube.MeasureDimensionality measureDimensionality = this.createMeasureDimensionalityForExceptionAggregationStep(exceptionAggregationStep);
-                    measure.getExceptionAggregation().add(measureDimensionality);
+					measure.getExceptionAggregation().add(measureDimensionality);
 				}
 			}
 			if (!(measure is global::dramevel.ndb.studio.bi.model.cube.RestrictedMeasure)) {
@@ -1556,7 +1556,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					global::java.util.Iterator iterator2 = elementFilter.getValueFilters().iterator();
 					while (iterator2.hasNext()) {
 						global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator2.next();
-                        viewAttr.getFilter().add(this.createValueFilter(valueFilter));
+						viewAttr.getFilter().add(this.createValueFilter(valueFilter));
 					}
 				}
 			}
@@ -1602,7 +1602,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					global::dramevel.ndb.studio.bi.model.calculation.ViewAttributes ViewAttributes = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createViewAttributes();
 					ViewAttributes.setAllViewAttributes(true);
 					DataSource.setViewAttributes(ViewAttributes);
-                    calcSc.getDataSources().getDataSource().add(DataSource);
+					calcSc.getDataSources().getDataSource().add(DataSource);
 					Input.setNode(DataSource);
 				} else if (entity is global::dramevel.ndb.studio.view.model.view.ColumnView) {
 					global::dramevel.ndb.studio.view.model.view.ColumnView columnView = (global::dramevel.ndb.studio.view.model.view.ColumnView) entity;
@@ -1628,7 +1628,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 					output.append(columnView.getName());
 					DataSource.setResourceUri(output.toString());
-                    calcSc.getDataSources().getDataSource().add(DataSource);
+					calcSc.getDataSources().getDataSource().add(DataSource);
 					Input.setNode(DataSource);
 				}
 			} else if (input.getViewNode() != null) {
@@ -1643,7 +1643,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				}
 			}
 			if (cvCalcView != null) {
-                cvCalcView.getInput().add(Input);
+				cvCalcView.getInput().add(Input);
 			}
 			return Input;
 		}
@@ -1675,7 +1675,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 				}
 				if (calcView != null) {
-                    calcView.getCalculatedViewAttributes().getCalculatedViewAttribute().add(CalculatedViewAttribute);
+					calcView.getCalculatedViewAttributes().getCalculatedViewAttribute().add(CalculatedViewAttribute);
 				}
 				viewAttribute = CalculatedViewAttribute;
 			} else {
@@ -1695,7 +1695,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					if (element.getRestrictions() != null) {
 						this.createValueFiltersForElementFilters(element, ViewAttribute);
 					}
-                    calcView.getViewAttributes().getViewAttribute().add(ViewAttribute);
+					calcView.getViewAttributes().getViewAttribute().add(ViewAttribute);
 				}
 			}
 			if (viewAttribute != null) {
@@ -1730,7 +1730,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				ViewAttributes.setAllViewAttributes(true);
 				DataSource.setViewAttributes(ViewAttributes);
 				if (calcSc != null) {
-                    calcSc.getDataSources().getDataSource().add(DataSource);
+					calcSc.getDataSources().getDataSource().add(DataSource);
 				}
 				if (cvInput != null) {
 					cvInput.setNode(DataSource);
@@ -1759,7 +1759,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				output.append(columnView.getName());
 				DataSource.setResourceUri(output.toString());
 				if (calcSc != null) {
-                    calcSc.getDataSources().getDataSource().add(DataSource);
+					calcSc.getDataSources().getDataSource().add(DataSource);
 				}
 				if (cvInput != null) {
 					cvInput.setNode(DataSource);
@@ -1799,7 +1799,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					this.createValueFiltersForElementFilters(element, viewAttribute);
 				}
 			}
-            calcSc.getCalculationViews().getCalculationView().add(ProjectionView);
+			calcSc.getCalculationViews().getCalculationView().add(ProjectionView);
 			return ProjectionView;
 		}
 		
@@ -1817,7 +1817,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				if (joinNode.getJoins().size() > 1) {
 					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.CV_ONE_JOIN_IN_JOIN_NODE_YMSG);
 				}
-				global::dramevel.ndb.studio.view.model.view.Join join = (global::dramevel.ndb.studio.view.model.view.Join)joinNode.getJoins().get(0);
+				global::dramevel.ndb.studio.view.model.view.Join join = (global::dramevel.ndb.studio.view.model.view.Join) joinNode.getJoins().get(0);
 				if (join != null) {
 					if (join.isSetCardinality()) {
 						JoinView.setCardinality(join.getCardinality());
@@ -1837,18 +1837,18 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					}
 					if ((join.getLeftElementNames() != null) && (join.getLeftElementNames().size() > 0)) {
 						for (int i = 0; i < join.getLeftElementNames().size(); i++) {
-							string leftElementItem = (string)join.getLeftElementNames().get(i);
+							string leftElementItem = (string) join.getLeftElementNames().get(i);
 							// The right list is assumed to be at least as long as the left one,
 							// and the right input must exist when names are present.
-							string rightElementItem = (string)join.getRightElementNames().get(i);
+							string rightElementItem = (string) join.getRightElementNames().get(i);
 							global::dramevel.ndb.studio.bi.model.calculation.JoinAttribute JoinAttribute = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createJoinAttribute();
 							JoinAttribute.setName(leftElementItem);
-                            JoinView.getJoinAttribute().add(JoinAttribute);
+							JoinView.getJoinAttribute().add(JoinAttribute);
 							hashSet.add(JoinAttribute.getName());
 							global::dramevel.ndb.studio.bi.model.calculation.AttributeMapping AttributeMapping = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createAttributeMapping();
 							AttributeMapping.setSource(rightElementItem);
 							AttributeMapping.setTarget(leftElementItem);
-                            Input.getMapping().add(AttributeMapping);
+							Input.getMapping().add(AttributeMapping);
 						}
 					}
 				}
@@ -1885,7 +1885,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				element2.setName(name);
 			}
 			if (JoinView != null) {
-                calcSc.getCalculationViews().getCalculationView().add(JoinView);
+				calcSc.getCalculationViews().getCalculationView().add(JoinView);
 			}
 			return JoinView;
 		}
@@ -1902,9 +1902,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator.next();
 				global::dramevel.ndb.studio.bi.model.calculation.Input Input = this.createCVInputFromInput(input, UnionView, calcSc);
-                // The helper has attached the input and converted its mappings; the loop below builds
-                // them again, so they are cleared first.
-                Input.getMapping().clear();
+				// The helper has attached the input and converted its mappings; the loop below builds
+				// them again, so they are cleared first.
+				Input.getMapping().clear();
 				if (input.getMappings() != null) {
 					global::java.util.Iterator iterator2 = input.getMappings().iterator();
 					while (iterator2.hasNext()) {
@@ -1913,7 +1913,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							global::dramevel.ndb.studio.bi.model.calculation.AttributeMapping AttributeMapping = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createAttributeMapping();
 							AttributeMapping.setSource(((global::dramevel.ndb.studio.model.data.type.ElementMapping) abstractElementMapping).getSourceName());
 							AttributeMapping.setTarget(abstractElementMapping.getTargetName());
-                            Input.getMapping().add(AttributeMapping);
+							Input.getMapping().add(AttributeMapping);
 						} else if (abstractElementMapping is global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) {
 							global::dramevel.ndb.studio.bi.model.calculation.ConstantAttributeMapping ConstantAttributeMapping = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createConstantAttributeMapping();
 							ConstantAttributeMapping.setTarget(abstractElementMapping.getTargetName());
@@ -1923,7 +1923,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							if (((global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) abstractElementMapping).getValue() != null) {
 								ConstantAttributeMapping.setValue(((global::dramevel.ndb.studio.model.data.type.ConstantElementMapping) abstractElementMapping).getValue());
 							}
-                            Input.getMapping().add(ConstantAttributeMapping);
+							Input.getMapping().add(ConstantAttributeMapping);
 						}
 					}
 				}
@@ -1937,7 +1937,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				}
 			}
 			if (UnionView != null) {
-                calcSc.getCalculationViews().getCalculationView().add(UnionView);
+				calcSc.getCalculationViews().getCalculationView().add(UnionView);
 			}
 			return UnionView;
 		}
@@ -1979,7 +1979,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					this.createValueFiltersForElementFilters(element, viewAttribute);
 				}
 			}
-            calcSc.getCalculationViews().getCalculationView().add(AggregationView);
+			calcSc.getCalculationViews().getCalculationView().add(AggregationView);
 			return AggregationView;
 		}
 		

@@ -140,7 +140,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				simpleType.setScale(viewAttribute.getScale());
 				element.setInlineType(simpleType);
 			}
-            viewNode.getElements().add(element);
+			viewNode.getElements().add(element);
 			return element;
 		}
 		
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				constantElementMapping.setTargetName(abstractAttributeMapping.getTarget());
 				result = constantElementMapping;
 			}
-            input.getMappings().add(result);
+			input.getMappings().add(result);
 			return result;
 		}
 		
@@ -288,7 +288,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			}
 			if (input != null)
 			{
-                viewNode.getInputs().add(input);
+				viewNode.getInputs().add(input);
 			}
 			return input;
 		}
@@ -313,8 +313,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter valueFilter = (global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter)viewAttribute.getFilter().get(0);
 						global::dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = global::dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElementFilter();
 						elementFilter.setElementName(element.getName());
-                        elementFilter.getValueFilters().add(createValueFilter(valueFilter));
-                        element.getRestrictions().add(elementFilter);
+						elementFilter.getValueFilters().add(createValueFilter(valueFilter));
+						element.getRestrictions().add(elementFilter);
 					}
 				}
 			}
@@ -337,7 +337,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				filterExpression.setFormula(calculationView.getFilter());
 				viewNode.setFilterExpression(filterExpression);
 			}
-            columnView.getViewNodes().add(viewNode);
+			columnView.getViewNodes().add(viewNode);
 			// The node is added to the view before it may become the default node, so the default
 			// always refers to a node the view contains.
 			if (calculationView.isDefaultView())
@@ -560,7 +560,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				global::dramevel.ndb.studio.model.data.type.ElementMapping elementMapping = global::dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElementMapping();
 				elementMapping.setSourceName(element.getName());
 				elementMapping.setTargetName(columnMapping.getColumnName());
-                input.getMappings().add(elementMapping);
+				input.getMappings().add(elementMapping);
 			}
 			return element;
 		}

@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// Key attributes are also registered as key elements of the node.
 			if (attr.isKey())
 			{
-                viewNode.getKeyElements().add(element);
+				viewNode.getKeyElements().add(element);
 			}
 			// Keep is copied only when explicitly set on the attribute, so an unset flag leaves
 			// the element's default.
@@ -258,7 +258,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				{
 					dramevel.ndb.studio.model.data.type.Element sourceElement = (dramevel.ndb.studio.model.data.type.Element)iterator.next();
 					dramevel.ndb.studio.model.data.type.Element copy = createCopyForMapAll(sourceElement);
-                    logicalNode.getElements().add(copy);
+					logicalNode.getElements().add(copy);
 					if (sourceElement.getLabelElement() != null)
 					{
 						labelledElements.put(sourceElement, copy);
@@ -266,7 +266,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					dramevel.ndb.studio.model.data.type.ElementMapping mapping = dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElementMapping();
 					mapping.setSourceName(sourceElement.getName());
 					mapping.setTargetName(copy.getName());
-                    input.getMappings().add(mapping);
+					input.getMappings().add(mapping);
 				}
 				iterator = labelledElements.entrySet().iterator();
 				while (iterator.hasNext())
@@ -329,9 +329,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 								copy = createCopyForMapAll(sourceElement);
 								mapping.setSourceName(sourceElement.getName());
 							}
-                            logicalNode.getElements().add(copy);
+							logicalNode.getElements().add(copy);
 							mapping.setTargetName(copy.getName());
-                            input.getMappings().add(mapping);
+							input.getMappings().add(mapping);
 						}
 					}
 				}
@@ -471,7 +471,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// during attribute creation.
 				dramevel.ndb.studio.model.data.type.SimpleType simpleTypeFromCalculation = getSimpleTypeFromCalculation(keyCalculation);
 				element.setInlineType(simpleTypeFromCalculation);
-                viewNode.getElements().add(element);
+				viewNode.getElements().add(element);
 				result = element;
 			}
 			return result;

@@ -561,7 +561,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					{
 						if (searchForReference)
 						{
-                            messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_YINF, new string[]
+							messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_YINF, new string[]
 							{
 								param.getName(),
 								element.getName(),
@@ -570,7 +570,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 						}
 						else
 						{
-                            messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_NOT_DELETED_YINF, new string[]
+							messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_PARAM_IN_EXPRESSION_CALC_COLUMN_NOT_DELETED_YINF, new string[]
 							{
 								param.getName(),
 								element.getName(),
@@ -633,7 +633,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					{
 						if (searchForReference)
 						{
-                            messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_YINF, new string[]
+							messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_YINF, new string[]
 							{
 								param.getName(),
 								elementFilter.getElementName(),
@@ -642,7 +642,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 						}
 						else
 						{
-                            messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_NOT_DELETED_YINF, new string[]
+							messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_COLUMN_FILTER_NOT_DELETED_YINF, new string[]
 							{
 								param.getName(),
 								elementFilter.getElementName(),
@@ -657,7 +657,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				{
 					if (searchForReference)
 					{
-                        messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_YINF, new string[]
+						messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_YINF, new string[]
 						{
 							dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER,
 							param.getName(),
@@ -666,7 +666,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					}
 					else
 					{
-                        messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_NOT_DELETED_YINF, new string[]
+						messages.add(global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.USAGE_EXPRESSION_FILTER_NOT_DELETED_YINF, new string[]
 						{
 							dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER,
 							param.getName(),
@@ -1133,11 +1133,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// target the list that holds the object.
 			if (abstractParameter is dramevel.ndb.studio.view.model.param.Variable)
 			{
-                getVariables().remove(abstractParameter);
+				getVariables().remove(abstractParameter);
 			}
 			else
 			{
-                getParameters().remove(abstractParameter);
+				getParameters().remove(abstractParameter);
 			}
 			((global::java.util.List)basicInternalEList).add(abstractParameter);
 			return basicInternalEList;

@@ -427,7 +427,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             // assigned.
             java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
             result.append(" (excludedElementNames: ");
-            result.append(excludedElementNames);
+            result.append(this.excludedElementNames);
             result.append(", alias: ");
             result.append(this.alias);
             result.append(", selectAll: ");

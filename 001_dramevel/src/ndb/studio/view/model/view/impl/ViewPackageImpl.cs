@@ -331,11 +331,11 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_DefaultSchema() {
-            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)this.columnViewEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_ExecutionHints() {
-            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)this.columnViewEClass.getEStructuralFeatures().get(1));
         }
         
         public virtual org.eclipse.emf.ecore.EClass getExecutionHints() {
@@ -343,55 +343,55 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_Parameters() {
-            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EReference)this.columnViewEClass.getEStructuralFeatures().get(2));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_Variables() {
-            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EReference)this.columnViewEClass.getEStructuralFeatures().get(3));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_QueryExpression() {
-            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EReference)this.columnViewEClass.getEStructuralFeatures().get(4));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_ViewNodes() {
-            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(5)));
+            return ((org.eclipse.emf.ecore.EReference)this.columnViewEClass.getEStructuralFeatures().get(5));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getColumnView_ClientDependent() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.columnViewEClass.getEStructuralFeatures().get(6)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.columnViewEClass.getEStructuralFeatures().get(6));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getColumnView_DefaultNode() {
-            return ((org.eclipse.emf.ecore.EReference)(this.columnViewEClass.getEStructuralFeatures().get(7)));
+            return ((org.eclipse.emf.ecore.EReference)this.columnViewEClass.getEStructuralFeatures().get(7));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getColumnView_FixedClient() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.columnViewEClass.getEStructuralFeatures().get(8)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.columnViewEClass.getEStructuralFeatures().get(8));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getColumnView_PrincipalKeyElementName() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.columnViewEClass.getEStructuralFeatures().get(9)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.columnViewEClass.getEStructuralFeatures().get(9));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getColumnView_ScriptParametersCaseSensitive() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.columnViewEClass.getEStructuralFeatures().get(10)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.columnViewEClass.getEStructuralFeatures().get(10));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getDerivedColumnView_BaseView() {
-            return ((org.eclipse.emf.ecore.EReference)(this.derivedColumnViewEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)this.derivedColumnViewEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getExecutionHints_CountStarElement() {
-            return ((org.eclipse.emf.ecore.EReference)(this.executionHintsEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)this.executionHintsEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getExecutionHints_EnforceSqlExecution() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.executionHintsEClass.getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.executionHintsEClass.getEStructuralFeatures().get(1));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getExecutionHints_Engine() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.executionHintsEClass.getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.executionHintsEClass.getEStructuralFeatures().get(2));
         }
         
         public virtual org.eclipse.emf.ecore.EEnum getColumnEngine() {
@@ -399,43 +399,43 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getExecutionHints_PreferredEngine() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.executionHintsEClass.getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.executionHintsEClass.getEStructuralFeatures().get(3));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getExecutionHints_RunWithInvokerPrivileges() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.executionHintsEClass.getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.executionHintsEClass.getEStructuralFeatures().get(4));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getExecutionHints_Semantic() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.executionHintsEClass.getEStructuralFeatures().get(5)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.executionHintsEClass.getEStructuralFeatures().get(5));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_Entity() {
-            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)this.inputEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_ViewNode() {
-            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)this.inputEClass.getEStructuralFeatures().get(1));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_ElementFilters() {
-            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EReference)this.inputEClass.getEStructuralFeatures().get(2));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_Mappings() {
-            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EReference)this.inputEClass.getEStructuralFeatures().get(3));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getInput_ExcludedElementNames() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.inputEClass.getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.inputEClass.getEStructuralFeatures().get(4));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_ParameterMappings() {
-            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(5)));
+            return ((org.eclipse.emf.ecore.EReference)this.inputEClass.getEStructuralFeatures().get(5));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInput_Layout() {
-            return ((org.eclipse.emf.ecore.EReference)(this.inputEClass.getEStructuralFeatures().get(6)));
+            return ((org.eclipse.emf.ecore.EReference)this.inputEClass.getEStructuralFeatures().get(6));
         }
         
         public virtual org.eclipse.emf.ecore.EClass getShapeLayoutProperties() {
@@ -443,15 +443,15 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getInput_Alias() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.inputEClass.getEStructuralFeatures().get(7)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.inputEClass.getEStructuralFeatures().get(7));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getInput_SelectAll() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.inputEClass.getEStructuralFeatures().get(8)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.inputEClass.getEStructuralFeatures().get(8));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getInputMapping_SourceInput() {
-            return ((org.eclipse.emf.ecore.EReference)(this.inputMappingEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)this.inputMappingEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EClass getInput() {
@@ -459,47 +459,47 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_LeftElementNames() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.joinEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_RightElementNames() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.joinEClass.getEStructuralFeatures().get(1));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getJoin_TemporalJoinProperties() {
-            return ((org.eclipse.emf.ecore.EReference)(this.joinEClass.getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EReference)this.joinEClass.getEStructuralFeatures().get(2));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_Cardinality() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.joinEClass.getEStructuralFeatures().get(3));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_DimensionJoin() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.joinEClass.getEStructuralFeatures().get(4));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_JoinType() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(5)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.joinEClass.getEStructuralFeatures().get(5));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getJoin_LeftInput() {
-            return ((org.eclipse.emf.ecore.EReference)(this.joinEClass.getEStructuralFeatures().get(6)));
+            return ((org.eclipse.emf.ecore.EReference)this.joinEClass.getEStructuralFeatures().get(6));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getJoin_RightInput() {
-            return ((org.eclipse.emf.ecore.EReference)(this.joinEClass.getEStructuralFeatures().get(7)));
+            return ((org.eclipse.emf.ecore.EReference)this.joinEClass.getEStructuralFeatures().get(7));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_TextJoin() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(8)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.joinEClass.getEStructuralFeatures().get(8));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getJoin_TextJoinLanguageElementName() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.joinEClass.getEStructuralFeatures().get(9)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.joinEClass.getEStructuralFeatures().get(9));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getJoinNode_Joins() {
-            return ((org.eclipse.emf.ecore.EReference)(this.joinNodeEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)this.joinNodeEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EClass getJoin() {
@@ -507,79 +507,79 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EReference getJoinNode_CentralEntity() {
-            return ((org.eclipse.emf.ecore.EReference)(this.joinNodeEClass.getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)this.joinNodeEClass.getEStructuralFeatures().get(1));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getOrder_Direction() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.orderEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.orderEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getOrder_Element() {
-            return ((org.eclipse.emf.ecore.EReference)(this.orderEClass.getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)this.orderEClass.getEStructuralFeatures().get(1));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getProjection_DataSource() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.projectionEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.projectionEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getRootView_Mixed() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.rootViewEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.rootViewEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getRootView_XMLNSPrefixMap() {
-            return ((org.eclipse.emf.ecore.EReference)(this.rootViewEClass.getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)this.rootViewEClass.getEStructuralFeatures().get(1));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getRootView_XSISchemaLocation() {
-            return ((org.eclipse.emf.ecore.EReference)(this.rootViewEClass.getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EReference)this.rootViewEClass.getEStructuralFeatures().get(2));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getRootView_View() {
-            return ((org.eclipse.emf.ecore.EReference)(this.rootViewEClass.getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EReference)this.rootViewEClass.getEStructuralFeatures().get(3));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getScript_Definition() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.scriptEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.scriptEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getScript_Language() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.scriptEClass.getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.scriptEClass.getEStructuralFeatures().get(1));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getShapeLayoutProperties_Height() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getShapeLayoutProperties_VisibleInDetailPane() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(1));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getShapeLayoutProperties_Width() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(2));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getShapeLayoutProperties_XCoordinate() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(3));
         }
         
         public virtual org.eclipse.emf.ecore.EAttribute getShapeLayoutProperties_YCoordinate() {
-            return ((org.eclipse.emf.ecore.EAttribute)(this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EAttribute)this.shapeLayoutPropertiesEClass.getEStructuralFeatures().get(4));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getViewNode_FilterExpression() {
-            return ((org.eclipse.emf.ecore.EReference)(this.viewNodeEClass.getEStructuralFeatures().get(0)));
+            return ((org.eclipse.emf.ecore.EReference)this.viewNodeEClass.getEStructuralFeatures().get(0));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getViewNode_ElementFilters() {
-            return ((org.eclipse.emf.ecore.EReference)(this.viewNodeEClass.getEStructuralFeatures().get(1)));
+            return ((org.eclipse.emf.ecore.EReference)this.viewNodeEClass.getEStructuralFeatures().get(1));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getViewNode_Inputs() {
-            return ((org.eclipse.emf.ecore.EReference)(this.viewNodeEClass.getEStructuralFeatures().get(2)));
+            return ((org.eclipse.emf.ecore.EReference)this.viewNodeEClass.getEStructuralFeatures().get(2));
         }
         
         public virtual org.eclipse.emf.ecore.EReference getViewNode_Orders() {
-            return ((org.eclipse.emf.ecore.EReference)(this.viewNodeEClass.getEStructuralFeatures().get(3)));
+            return ((org.eclipse.emf.ecore.EReference)this.viewNodeEClass.getEStructuralFeatures().get(3));
         }
         
         public virtual org.eclipse.emf.ecore.EClass getOrder() {
@@ -587,7 +587,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         }
         
         public virtual org.eclipse.emf.ecore.EReference getViewNode_Layout() {
-            return ((org.eclipse.emf.ecore.EReference)(this.viewNodeEClass.getEStructuralFeatures().get(4)));
+            return ((org.eclipse.emf.ecore.EReference)this.viewNodeEClass.getEStructuralFeatures().get(4));
         }
         
         protected internal virtual void createExtendedMetaDataAnnotations() {

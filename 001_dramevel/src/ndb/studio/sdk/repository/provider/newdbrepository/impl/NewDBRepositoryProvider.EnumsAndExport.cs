@@ -169,7 +169,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 				// privilege string from getValue() such as "REPO.EDIT_NATIVE_OBJECTS".
 				// java.lang.Enum.valueOf throws IllegalArgumentException for an unknown name and
 				// NullPointerException for null.
-				return (NewDBRepositoryProvider.PrivilegeType) global::java.lang.Enum.valueOf(ClassLiteral<PrivilegeType>.Value, str);
+				return (NewDBRepositoryProvider.PrivilegeType) global::java.lang.Enum.valueOf(ClassLiteral<NewDBRepositoryProvider.PrivilegeType>.Value, str);
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			{
 				// This matches the constant name such as "XRT_EXTENSION", not its value "1". An
 				// unknown name throws IllegalArgumentException.
-				return (NewDBRepositoryProvider.ReferencingFilesFilterTypes) global::java.lang.Enum.valueOf(ClassLiteral<ReferencingFilesFilterTypes>.Value, str);
+				return (NewDBRepositoryProvider.ReferencingFilesFilterTypes) global::java.lang.Enum.valueOf(ClassLiteral<NewDBRepositoryProvider.ReferencingFilesFilterTypes>.Value, str);
 			}
 		}
 

@@ -126,7 +126,7 @@ protected internal override void createEmptyMainModelObject()
 	// never holds a root without a privilege.
 	rootPrivilege.setAnalyticPrivilege(analyticPrivilege);
 	mainObjectModel = analyticPrivilege;
-            mainObjectResource.getContents().add(rootPrivilege);
+	mainObjectResource.getContents().add(rootPrivilege);
 }
 
 [MethodImpl(MethodImplOptions.NoInlining)]

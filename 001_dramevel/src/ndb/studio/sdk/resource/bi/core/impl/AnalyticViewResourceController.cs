@@ -158,7 +158,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				{
 					return;
 				}
-				Cube mainObjectModel = (Cube)this.getModelObject();
+				Cube mainObjectModel = (Cube) this.getModelObject();
 				int isExist = 0;
 				Iterator iShape = mainObjectModel.getPrivateMeasureGroup().getLayout().getShapes().getShape().iterator();
 				while (iShape.hasNext())

@@ -32,19 +32,19 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			while (iterator.hasNext())
 			{
 				global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Item item = (global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Item)iterator.next();
-				if (item.getSeverity().equals(deployment.bi.IApplicationLog.Severity.ERROR))
+				if (item.getSeverity().equals(global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Severity.ERROR))
 				{
 					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, item.getMessage()));
 				}
-				else if (item.getSeverity().equals(deployment.bi.IApplicationLog.Severity.INFO))
+				else if (item.getSeverity().equals(global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Severity.INFO))
 				{
 					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.INFORMATION, item.getMessage()));
 				}
-				else if (item.getSeverity().equals(deployment.bi.IApplicationLog.Severity.SUCCESS))
+				else if (item.getSeverity().equals(global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Severity.SUCCESS))
 				{
 					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.OK, item.getMessage()));
 				}
-				else if (item.getSeverity().equals(deployment.bi.IApplicationLog.Severity.WARNING))
+				else if (item.getSeverity().equals(global::dramevel.ndb.studio.sdk.resource.deployment.bi.IApplicationLog.Severity.WARNING))
 				{
 					statusMessage.getChildren().add(new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.WARNING, item.getMessage()));
 				}
@@ -84,8 +84,8 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				}
 				var uri = global::dramevel.ndb.studio.sdk.@base.emf.EmfURIToolkit.getResourceURI(this.getURI());
 				this.mainViewObjectResource = (global::dramevel.ndb.studio.sdk.resource.repository.MDResource)((object)this.resourceSet.createResource(uri, "view"));
-                this.mainViewObjectResource.getContents().clear();
-                this.mainViewObjectResource.getContents().add(rootView);
+				this.mainViewObjectResource.getContents().clear();
+				this.mainViewObjectResource.getContents().add(rootView);
 				// The back-link from resource to controller lets getResourceObjectFromResourceSet
 				// and getRequiredObject find this controller again starting from the resource.
 				this.mainViewObjectResource.setResourceController(this);
@@ -291,11 +291,11 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage;
 			if(isActive)
 			{
-				statusMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, new global::java.lang.StringBuilder(global::java.lang.String.valueOf(i18n.Messages.REDEPLOY_OBJECTS)).append(this.getName()).append(" ").append(global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.CLIENT_SIDE).toString());
+				statusMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, new global::java.lang.StringBuilder(global::java.lang.String.valueOf(global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.REDEPLOY_OBJECTS)).append(this.getName()).append(" ").append(global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.CLIENT_SIDE).toString());
 			}
 			else
 			{
-				statusMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, new global::java.lang.StringBuilder(global::java.lang.String.valueOf(i18n.Messages.ACTIVATION_MSG)).append(this.getName()).append(" ").append(global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.CLIENT_SIDE).toString());
+				statusMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, new global::java.lang.StringBuilder(global::java.lang.String.valueOf(global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.ACTIVATION_MSG)).append(this.getName()).append(" ").append(global::dramevel.ndb.studio.sdk.resource.bi.i18n.Messages.CLIENT_SIDE).toString());
 			}
 			global::dramevel.ndb.studio.repository.model.resource.IResourceObject modelObject;
 			try
@@ -802,7 +802,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 					// same bytes that were written.
 					var outputStreamWriter = new global::java.io.OutputStreamWriter(byteArrayOutputStream, "UTF-8");
 					var options = new global::java.util.HashMap();
-					options.put("DISCARD", java.lang.Boolean.TRUE);
+					options.put("DISCARD", global::java.lang.Boolean.TRUE);
 					try
 					{
 						// The view model is saved only when its resource is an MDResource;

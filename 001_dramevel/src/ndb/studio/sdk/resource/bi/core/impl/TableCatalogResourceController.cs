@@ -42,8 +42,8 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			// The view resource must already exist, since it is used without a null check; its
 			// contents are replaced so it holds only this entity.
 			this.mainOneViewObjectModel = entity;
-            this.mainViewObjectResource.getContents().clear();
-            this.mainViewObjectResource.getContents().add(this.mainOneViewObjectModel);
+			this.mainViewObjectResource.getContents().clear();
+			this.mainViewObjectResource.getContents().add(this.mainOneViewObjectModel);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -65,8 +65,8 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 			{
 				return;
 			}
-            this.mainObjectResource.getContents().clear();
-            this.mainObjectResource.getContents().add(newResourceObject);
+			this.mainObjectResource.getContents().clear();
+			this.mainObjectResource.getContents().add(newResourceObject);
 			this.mainObjectModel = newResourceObject;
 			this.etj = true;
 		}
@@ -106,8 +106,8 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 				}
 				org.eclipse.emf.common.util.URI viewUri = EmfURIToolkit.getResourceURI(this.getURI());
 				this.mainViewObjectResource = (MDResource)this.resourceSet.createResource(viewUri, "view");
-                this.mainViewObjectResource.getContents().clear();
-                this.mainViewObjectResource.getContents().add(this.mainOneViewObjectModel);
+				this.mainViewObjectResource.getContents().clear();
+				this.mainViewObjectResource.getContents().add(this.mainOneViewObjectModel);
 				// Lets the view resource refer back to this controller.
 				this.mainViewObjectResource.setResourceController(this);
 			}

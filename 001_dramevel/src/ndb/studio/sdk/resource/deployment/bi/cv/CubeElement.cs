@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		private void processMeasures()
 		{
 			measures = new MeasureCollectionElement(context);
-            measures.initialize();
+			measures.initialize();
 			dramevel.ndb.studio.bi.model.cube.BaseMeasures model;
 			model = modelAdapter.getBaseMeasures();
 			// Without base measures the method returns early, so calculated and restricted

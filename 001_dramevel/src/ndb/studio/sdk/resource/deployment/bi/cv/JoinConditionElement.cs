@@ -91,15 +91,15 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			{
 				cardinalityText = "1:1";
 			}
-			else if (cardinality.equals(Cardinality.CN1))
+			else if (cardinality.equals(dramevel.ndb.studio.model.@base.Cardinality.CN1))
 			{
 				cardinalityText = "n:1";
 			}
-			else if (cardinality.equals(Cardinality.C1N))
+			else if (cardinality.equals(dramevel.ndb.studio.model.@base.Cardinality.C1N))
 			{
 				cardinalityText = "1:n";
 			}
-			else if (cardinality.equals(Cardinality.CNN))
+			else if (cardinality.equals(dramevel.ndb.studio.model.@base.Cardinality.CNN))
 			{
 				cardinalityText = "n:m";
 			}

@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				level.setOrder(1);
 				level.setId(this.attribute.getName());
 				level.setLevelAttribute((Attribute)this.attribute);
-                levels.getLevel().add(level);
+				levels.getLevel().add(level);
 				level = DimensionFactory.eINSTANCE.createLevel();
 				level.setOrder(2);
 				// A principal key takes precedence; a plain key attribute is only used when no
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				// still null here and this call throws.
 				level.setId(attribute.getName());
 				level.setLevelAttribute(attribute);
-                levels.getLevel().add(level);
+				levels.getLevel().add(level);
 				return leveledHierarchy;
 			}
 

@@ -2290,7 +2290,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl{
 		{
 			IRepositoryFile file = getResourceManager().getRepository().getFile(fileUri);
 			// Files that cannot be activated produce an error status instead of an exception.
-			return (file is IActivable) ? ((IActivable)file).activate() : new StatusMessage(IStatusMessage.StatusType.ERROR, MessageBundle.OBJECT_CANNOT_BE_ACTIVATED);
+			return (file is IActivable)?((IActivable) file).activate():new StatusMessage(IStatusMessage.StatusType.ERROR, MessageBundle.OBJECT_CANNOT_BE_ACTIVATED);
 		}
 		
 		protected internal virtual bool getIsLoaded()

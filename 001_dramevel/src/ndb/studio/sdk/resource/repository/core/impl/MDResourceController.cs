@@ -1281,7 +1281,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl {
             // A new resource requires the main resource that initialize created. Without it the
             // URI is reported in the error message.
             if ((this.mainObjectResource == null)) {
-                throw new dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException(new java.lang.StringBuilder(String.valueOf(i18n.Messages.UNABLE_TO_REINSTANTIATE_RESOURCE)).append(this.getURI()).toString());
+                throw new dramevel.ndb.studio.sdk.resource.@base.exception.ResourceException(new java.lang.StringBuilder(String.valueOf(dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.UNABLE_TO_REINSTANTIATE_RESOURCE)).append(this.getURI()).toString());
             }
             // If the base class made no model object, there is nothing to fill in.
             if ((this.mainObjectModel == null)) {

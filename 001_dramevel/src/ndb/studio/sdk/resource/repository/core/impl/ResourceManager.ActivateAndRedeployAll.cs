@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				// object whose activation threw keeps the NONE status in the summary.
 				if (objectMessage != null && detailMessage != null && statusMessage != null)
 				{
-                    objectMessage.setStatus(statusMessage.getStatus());
+					objectMessage.setStatus(statusMessage.getStatus());
 				}
 			}
 			return rootMessage;
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 							StatusMessage statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_URI + uRI.ToString(), ex);
 							statusMessage.getChildren().add(statusMessage3);
 							ObjectStatus objectStatus = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
-                            summaryStatusMessage.addObjectStatus(objectStatus);
+							summaryStatusMessage.addObjectStatus(objectStatus);
 							// Without a parseable object name, no messages can be bound for this
 							// URI, so it is skipped after being marked as an error.
 							continue;
@@ -240,7 +240,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 								StatusMessage statusMessage4 = new StatusMessage(IStatusMessage.StatusType.WARNING, NLS.bind(Messages.REDEPLOYMENT_SKIPPED_MSG, objectNameFromURI));
 								statusMessage.getChildren().add(statusMessage4);
 								ObjectStatus objectStatus2 = new ObjectStatus(uRI, IStatusMessage.StatusType.WARNING);
-                                summaryStatusMessage.addObjectStatus(objectStatus2);
+								summaryStatusMessage.addObjectStatus(objectStatus2);
 							}
 						}
 						else
@@ -250,7 +250,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 							StatusMessage statusMessage4 = new StatusMessage(IStatusMessage.StatusType.ERROR, NLS.bind(Messages.CANNOT_BE_REDEPLOYED, objectNameFromURI));
 							statusMessage.getChildren().add(statusMessage4);
 							ObjectStatus objectStatus3 = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
-                            summaryStatusMessage.addObjectStatus(objectStatus3);
+							summaryStatusMessage.addObjectStatus(objectStatus3);
 						}
 					}
 					catch (FileDoesNotExistException ex2)
@@ -258,7 +258,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 						StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_OBJECT, ex2);
 						statusMessage.getChildren().add(statusMessage5);
 						ObjectStatus objectStatus4 = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
-                        summaryStatusMessage.addObjectStatus(objectStatus4);
+						summaryStatusMessage.addObjectStatus(objectStatus4);
 					}
 				}
 				// All collected active files are activated in one call, sharing the same summary.
@@ -278,7 +278,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			{
 				global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus objectStatus5 = (global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus)iterator2.next();
 				StatusMessage statusMessage7 = new StatusMessage(objectStatus5.getStatusType(), NLS.bind(Messages.OBJECT_SUMMARY_MESSAGE_REDEPLOYMENT_XMSG, new object[] { objectStatus5.getObjectName() }));
-                summaryStatusMessage.getChildren().add(statusMessage7);
+				summaryStatusMessage.getChildren().add(statusMessage7);
 			}
 			PerformanceLogger.getInstance().endLog(startLog);
 			// The returned message always has the summary as its first child. In the server path,

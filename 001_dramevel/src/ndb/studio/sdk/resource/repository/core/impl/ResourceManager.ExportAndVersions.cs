@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				// success.
 				if (storeStatus)
 				{
-                    singleExportResultMessage.setStatus(IStatusMessage.StatusType.OK);
+					singleExportResultMessage.setStatus(IStatusMessage.StatusType.OK);
 					createProperties(repositoryModelURI, localFolderURI);
 				}
 				else

@@ -405,7 +405,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 							// The object status is reset to NONE after a successful save, and this
 							// happens before the final success check further down.
 							resource.save();
-                            objectMessage.setStatus(IStatusMessage.StatusType.NONE);
+							objectMessage.setStatus(IStatusMessage.StatusType.NONE);
 						}
 						catch (java.lang.Exception e)
 						{

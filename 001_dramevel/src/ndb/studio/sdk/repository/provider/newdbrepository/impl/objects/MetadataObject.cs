@@ -44,15 +44,15 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
             MetadataObject mdObj = null;
             // The null check guards the Equals call. When versionType is null, the branch is taken
             // only if the constant itself is null.
-            if (versionType == null? Version.VersionType.Active == null:versionType.Equals(Version.VersionType.Active))
+            if (versionType == null?Version.VersionType.Active == null:versionType.Equals(Version.VersionType.Active))
             {
                 mdObj = new MetadataObjectActive();
             }
-            else if (versionType == null? Version.VersionType.Inactive == null:versionType.Equals(Version.VersionType.Inactive))
+            else if (versionType == null?Version.VersionType.Inactive == null:versionType.Equals(Version.VersionType.Inactive))
             {
                 mdObj = new MetadataObjectInactive();
             }
-            else if (versionType == null? Version.VersionType.Historical == null:versionType.Equals(Version.VersionType.Historical))
+            else if (versionType == null?Version.VersionType.Historical == null:versionType.Equals(Version.VersionType.Historical))
             {
                 mdObj = new MetadataObjectHistorical();
             }
