@@ -231,7 +231,7 @@ public class ModelWriter : AbstractModelWriter, IAbstractModelReader {
             // The first matching name across all child concepts wins, and the order of the search
             // follows the dictionary's value order.
             foreach (IList<IReference> embeddings in c.ChildConceptToEmbeddings.Values) {
-                rr = embeddings.FirstOrDefault(e=> e.Name == reference);
+                rr = embeddings.FirstOrDefault(e=>e.Name == reference);
                 if (rr != null) break;
             }
             if (rr == null || !rr.Role.Cardinality.IsMany) {                
