@@ -25,7 +25,7 @@ namespace pd.PdOOM
 				// The string literal is the key the host looks the attribute up by, and it is not
 				// tied to the C# property name. Renaming the property leaves the key alone. A
 				// mistyped key compiles and only fails, or reads the wrong attribute, at run time.
-				return Reader.GetProperty<string>(this, "ObjectID" );
+				return Reader.GetProperty<string>( this, "ObjectID" );
 			}
 			set
 			{
@@ -50,7 +50,7 @@ namespace pd.PdOOM
 			// The element itself is passed as the owner, so the value lands on this realization
 			// and not on any related object. The type argument must match the attribute's stored
 			// kind: string here, IModelElement for references, bool for flags.
-			bool ret = Writer.SetProperty<string>(this, "ObjectID", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "ObjectID", value, validate );
 			// This branch is what makes the rule above hold. Only a validated call passes the
 			// host's answer back. An unvalidated call reports success even if SetProperty returned
 			// false.
@@ -67,7 +67,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Name' property in this context" );
-				return Reader.GetProperty<string>(this, "Name" );
+				return Reader.GetProperty<string>( this, "Name" );
 			}
 			set
 			{
@@ -80,7 +80,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Name' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "Name", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "Name", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -94,7 +94,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Code' property in this context" );
-				return Reader.GetProperty<string>(this, "Code" );
+				return Reader.GetProperty<string>( this, "Code" );
 			}
 			set
 			{
@@ -107,7 +107,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Code' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "Code", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "Code", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -123,7 +123,7 @@ namespace pd.PdOOM
 					throw new NotSupportedException( "Cannot read 'MetaClass' property in this context" );
 				// References come back as IModelElement, not as a more specific interface. A
 				// caller that needs the concrete kind has to test or cast the result itself.
-				return Reader.GetProperty<IModelElement>(this, "MetaClass" );
+				return Reader.GetProperty<IModelElement>( this, "MetaClass" );
 			}
 			set
 			{
@@ -136,7 +136,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'MetaClass' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "MetaClass", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "MetaClass", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -150,7 +150,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Parent' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "Parent" );
+				return Reader.GetProperty<IModelElement>( this, "Parent" );
 			}
 			set
 			{
@@ -163,7 +163,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Parent' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "Parent", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "Parent", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -181,7 +181,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'DisplayName' property in this context" );
-				return Reader.GetProperty<string>(this, "DisplayName" );
+				return Reader.GetProperty<string>( this, "DisplayName" );
 			}
 			set
 			{
@@ -194,7 +194,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'DisplayName' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "DisplayName", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "DisplayName", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -208,7 +208,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'ObjectType' property in this context" );
-				return Reader.GetProperty<string>(this, "ObjectType" );
+				return Reader.GetProperty<string>( this, "ObjectType" );
 			}
 			set
 			{
@@ -221,7 +221,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'ObjectType' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "ObjectType", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "ObjectType", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -238,7 +238,7 @@ namespace pd.PdOOM
 				// Dates are carried as the host's text and are not parsed here. Comparing or
 				// sorting them needs conversion by the caller, and a write passes the string
 				// through unchanged.
-				return Reader.GetProperty<string>(this, "CreationDate" );
+				return Reader.GetProperty<string>( this, "CreationDate" );
 			}
 			set
 			{
@@ -255,7 +255,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'CreationDate' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "CreationDate", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "CreationDate", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -269,7 +269,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Creator' property in this context" );
-				return Reader.GetProperty<string>(this, "Creator" );
+				return Reader.GetProperty<string>( this, "Creator" );
 			}
 			set
 			{
@@ -282,7 +282,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Creator' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "Creator", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "Creator", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -296,7 +296,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'ModificationDate' property in this context" );
-				return Reader.GetProperty<string>(this, "ModificationDate" );
+				return Reader.GetProperty<string>( this, "ModificationDate" );
 			}
 			set
 			{
@@ -309,7 +309,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'ModificationDate' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "ModificationDate", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "ModificationDate", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -323,7 +323,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Modifier' property in this context" );
-				return Reader.GetProperty<string>(this, "Modifier" );
+				return Reader.GetProperty<string>( this, "Modifier" );
 			}
 			set
 			{
@@ -336,7 +336,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Modifier' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "Modifier", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "Modifier", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -355,7 +355,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'OverallModificationDate' property in this context" );
-				return Reader.GetProperty<string>(this, "OverallModificationDate" );
+				return Reader.GetProperty<string>( this, "OverallModificationDate" );
 			}
 			set
 			{
@@ -368,7 +368,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'OverallModificationDate' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "OverallModificationDate", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "OverallModificationDate", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -382,7 +382,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'ClassName' property in this context" );
-				return Reader.GetProperty<string>(this, "ClassName" );
+				return Reader.GetProperty<string>( this, "ClassName" );
 			}
 			set
 			{
@@ -395,7 +395,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'ClassName' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "ClassName", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "ClassName", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -409,7 +409,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Folder' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "Folder" );
+				return Reader.GetProperty<IModelElement>( this, "Folder" );
 			}
 			set
 			{
@@ -422,7 +422,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Folder' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "Folder", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "Folder", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -436,7 +436,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'ShortDescription' property in this context" );
-				return Reader.GetProperty<string>(this, "ShortDescription" );
+				return Reader.GetProperty<string>( this, "ShortDescription" );
 			}
 			set
 			{
@@ -449,7 +449,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'ShortDescription' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "ShortDescription", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "ShortDescription", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -463,7 +463,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'ClassKind' property in this context" );
-				return Reader.GetProperty<string>(this, "ClassKind" );
+				return Reader.GetProperty<string>( this, "ClassKind" );
 			}
 			set
 			{
@@ -476,7 +476,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'ClassKind' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "ClassKind", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "ClassKind", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -490,7 +490,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'ObjectLocation' property in this context" );
-				return Reader.GetProperty<string>(this, "ObjectLocation" );
+				return Reader.GetProperty<string>( this, "ObjectLocation" );
 			}
 			set
 			{
@@ -503,7 +503,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'ObjectLocation' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "ObjectLocation", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "ObjectLocation", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -517,7 +517,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'UOL' property in this context" );
-				return Reader.GetProperty<string>(this, "UOL" );
+				return Reader.GetProperty<string>( this, "UOL" );
 			}
 			set
 			{
@@ -530,7 +530,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'UOL' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "UOL", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "UOL", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -544,7 +544,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'IconPicture' property in this context" );
-				return Reader.GetProperty<string>(this, "IconPicture" );
+				return Reader.GetProperty<string>( this, "IconPicture" );
 			}
 			set
 			{
@@ -557,7 +557,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'IconPicture' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "IconPicture", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "IconPicture", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -571,7 +571,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Package' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "Package" );
+				return Reader.GetProperty<IModelElement>( this, "Package" );
 			}
 			set
 			{
@@ -584,7 +584,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Package' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "Package", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "Package", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -598,7 +598,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'DependenciesText' property in this context" );
-				return Reader.GetProperty<string>(this, "DependenciesText" );
+				return Reader.GetProperty<string>( this, "DependenciesText" );
 			}
 			set
 			{
@@ -611,7 +611,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'DependenciesText' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "DependenciesText", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "DependenciesText", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -625,7 +625,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Preview' property in this context" );
-				return Reader.GetProperty<string>(this, "Preview" );
+				return Reader.GetProperty<string>( this, "Preview" );
 			}
 			set
 			{
@@ -638,7 +638,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Preview' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "Preview", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "Preview", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -652,7 +652,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'KeywordList' property in this context" );
-				return Reader.GetProperty<string>(this, "KeywordList" );
+				return Reader.GetProperty<string>( this, "KeywordList" );
 			}
 			set
 			{
@@ -665,7 +665,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'KeywordList' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "KeywordList", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "KeywordList", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -679,7 +679,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Comment' property in this context" );
-				return Reader.GetProperty<string>(this, "Comment" );
+				return Reader.GetProperty<string>( this, "Comment" );
 			}
 			set
 			{
@@ -692,7 +692,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Comment' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "Comment", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "Comment", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -706,7 +706,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'GenerationOrigin' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "GenerationOrigin" );
+				return Reader.GetProperty<IModelElement>( this, "GenerationOrigin" );
 			}
 			set
 			{
@@ -719,7 +719,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'GenerationOrigin' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "GenerationOrigin", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "GenerationOrigin", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -733,7 +733,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'History' property in this context" );
-				return Reader.GetProperty<string>(this, "History" );
+				return Reader.GetProperty<string>( this, "History" );
 			}
 			set
 			{
@@ -746,7 +746,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'History' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "History", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "History", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -760,7 +760,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Stereotype' property in this context" );
-				return Reader.GetProperty<string>(this, "Stereotype" );
+				return Reader.GetProperty<string>( this, "Stereotype" );
 			}
 			set
 			{
@@ -773,7 +773,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Stereotype' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "Stereotype", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "Stereotype", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -791,7 +791,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'StereotypeObject' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "StereotypeObject" );
+				return Reader.GetProperty<IModelElement>( this, "StereotypeObject" );
 			}
 			set
 			{
@@ -804,7 +804,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'StereotypeObject' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "StereotypeObject", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "StereotypeObject", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -823,7 +823,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Interface' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "Interface" );
+				return Reader.GetProperty<IModelElement>( this, "Interface" );
 			}
 			set
 			{
@@ -836,7 +836,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Interface' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "Interface", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "Interface", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -855,7 +855,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Class' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "Class" );
+				return Reader.GetProperty<IModelElement>( this, "Class" );
 			}
 			set
 			{
@@ -868,7 +868,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Class' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "Class", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "Class", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -882,7 +882,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Model' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "Model" );
+				return Reader.GetProperty<IModelElement>( this, "Model" );
 			}
 			set
 			{
@@ -895,7 +895,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Model' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "Model", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "Model", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -909,7 +909,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'MetaClassStereotype' property in this context" );
-				return Reader.GetProperty<string>(this, "MetaClassStereotype" );
+				return Reader.GetProperty<string>( this, "MetaClassStereotype" );
 			}
 			set
 			{
@@ -922,7 +922,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'MetaClassStereotype' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "MetaClassStereotype", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "MetaClassStereotype", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -936,7 +936,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'MetaClassStereotypeObject' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "MetaClassStereotypeObject" );
+				return Reader.GetProperty<IModelElement>( this, "MetaClassStereotypeObject" );
 			}
 			set
 			{
@@ -949,7 +949,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'MetaClassStereotypeObject' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "MetaClassStereotypeObject", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "MetaClassStereotypeObject", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -963,7 +963,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'DefaultMapping' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "DefaultMapping" );
+				return Reader.GetProperty<IModelElement>( this, "DefaultMapping" );
 			}
 			set
 			{
@@ -976,7 +976,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'DefaultMapping' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "DefaultMapping", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "DefaultMapping", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -990,7 +990,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Transformation' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "Transformation" );
+				return Reader.GetProperty<IModelElement>( this, "Transformation" );
 			}
 			set
 			{
@@ -1003,7 +1003,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Transformation' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "Transformation", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "Transformation", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -1021,7 +1021,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'DisplayedStereotype' property in this context" );
-				return Reader.GetProperty<string>(this, "DisplayedStereotype" );
+				return Reader.GetProperty<string>( this, "DisplayedStereotype" );
 			}
 			set
 			{
@@ -1034,7 +1034,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'DisplayedStereotype' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "DisplayedStereotype", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "DisplayedStereotype", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -1048,7 +1048,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'DisplayedRules' property in this context" );
-				return Reader.GetProperty<string>(this, "DisplayedRules" );
+				return Reader.GetProperty<string>( this, "DisplayedRules" );
 			}
 			set
 			{
@@ -1061,7 +1061,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'DisplayedRules' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "DisplayedRules", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "DisplayedRules", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -1075,7 +1075,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Description' property in this context" );
-				return Reader.GetProperty<string>(this, "Description" );
+				return Reader.GetProperty<string>( this, "Description" );
 			}
 			set
 			{
@@ -1088,7 +1088,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Description' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "Description", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "Description", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -1102,7 +1102,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Annotation' property in this context" );
-				return Reader.GetProperty<string>(this, "Annotation" );
+				return Reader.GetProperty<string>( this, "Annotation" );
 			}
 			set
 			{
@@ -1115,7 +1115,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Annotation' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "Annotation", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "Annotation", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -1132,7 +1132,7 @@ namespace pd.PdOOM
 				// Flags are read with GetProperty<bool>. Unlike the string and reference
 				// attributes, the getter cannot hand back null, so an unset flag reaches the
 				// caller as whatever bool the host supplies.
-				return Reader.GetProperty<bool>(this, "Annotated" );
+				return Reader.GetProperty<bool>( this, "Annotated" );
 			}
 			set
 			{
@@ -1149,7 +1149,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Annotated' property in this context" );
-			bool ret = Writer.SetProperty<bool>(this, "Annotated", value, validate );
+			bool ret = Writer.SetProperty<bool>( this, "Annotated", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -1163,7 +1163,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'SymbolDisplayed' property in this context" );
-				return Reader.GetProperty<bool>(this, "SymbolDisplayed" );
+				return Reader.GetProperty<bool>( this, "SymbolDisplayed" );
 			}
 			set
 			{
@@ -1176,7 +1176,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'SymbolDisplayed' property in this context" );
-			bool ret = Writer.SetProperty<bool>(this, "SymbolDisplayed", value, validate );
+			bool ret = Writer.SetProperty<bool>( this, "SymbolDisplayed", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -1190,7 +1190,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'SourceReplication' property in this context" );
-				return Reader.GetProperty<IModelElement>(this, "SourceReplication" );
+				return Reader.GetProperty<IModelElement>( this, "SourceReplication" );
 			}
 			set
 			{
@@ -1203,7 +1203,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'SourceReplication' property in this context" );
-			bool ret = Writer.SetProperty<IModelElement>(this, "SourceReplication", value, validate );
+			bool ret = Writer.SetProperty<IModelElement>( this, "SourceReplication", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -1221,7 +1221,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'Replica' property in this context" );
-				return Reader.GetProperty<bool>(this, "Replica" );
+				return Reader.GetProperty<bool>( this, "Replica" );
 			}
 			set
 			{
@@ -1234,7 +1234,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'Replica' property in this context" );
-			bool ret = Writer.SetProperty<bool>(this, "Replica", value, validate );
+			bool ret = Writer.SetProperty<bool>( this, "Replica", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -1252,7 +1252,7 @@ namespace pd.PdOOM
 			{
 				if ( Reader == null )
 					throw new NotSupportedException( "Cannot read 'ExtendedAttributesText' property in this context" );
-				return Reader.GetProperty<string>(this, "ExtendedAttributesText" );
+				return Reader.GetProperty<string>( this, "ExtendedAttributesText" );
 			}
 			set
 			{
@@ -1267,7 +1267,7 @@ namespace pd.PdOOM
 		{
 			if ( Writer == null )
 				throw new NotSupportedException( "Cannot write 'ExtendedAttributesText' property in this context" );
-			bool ret = Writer.SetProperty<string>(this, "ExtendedAttributesText", value, validate );
+			bool ret = Writer.SetProperty<string>( this, "ExtendedAttributesText", value, validate );
 			if (validate) {
 				return ret;
 			} else { 
@@ -1292,7 +1292,7 @@ namespace pd.PdOOM
 					// object that is not an ICollection<IModelElement>. A null result passes
 					// through the cast as null. Callers should not assume an empty collection when
 					// nothing is linked.
-					return Reader.GetCollection(this, "RelatedTerms");
+					return Reader.GetCollection( this,"RelatedTerms" );
 				}
 			}
 				
@@ -1302,7 +1302,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'RelatedCodeTerms' collection property in this context" );
-					return Reader.GetCollection(this, "RelatedCodeTerms");
+					return Reader.GetCollection( this,"RelatedCodeTerms" );
 				}
 			}
 				
@@ -1312,7 +1312,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'AttachedRules' collection property in this context" );
-					return Reader.GetCollection(this, "AttachedRules");
+					return Reader.GetCollection( this,"AttachedRules" );
 				}
 			}
 				
@@ -1322,7 +1322,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'RelatedDiagrams' collection property in this context" );
-					return Reader.GetCollection(this, "RelatedDiagrams");
+					return Reader.GetCollection( this,"RelatedDiagrams" );
 				}
 			}
 				
@@ -1332,7 +1332,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'AttachedRequirements' collection property in this context" );
-					return Reader.GetCollection(this, "AttachedRequirements");
+					return Reader.GetCollection( this,"AttachedRequirements" );
 				}
 			}
 				
@@ -1342,7 +1342,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'RelatedNameTerms' collection property in this context" );
-					return Reader.GetCollection(this, "RelatedNameTerms");
+					return Reader.GetCollection( this,"RelatedNameTerms" );
 				}
 			}
 				
@@ -1352,7 +1352,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'ExtendedInverseCollections' collection property in this context" );
-					return Reader.GetCollection(this, "ExtendedInverseCollections");
+					return Reader.GetCollection( this,"ExtendedInverseCollections" );
 				}
 			}
 				
@@ -1362,7 +1362,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'ObjectsInRelatedDiagrams' collection property in this context" );
-					return Reader.GetCollection(this, "ObjectsInRelatedDiagrams");
+					return Reader.GetCollection( this,"ObjectsInRelatedDiagrams" );
 				}
 			}
 				
@@ -1372,7 +1372,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'ClassifierSources' collection property in this context" );
-					return Reader.GetCollection(this, "ClassifierSources");
+					return Reader.GetCollection( this,"ClassifierSources" );
 				}
 			}
 				
@@ -1382,7 +1382,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'ExtendedDependencies' collection property in this context" );
-					return Reader.GetCollection(this, "ExtendedDependencies");
+					return Reader.GetCollection( this,"ExtendedDependencies" );
 				}
 			}
 				
@@ -1392,7 +1392,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'ExtendedInfluences' collection property in this context" );
-					return Reader.GetCollection(this, "ExtendedInfluences");
+					return Reader.GetCollection( this,"ExtendedInfluences" );
 				}
 			}
 				
@@ -1402,7 +1402,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'DiagramContainers' collection property in this context" );
-					return Reader.GetCollection(this, "DiagramContainers");
+					return Reader.GetCollection( this,"DiagramContainers" );
 				}
 			}
 				
@@ -1416,7 +1416,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'AllDependencies' collection property in this context" );
-					return Reader.GetCollection(this, "AllDependencies");
+					return Reader.GetCollection( this,"AllDependencies" );
 				}
 			}
 				
@@ -1426,7 +1426,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'ExternalImportLinks' collection property in this context" );
-					return Reader.GetCollection(this, "ExternalImportLinks");
+					return Reader.GetCollection( this,"ExternalImportLinks" );
 				}
 			}
 				
@@ -1436,7 +1436,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'ExternalExportLinks' collection property in this context" );
-					return Reader.GetCollection(this, "ExternalExportLinks");
+					return Reader.GetCollection( this,"ExternalExportLinks" );
 				}
 			}
 				
@@ -1446,7 +1446,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'InputExtendedLinks' collection property in this context" );
-					return Reader.GetCollection(this, "InputExtendedLinks");
+					return Reader.GetCollection( this,"InputExtendedLinks" );
 				}
 			}
 				
@@ -1456,7 +1456,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'OutputExtendedLinks' collection property in this context" );
-					return Reader.GetCollection(this, "OutputExtendedLinks");
+					return Reader.GetCollection( this,"OutputExtendedLinks" );
 				}
 			}
 				
@@ -1466,7 +1466,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'InputLinks' collection property in this context" );
-					return Reader.GetCollection(this, "InputLinks");
+					return Reader.GetCollection( this,"InputLinks" );
 				}
 			}
 				
@@ -1476,7 +1476,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'OutputLinks' collection property in this context" );
-					return Reader.GetCollection(this, "OutputLinks");
+					return Reader.GetCollection( this,"OutputLinks" );
 				}
 			}
 				
@@ -1486,7 +1486,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'TargetMaps' collection property in this context" );
-					return Reader.GetCollection(this, "TargetMaps");
+					return Reader.GetCollection( this,"TargetMaps" );
 				}
 			}
 				
@@ -1496,7 +1496,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'RelatedArtifacts' collection property in this context" );
-					return Reader.GetCollection(this, "RelatedArtifacts");
+					return Reader.GetCollection( this,"RelatedArtifacts" );
 				}
 			}
 				
@@ -1506,7 +1506,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'ExternalImportExportLinks' collection property in this context" );
-					return Reader.GetCollection(this, "ExternalImportExportLinks");
+					return Reader.GetCollection( this,"ExternalImportExportLinks" );
 				}
 			}
 				
@@ -1516,7 +1516,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'OutgoingTraceabilityLinks' collection property in this context" );
-					return Reader.GetCollection(this, "OutgoingTraceabilityLinks");
+					return Reader.GetCollection( this,"OutgoingTraceabilityLinks" );
 				}
 			}
 				
@@ -1526,7 +1526,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'IncomingTraceabilityLinks' collection property in this context" );
-					return Reader.GetCollection(this, "IncomingTraceabilityLinks");
+					return Reader.GetCollection( this,"IncomingTraceabilityLinks" );
 				}
 			}
 				
@@ -1536,7 +1536,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'TransientGenerationDependencies' collection property in this context" );
-					return Reader.GetCollection(this, "TransientGenerationDependencies");
+					return Reader.GetCollection( this,"TransientGenerationDependencies" );
 				}
 			}
 				
@@ -1550,7 +1550,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'Symbols' collection property in this context" );
-					return Reader.GetCollection(this, "Symbols");
+					return Reader.GetCollection( this,"Symbols" );
 				}
 			}
 				
@@ -1560,7 +1560,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'LinkShortcuts' collection property in this context" );
-					return Reader.GetCollection(this, "LinkShortcuts");
+					return Reader.GetCollection( this,"LinkShortcuts" );
 				}
 			}
 				
@@ -1570,7 +1570,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'Shortcuts' collection property in this context" );
-					return Reader.GetCollection(this, "Shortcuts");
+					return Reader.GetCollection( this,"Shortcuts" );
 				}
 			}
 				
@@ -1580,7 +1580,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'TargetReplications' collection property in this context" );
-					return Reader.GetCollection(this, "TargetReplications");
+					return Reader.GetCollection( this,"TargetReplications" );
 				}
 			}
 				
@@ -1590,7 +1590,7 @@ namespace pd.PdOOM
 				{
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'AnalysisObjects' collection property in this context" );
-					return Reader.GetCollection(this, "AnalysisObjects");
+					return Reader.GetCollection( this,"AnalysisObjects" );
 				}
 			}
 				
