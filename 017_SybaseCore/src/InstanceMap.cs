@@ -23,7 +23,7 @@ namespace Sybase.Core {
 		public TInstance GetOrCreate( TKey key, Func<TInstance> create ) {
 			// The key-less factory is wrapped so both overloads share one code path; null stays
 			// null.
-			return GetOrCreate( key, ( create != null )? k => create(): null);
+			return GetOrCreate( key, ( create != null )? k => create(): null  );
 		}
 		
 		public TInstance GetOrCreate( TKey key, Func<TKey, TInstance> create ) {

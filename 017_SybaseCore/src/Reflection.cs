@@ -13,7 +13,7 @@ namespace Sybase.Core {
 		/// </summary>
 		public static IEnumerable<Assembly> GetClosure( this Assembly @this, bool excludeThis = false, bool allowLoadFailure = false ) {
 		
-			if ( @this == null) return new Assembly[0];
+			if ( @this == null ) return new Assembly[0];
 
 			IEnumerable<Assembly> result = @this
 				.GetReferencedAssemblies()
@@ -29,7 +29,7 @@ namespace Sybase.Core {
 					}
 					return asm;
 				} )
-				.Where( a => a != null);
+				.Where( a => a != null );
 				
 			if ( !excludeThis ) {
 				result = result.Concat( new[] { @this } );
@@ -53,7 +53,7 @@ namespace Sybase.Core {
 			// A null assembly gives an empty sequence instead of throwing.
 			IEnumerable<TAttribute> result = Collections.ReadOnlyCollections<TAttribute>.Empty;
 			
-			if ( @this != null) {
+			if ( @this != null ) {
 				
 				// Assembly attributes are read without inheritance.
 				var attrs = @this.GetCustomAttributes( typeof(TAttribute), false );
@@ -80,7 +80,7 @@ namespace Sybase.Core {
 			
 			IEnumerable<TAttribute> result = Collections.ReadOnlyCollections<TAttribute>.Empty;
 			
-			if ( @this != null) {
+			if ( @this != null ) {
 				
 				// inherit defaults to false, so attributes declared on base members are skipped
 				// unless asked for.
