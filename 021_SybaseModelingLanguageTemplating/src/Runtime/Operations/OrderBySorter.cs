@@ -46,7 +46,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
         // An item without the member throws MissingMemberException; a null value sorts as
         // empty text.
         Sybase.Modeling.Data.IScope value =
-          memberExpression.Eval(scope.CreateInnerScope(item, false));
+          this.memberExpression.Eval(scope.CreateInnerScope(item, false));
         return value != null && value.Instance != null
           ? Convert.ToString(value.Instance, CultureInfo.InvariantCulture) : string.Empty;
       }, Comparer<string>.Create(CompareValues)).ToList();

@@ -41,7 +41,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
     {
       // The index expression is evaluated against the scope on every execution.
       return this.CoreExecute(input,
-        indexExpression.Eval(scope));
+        this.indexExpression.Eval(scope));
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
       int index;
       // If the index cannot be evaluated, false is returned with a null output and the input is
       // left unconverted.
-      if (indexExpression
+      if (this.indexExpression
         .TryEval(scopeDescriptor, out index))
       {
         output = this.CoreExecute(input, index);

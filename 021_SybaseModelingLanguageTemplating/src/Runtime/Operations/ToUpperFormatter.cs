@@ -41,7 +41,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
     {
       // The index is evaluated in the same scope on every call, so it may depend on template data.
       return this.CoreExecute(input,
-        indexExpression.Eval(scope));
+        this.indexExpression.Eval(scope));
     }
 
     /// <summary>
@@ -61,7 +61,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
       int index;
       // If the index cannot be evaluated, output stays null and false is returned. The input is
       // not converted.
-      if (indexExpression
+      if (this.indexExpression
         .TryEval(scopeDescriptor, out index))
       {
         output = this.CoreExecute(input, index);

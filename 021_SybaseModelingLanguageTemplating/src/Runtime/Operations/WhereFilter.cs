@@ -37,7 +37,7 @@ namespace Sybase.Modeling.Language.Templating.Runtime.Operations
       }
 
       return ((IEnumerable)input).Cast<object>().Where(item =>
-        conditionExpression
+        this.conditionExpression
         .Eval(scope.CreateInnerScope(item, false))).ToList();
     }
 
