@@ -69,7 +69,7 @@ namespace Sybase.Modeling.Garmeno.Reflection
             // rejected.
             return structure == null
                 ? throw new ArgumentException("@this")
-                : $"{structure.UniqueId}.{@this.Name}";
+                : $"{((IType)structure).UniqueId}.{((INamed)@this).Name}";
         }
 
         private static void GetAllAnnotations(this IFeature @this, IDictionary<String, IAnnotation> annotations)

@@ -39,7 +39,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
         // factory.
         return (
           from p in InnerObject.Parameters
-            select (p.CreateProxy(ProxyFactory))
+            select Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(p, ProxyFactory)
           ).ToList().AsReadOnly();
       }
     }
@@ -48,7 +48,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
     {
       get
       {
-        return InnerObject.ReturnType.CreateProxy(ProxyFactory);
+        return Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(InnerObject.ReturnType, ProxyFactory);
       }
     }
   }

@@ -49,8 +49,8 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
       {
         // Reads Type through the ITyped view of the wrapped property and wraps the result with
         // this proxy's factory.
-        return InnerObject.Type.CreateProxy(
-ProxyFactory);
+        return Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(
+          InnerObject.Type, ProxyFactory);
       }
     }
   }

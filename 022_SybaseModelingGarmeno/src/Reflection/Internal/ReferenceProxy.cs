@@ -39,8 +39,8 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
     {
       get
       {
-        return InnerObject.Role.CreateProxy(
-ProxyFactory);
+        return Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(
+          InnerObject.Role, ProxyFactory);
       }
     }
 
@@ -50,8 +50,8 @@ ProxyFactory);
       {
         // Wraps the content type with this proxy's factory; IsBrowsable reads it through this
         // property.
-        return InnerObject.ContentType.CreateProxy(
-ProxyFactory);
+        return Sybase.Modeling.Garmeno.Reflection.Internal.ProxyFactory.CreateProxy(
+          InnerObject.ContentType, ProxyFactory);
       }
     }
   }

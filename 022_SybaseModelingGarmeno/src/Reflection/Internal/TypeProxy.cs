@@ -77,7 +77,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 				// The result is lazy: every enumeration wraps the annotations again, so two passes
 				// give two sets of proxy instances.
 				return 
-					InnerObject.Annotations.Select(a => a.CreateProxy());
+					InnerObject.Annotations.Select(a => ProxyFactory.CreateProxy(a));
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get
 			{
-				return InnerObject.Package.CreateProxy();
+				return ProxyFactory.CreateProxy(InnerObject.Package);
 			}
 		}
 		#endregion IMetadataMember Implementation
@@ -192,7 +192,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 				// The list is materialised on every read, so the caller gets a snapshot of the
 				// arguments at that moment, wrapped as proxies.
 				return this.InnerObject.GenericArguments
-					.Select(a => a.CreateProxy())
+					.Select(a => ProxyFactory.CreateProxy(a))
 					.ToList().AsReadOnly();
 			}
 		}
@@ -205,18 +205,18 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			// IType is passed through unchanged. The bound result is wrapped again, so the caller
 			// gets a proxy back.
 			return
-                this.InnerObject.BindGeneric
-                        (
-                            types.Select(t => t is TypeProxy ? ((TypeProxy)t).InnerObject : t)
-                        )
-.CreateProxy(
-                );
+				ProxyFactory.CreateProxy(
+					this.InnerObject.BindGeneric
+						(
+							types.Select(t => t is TypeProxy ? ((TypeProxy)t).InnerObject : t)
+						)
+				);
 		}
 
 		/// <see cref="Sybase.Modeling.Garmeno.IStructure.GetOpenGenericDefinition" />
 		public IStructure GetOpenGenericDefinition()
 		{
-			return this.InnerObject.GetOpenGenericDefinition().CreateProxy();
+			return ProxyFactory.CreateProxy(this.InnerObject.GetOpenGenericDefinition());
 		}
 
 		System.Collections.ObjectModel.ReadOnlyCollection<IStructure> IStructure.Parents
@@ -224,7 +224,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			get 
 			{
 				return this.InnerObject.Parents
-					.Select(p => p.CreateProxy())
+					.Select(p => ProxyFactory.CreateProxy(p))
 					.ToList().AsReadOnly();
 			}
 		}
@@ -234,7 +234,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			get 
 			{
 				return this.InnerObject.Features
-					.Select(f => f.CreateProxy())
+					.Select(f => ProxyFactory.CreateProxy(f))
 					.ToList().AsReadOnly();
 			}
 		}
@@ -248,7 +248,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			// returning a proxy that still implements the requested feature type.
 			return from i in 
 					(from f in InnerObject.GetFeatures<TFeature>(includeInstance) 
-					 select (f.CreateProxy())) 
+					 select ProxyFactory.CreateProxy(f)) 
 						select (TFeature)i;
 		}
 
@@ -258,14 +258,14 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			// The cast through IFeature lets a generic TFeature reach the non-generic factory. The
 			// double cast back assumes the proxy for a TFeature also implements TFeature.
-			return (TFeature)this.InnerObject.GetFeatureById<TFeature>(id).CreateProxy();
+			return (TFeature)ProxyFactory.CreateProxy(this.InnerObject.GetFeatureById<TFeature>(id));
 		}
 
 		/// <see cref="Sybase.Modeling.Garmeno.IStructure.GetFeatureByName" />
 		public TFeature GetFeatureByName<TFeature>(string name)
 			where TFeature: class, IFeature
 		{
-			return (TFeature)this.InnerObject.GetFeatureByName<TFeature>(name).CreateProxy();
+			return (TFeature)ProxyFactory.CreateProxy(this.InnerObject.GetFeatureByName<TFeature>(name));
 		}
 
 		/// <see cref="Sybase.Modeling.Garmeno.IStructure.GetFeatureId" />
@@ -341,7 +341,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get 
 			{
-				return this.InnerObject.SupportedInterfaces.Select(i => i.CreateProxy()).ToList().AsReadOnly();
+				return this.InnerObject.SupportedInterfaces.Select(i => ProxyFactory.CreateProxy(i)).ToList().AsReadOnly();
 			}
 		}
 		#endregion IImplementation Implementation
@@ -378,7 +378,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			get
 			{
 				return this.InnerObject.Parents
-					.Select(p => p.CreateProxy())
+					.Select(p => ProxyFactory.CreateProxy(p))
 					.ToList().AsReadOnly();
 			}
 		}
@@ -437,7 +437,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			{
 				// Lazy like Annotations: constraints are wrapped again on each enumeration, with
 				// no list materialised.
-				return this.InnerObject.Constraints.Select(c => c.CreateProxy());
+				return this.InnerObject.Constraints.Select(c => ProxyFactory.CreateProxy(c));
 			}
 		}
 		#endregion IGenericParameter Implementation
@@ -472,7 +472,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get 
 			{
-				return InnerObject.ExtendedImplementation.CreateProxy();
+				return ProxyFactory.CreateProxy(this.InnerObject.ExtendedImplementation);
 			}
 		}
 
@@ -514,7 +514,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			get
 			{
 				return this.InnerObject.Parents
-					.Select(p => p.CreateProxy())
+					.Select(p => ProxyFactory.CreateProxy(p))
 					.ToList().AsReadOnly();
 			}
 		}
@@ -656,7 +656,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			{
 				return
 					this.InnerObject.Parents
-					.Select(i => i.CreateProxy())
+					.Select(i => ProxyFactory.CreateProxy(i))
 					.ToList().AsReadOnly();
 			}
 		}
@@ -761,7 +761,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 				// Lazy: entries are wrapped again on each enumeration, with no list materialised.
 				return
 					this.InnerObject.Entries
-						.Select(e => e.CreateProxy());
+						.Select(e => ProxyFactory.CreateProxy(e));
 			}
 		}
 		#endregion IRecordType Implementation
@@ -830,7 +830,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			get
 			{
 				return this.InnerObject.Parents
-					.Select(p => p.CreateProxy())
+					.Select(p => ProxyFactory.CreateProxy(p))
 						.ToList().AsReadOnly();
 			}
 		}
@@ -845,14 +845,14 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get
 			{
-				return InnerObject.Source.CreateProxy();
+				return ProxyFactory.CreateProxy(this.InnerObject.Source);
 			}
 		}
 		public IRelationshipRole Target
 		{
 			get
 			{
-				return InnerObject.Target.CreateProxy();
+				return ProxyFactory.CreateProxy(this.InnerObject.Target);
 			}
 		}
 		#endregion IRelationship Implementation
@@ -898,7 +898,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get
 			{
-				return InnerObject.Container.CreateProxy();
+				return ProxyFactory.CreateProxy(this.InnerObject.Container);
 			}
 		}
 		public System.Collections.ObjectModel.ReadOnlyCollection<IReference> References
@@ -907,7 +907,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			{
 				return 
 					this.InnerObject.References
-						.Select(r => r.CreateProxy())
+						.Select(r => ProxyFactory.CreateProxy(r))
 							.ToList().AsReadOnly();
 			}
 		}
@@ -999,7 +999,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 			{
 				return
 					this.InnerObject.Parents
-						.Select(p => p.CreateProxy())
+						.Select(p => ProxyFactory.CreateProxy(p))
 							.ToList().AsReadOnly();
 			}
 		}
