@@ -122,7 +122,7 @@ namespace Sybase.Modeling.Garmeno.Emf
 				// The class is resolved again by name in the package registry of this model's
 				// resource set, so that registry's EClass is used rather than the one held by the
 				// wrapper.
-				string nsURI = ((Class)metaClass).EClass.getEPackage().getNsURI();
+				string nsURI = ((Ecore.Class)metaClass).EClass.getEPackage().getNsURI();
 				eClass = Model.Resource.getResourceSet().getPackageRegistry().getEPackage(nsURI).getEClassifier(metaClass.Name) as org.eclipse.emf.ecore.EClass;
 			}
 			else  // Ecore.Structure
