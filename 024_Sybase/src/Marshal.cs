@@ -26,8 +26,8 @@ static class Marshal {
         // Copies the native GUID field by field: Data1 as 32 bits, Data2 and Data3 as 16 bits,
         // then the eight Data4 bytes in order.
         return new System.Guid(guid->Data1, guid->Data2, guid->Data3,
-             guid->Data4[0], guid->Data4[1], guid->Data4[2], guid->Data4[3],
-             guid->Data4[4], guid->Data4[5], guid->Data4[6], guid->Data4[7]); 
+			guid->Data4[0], guid->Data4[1], guid->Data4[2], guid->Data4[3], 
+			guid->Data4[4], guid->Data4[5], guid->Data4[6], guid->Data4[7]); 
 	}
 	
 	/// <summary>

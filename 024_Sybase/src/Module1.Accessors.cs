@@ -93,7 +93,7 @@ internal static TableIterator* MoveIterator(TableIterator* self) { int n = (*(in
 /// <summary>
 /// Entries are fixed at 44 bytes and are released with free.
 /// </summary>
-internal static void* AllocateEntry(EntryPool* self) { return malloc(((nint)(nuint)(uint)44)); }
+internal static void* AllocateEntry(EntryPool* self) { return malloc(((nint)(nuint)((uint)44))); }
 internal static void FreeEntry(EntryPool* self, void* pEntry) { free(pEntry); }
 internal static void DestroyEntry(EntryPool* self, void* p) { DestroyPoolEntry((PoolEntry*)p); }
 /// <summary>
@@ -107,7 +107,7 @@ internal static StringKeyMap* FindValue(NodeTree* self, SString* k) { TreeNode* 
 /// <summary>
 /// Nodes are fixed at 32 bytes.
 /// </summary>
-internal static void* AllocateNode(NodeTree* self) { return malloc(((nint)(nuint)(uint)32)); }
+internal static void* AllocateNode(NodeTree* self) { return malloc(((nint)(nuint)((uint)32))); }
 internal static void FreeNode(NodeTree* self, void* pEntry) { free(pEntry); }
 internal static void DestroyNode(NodeTree* self, void* p) { DestroyTreeNode((TreeNode*)p, 0); }
 internal static int CompareKeys(NodeTree* self, int k1, int k2) { return SString_CompareChars(k1, SString_Chars(k2)); }
@@ -124,7 +124,7 @@ internal static Position* AsPosition(Position* self) { return self; }
 /// <summary>
 /// Map entries are fixed at 36 bytes.
 /// </summary>
-internal static void* AllocateMapEntry(Map* self) { return malloc(((nint)(nuint)(uint)36)); }
+internal static void* AllocateMapEntry(Map* self) { return malloc(((nint)(nuint)((uint)36))); }
 internal static void FreeMapEntry(Map* self, void* pEntry) { free(pEntry); }
 /// <summary>
 /// If CopyConstructMapEntry throws, the finally block releases the target entry; a null target counts as done and is
@@ -142,7 +142,7 @@ internal static int MapEntryHashCode(Map* self, void* pv) { return (int)pv; }
 /// <summary>
 /// Bag entries are fixed at 20 bytes.
 /// </summary>
-internal static void* AllocateBagEntry(Bag* self) { return malloc(((nint)(nuint)(uint)20)); }
+internal static void* AllocateBagEntry(Bag* self) { return malloc(((nint)(nuint)((uint)20))); }
 internal static void FreeBagEntry(Bag* self, void* pEntry) { free(pEntry); }
 /// <summary>
 /// Copies only the first 32-bit field; a null target is skipped.
@@ -366,7 +366,7 @@ internal static MemTable.const_iterator* InitMemIter(MemTable.const_iterator* se
 /// The value sits 16 bytes into the node, after the key.
 /// </summary>
 internal static StringKeyMap* FindMapEntry(ClsidStringMap* self, _GUID* k) { MapNode* node = (MapNode*)gwz((__STree*)self, k); return node == null ? null : (StringKeyMap*)((nint)node + 16); }
-internal static void* AllocateMapNode(ClsidStringMap* self) { return malloc(((nint)(nuint)(uint)44)); }
+internal static void* AllocateMapNode(ClsidStringMap* self) { return malloc(((nint)(nuint)((uint)44))); }
 internal static void FreeMapNode(ClsidStringMap* self, void* pEntry) { free(pEntry); }
 internal static void DestroyMapNode(ClsidStringMap* self, void* p) { DestructMapNode((MapNode*)p); }
 internal static int MapNodeHashCode(ClsidStringMap* self, void* pv) { return (int)pv; }

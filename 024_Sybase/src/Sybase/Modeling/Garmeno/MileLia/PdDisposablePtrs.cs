@@ -35,20 +35,20 @@ namespace Sybase.Modeling.Garmeno.MileLia
             // Comparing with null counts as equal when the wrapped pointer is empty, so a property
             // over an empty pointer is treated like null.
             if (obj == null)
-                return !(bool)m_pExaAttr;
+                return !(bool) m_pExaAttr;
             PdExaAttrProperty prop = obj as PdExaAttrProperty;
             // Two properties are equal when they wrap the same native attribute, not when they are
             // the same managed object.
             return (prop == null) ? false : (
                 m_pExaAttr.op_Equality(
-                 prop.m_pExaAttr));
+                prop.m_pExaAttr));
         }
 
         public override int GetHashCode()
         {
             // The hash only reflects whether a pointer is held, so every live property lands in
             // the same bucket; it stays consistent with Equals but makes hashing cost linear.
-            return (bool)m_pExaAttr ? 1 : 0;
+            return (bool) m_pExaAttr ? 1 : 0;
         }
 
         /// <summary>
@@ -170,7 +170,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             {
                 // This is read on every access, so after the holder is disposed or detached it
                 // yields an empty pointer instead of a stale one.
-                return (ISExtMetaAttr *)m_pExaAttr;
+                return (ISExtMetaAttr *) m_pExaAttr;
             }
         }
 

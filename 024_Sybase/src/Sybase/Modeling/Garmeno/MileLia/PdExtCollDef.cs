@@ -93,7 +93,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 			get
 			{
 				Annotation annotation = new Annotation("Sybase.Modeling.Garmeno.Reflection.FeatureInfo");
-                annotation.Add("Description", new Func<object>(() => this.Description));
+				annotation.Add("Description", new Func<object>(() => this.Description));
 				List<IAnnotation> list = new List<IAnnotation>();
 				list.Add(annotation);
 				return list.AsReadOnly();
@@ -311,7 +311,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 		{
 			get
 			{
-				return MetaExt;
+				return base.MetaExt;
 			}
 		}
 

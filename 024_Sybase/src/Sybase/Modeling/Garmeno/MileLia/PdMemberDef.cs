@@ -113,7 +113,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 		{
 			get
 			{
-				return m_pMemberDef;
+				return this.m_pMemberDef;
 			}
 		}
 		/// <summary>
@@ -214,7 +214,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
 		{
 			get
 			{
-				return m_pMemberDef;
+				return this.m_pMemberDef;
 			}
 		}
 

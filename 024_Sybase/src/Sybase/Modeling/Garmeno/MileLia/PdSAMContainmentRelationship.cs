@@ -28,14 +28,14 @@ namespace Sybase.Modeling.Garmeno.MileLia
             return (
                 (m_dispid == relationship.m_dispid) &&
                 m_pSttp.op_Equality(
-                 relationship.m_pSttp));
+                relationship.m_pSttp));
         }
 
         public sealed override unsafe int GetHashCode()
         {
             // Mixes the pointer address with the dispid; on 64-bit the high address bits are
             // truncated.
-            return (int) ((long) (ISExtMetaSttp*)m_pSttp ^ m_dispid);
+            return (int) ((long) (ISExtMetaSttp*) m_pSttp ^ m_dispid);
         }
 
         public override string Name
@@ -97,7 +97,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
         {
             get
             {
-                return PdSAMContainmentRelationshipRole.FromDispid(m_dispid, (ISExtMetaSttp*)m_pSttp);
+                return PdSAMContainmentRelationshipRole.FromDispid(m_dispid, (ISExtMetaSttp*) m_pSttp);
             }
         }
 
@@ -107,7 +107,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             {
                 return PdSAMContainmentRelationshipRole.FromDispid(
                     m_dispid | 0x00800000, 
-                    (ISExtMetaSttp*)m_pSttp);
+                    (ISExtMetaSttp*) m_pSttp);
             }
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]

@@ -31,7 +31,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             return (
                 (m_dispid == role.m_dispid) &&
                 m_pSttp.op_Equality(
-                 role.m_pSttp));
+                role.m_pSttp));
         }
 
         public sealed override int GetHashCode()
@@ -54,7 +54,7 @@ namespace Sybase.Modeling.Garmeno.MileLia
             {
                 // Each call builds a new relationship over the same raw pointer, which gets its
                 // own handle.
-                return PdSAMContainmentRelationship.FromDispid(m_dispid, (ISExtMetaSttp*)m_pSttp);
+                return PdSAMContainmentRelationship.FromDispid(m_dispid, (ISExtMetaSttp*) m_pSttp);
             }
         }
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions()]
