@@ -50,7 +50,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// Only the flag is stored here; the text shown for an empty value comes from
 				// elsewhere.
-				return this.Get(Features.DisplayTextIfEmpty).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.DisplayTextIfEmpty) );
 			}
 			set
 			{
@@ -65,7 +65,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.ShowTitle).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ShowTitle) );
 			}
 			set
 			{

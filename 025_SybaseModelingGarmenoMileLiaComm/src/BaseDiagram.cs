@@ -32,7 +32,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // The generic conversion is still followed by an explicit cast, because its result is
             // used as an object. The same pattern appears in every typed getter and operation
             // below.
-            return result.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Rect>();
+            return ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Rect>(result);
         }
 
         ///<summary> void Common.BaseDiagram.Print() </summary>
@@ -70,7 +70,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object[] args = new object[] { ValueHelper.FromM3alcWrapperValue(symbol), ValueHelper.FromM3alcWrapperValue(redraw), ValueHelper.FromM3alcWrapperValue(undo) };
             result = Invoke(Features.AdjustSymbolToText, args);
 
-            return result.ToM3alcWrapperValue<bool>();
+            return ValueHelper.ToM3alcWrapperValue<bool>(result);
         }
 
         ///<summary> teBool Common.BaseDiagram.AutoLayout() </summary>
@@ -80,7 +80,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object[] args = new object[] { };
             result = Invoke(Features.AutoLayout, args);
 
-            return result.ToM3alcWrapperValue<bool>();
+            return ValueHelper.ToM3alcWrapperValue<bool>(result);
         }
 
         ///<summary> teBool Common.BaseDiagram.AutoLayoutWithOptions(in teShort style, in teShort orientation, in teBool createSynonyms) </summary>
@@ -95,7 +95,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object[] args = new object[] { ValueHelper.FromM3alcWrapperValue(style), ValueHelper.FromM3alcWrapperValue(orientation), ValueHelper.FromM3alcWrapperValue(createSynonyms) };
             result = Invoke(Features.AutoLayoutWithOptions, args);
 
-            return result.ToM3alcWrapperValue<bool>();
+            return ValueHelper.ToM3alcWrapperValue<bool>(result);
         }
 
         ///<summary> teBound Common.BaseDiagram.GetFirstView() </summary>
@@ -128,7 +128,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object[] args = new object[] { };
             result = Invoke(Features.GetViewCount, args);
 
-            return result.ToM3alcWrapperValue<int>();
+            return ValueHelper.ToM3alcWrapperValue<int>(result);
         }
 
         ///<summary> teBool Common.BaseDiagram.ExportImage(in teString fullFilename) </summary>
@@ -152,7 +152,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object[] args = new object[] { ValueHelper.FromM3alcWrapperValue(objectKind) };
             result = Invoke(Features.GetSymbolKind, args);
 
-            return result.ToM3alcWrapperValue<System.Guid>();
+            return ValueHelper.ToM3alcWrapperValue<System.Guid>(result);
         }
 
         ///<summary> teBool Common.BaseDiagram.CanAttachObject(in teObject obj, in teBool extendedMode, in GUID kind) </summary>
@@ -170,7 +170,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // args[2] in place. Building a new array, or reading the slot before the call, would
             // lose the value.
             kind = ValueHelper.ToM3alcWrapperValue<System.Guid>(args[2]);
-            return result.ToM3alcWrapperValue<bool>();
+            return ValueHelper.ToM3alcWrapperValue<bool>(result);
         }
 
         ///<summary> teBound Common.BaseDiagram.AttachObject(in teObject obj) </summary>
@@ -239,7 +239,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object[] args = new object[] { ValueHelper.FromM3alcWrapperValue(redraw) };
             result = Invoke(Features.AdjustSwimlaneHeaderHeight, args);
 
-            return result.ToM3alcWrapperValue<bool>();
+            return ValueHelper.ToM3alcWrapperValue<bool>(result);
         }
 
         ///<summary> teInt Common.BaseDiagram.GetPagesCount() </summary>
@@ -249,7 +249,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object[] args = new object[] { };
             result = Invoke(Features.GetPagesCount, args);
 
-            return result.ToM3alcWrapperValue<int>();
+            return ValueHelper.ToM3alcWrapperValue<int>(result);
         }
 
         ///<summary> teBlob Common.BaseDiagram.GetPageBitmap(in teInt pageNum) </summary>
@@ -261,7 +261,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // The page number is sent as given, with no check against GetPagesCount.
             result = Invoke(Features.GetPageBitmap, args);
 
-            return result.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>();
+            return ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(result);
         }
         #endregion
 
@@ -271,7 +271,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         ///<summary> teString Common.BaseDiagram.Name </summary>
         public string Name
         {
-            get { return Get(Features.Name).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Name)); }
             // Every setter converts the value with FromM3alcWrapperValue before Set, mirroring the
             // conversion that the getter applies.
             set { Set(Features.Name, ValueHelper.FromM3alcWrapperValue(value)); }
@@ -280,28 +280,28 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         ///<summary> teString Common.BaseDiagram.Code </summary>
         public string Code
         {
-            get { return Get(Features.Code).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Code)); }
             set { Set(Features.Code, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.DisplayName </summary>
         public string DisplayName
         {
-            get { return Get(Features.DisplayName).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayName)); }
             set { Set(Features.DisplayName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.Description </summary>
         public string Description
         {
-            get { return Get(Features.Description).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Description)); }
             set { Set(Features.Description, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.Annotation </summary>
         public string Annotation
         {
-            get { return Get(Features.Annotation).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Annotation)); }
             set { Set(Features.Annotation, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -310,69 +310,69 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             // Annotated has only a getter. It is derived by the underlying object and cannot be
             // written through this wrapper.
-            get { return Get(Features.Annotated).ToM3alcWrapperValue<bool>(); }
+            get { return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.Annotated)); }
         }
 
         ///<summary> teString Common.BaseDiagram.Comment </summary>
         public string Comment
         {
-            get { return Get(Features.Comment).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Comment)); }
             set { Set(Features.Comment, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.DisplayPreferences </summary>
         public string DisplayPreferences
         {
-            get { return Get(Features.DisplayPreferences).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayPreferences)); }
             set { Set(Features.DisplayPreferences, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.Scale </summary>
         public int Scale
         {
-            get { return Get(Features.Scale).ToM3alcWrapperValue<int>(); }
+            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.Scale)); }
             set { Set(Features.Scale, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teUnknown Common.BaseDiagram.PaperSize </summary>
         public Sybase.Modeling.Garmeno.MileLia.Common.Point PaperSize
         {
-            get { return Get(Features.PaperSize).ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Point>(); }
+            get { return (Sybase.Modeling.Garmeno.MileLia.Common.Point)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Point>(Get(Features.PaperSize)); }
             set { Set(Features.PaperSize, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.PaperSource </summary>
         public int PaperSource
         {
-            get { return Get(Features.PaperSource).ToM3alcWrapperValue<int>(); }
+            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PaperSource)); }
             set { Set(Features.PaperSource, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teUnknown Common.BaseDiagram.PageMargins </summary>
         public Sybase.Modeling.Garmeno.MileLia.Common.Rect PageMargins
         {
-            get { return Get(Features.PageMargins).ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Rect>(); }
+            get { return (Sybase.Modeling.Garmeno.MileLia.Common.Rect)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Rect>(Get(Features.PageMargins)); }
             set { Set(Features.PageMargins, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.PageSize </summary>
         public int PageSize
         {
-            get { return Get(Features.PageSize).ToM3alcWrapperValue<int>(); }
+            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PageSize)); }
             set { Set(Features.PageSize, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.PageFormat </summary>
         public int PageFormat
         {
-            get { return Get(Features.PageFormat).ToM3alcWrapperValue<int>(); }
+            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PageFormat)); }
             set { Set(Features.PageFormat, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.PageOrientation </summary>
         public int PageOrientation
         {
-            get { return Get(Features.PageOrientation).ToM3alcWrapperValue<int>(); }
+            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PageOrientation)); }
             set { Set(Features.PageOrientation, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -381,42 +381,42 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             // Flags uses uint while the summary gives teLong, so bit values above the signed range
             // keep their sign.
-            get { return Get(Features.Flags).ToM3alcWrapperValue<uint>(); }
+            get { return (uint)ValueHelper.ToM3alcWrapperValue<uint>(Get(Features.Flags)); }
             set { Set(Features.Flags, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.PageFooterTemplate </summary>
         public string PageFooterTemplate
         {
-            get { return Get(Features.PageFooterTemplate).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PageFooterTemplate)); }
             set { Set(Features.PageFooterTemplate, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.PageHeaderTemplate </summary>
         public string PageHeaderTemplate
         {
-            get { return Get(Features.PageHeaderTemplate).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PageHeaderTemplate)); }
             set { Set(Features.PageHeaderTemplate, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.PageNumberTemplate </summary>
         public string PageNumberTemplate
         {
-            get { return Get(Features.PageNumberTemplate).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PageNumberTemplate)); }
             set { Set(Features.PageNumberTemplate, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teBlob Common.BaseDiagram.Content </summary>
         public Sybase.Modeling.Garmeno.Blob Content
         {
-            get { return Get(Features.Content).ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(); }
+            get { return (Sybase.Modeling.Garmeno.Blob)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(Get(Features.Content)); }
             set { Set(Features.Content, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.SwimlaneHeaderHeight </summary>
         public int SwimlaneHeaderHeight
         {
-            get { return Get(Features.SwimlaneHeaderHeight).ToM3alcWrapperValue<int>(); }
+            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.SwimlaneHeaderHeight)); }
             set { Set(Features.SwimlaneHeaderHeight, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -425,14 +425,14 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             // The summary marks Bitmap as read-only, so there is no setter. Content is the
             // writable blob.
-            get { return Get(Features.Bitmap).ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(); }
+            get { return (Sybase.Modeling.Garmeno.Blob)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(Get(Features.Bitmap)); }
         }
 
         ///<summary> [readonly] teString Common.BaseDiagram.HtmlMap </summary>
         public string HtmlMap
         {
             // The summary marks HtmlMap as read-only, so it has a getter only.
-            get { return Get(Features.HtmlMap).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.HtmlMap)); }
         }
 
         ///<summary> [list] Common.BaseDiagram.Symbols </summary>

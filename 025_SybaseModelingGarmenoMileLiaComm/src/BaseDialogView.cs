@@ -29,7 +29,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // The id is taken from BaseDiagram.Features directly, because this class's Features
             // adds no Scale id.
             get { return ValueHelper.ToM3alcWrapperValue<int>(Get(BaseDiagram.Features.Scale)); }
-            set { Set(BaseDiagram.Features.Scale, value.FromM3alcWrapperValue()); }
+            set { Set(BaseDiagram.Features.Scale, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         /// <summary>

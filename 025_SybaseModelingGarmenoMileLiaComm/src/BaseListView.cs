@@ -36,12 +36,12 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 
         public string RowPreferences {
             get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.RowPreferences)); }
-            set { Set(Features.RowPreferences, value.FromM3alcWrapperValue()); }
+            set { Set(Features.RowPreferences, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string ColumnPreferences {
             get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ColumnPreferences)); }
-            set { Set(Features.ColumnPreferences, value.FromM3alcWrapperValue()); }
+            set { Set(Features.ColumnPreferences, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         /// <summary>

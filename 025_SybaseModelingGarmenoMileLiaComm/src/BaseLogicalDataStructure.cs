@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.SymbolDisplayed).ToM3alcWrapperValue<bool>();
+				return (bool) ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.SymbolDisplayed));
 			}
 		}
 

@@ -38,7 +38,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.Generated).ToM3alcWrapperValue<bool>();
+				return (bool) ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.Generated));
 			}
 			set
 			{

@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.TransformationScript).ToM3alcWrapperValue<string>();
+				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationScript));
 			}
 			set
 			{
@@ -38,7 +38,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.MappedTo).ToM3alcWrapperValue<string>();
+				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MappedTo));
 			}
 		}
 

@@ -30,26 +30,26 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             ValueHelper.FromM3alcWrapperValue(identifier),
             ValueHelper.FromM3alcWrapperValue(source)};
             retValue = base.Invoke(Features.GetMetaObject, args );
-            return retValue.ToM3alcWrapperValue<BaseObject>();
+            return ValueHelper.ToM3alcWrapperValue<BaseObject>(retValue);
         }
 
         public string SourceObjectPublicName {
-            get { return Get(Features.SourceObjectPublicName).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SourceObjectPublicName)); }
             set { Set(Features.SourceObjectPublicName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string TargetObjectPublicName {
-            get { return Get(Features.TargetObjectPublicName).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TargetObjectPublicName)); }
             set { Set(Features.TargetObjectPublicName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public Guid SourceObjectID {
-            get { return Get(Features.SourceObjectID).ToM3alcWrapperValue<Guid>(); }
+            get { return (Guid)ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.SourceObjectID)); }
             set { Set(Features.SourceObjectID, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public Guid TargetObjectID {
-            get { return Get(Features.TargetObjectID).ToM3alcWrapperValue<Guid>(); }
+            get { return (Guid)ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.TargetObjectID)); }
             set { Set(Features.TargetObjectID, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

@@ -19,11 +19,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// This property is read-only here; only GlobalScript can be assigned through this wrapper.
         /// </summary>
         public string MappingFunctionName {
-            get { return Get(Features.MappingFunctionName).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MappingFunctionName)); }
         }
 
         public string GlobalScript {
-            get { return Get(Features.GlobalScript).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.GlobalScript)); }
             set { Set(Features.GlobalScript, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

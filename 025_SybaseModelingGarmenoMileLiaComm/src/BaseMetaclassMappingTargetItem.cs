@@ -24,7 +24,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             object retValue = null;
             Object[] args = new Object[] {};
             retValue = base.Invoke(Features.CreateDefaultChildMappings, args );
-            return retValue.ToM3alcWrapperValue<int>();
+            return ValueHelper.ToM3alcWrapperValue<int>(retValue);
         }
 
         /// <summary>
@@ -41,21 +41,21 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             ValueHelper.FromM3alcWrapperValue(destination),
             ValueHelper.FromM3alcWrapperValue(createDefaultMapping)};
             retValue = base.Invoke(Features.CreateSubMapping, args );
-            return retValue.ToM3alcWrapperValue<BaseObject>();
+            return ValueHelper.ToM3alcWrapperValue<BaseObject>(retValue);
         }
 
         public string Condition {
-            get { return Get(Features.Condition).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Condition)); }
             set { Set(Features.Condition, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string InitializationScript {
-            get { return Get(Features.InitializationScript).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.InitializationScript)); }
             set { Set(Features.InitializationScript, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string PostProcessScript {
-            get { return Get(Features.PostProcessScript).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PostProcessScript)); }
             set { Set(Features.PostProcessScript, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

@@ -80,7 +80,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get
 			{
 				// Read-only; CollectionName is the writable counterpart.
-				return this.Get(Features.DefaultCollectionName).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.DefaultCollectionName) );
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.ShowSubItemsInHTMLToc).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ShowSubItemsInHTMLToc) );
 			}
 			set
 			{
@@ -106,7 +106,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.ValidGroup).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ValidGroup) );
 			}
 			set
 			{
@@ -123,7 +123,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// Stored like any other field and not recounted from the book's contents, so a
 				// value set here can differ from the real number of items.
-				return this.Get(Features.NumberOfItems).ToM3alcWrapperValue<int>();
+				return ValueHelper.ToM3alcWrapperValue<int>(this.Get(Features.NumberOfItems) );
 			}
 			set
 			{
@@ -140,7 +140,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// Like NumberOfItems, this is a stored int and is not kept in step with any
 				// iteration by this wrapper.
-				return this.Get(Features.ItemIndex).ToM3alcWrapperValue<int>();
+				return ValueHelper.ToM3alcWrapperValue<int>(this.Get(Features.ItemIndex) );
 			}
 			set
 			{
@@ -155,7 +155,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.UserParameter).ToM3alcWrapperValue<int>();
+				return ValueHelper.ToM3alcWrapperValue<int>(this.Get(Features.UserParameter) );
 			}
 			set
 			{
@@ -170,7 +170,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.ShowTitle).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ShowTitle) );
 			}
 			set
 			{
@@ -185,7 +185,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.CollectionName).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.CollectionName) );
 			}
 			set
 			{
@@ -200,7 +200,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.ShowGroupInHTMLToc).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ShowGroupInHTMLToc) );
 			}
 			set
 			{

@@ -47,7 +47,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.Text).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.Text) );
 			}
 			set
 			{
@@ -65,7 +65,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			// as the summary above says.
 			get
 			{
-				return this.Get(Features.ImplicitOrder).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ImplicitOrder) );
 			}
 			set
 			{
@@ -82,7 +82,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			// hit the same stored value whichever type the caller uses.
 			get
 			{
-				return this.Get(Features.ShowSubItemsInHTMLToc).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ShowSubItemsInHTMLToc) );
 			}
 			set
 			{

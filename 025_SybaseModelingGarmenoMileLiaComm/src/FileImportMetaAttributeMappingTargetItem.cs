@@ -25,7 +25,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.SetterScript).ToM3alcWrapperValue<string>();
+				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SetterScript));
 			}
 			set
 			{

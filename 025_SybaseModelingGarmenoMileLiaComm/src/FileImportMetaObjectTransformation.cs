@@ -57,7 +57,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.TransformationType).ToM3alcWrapperValue<string>();
+				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationType));
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.TransformationParameter).ToM3alcWrapperValue<string>();
+				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationParameter));
 			}
 			set
 			{
@@ -84,7 +84,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.SourceFullQualifiedName).ToM3alcWrapperValue<string>();
+				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SourceFullQualifiedName));
 			}
 		}
 

@@ -18,12 +18,12 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public FileImportSubSchema(ModelElement modelElement) : base(modelElement) { }
 
         public string FileSchemaName {
-            get { return Get(Features.FileSchemaName).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchemaName)); }
             set { Set(Features.FileSchemaName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string FileSchema {
-            get { return Get(Features.FileSchema).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchema)); }
             set { Set(Features.FileSchema, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

@@ -30,7 +30,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             // The raw result is converted to int; its meaning is decided by the metamodel method,
             // not by this wrapper.
             retValue = base.Invoke(Features.ImportSchemaFile, args );
-            return retValue.ToM3alcWrapperValue<int>();
+            return ValueHelper.ToM3alcWrapperValue<int>(retValue);
         }
 
         /// <summary>
@@ -41,16 +41,16 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             object retValue = null;
             Object[] args = new Object[] {};
             retValue = base.Invoke(Features.CreateModelFromSchema, args );
-            return retValue.ToM3alcWrapperValue<BaseObject>();
+            return ValueHelper.ToM3alcWrapperValue<BaseObject>(retValue);
         }
 
         public string FileSchemaName {
-            get { return Get(Features.FileSchemaName).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchemaName)); }
             set { Set(Features.FileSchemaName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string FileSchema {
-            get { return Get(Features.FileSchema).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchema)); }
             set { Set(Features.FileSchema, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -59,21 +59,21 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// this wrapper.
         /// </summary>
         public string MappingRules {
-            get { return Get(Features.MappingRules).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MappingRules)); }
         }
 
         public string FileExtension {
-            get { return Get(Features.FileExtension).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileExtension)); }
             set { Set(Features.FileExtension, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public Guid DiagramKind {
-            get { return Get(Features.DiagramKind).ToM3alcWrapperValue<Guid>(); }
+            get { return (Guid)ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.DiagramKind)); }
             set { Set(Features.DiagramKind, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public bool CreateDefaultSymbols {
-            get { return Get(Features.CreateDefaultSymbols).ToM3alcWrapperValue<bool>(); }
+            get { return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.CreateDefaultSymbols)); }
             set { Set(Features.CreateDefaultSymbols, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -81,16 +81,16 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// This property is read-only here, like MappingRules and UsedNamespaces.
         /// </summary>
         public string AllSourceSchemaIdentifiers {
-            get { return Get(Features.AllSourceSchemaIdentifiers).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.AllSourceSchemaIdentifiers)); }
         }
 
         public string SampleFilename {
-            get { return Get(Features.SampleFilename).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SampleFilename)); }
             set { Set(Features.SampleFilename, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string UsedNamespaces {
-            get { return Get(Features.UsedNamespaces).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.UsedNamespaces)); }
         }
 
         /// <summary>

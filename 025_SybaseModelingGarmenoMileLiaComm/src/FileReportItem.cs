@@ -59,7 +59,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 				// Every getter sends the raw stored value through ValueHelper and casts it to the
 				// declared type, so the property type has to match what the model stores for that
 				// feature.
-				return this.Get(Features.AbsolutePath).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.AbsolutePath) );
 			}
 			set
 			{
@@ -76,7 +76,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.RelativePath).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.RelativePath) );
 			}
 			set
 			{
@@ -93,7 +93,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// The pattern is handed back just as it was stored; the wildcards are not expanded
 				// here.
-				return this.Get(Features.Filter).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.Filter) );
 			}
 			set
 			{

@@ -35,7 +35,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // array must stay empty because Generate declares no parameters. The raw result is
             // converted back to a wrapper value before it is returned as object.
             result = Invoke( Artifact.Features.Generate, parameters );
-            return result.ToM3alcWrapperValue<object>();
+            return ValueHelper.ToM3alcWrapperValue<object>( result );
         }
         #endregion
         #endregion
@@ -47,25 +47,25 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // The extra (int) cast leaves the value unchanged, since the field is already an int.
             // The value goes through FromM3alcWrapperValue before it is stored, so that the model
             // layer receives its own representation.
-            set { Set(Features.Name, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.Name, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string Comment
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.Comment ) ); }
-            set { Set(Features.Comment, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.Comment, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string Encoding
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.Encoding ) ); }
-            set { Set(Features.Encoding, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.Encoding, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string ProductionTemplate
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.ProductionTemplate ) ); }
-            set { Set(Features.ProductionTemplate, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.ProductionTemplate, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // This invokes the folder-level Generate, which is a separate operation id from
             // Artifact.Generate. It must not be swapped for Artifact.Features.Generate.
             result = Invoke( ArtifactFolder.Features.Generate, parameters );
-            return result.ToM3alcWrapperValue<object>();
+            return ValueHelper.ToM3alcWrapperValue<object>( result );
         }
         #endregion
         #endregion
@@ -224,19 +224,19 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         public string Name
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.Name ) ); }
-            set { Set(Features.Name, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.Name, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string Comment
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.Comment ) ); }
-            set { Set(Features.Comment, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.Comment, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string KeywordList
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.KeywordList ) ); }
-            set { Set(Features.KeywordList, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.KeywordList, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
         #endregion
         #region References
@@ -419,7 +419,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object []parameters = { ValueHelper.FromM3alcWrapperValue( @object ) };
             // The array holds exactly one entry, in the position Load expects.
             result = Invoke( Settings.Features.Load, parameters );
-            return result.ToM3alcWrapperValue<object>();
+            return ValueHelper.ToM3alcWrapperValue<object>( result );
         }
         #endregion
         #endregion
@@ -428,26 +428,26 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         public string Name
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.Name ) ); }
-            set { Set(Features.Name, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.Name, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string Settings__
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.Settings__ ) ); }
-            set { Set(Features.Settings__, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.Settings__, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string Function
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.Function ) ); }
-            set { Set(Features.Function, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.Function, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public bool External
         {
             // The raw feature value is converted to bool by ValueHelper, not by a cast.
             get { return ValueHelper.ToM3alcWrapperValue<bool>( Get( Features.External ) ); }
-            set { Set(Features.External, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.External, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
         #endregion
         #region References
@@ -506,7 +506,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object []parameters = { };
             // This takes no arguments. What it returns is passed back as a converted object.
             result = Invoke( ListReport.Features.CreateResultSet, parameters );
-            return result.ToM3alcWrapperValue<object>();
+            return ValueHelper.ToM3alcWrapperValue<object>( result );
         }
 
         /// <summary>
@@ -535,7 +535,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // Invoke the actual operation
             object []parameters = { ValueHelper.FromM3alcWrapperValue( @file ), ValueHelper.FromM3alcWrapperValue( format ) };
             result = Invoke( ListReport.Features.GenerateFile, parameters );
-            return result.ToM3alcWrapperValue<object>();
+            return ValueHelper.ToM3alcWrapperValue<object>( result );
         }
 
         /// <summary>
@@ -548,7 +548,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object []parameters = { };
             // Print takes no arguments, so the array stays empty.
             result = Invoke( ListReport.Features.Print, parameters );
-            return result.ToM3alcWrapperValue<object>();
+            return ValueHelper.ToM3alcWrapperValue<object>( result );
         }
         #endregion
         #endregion
@@ -557,7 +557,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         public string ListObjectType
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.ListObjectType ) ); }
-            set { Set(Features.ListObjectType, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.ListObjectType, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string ListObjectClassName
@@ -577,37 +577,37 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         public Guid ListedClassKind
         {
             get { return ValueHelper.ToM3alcWrapperValue<Guid>( Get( Features.ListedClassKind ) ); }
-            set { Set(Features.ListedClassKind, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.ListedClassKind, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string ListedClassifyingStereotype
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.ListedClassifyingStereotype ) ); }
-            set { Set(Features.ListedClassifyingStereotype, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.ListedClassifyingStereotype, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public bool IncludeSubPackages
         {
             get { return ValueHelper.ToM3alcWrapperValue<bool>( Get( Features.IncludeSubPackages ) ); }
-            set { Set(Features.IncludeSubPackages, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.IncludeSubPackages, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public bool IncludeShortcuts
         {
             get { return ValueHelper.ToM3alcWrapperValue<bool>( Get( Features.IncludeShortcuts ) ); }
-            set { Set(Features.IncludeShortcuts, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.IncludeShortcuts, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string RowFilter
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.RowFilter ) ); }
-            set { Set(Features.RowFilter, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.RowFilter, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string ColFilter
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.ColFilter ) ); }
-            set { Set(Features.ColFilter, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.ColFilter, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
         #endregion
         #region References
@@ -739,7 +739,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // Invoke the actual operation
             object []parameters = { ValueHelper.FromM3alcWrapperValue( @file ), ValueHelper.FromM3alcWrapperValue( format ) };
             result = Invoke( ListReportResultSet.Features.GenerateFile, parameters );
-            return result.ToM3alcWrapperValue<object>();
+            return ValueHelper.ToM3alcWrapperValue<object>( result );
         }
 
         /// <summary>
@@ -751,7 +751,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // Invoke the actual operation
             object []parameters = { };
             result = Invoke( ListReportResultSet.Features.Print, parameters );
-            return result.ToM3alcWrapperValue<object>();
+            return ValueHelper.ToM3alcWrapperValue<object>( result );
         }
         #endregion
         #endregion
@@ -761,19 +761,19 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             // The date value is converted by ValueHelper to DateTime.
             get { return ValueHelper.ToM3alcWrapperValue<DateTime>( Get( Features.ReportDate ) ); }
-            set { Set(Features.ReportDate, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.ReportDate, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string Comment
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.Comment ) ); }
-            set { Set(Features.Comment, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.Comment, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         public string Content
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.Content ) ); }
-            set { Set(Features.Content, ValueHelper.FromM3alcWrapperValue( value ) ); }
+            set { Set( Features.Content, ValueHelper.FromM3alcWrapperValue( value ) ); }
         }
 
         /// <summary>

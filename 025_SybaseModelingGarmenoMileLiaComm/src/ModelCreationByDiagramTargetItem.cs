@@ -32,11 +32,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             {
                 // The stored value is converted from its metamodel form to a Guid before the cast;
                 // the setter converts back the other way, so both directions must stay paired.
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Guid>(Get(Features.ModelKind));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Guid> ( Get ( Features.ModelKind ) );
             }
             set 
             {
-                Set( Features.ModelKind, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.ModelKind, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -51,11 +51,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // back however the helper converts it.
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Guid>(Get(Features.DiagramKind));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Guid> ( Get ( Features.DiagramKind ) );
             }
             set 
             {
-                Set( Features.DiagramKind, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.DiagramKind, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -70,11 +70,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // feature, so setting one does not clear the other.
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.ModelLanguage));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.ModelLanguage ) );
             }
             set 
             {
-                Set( Features.ModelLanguage, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.ModelLanguage, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -89,11 +89,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.ModelLanguagePath));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.ModelLanguagePath ) );
             }
             set 
             {
-                Set( Features.ModelLanguagePath, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.ModelLanguagePath, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -111,11 +111,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // Boolean for this cast to succeed.
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.ShareTargetLanguage));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.ShareTargetLanguage ) );
             }
             set 
             {
-                Set( Features.ShareTargetLanguage, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.ShareTargetLanguage, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -134,11 +134,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // applied, even though the collection can still be filled.
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.ExtendedModelDefinitionConfigurable));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.ExtendedModelDefinitionConfigurable ) );
             }
             set 
             {
-                Set( Features.ExtendedModelDefinitionConfigurable, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.ExtendedModelDefinitionConfigurable, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -152,11 +152,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.EmbedTargetLanguage));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.EmbedTargetLanguage ) );
             }
             set 
             {
-                Set( Features.EmbedTargetLanguage, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.EmbedTargetLanguage, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -175,7 +175,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             }
             set 
             {
-                Set( Features.DiagramDescriptor, value);
+                Set( Features.DiagramDescriptor, value );
             }
         }
         #endregion

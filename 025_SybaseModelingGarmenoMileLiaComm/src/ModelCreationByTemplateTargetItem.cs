@@ -32,7 +32,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // the template rather than being set on this item.
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Guid>(Get(Features.ModelKind));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Guid> ( Get ( Features.ModelKind ) );
             }
         }
         #endregion
@@ -46,7 +46,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // Also read-only; the language is the one the template carries.
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.ModelLanguage));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.ModelLanguage ) );
             }
         }
         #endregion
@@ -62,11 +62,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // necessarily an absolute file path.
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.ModelTemplateFile));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.ModelTemplateFile ) );
             }
             set 
             {
-                Set( Features.ModelTemplateFile, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.ModelTemplateFile, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -86,7 +86,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // Stored as a plain reference with no conversion.
             set 
             {
-                Set( Features.FileDescriptor, value);
+                Set( Features.FileDescriptor, value );
             }
         }
         #endregion

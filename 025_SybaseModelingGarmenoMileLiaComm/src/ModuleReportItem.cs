@@ -81,7 +81,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			// fields, so it has no setter here.
 			get
 			{
-				return this.Get(Features.DisplayTitle).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.DisplayTitle) );
 			}
 		}
 
@@ -93,7 +93,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get
 			{
 				// Read-only like DisplayTitle; change DefaultTitle or Title to affect it.
-				return this.Get(Features.ExtendedDefaultTitle).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.ExtendedDefaultTitle) );
 			}
 		}
 
@@ -104,7 +104,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.TitlePath).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.TitlePath) );
 			}
 			set
 			{
@@ -120,7 +120,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get
 			{
 				// The kind is fixed when the item is created, so only a getter is exposed.
-				return this.Get(Features.ItemKind).ToM3alcWrapperValue<Guid>();
+				return ValueHelper.ToM3alcWrapperValue<Guid>(this.Get(Features.ItemKind) );
 			}
 		}
 
@@ -133,7 +133,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// Stored as a 32-bit int, so the setter takes any int value without a range check
 				// here.
-				return this.Get(Features.TitleResourceID).ToM3alcWrapperValue<int>();
+				return ValueHelper.ToM3alcWrapperValue<int>(this.Get(Features.TitleResourceID) );
 			}
 			set
 			{
@@ -148,7 +148,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.DefaultTitle).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.DefaultTitle) );
 			}
 			set
 			{
@@ -164,7 +164,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.DefaultTitleFromResource).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.DefaultTitleFromResource) );
 			}
 			set
 			{
@@ -179,7 +179,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.Title).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.Title) );
 			}
 			set
 			{
@@ -197,7 +197,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get
 			{
 				// Stored as a plain int, so the wrapper gives it no meaning or range.
-				return this.Get(Features.ItemLongParameter).ToM3alcWrapperValue<int>();
+				return ValueHelper.ToM3alcWrapperValue<int>(this.Get(Features.ItemLongParameter) );
 			}
 			set
 			{
@@ -212,7 +212,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.UserDefined).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.UserDefined) );
 			}
 			set
 			{

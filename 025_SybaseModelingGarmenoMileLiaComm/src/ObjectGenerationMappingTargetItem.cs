@@ -24,16 +24,16 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
             object retValue = null;
             Object[] args = new Object[] {};
             retValue = base.Invoke(Features.GetDefaultName, args );
-            return retValue.ToM3alcWrapperValue<string>();
+            return ValueHelper.ToM3alcWrapperValue<string>(retValue);
         }
 
         public string MenuCommandName {
-            get { return Get(Features.MenuCommandName).ToM3alcWrapperValue<string>(); }
+            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MenuCommandName)); }
             set { Set(Features.MenuCommandName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public Guid TargetLibraryID {
-            get { return Get(Features.TargetLibraryID).ToM3alcWrapperValue<Guid>(); }
+            get { return (Guid)ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.TargetLibraryID)); }
             set { Set(Features.TargetLibraryID, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -42,7 +42,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// here does not redeclare TargetModelKind.
         /// </summary>
         public Guid TargetModelKind {
-            get { return Get(BaseMetaModelMappingTargetItem.Features.TargetModelKind).ToM3alcWrapperValue<Guid>(); }
+            get { return ValueHelper.ToM3alcWrapperValue<Guid>(Get(BaseMetaModelMappingTargetItem.Features.TargetModelKind)); }
             set { Set(BaseMetaModelMappingTargetItem.Features.TargetModelKind, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

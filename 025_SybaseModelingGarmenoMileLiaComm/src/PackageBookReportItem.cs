@@ -51,7 +51,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.Text).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.Text) );
 			}
 			set
 			{
@@ -68,7 +68,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// Stored as an int with no bounds check in this wrapper, so zero or negative
 				// values are passed on unchanged.
-				return this.Get(Features.MaximumNumberOfLevelsOfRecursiveFolders).ToM3alcWrapperValue<int>();
+				return ValueHelper.ToM3alcWrapperValue<int>(this.Get(Features.MaximumNumberOfLevelsOfRecursiveFolders) );
 			}
 			set
 			{
@@ -83,7 +83,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.HierarchicalDisplay).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.HierarchicalDisplay) );
 			}
 			set
 			{
@@ -100,7 +100,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// Same feature id as BookReportItem.ShowSubItemsInHTMLToc, so hiding it does not
 				// change the behaviour.
-				return this.Get(Features.ShowSubItemsInHTMLToc).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ShowSubItemsInHTMLToc) );
 			}
 			set
 			{

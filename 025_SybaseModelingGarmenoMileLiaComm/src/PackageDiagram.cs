@@ -160,32 +160,32 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// </summary>
         public string ExtendedAttributesText {
             get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExtendedAttributesText)); }
-            set { Set(Features.ExtendedAttributesText, value.FromM3alcWrapperValue()); }
+            set { Set(Features.ExtendedAttributesText, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public int ModelType {
             get { return ValueHelper.ToM3alcWrapperValue<int>(Get(Features.ModelType)); }
-            set { Set(Features.ModelType, value.FromM3alcWrapperValue()); }
+            set { Set(Features.ModelType, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string History {
             get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.History)); }
-            set { Set(Features.History, value.FromM3alcWrapperValue()); }
+            set { Set(Features.History, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public bool SetAsDefault {
             get { return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.SetAsDefault)); }
-            set { Set(Features.SetAsDefault, value.FromM3alcWrapperValue()); }
+            set { Set(Features.SetAsDefault, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string Stereotype {
             get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Stereotype)); }
-            set { Set(Features.Stereotype, value.FromM3alcWrapperValue()); }
+            set { Set(Features.Stereotype, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string KeywordList {
             get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.KeywordList)); }
-            set { Set(Features.KeywordList, value.FromM3alcWrapperValue()); }
+            set { Set(Features.KeywordList, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         /// <summary>
@@ -200,9 +200,9 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// Get must already return a PackageDiagram or null; any other type throws
         /// InvalidCastException.
         /// </summary>
-        public PackageDiagram GenerationOrigin { get { return ((PackageDiagram)Get(Features.GenerationOrigin)); } }
+        public PackageDiagram GenerationOrigin { get { return ((PackageDiagram)Get(Features.GenerationOrigin) ); } }
 
-        public StereotypeTargetItem StereotypeObject { get { return ((StereotypeTargetItem)Get(Features.StereotypeObject)); } }
+        public StereotypeTargetItem StereotypeObject { get { return ((StereotypeTargetItem)Get(Features.StereotypeObject) ); } }
 
         /// <summary>
         /// Each read builds a new typed proxy over the raw collection the element returns, so two

@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.Name).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Name));
 			}
 			set
 			{
@@ -35,7 +35,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.Code).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Code));
 			}
 			set
 			{
@@ -51,7 +51,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.ModelKind).ToM3alcWrapperValue<System.Guid>();
+				return (System.Guid)ValueHelper.ToM3alcWrapperValue<System.Guid>(Get(Features.ModelKind));
 			}
 			set
 			{

@@ -92,7 +92,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get
 			{
 				// Read-only: the model works out the shown name, so it has no setter here.
-				return this.Get(Features.DisplayName).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.DisplayName) );
 			}
 		}
 
@@ -105,7 +105,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// The path is stored as a single string; its segments are neither split nor
 				// checked here.
-				return this.Get(Features.TitlePath).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.TitlePath) );
 			}
 			set
 			{
@@ -120,7 +120,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.DefaultTableCellText).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.DefaultTableCellText) );
 			}
 			set
 			{
@@ -137,7 +137,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// StringResourceID, TextTableResource and StringID are stored each on their own;
 				// the wrapper does not keep them consistent with one another.
-				return this.Get(Features.StringResourceID).ToM3alcWrapperValue<int>();
+				return ValueHelper.ToM3alcWrapperValue<int>(this.Get(Features.StringResourceID) );
 			}
 			set
 			{
@@ -152,7 +152,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.TextTableResource).ToM3alcWrapperValue<string>();
+				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.TextTableResource) );
 			}
 			set
 			{
@@ -168,7 +168,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.StringID).ToM3alcWrapperValue<int>();
+				return ValueHelper.ToM3alcWrapperValue<int>(this.Get(Features.StringID) );
 			}
 			set
 			{
@@ -185,7 +185,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// Int16, so the width can be at most 32767 twips, about 22.7 inches at 1440 twips
 				// per inch; a larger value does not fit the property type.
-				return this.Get(Features.Width).ToM3alcWrapperValue<Int16>();
+				return ValueHelper.ToM3alcWrapperValue<Int16>(this.Get(Features.Width) );
 			}
 			set
 			{
@@ -204,7 +204,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// The name does not match the summary above; the getter and setter only move a
 				// Boolean to and from the ItemKeyword feature.
-				return this.Get(Features.ItemKeyword).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.ItemKeyword) );
 			}
 			set
 			{
@@ -219,7 +219,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.TitleCell).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.TitleCell) );
 			}
 			set
 			{
@@ -236,7 +236,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get
 			{
 				// Passed on without checks, so values outside 0 to 3 are stored as they are.
-				return this.Get(Features.VerticalAlignment).ToM3alcWrapperValue<Int16>();
+				return ValueHelper.ToM3alcWrapperValue<Int16>(this.Get(Features.VerticalAlignment) );
 			}
 			set
 			{
@@ -259,7 +259,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			{
 				// Only 0 to 5 are listed above, but any Int16 is written unchanged; the wrapper
 				// does not check the range.
-				return this.Get(Features.BorderType).ToM3alcWrapperValue<Int16>();
+				return ValueHelper.ToM3alcWrapperValue<Int16>(this.Get(Features.BorderType) );
 			}
 			set
 			{
@@ -275,7 +275,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 			get
 			{
 				// The unit of the border width is not stated; values are stored as given.
-				return this.Get(Features.BorderWidth).ToM3alcWrapperValue<Int16>();
+				return ValueHelper.ToM3alcWrapperValue<Int16>(this.Get(Features.BorderWidth) );
 			}
 			set
 			{
@@ -290,7 +290,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return this.Get(Features.Enabled).ToM3alcWrapperValue<bool>();
+				return ValueHelper.ToM3alcWrapperValue<bool>(this.Get(Features.Enabled) );
 			}
 			set
 			{

@@ -27,7 +27,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.ZoomFactor).ToM3alcWrapperValue<short>();
+				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomFactor));
 			}
 			
 		}
@@ -40,7 +40,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.DisplayHeader).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayHeader));
 			}
 			
 		}
@@ -49,7 +49,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.ExtendedDefaultHeader).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExtendedDefaultHeader));
 			}
 			
 		}
@@ -58,7 +58,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.DisplayFooter).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayFooter));
 			}
 			
 		}
@@ -67,7 +67,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.ExtendedDefaultFooter).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExtendedDefaultFooter));
 			}
 			
 		}
@@ -80,7 +80,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.Name).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Name));
 			}
 			set
 			{
@@ -92,7 +92,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.Code).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Code));
 			}
 			set
 			{
@@ -108,7 +108,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.Header).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Header));
 			}
 			set
 			{
@@ -124,7 +124,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.ExpandedHeader).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExpandedHeader));
 			}
 			set
 			{
@@ -140,7 +140,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.HeaderNeedsToBeExpanded).ToM3alcWrapperValue<bool>();
+				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.HeaderNeedsToBeExpanded));
 			}
 			set
 			{
@@ -152,7 +152,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.HeaderHasBorder).ToM3alcWrapperValue<bool>();
+				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.HeaderHasBorder));
 			}
 			set
 			{
@@ -164,7 +164,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.Footer).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Footer));
 			}
 			set
 			{
@@ -180,7 +180,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.ExpandedFooter).ToM3alcWrapperValue<string>();
+				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExpandedFooter));
 			}
 			set
 			{
@@ -195,7 +195,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.FooterNeedsToBeExpanded).ToM3alcWrapperValue<bool>();
+				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.FooterNeedsToBeExpanded));
 			}
 			set
 			{
@@ -207,7 +207,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.FooterHasBorder).ToM3alcWrapperValue<bool>();
+				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.FooterHasBorder));
 			}
 			set
 			{
@@ -219,7 +219,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.UserDefinedHeader).ToM3alcWrapperValue<bool>();
+				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UserDefinedHeader));
 			}
 			set
 			{
@@ -231,7 +231,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.UserDefinedFooter).ToM3alcWrapperValue<bool>();
+				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UserDefinedFooter));
 			}
 			set
 			{
@@ -247,7 +247,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.Margin).ToM3alcWrapperValue<Rect>();
+				return (Rect)ValueHelper.ToM3alcWrapperValue<Rect>(Get(Features.Margin));
 			}
 			set
 			{
@@ -263,7 +263,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.MinimumMargin).ToM3alcWrapperValue<Rect>();
+				return (Rect)ValueHelper.ToM3alcWrapperValue<Rect>(Get(Features.MinimumMargin));
 			}
 			set
 			{
@@ -279,7 +279,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.PaperSize).ToM3alcWrapperValue<Point>();
+				return (Point)ValueHelper.ToM3alcWrapperValue<Point>(Get(Features.PaperSize));
 			}
 			set
 			{
@@ -295,7 +295,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.Orientation).ToM3alcWrapperValue<short>();
+				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.Orientation));
 			}
 			set
 			{
@@ -307,7 +307,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.PaperFormat).ToM3alcWrapperValue<short>();
+				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.PaperFormat));
 			}
 			set
 			{

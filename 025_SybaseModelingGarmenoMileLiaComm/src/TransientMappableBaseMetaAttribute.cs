@@ -31,7 +31,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.Code));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.Code ) );
             }
         }
         #endregion
@@ -46,7 +46,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             get
             {
                 // Leaving this blank lets the backend framework pick the data type.
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.DataType));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.DataType ) );
             }
         }
         #endregion
@@ -60,7 +60,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.Identifier));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.Identifier ) );
             }
         }
         #endregion
@@ -75,7 +75,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             get
             {
                 // Only applies when the mapping direction allows attaching by reference.
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.Reference));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.Reference ) );
             }
         }
         #endregion

@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.Code));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.Code ) );
             }
         }
         #endregion

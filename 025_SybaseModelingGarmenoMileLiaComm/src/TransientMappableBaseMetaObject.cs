@@ -82,7 +82,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.DisplayName));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.DisplayName ) );
             }
         }
         #endregion
@@ -92,7 +92,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.PublicName));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.PublicName ) );
             }
         }
         #endregion
@@ -105,7 +105,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.LocalizedName));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.LocalizedName ) );
             }
         }
         #endregion
@@ -118,7 +118,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.Editable));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.Editable ) );
             }
         }
         #endregion
@@ -131,7 +131,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.Advanced));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.Advanced ) );
             }
         }
         #endregion
@@ -147,7 +147,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             {
                 // Only qualified when the element is nested; otherwise there is no path of nested
                 // elements to prefix.
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.QualifiedDisplayName));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.QualifiedDisplayName ) );
             }
         }
         #endregion
@@ -163,7 +163,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             {
                 // Containing class names are joined with "::", so a public name inside two
                 // containing classes reads as three parts with two separators.
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.FullQualifiedPublicName));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.FullQualifiedPublicName ) );
             }
         }
         #endregion
@@ -192,7 +192,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             }
             set 
             {
-                Set( Features.DefaultMapping, value);
+                Set( Features.DefaultMapping, value );
             }
         }
         #endregion

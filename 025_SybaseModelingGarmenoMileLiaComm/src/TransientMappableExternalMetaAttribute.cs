@@ -45,11 +45,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // Blank means the mapping subsystem tries to find the owner collection by itself.
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.ParentCollectionPublicName));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.ParentCollectionPublicName ) );
             }
             set 
             {
-                Set( Features.ParentCollectionPublicName, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.ParentCollectionPublicName, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -63,11 +63,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.PublicName));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.PublicName ) );
             }
             set 
             {
-                Set( Features.PublicName, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.PublicName, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -80,11 +80,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.LocalizedName));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.LocalizedName ) );
             }
             set 
             {
-                Set( Features.LocalizedName, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.LocalizedName, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -100,11 +100,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             // setter.
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.DataType));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.DataType ) );
             }
             set 
             {
-                Set( Features.DataType, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.DataType, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -118,11 +118,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.Identifier));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.Identifier ) );
             }
             set 
             {
-                Set( Features.Identifier, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.Identifier, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -136,11 +136,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.Reference));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.Reference ) );
             }
             set 
             {
-                Set( Features.Reference, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.Reference, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -153,7 +153,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.SchemaIdentifier));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.SchemaIdentifier ) );
             }
         }
         #endregion
@@ -163,7 +163,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean>(Get(Features.SchemaReference));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.SchemaReference ) );
             }
         }
         #endregion
@@ -190,11 +190,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.ReferencePath));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.ReferencePath ) );
             }
             set 
             {
-                Set( Features.ReferencePath, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.ReferencePath, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion
@@ -204,7 +204,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.SampleData));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.SampleData ) );
             }
         }
         #endregion
@@ -214,11 +214,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                return Internal.ValueHelper.ToM3alcWrapperValue<System.String>(Get(Features.Comment));
+                return Internal.ValueHelper.ToM3alcWrapperValue<System.String> ( Get ( Features.Comment ) );
             }
             set 
             {
-                Set( Features.Comment, Internal.ValueHelper.FromM3alcWrapperValue(value));
+                Set( Features.Comment, Internal.ValueHelper.FromM3alcWrapperValue ( value ) );
             }
         }
         #endregion

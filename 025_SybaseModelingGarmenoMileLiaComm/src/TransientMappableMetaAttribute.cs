@@ -38,7 +38,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             }
             set 
             {
-                Set( Features.WrappedMetaAttribute, value);
+                Set( Features.WrappedMetaAttribute, value );
             }
         }
         #endregion

@@ -30,7 +30,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             }
             set 
             {
-                Set( Features.WrappedMetaCollection, value);
+                Set( Features.WrappedMetaCollection, value );
             }
         }
         #endregion

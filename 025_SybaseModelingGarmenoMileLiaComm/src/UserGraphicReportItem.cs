@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.GraphicsFormat).ToM3alcWrapperValue<short>();
+				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.GraphicsFormat));
 			}
 			set
 			{
@@ -42,7 +42,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.UseZoomFactor).ToM3alcWrapperValue<bool>();
+				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UseZoomFactor));
 			}
 			set
 			{
@@ -57,7 +57,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.ZoomMode).ToM3alcWrapperValue<short>();
+				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomMode));
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.OnePageType).ToM3alcWrapperValue<short>();
+				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.OnePageType));
 			}
 			set
 			{
@@ -85,7 +85,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return Get(Features.ZoomFactor).ToM3alcWrapperValue<short>();
+				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomFactor));
 			}
 			set
 			{
