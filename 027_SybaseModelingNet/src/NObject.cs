@@ -1615,7 +1615,7 @@ namespace Sybase.Modeling.Net
 					foreach (var propertyHandler in structure.GetPropertyHandlers( false, true ))
 					{
 						var propertyDescriptor =
-							ComponentModel.PropertyDescriptor.FromMember(propertyHandler.Property, objectType, clrType );
+							ComponentModel.PropertyDescriptor.FromMember( propertyHandler.Property, objectType, clrType );
 						if (propertyDescriptor != null)
 						{
 							propertyDescriptors.Add( propertyDescriptor );
@@ -1625,7 +1625,7 @@ namespace Sybase.Modeling.Net
 					foreach (var collectionHandler in structure.GetCollectionHandlers( false ))
 					{
 						var collectionDescriptor =
-							ComponentModel.PropertyDescriptor.FromMember(collectionHandler.Collection, objectType, clrType );
+							ComponentModel.PropertyDescriptor.FromMember( collectionHandler.Collection, objectType, clrType );
 						if (collectionDescriptor != null)
 						{
 							propertyDescriptors.Add( collectionDescriptor );

@@ -140,7 +140,7 @@ namespace Sybase.Modeling.Net.Reflection
 
                 if (nStructure == null && this.Class.Supports(interfaceOrExtensionType))
                 {
-                    nStructure = Class;
+                    nStructure = this.Class;
                 }
 
                 this.interfaceTable.Add(interfaceOrExtensionType, nStructure);
