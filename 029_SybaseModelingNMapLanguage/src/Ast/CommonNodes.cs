@@ -294,8 +294,8 @@ namespace Sybase.Modeling.NMap.Language.Ast
 		/// </summary>
 		public void FromString(string value)
 		{
-			this.Value = value.Contains('.') ?
-                float.Parse(value, CultureInfo.InvariantCulture) : (object)
+			this.Value = value.Contains('.') ? 
+				float.Parse(value, CultureInfo.InvariantCulture) : (object)
 				int.Parse(value, CultureInfo.InvariantCulture);
 		}
 
@@ -452,7 +452,7 @@ namespace Sybase.Modeling.NMap.Language.Ast
 				(this.Kind == IdentityKind.Contains) ? " += " :
 				(this.Kind == IdentityKind.TryEquals) ? " =? " :
 				" = ");
-			result.Append(this.Expression is StringLiteral ? "'" + this.Expression + "'" : Expression);
+			result.Append(this.Expression is StringLiteral ? "'" + this.Expression + "'" : this.Expression);
 			return result.ToString();
 		}
 	}
