@@ -179,7 +179,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
                 return null;
             }
             set {
-                containmentItemTitle.SetObject(this, value);
+                Book.containmentItemTitle.SetObject(this, value);
             }
         }
 
@@ -267,10 +267,10 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         [ComponentModel.DisplayNameAttribute("containment_displayname_Collection")]
         public ScopeExpression Collection {
             get {
-                return (ScopeExpression)containmentCollection.GetObject(this);
+                return (ScopeExpression)Book.containmentCollection.GetObject(this);
             }
             set {
-                containmentCollection.SetObject(this, value);
+                Book.containmentCollection.SetObject(this, value);
             }
         }
 
@@ -284,9 +284,9 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         [ComponentModel.DisplayNameAttribute("containment_displayname_ItemTitle")]
         public ComponentExpression ItemTitle {
             get {
-                return (ComponentExpression)containmentItemTitle.GetObject(this);
+                return (ComponentExpression)Book.containmentItemTitle.GetObject(this);
             }
-            set { containmentItemTitle.SetObject(this, value); }
+            set { Book.containmentItemTitle.SetObject(this, value); }
         }
 
         
@@ -299,10 +299,10 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         [ComponentModel.DisplayNameAttribute("containment_displayname_Selection")]
         public PersistentSelection Selection {
             get {
-                return (PersistentSelection)containmentSelection.GetObject(this);
+                return (PersistentSelection)Book.containmentSelection.GetObject(this);
             }
             set {
-                containmentSelection.SetObject(this, value);
+                Book.containmentSelection.SetObject(this, value);
             }
         }
 
@@ -339,7 +339,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         [NContainmentAttribute(NCollectionFlags.None, Implementation = ImplementationKind.Field)]
         public ComponentExpression Title {
             get {
-                return (ComponentExpression)containmentTitle.GetObject(this);
+                return (ComponentExpression)Book.containmentTitle.GetObject(this);
             }
         }
 

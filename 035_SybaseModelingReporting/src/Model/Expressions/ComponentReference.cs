@@ -90,8 +90,8 @@ public class ComponentReference : ComponentExpression, IFastReflection2, IFastRe
 	[NReference(NCollectionFlags.None, Implementation = ImplementationKind.UPRI)]
 	public Component Component
 	{
-		get { return (Component)component.GetObject(this); }
-		set { component.SetObject(this, value); }
+		get { return (Component)ComponentReference.component.GetObject(this); }
+		set { ComponentReference.component.SetObject(this, value); }
 	}
 
 	#endregion

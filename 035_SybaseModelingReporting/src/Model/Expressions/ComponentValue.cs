@@ -85,7 +85,7 @@ public class ComponentValue : ComponentExpression, IFastReflection2, IFastReflec
 	[NContainment(NCollectionFlags.None, Implementation = ImplementationKind.UPRI), SerializationBehaviour(SerializationFlags.Refer)]
 	public Component Value
 	{
-		get { return (Component)value.GetObject(this); }
+		get { return (Component)ComponentValue.value.GetObject(this); }
 		set { ComponentValue.value.SetObject(this, value); }
 	}
 

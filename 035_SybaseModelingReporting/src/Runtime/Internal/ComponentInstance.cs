@@ -129,7 +129,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
 			}
 			// Returns an empty sequence, not null, when there is no expression, no data scope or
 			// no evaluation result.
-			return children ?? (new ComponentInstance[0]);
+			return children ?? new ComponentInstance[0];
 		}
 
 		protected string Evaluate(StringExpression expression)

@@ -64,7 +64,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
             get
             {
                 // The cast always succeeds because TComponent is constrained to ContentComponent.
-                return Component;
+                return this.Component;
             }
         }
 
@@ -75,7 +75,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
         {
             get
             {
-                return VirtualComponent;
+                return this.VirtualComponent;
             }
         }
     }

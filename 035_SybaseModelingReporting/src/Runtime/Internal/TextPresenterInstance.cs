@@ -48,7 +48,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
             {
                 // The explicit implementation exposes the typed component through the interface,
                 // and the constraint on TComponent guarantees the cast.
-                return Component;
+                return this.Component;
             }
         }
 
@@ -61,7 +61,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
             {
                 // Same cast as above, but applied to the virtual component rather than the
                 // template component.
-                return VirtualComponent;
+                return this.VirtualComponent;
             }
         }
     }
