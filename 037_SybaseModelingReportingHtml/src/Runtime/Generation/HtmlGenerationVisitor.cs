@@ -965,7 +965,7 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation
             {
                 if (this.htmlPresentation == null)
                 {
-                    this.htmlPresentation = FNExtensibleObjectImpl.QueryImplementation<HtmlPresentation>(Run.RootPresentation);
+                    this.htmlPresentation = FNExtensibleObjectImpl.QueryImplementation<HtmlPresentation>(this.Run.RootPresentation);
                 }
                 return this.htmlPresentation;
             }
