@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Transformation.Bpmn2.Utils
             // Objects that are not ExtensibleObject never match. The stereotype comparison is
             // ordinal and case-sensitive.
             PdCommon.ExtensibleObject thisObj = @this as PdCommon.ExtensibleObject;
-            return (thisObj != null && @this.IsKindOf(classKind) && (thisObj.Stereotype.Equals(stereotype)));
+            return (thisObj != null && @this.IsKindOf(classKind) && thisObj.Stereotype.Equals(stereotype));
         }
 
         // Stereotype check
