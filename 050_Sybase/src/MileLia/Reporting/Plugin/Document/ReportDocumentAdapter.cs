@@ -518,7 +518,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 			nreport = ConvertPmdReport(nreportHost);
 			if (nreport != null)
 			{
-                nreportHost.Paragraphs.DeleteAll();
+				nreportHost.Paragraphs.DeleteAll();
 
 				if (!IsReportTemplate)
 				{
@@ -528,8 +528,8 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
 				{
 					foreach (PmdReportTemplate section in nreportHost.Sections)
 					{
-                        section.Items.DeleteAll();
-                        section.Paragraphs.DeleteAll();
+						section.Items.DeleteAll();
+						section.Paragraphs.DeleteAll();
 					}
 				}
 			}
