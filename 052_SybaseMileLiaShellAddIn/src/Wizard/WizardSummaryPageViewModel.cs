@@ -131,7 +131,7 @@ namespace Sybase.MileLia.Shell.AddIn.Wizard
             {
                 // Posted to the UI dispatcher so worker threads can call it. The clear runs later,
                 // after any appends that were queued before it.
-                Application.Current.Dispatcher.BeginInvoke(delegate ()
+                Application.Current.Dispatcher.BeginInvoke(delegate()
                 {
                     _progressTextBuilder.Clear();
 
@@ -144,7 +144,7 @@ namespace Sybase.MileLia.Shell.AddIn.Wizard
         {
             if (_progressTextBuilder != null && text != null)
             {
-                Application.Current.Dispatcher.BeginInvoke(delegate ()
+                Application.Current.Dispatcher.BeginInvoke(delegate()
                 {
                     // Puts a CRLF only between entries, so "a" then "b" gives "a\r\nb" with no
                     // leading blank line.
@@ -230,7 +230,7 @@ namespace Sybase.MileLia.Shell.AddIn.Wizard
         /// </summary>
         public void StartTask(string name)
         {
-            Application.Current.Dispatcher.BeginInvoke(delegate ()
+            Application.Current.Dispatcher.BeginInvoke(delegate()
             {
                 ProgressTask? task = GetTask(name);
                 if (task != null)
@@ -246,7 +246,7 @@ namespace Sybase.MileLia.Shell.AddIn.Wizard
         /// </summary>
         public void StartTask(string name, int minValue, int maxValue, int value)
         {
-            Application.Current.Dispatcher.BeginInvoke(delegate ()
+            Application.Current.Dispatcher.BeginInvoke(delegate()
             {
                 ProgressTask? task = GetTask(name);
                 if (task != null)
@@ -261,7 +261,7 @@ namespace Sybase.MileLia.Shell.AddIn.Wizard
 
         public void UpdateTask(string name, int value)
         {
-            Application.Current.Dispatcher.BeginInvoke(delegate ()
+            Application.Current.Dispatcher.BeginInvoke(delegate()
             {
                 ProgressTask? task = GetTask(name);
                 if (task != null)
@@ -273,7 +273,7 @@ namespace Sybase.MileLia.Shell.AddIn.Wizard
 
         public void CompleteTask(string name, bool hasError)
         {
-            Application.Current.Dispatcher.BeginInvoke(delegate ()
+            Application.Current.Dispatcher.BeginInvoke(delegate()
             {
                 ProgressTask? task = GetTask(name);
                 if (task != null)
