@@ -227,10 +227,10 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
         {
             // Posted to the UI dispatcher at DataBind priority so it can be called from a worker
             // thread; the flag changes later, not before this method returns.
-            Application.Current.Dispatcher.BeginInvoke(() =>
+            Application.Current.Dispatcher.BeginInvoke((() =>
             {
                 this.IsCancelEnabled = !disable;
-            }, DispatcherPriority.DataBind);
+            }), DispatcherPriority.DataBind);
         }
 
         public override bool CanCancel

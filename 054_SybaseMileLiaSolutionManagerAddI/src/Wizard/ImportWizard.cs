@@ -86,22 +86,22 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
 			if ( importParameters != null && importParameters.ImportSummaryViewModel != null )
 			{
 				WpfApplication.Current.Dispatcher.BeginInvoke(
-                      () =>
-                    {
-                        importParameters.ImportSummaryViewModel.ProgressTasks.Clear();
+					() =>
+					{
+						importParameters.ImportSummaryViewModel.ProgressTasks.Clear();
 
-                        importParameters.ImportSummaryViewModel.ProgressTasks.Add(
-                            new ProgressTask() { Name = Resources.ImportTaskCreateBPM });
+						importParameters.ImportSummaryViewModel.ProgressTasks.Add(
+							new ProgressTask() { Name = Resources.ImportTaskCreateBPM } );
 
-                        importParameters.ImportSummaryViewModel.ProgressTasks.Add(
-                            new ProgressTask() { Name = Resources.ImportTaskImportProject });
+						importParameters.ImportSummaryViewModel.ProgressTasks.Add(
+							new ProgressTask() { Name = Resources.ImportTaskImportProject } );
 
-                        importParameters.ImportSummaryViewModel.ProgressTasks.Add(
-                            new ProgressTask() { Name = Resources.ImportTaskMergeBPM });
+						importParameters.ImportSummaryViewModel.ProgressTasks.Add(
+							new ProgressTask() { Name = Resources.ImportTaskMergeBPM } );
 
-                        importParameters.ImportSummaryViewModel.ProgressTasks.Add(
-                            new ProgressTask() { Name = Resources.ImportTaskSaveArchiveBPM });
-                    },
+						importParameters.ImportSummaryViewModel.ProgressTasks.Add(
+							new ProgressTask() { Name = Resources.ImportTaskSaveArchiveBPM } );
+					},
 					System.Windows.Threading.DispatcherPriority.DataBind );
 			}
 		}
@@ -451,10 +451,10 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
 			// Deferred at background priority so the page is shown before the project request
 			// starts.
 			System.Windows.Application.Current.Dispatcher.BeginInvoke(
-                  () =>
-                {
-                    GetProjects();
-                },
+				() =>
+				{
+					GetProjects();
+				},
 				System.Windows.Threading.DispatcherPriority.Background );
 		}
 		public bool IsComplete
