@@ -32,15 +32,15 @@ namespace Sybase.MileLia.VisualStudio.BPM
 	[DefaultRegistryRoot("Software\\Microsoft\\VisualStudio\\8.0")]
 
 	#region Editor factory definitions
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.ModelEditorFactory), ((int)ResourceID.NUMBER_202))]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.ModelEditorFactory), (int) ResourceID.NUMBER_202)]
 	[ProvideEditorExtensionAttribute(typeof(BpmPackage.ModelEditorFactory), ".BPM", 42, NameResourceID = 202, DefaultName = "Business Process Model Editor (MileLia)")]
 
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMBpmEditorFactory), ((int)ResourceID.NUMBER_500))]
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMBpmMtxEditorFactory), ((int)ResourceID.NUMBER_501))]
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMCodEditorFactory), ((int)ResourceID.NUMBER_502))]
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMCvdEditorFactory), ((int)ResourceID.NUMBER_503))]
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMPhdEditorFactory), ((int)ResourceID.NUMBER_504))]
-	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMSpdEditorFactory), ((int)ResourceID.NUMBER_505))]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMBpmEditorFactory), (int) ResourceID.NUMBER_500)]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMBpmMtxEditorFactory), (int) ResourceID.NUMBER_501)]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMCodEditorFactory), (int) ResourceID.NUMBER_502)]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMCvdEditorFactory), (int) ResourceID.NUMBER_503)]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMPhdEditorFactory), (int) ResourceID.NUMBER_504)]
+	[ProvideEditorFactoryAttribute(typeof(BpmPackage.BPMSpdEditorFactory), (int) ResourceID.NUMBER_505)]
 	#endregion
 
 	//The main package
