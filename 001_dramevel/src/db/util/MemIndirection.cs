@@ -26,7 +26,6 @@ namespace dramevel.db.util
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual byte getInt1(int offset)
 		{
-			// The narrowing cast keeps only the low 8 bits of the underlying result.
 			return mem.getInt1(offset);
 		}
 

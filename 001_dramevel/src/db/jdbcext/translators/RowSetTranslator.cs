@@ -399,8 +399,6 @@ public RowSetTranslator(int dataType, string paramIndex, object value, object va
                             break;
                         
                         case Byte: 
-                            // The cast is redundant, since byteValue already yields a byte; it
-                            // matches the positional case.
                             ps.setByte(paramName, ((java.lang.Byte)value).byteValue());
                             break;
                         

@@ -222,8 +222,8 @@ namespace dramevel.db.jdbc.trace.log
 		[global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
 		public virtual void updateRef(int columnIndex, global::java.sql.Ref value)
 		{
-			// The Ref is cast to object so StringBuffer.append(Object) is chosen; its toString or
-			// "null" is what appears in the log.
+			// The Ref goes through StringBuffer.append(Object); its toString or "null" is what
+			// appears in the log.
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".updateRef (").append(columnIndex).append(", ")
 					.append(value)
 					.append(")")

@@ -296,8 +296,6 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		private void setViewNodeFromCalculationView(global::dramevel.ndb.studio.view.model.view.ColumnView columnView, global::dramevel.ndb.studio.view.model.view.ViewNode viewNode, global::dramevel.ndb.studio.bi.model.calculation.CalculationView calculationView)
 		{
 			viewNode.setName(calculationView.getName());
-			// The cast requires the old calculation view to implement IObjectWithDescription;
-			// otherwise it throws.
 			setEndUserTexts(viewNode, calculationView);
 			if (calculationView.getViewAttributes() != null && calculationView.getViewAttributes().getViewAttribute() != null)
 			{
