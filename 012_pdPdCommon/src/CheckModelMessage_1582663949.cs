@@ -19,8 +19,8 @@ namespace pd.PdCommon {
                 if ((Reader == null)) {
                     throw new System.NotSupportedException();
                 }
-                // The cast to IModelElement picks the interface overload of GetProperty; the value
-                // read is whatever the runtime holds for this element, not a cached copy.
+                // The value read is whatever the runtime holds for this element, not a cached
+                // copy.
                 return Reader.GetProperty<IModelElement>(this, "MetaClass");
             }
             set {

@@ -1959,9 +1959,8 @@ namespace pd.PdCommon
 				{
 					throw new NotSupportedException();
 				}
-				// The explicit cast throws InvalidCastException if the runtime's collection does
-				// not implement ICollection<IModelElement>. A null result passes through the cast
-				// unchanged.
+				// GetCollection already gives an ICollection<IModelElement>; a null result is
+				// returned unchanged.
 				return Reader.GetCollection(this, "TransientGenerationDependencies");
 			}
 			
@@ -1997,8 +1996,6 @@ namespace pd.PdCommon
 				{
 					throw new NotSupportedException();
 				}
-				// Cast as in the other collection getters, so the same InvalidCastException rule
-				// applies.
 				return Reader.GetCollection(this, "TargetReplications");
 			}
 			
