@@ -467,7 +467,7 @@ namespace pd.PdOOM
             {
                 if (this.Reader == null)
                     throw new System.NotSupportedException();
-                // For value types the reader's result is cast to int; a null value cannot become
+                // For value types the reader returns the int itself; a null value cannot become
                 // an int, so the reader must always return a number here.
                 return this.Reader.GetProperty<System.Int32>(this, "CenterTextWidth");
             }

@@ -4003,9 +4003,8 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				// The untyped collection from the runtime is cast directly; if it is not an
-				// ICollection<IModelElement> this throws InvalidCastException, while a null result
-				// passes the cast and comes back as null.
+				// The runtime's collection is returned directly, already an
+				// ICollection<IModelElement>; a null result comes back as null.
 				return this.Reader.GetCollection(this, "RelatedTerms");
 			}
 		}

@@ -17,8 +17,6 @@ namespace pd.PdOOM
 		{
 			get
 			{
-				// The cast to object forces a reference comparison, so an overloaded == on the
-				// reader's type cannot change this null check.
 				if (Reader == null)
 					throw new NotSupportedException();
 				// The property name string must match the name the runtime knows. A typo compiles

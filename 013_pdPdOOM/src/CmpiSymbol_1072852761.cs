@@ -25,8 +25,8 @@ namespace pd.PdOOM
 				{
 					throw new NotSupportedException();
 				}
-				// The Reader call is already typed as string, and the cast only restates that
-				// type. A null stored value therefore comes back as null.
+				// The Reader call is already typed as string, so a null stored value comes back
+				// as null.
 				return Reader.GetProperty<string>(this, "Name");
 			}
 			set

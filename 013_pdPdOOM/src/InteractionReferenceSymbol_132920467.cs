@@ -1322,8 +1322,7 @@ namespace pd.PdOOM
 
 		/// <summary>
 		/// The collections are read-only properties that have no setter. The result of
-		/// GetCollection is cast to ICollection&lt;IModelElement&gt; directly, so if the Reader
-		/// returns some other type, the cast throws InvalidCastException rather than giving null.
+		/// GetCollection, already an ICollection&lt;IModelElement&gt;, is returned directly.
 		/// </summary>
 		public ICollection<IModelElement> AttachedLifelines {
 			get {

@@ -26,8 +26,8 @@ namespace pd.PdOOM {
                     throw new NotSupportedException();
                 }
                 // The key must match the runtime's property name exactly. Renaming the C# property
-                // leaves this string unchanged, and the compiler never checks the key. The cast
-                // hands this object to the Reader as an IModelElement, the type its lookup takes.
+                // leaves this string unchanged, and the compiler never checks the key. This object
+                // goes to the Reader as an IModelElement, the type its lookup takes.
                 return base.Reader.GetProperty<string>(this, "ObjectID");
             }
             set {

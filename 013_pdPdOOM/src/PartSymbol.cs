@@ -2619,9 +2619,8 @@ namespace pd.PdOOM
 			get  { 
 				if( Reader==null )
 					throw new global::System.NotSupportedException();
-				// GetCollection's result is cast, not converted. An object that does not implement
-				// ICollection<IModelElement> raises InvalidCastException here, and a null result
-				// comes back as null.
+				// GetCollection's result is returned as it is, already an
+				// ICollection<IModelElement>, and a null result comes back as null.
 				return Reader.GetCollection(this, "ClonePredecessor");
 			}
 		}
@@ -2635,8 +2634,8 @@ namespace pd.PdOOM
 			get  { 
 				if( Reader==null )
 					throw new global::System.NotSupportedException();
-				// Constraints is read by key like the other collections, with the same cast and
-				// the same null pass-through.
+				// Constraints is read by key like the other collections, with the same null
+				// pass-through.
 				return Reader.GetCollection(this, "Constraints");
 			}
 		}

@@ -1288,10 +1288,9 @@ namespace pd.PdOOM
 					// apart from a failed scalar read of a similar name.
 					if ( Reader == null )
 						throw new NotSupportedException( "Cannot read 'RelatedTerms' collection property in this context" );
-					// The explicit cast throws InvalidCastException if the host hands back an
-					// object that is not an ICollection<IModelElement>. A null result passes
-					// through the cast as null. Callers should not assume an empty collection when
-					// nothing is linked.
+					// The host's collection is returned as it is, and a null result comes back
+					// as null. Callers should not assume an empty collection when nothing is
+					// linked.
 					return Reader.GetCollection( this,"RelatedTerms" );
 				}
 			}
