@@ -166,8 +166,6 @@ namespace Sybase.Core.Windows
         {
             get
             {
-                // The cached roots object is assumed to also implement the non-generic interface;
-                // otherwise this cast throws.
                 return Roots;
             }
         }

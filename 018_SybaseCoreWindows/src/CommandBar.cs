@@ -107,8 +107,6 @@ namespace Sybase.Core.Windows
 
                             if (designSurface != null)
                             {
-                                // The surface is cast rather than tested, so a design surface that
-                                // does not provide a context bar throws here.
                                 commands = GetCommands(designSurface.ContextBar.Children);
                             }
                         }
