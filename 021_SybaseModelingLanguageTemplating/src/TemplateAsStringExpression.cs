@@ -90,8 +90,8 @@ namespace Sybase.Modeling.Language.Templating
         return string.Empty;
       }
 
-      // The cast selects the object-returning Eval of the base expression, so the template result
-      // is formatted here rather than by the template itself.
+      // Eval of the base expression returns the result as an object, so the template result is
+      // formatted here rather than by the template itself.
       return this.GetResultAsString(
         templateExpr.Eval(scope));
     }
