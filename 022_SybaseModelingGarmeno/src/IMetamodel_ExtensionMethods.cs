@@ -43,8 +43,6 @@ namespace Sybase.Modeling.Garmeno
                 // subtype such as a concrete class implementation gets no match here.
                 Func<IMetamodel, IEnumerable<TStructure>> lookupDomain = null;
 
-                // Each branch casts the metamodel to IPackage, so a metamodel that is not also a
-                // package fails here with an invalid cast.
                 if (typeof(TStructure).Equals(typeof(IClass)))
                 {
                     lookupDomain = (m) => (IEnumerable<TStructure>)m.Classes;

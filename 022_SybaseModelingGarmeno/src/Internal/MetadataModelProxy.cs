@@ -56,8 +56,7 @@ namespace Sybase.Modeling.Garmeno.Internal
             {
                 // Each read builds a new list and new proxies, so the result is a snapshot that
                 // later changes to the metamodel do not reach, and repeated reads allocate again.
-                // ToList runs the casts at once, so a proxy lacking the interface throws here
-                // rather than on later use. An empty source yields an empty collection, not null.
+                // An empty source yields an empty collection, not null.
                 return Metamodel.Dependencies.Select(
                     d => ProxyFactory.CreateProxy(d)).ToList().AsReadOnly();
             }

@@ -256,8 +256,7 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		public TFeature GetFeatureById<TFeature>(int id)
 			where TFeature: class, IFeature
 		{
-			// The cast through IFeature lets a generic TFeature reach the non-generic factory. The
-			// double cast back assumes the proxy for a TFeature also implements TFeature.
+			// The cast back assumes the proxy for a TFeature also implements TFeature.
 			return (TFeature)ProxyFactory.CreateProxy(this.InnerObject.GetFeatureById<TFeature>(id));
 		}
 
@@ -916,8 +915,6 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		{
 			get
 			{
-				// The cast picks the IRelationshipRole Name when the inner type exposes more than
-				// one Name member.
 				return InnerObject.Name;
 			}
 		}
