@@ -29,9 +29,8 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
             object[] args = new object[] { };
             result = Invoke(Features.GetUsedRectangle, args);
 
-            // The generic conversion is still followed by an explicit cast, because its result is
-            // used as an object. The same pattern appears in every typed getter and operation
-            // below.
+            // The generic conversion already gives the typed result. The same pattern appears in
+            // every typed getter and operation below.
             return ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Rect>(result);
         }
 

@@ -56,9 +56,8 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				// Every getter sends the raw stored value through ValueHelper and casts it to the
-				// declared type, so the property type has to match what the model stores for that
-				// feature.
+				// Every getter sends the raw stored value through ValueHelper as the declared type,
+				// so the property type has to match what the model stores for that feature.
 				return ValueHelper.ToM3alcWrapperValue<string>(this.Get(Features.AbsolutePath) );
 			}
 			set

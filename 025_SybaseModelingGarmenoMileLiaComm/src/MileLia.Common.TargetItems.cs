@@ -56,8 +56,8 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public System.String TypePublicName {
             get {
-                // Primitive features are read in two steps: the raw framework value is converted
-                // by ValueHelper, then cast to the CLR type.
+                // Primitive features are read through ValueHelper, which converts the raw framework
+                // value to the CLR type.
                 return ValueHelper.ToM3alcWrapperValue<System.String>(base.Get(Features.TypePublicName));
             }
             set {
@@ -85,8 +85,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public System.Boolean Free {
             get {
-                // This is read-only. The value is converted to Boolean through ValueHelper before
-                // the cast.
+                // This is read-only. The value is converted to Boolean through ValueHelper.
                 return ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.Free));
             }
         }        
@@ -404,7 +403,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// </summary>
         public System.Boolean UseAsMetaClass {
             get {
-                // The flag is read through ValueHelper and then cast to Boolean.
+                // The flag is read through ValueHelper as a Boolean.
                 return ValueHelper.ToM3alcWrapperValue<System.Boolean>(base.Get(Features.UseAsMetaClass));
             }
             set {

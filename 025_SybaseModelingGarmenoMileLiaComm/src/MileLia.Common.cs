@@ -44,7 +44,6 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         public string Name
         {
             get { return ValueHelper.ToM3alcWrapperValue<string>( Get( Features.Name ) ); }
-            // The extra (int) cast leaves the value unchanged, since the field is already an int.
             // The value goes through FromM3alcWrapperValue before it is stored, so that the model
             // layer receives its own representation.
             set { Set( Features.Name, ValueHelper.FromM3alcWrapperValue( value ) ); }

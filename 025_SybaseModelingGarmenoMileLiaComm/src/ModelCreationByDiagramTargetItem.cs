@@ -30,8 +30,8 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             get
             {
-                // The stored value is converted from its metamodel form to a Guid before the cast;
-                // the setter converts back the other way, so both directions must stay paired.
+                // The stored value is converted from its metamodel form to a Guid; the setter
+                // converts back the other way, so both directions must stay paired.
                 return Internal.ValueHelper.ToM3alcWrapperValue<System.Guid> ( Get ( Features.ModelKind ) );
             }
             set 
@@ -107,8 +107,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         /// </summary>
         public System.Boolean ShareTargetLanguage
         {
-            // Read through the value helper and unboxed, so the stored value has to convert to a
-            // Boolean for this cast to succeed.
+            // Read through the value helper, so the stored value has to convert to a Boolean.
             get
             {
                 return Internal.ValueHelper.ToM3alcWrapperValue<System.Boolean> ( Get ( Features.ShareTargetLanguage ) );
