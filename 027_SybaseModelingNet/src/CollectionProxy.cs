@@ -91,8 +91,7 @@ namespace Sybase.Modeling.Net
        if (collectionOwner is not NObject nObject)
          nObject = NInternalUtils.GetNObject(collectionOwner);
        // A member handle, when given, names the member directly. Without one, the owner and the
-       // handler are passed instead, and the handler must then be usable as an
-       // ObservableObject.IMemberReference or the cast throws.
+       // handler, an ObservableObject.IMemberReference, are passed instead.
        if (member != null)
          nObject.FireMemberRead(member);
        else

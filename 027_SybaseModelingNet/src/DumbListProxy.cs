@@ -80,8 +80,8 @@ namespace Sybase.Modeling.Net
       // An owner that is not an NObject is resolved to its NObject before the read is reported.
       if (collectionOwner is not NObject nObject)
         nObject = NInternalUtils.GetNObject(collectionOwner);
-      // Without a member handle, the handler must be usable as an
-      // ObservableObject.IMemberReference, or the cast throws.
+      // Without a member handle, the owner and the handler, an
+      // ObservableObject.IMemberReference, are passed instead.
       if (member != null)
         nObject.FireMemberRead(member);
       else
