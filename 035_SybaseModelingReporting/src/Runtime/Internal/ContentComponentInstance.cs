@@ -63,7 +63,7 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
         {
             get
             {
-                // The cast always succeeds because TComponent is constrained to ContentComponent.
+                // TComponent is constrained to ContentComponent, so the component is one already.
                 return this.Component;
             }
         }

@@ -46,8 +46,8 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
         {
             get
             {
-                // The explicit implementation exposes the typed component through the interface,
-                // and the constraint on TComponent guarantees the cast.
+                // The explicit implementation exposes the typed component through the interface;
+                // the constraint on TComponent makes it a TextPresenter.
                 return this.Component;
             }
         }
@@ -59,8 +59,8 @@ namespace Sybase.Modeling.Reporting.Runtime.Internal
         {
             get
             {
-                // Same cast as above, but applied to the virtual component rather than the
-                // template component.
+                // Same as above, but for the virtual component rather than the template
+                // component.
                 return this.VirtualComponent;
             }
         }
