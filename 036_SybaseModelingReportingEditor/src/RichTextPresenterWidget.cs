@@ -59,8 +59,6 @@ namespace Sybase.Modeling.Reporting.Editor
       }
       set
       {
-        // The component is cast to TextPresenter, so the wrapped RichTextPresenter must derive
-        // from it or this throws InvalidCastException.
         StringExpression text = Component.Text;
         // The write is dropped without any error when there is no expression or it refuses the
         // value; otherwise it goes through RunUndoableAction so the edit can be undone.

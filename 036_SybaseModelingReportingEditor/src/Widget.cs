@@ -401,7 +401,6 @@ namespace Sybase.Modeling.Reporting.Editor
 
 		public override IEnumerable<CommandGroupElementBinding> CommandGroupElementBindings
 		{
-			// Assumes the design surface is a ViewModel; any other surface makes this cast throw.
 			get { return this.DesignSurface.CommandGroupElementBindings; }
 		}
 
