@@ -22,8 +22,6 @@ namespace Sybase.Modeling.Reporting.Html.Runtime.Generation.Templates {
                     result.Append(selector);
                     result.Append(" {");
 
-                    // Values is cast to Dictionary<string, object>; any other type throws
-                    // InvalidCastException.
                     foreach (KeyValuePair<string, object> value in style.Values) {
                         declarations = context.GetCssDeclarations(value);
                         if (!string.IsNullOrEmpty(declarations)) {
