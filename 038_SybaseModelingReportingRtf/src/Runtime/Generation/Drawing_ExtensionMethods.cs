@@ -11,7 +11,6 @@ namespace Sybase.Modeling.Reporting.Rtf.Runtime.Generation
 		/// </summary>
 		internal static Color ToColor(this Shade @this)
 		{
-			// Cast to object skips any overloaded == on Shade.
 			if (@this == null)
 			{
 				throw new System.NullReferenceException();
