@@ -149,8 +149,6 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Wizard
 
             // populates data
             _tables.Clear();
-            // The cast yields null if the model is not a BaseFolder, and AddTables would then
-            // throw.
             AddTables(PDModel, _tables);
 
             _detailsDialog.ShowInTaskbar = false;
