@@ -322,8 +322,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 ColumnMapping columnMapping = attribute.getKeyMapping();
                 if (columnMapping != null)
                 {
-                    // The mapping reads as "<table SQL name>.<column>", for example "T.ID"; the
-                    // casts assume the key mapping also implements the qualified name types.
+                    // The mapping reads as "<table SQL name>.<column>", for example "T.ID".
                     _dimAttr.MappedTo = columnMapping.getSqlName() + "." + columnMapping.getColumnName();
                     annotationText = columnMapping.getAlias();
                     if (annotationText != null)
