@@ -22,8 +22,6 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
             bool result = false;
             if (@this != null)
             {
-                // This cast assumes that every BaseModel passed in is a ModelElementProxy. Any
-                // other implementation throws InvalidCastException.
                 INotifyUnloading iModel = @this.Model.QueryINotifyUnloading();
                 if (iModel != null)
                 {

@@ -34,7 +34,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.PRJ
             get
             {
                 // Lazy: folders are yielded before documents, and new wrappers are built on each
-                // enumeration. The cast to ModelElementProxy throws for a folder that is not one.
+                // enumeration.
                 foreach (ProjectFolder childFolder in this.Folders)
                 {
                     // Ignore alias folders.
