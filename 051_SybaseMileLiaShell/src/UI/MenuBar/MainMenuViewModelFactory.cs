@@ -123,7 +123,7 @@ namespace Sybase.MileLia.Shell.UI.MenuBar
 					// from the new content.
 					data.mapCommandInstancesByTag = null;
 					// The root location is the grandparent of the insertion point, so this
-					// requires both Parent links to be non-null and of the cast types.
+					// requires both Parent links to be non-null.
 					data.rootLocationQualifiedName = child.Parent.Parent.QualifiedName;
 				}
 				return null;
