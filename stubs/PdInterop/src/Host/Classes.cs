@@ -8,17 +8,17 @@ namespace PdInterop
     class PdmObject : PdObject
     {
         public new PdPDM.BaseObject Model => Root;
-        public new PdPDM.BaseObject LinkedObject { get => G<PdPDM.BaseObject>(); set => S(value); }
+        public new PdPDM.BaseObject LinkedObject { get => ReadAttribute<PdPDM.BaseObject>(); set => WriteAttribute(value); }
     }
 
     sealed class PdCommon_BooleanTargetItem : PdObject, C.BooleanTargetItem
     {
-        bool C.BooleanTargetItem.Value { get => G<bool>("Value"); set => Put("Value", value); }
+        bool C.BooleanTargetItem.Value { get => ReadAttribute<bool>("Value"); set => Put("Value", value); }
     }
 
     sealed class PdCommon_ExtendedAttributeTargetItem : PdObject, C.ExtendedAttributeTargetItem
     {
-        short C.ExtendedAttributeTargetItem.DataType { get => G<short>("DataType"); set => Put("DataType", value); }
+        short C.ExtendedAttributeTargetItem.DataType { get => ReadAttribute<short>("DataType"); set => Put("DataType", value); }
     }
 
     /// <summary>The progress object; its members are reached by late binding.</summary>
@@ -48,7 +48,7 @@ namespace PdInterop
 
     sealed class PdWSP_WorkspaceModel : PdObject, PdWSP.WorkspaceModel
     {
-        public C.BaseObject ModelObject => G<C.BaseObject>();
+        public C.BaseObject ModelObject => ReadAttribute<C.BaseObject>();
         public new string Filename => ((PdObject)ModelObject).ModelFile ?? "";
     }
 
@@ -58,7 +58,7 @@ namespace PdInterop
         public C.BaseObject AttachModel(C.BaseObject model, string modelFilename = "")
         {
             var m = (PdObject)model;
-            var t = Col("TargetModels").L.FirstOrDefault(x => Meta.Eq(x.G<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
+            var t = Col("TargetModels").L.FirstOrDefault(x => Meta.Eq(x.ReadAttribute<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
             t.Name = t.Code = m.Name;
             t.Put("TargetModelID", m.ObjectID);
             t.Put("TargetModelClassID", m.Cls.ClassId);
@@ -92,7 +92,7 @@ namespace PdInterop
             get
             {
                 if (Root is C.BaseModel) return Root.Cls;
-                var module = new[] { this }.Concat(Owners()).Select(o => o.G<string>("ItemModuleID")).FirstOrDefault(id => id.Length > 0);
+                var module = new[] { this }.Concat(Owners()).Select(o => o.ReadAttribute<string>("ItemModuleID")).FirstOrDefault(id => id.Length > 0);
                 return Meta.ByName(Meta.Modules.FirstOrDefault(m => m[1] == module)?[3]);
             }
         }
@@ -104,7 +104,7 @@ namespace PdInterop
     /// DefaultCollectionName) holds in its book.</summary>
     sealed class PdCommon_ModuleReportItem : PdCommon_BaseReportItem, C.ModuleReportItem
     {
-        public string ItemKind => Book?.Coll(G<string>("CollectionName") is string n && n.Length > 0 ? n : G<string>("DefaultCollectionName"))?.Content?.ClassId;
+        public string ItemKind => Book?.Coll(ReadAttribute<string>("CollectionName") is string n && n.Length > 0 ? n : ReadAttribute<string>("DefaultCollectionName"))?.Content?.ClassId;
     }
 
     /// <summary>A selection of objects: by criteria, one line a criterion in CriterionInfo, or by the objects picked into
@@ -113,7 +113,7 @@ namespace PdInterop
     {
         readonly System.Collections.Generic.List<PdObject> picked = new System.Collections.Generic.List<PdObject>();
 
-        public string GetCriterionValue(string Stereotype) => G<string>("CriterionInfo");
+        public string GetCriterionValue(string Stereotype) => ReadAttribute<string>("CriterionInfo");
 
         public bool SetCriterionValue(string Stereotype, string Criterion)
         {
@@ -133,7 +133,7 @@ namespace PdInterop
     /// <summary>A model that a multi-model report reports on; its model object is the model while it is open.</summary>
     sealed class PdCommon_TargetModel : PdObject, PdCommon.TargetModel
     {
-        public C.BaseObject TargetModelObject => G<PdObject>() is PdObject m && App.Open.Contains(m) ? m : null;
+        public C.BaseObject TargetModelObject => ReadAttribute<PdObject>() is PdObject m && App.Open.Contains(m) ? m : null;
     }
 
     sealed class PdCommon_BaseObject : PdObject, PdCommon.BaseObject { }

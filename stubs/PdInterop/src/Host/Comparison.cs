@@ -127,19 +127,19 @@ namespace PdInterop
                 _ => (Options & (int)(C.MergeOptions.moModify | C.MergeOptions.moUpdate)) != 0
             };
             var copies = new List<PdObject>();
-            foreach (var a in ComparisonActions.Cast<PdObject>().Where(a => a.G<bool>("Selected") && Allowed(a.G<int>("ActionType"))).ToList())
+            foreach (var a in ComparisonActions.Cast<PdObject>().Where(a => a.ReadAttribute<bool>("Selected") && Allowed(a.ReadAttribute<int>("ActionType"))).ToList())
             {
-                PdObject s = a.G<PdObject>("SourceObject"), t = a.G<PdObject>("TargetObject");
-                switch (a.G<int>("ActionType"))
+                PdObject s = a.ReadAttribute<PdObject>("SourceObject"), t = a.ReadAttribute<PdObject>("TargetObject");
+                switch (a.ReadAttribute<int>("ActionType"))
                 {
                     case C.ComparisonActionType.pdCreated:
-                        if (a.G<PdObject>("CollectionTargetObject") is PdObject up) copies.AddRange(Copy(s, up.Coll(s.UpCol.Name)));
+                        if (a.ReadAttribute<PdObject>("CollectionTargetObject") is PdObject up) copies.AddRange(Copy(s, up.Coll(s.UpCol.Name)));
                         break;
                     case C.ComparisonActionType.pdDeleted:
                         t.delete();
                         break;
                     default:
-                        var k = a.G<string>("PropertyName");
+                        var k = a.ReadAttribute<string>("PropertyName");
                         t.Put(k, Tr(s.A.TryGetValue(k, out var v) ? v : null));
                         break;
                 }
@@ -169,12 +169,12 @@ namespace PdInterop
 
     sealed class PdCommon_ComparisonAction : PdObject, C.ComparisonAction
     {
-        public int ActionType => G<int>();
-        public string PropertyName => G<string>();
-        public bool Selected { get => G<bool>(); set => S(value); }
-        public C.BaseObject SourceObject => G<C.BaseObject>();
-        public C.BaseObject TargetObject => G<C.BaseObject>();
-        public C.BaseObject CollectionTargetObject => G<C.BaseObject>();
-        public int CollectionTargetPosition => G<int>();
+        public int ActionType => ReadAttribute<int>();
+        public string PropertyName => ReadAttribute<string>();
+        public bool Selected { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public C.BaseObject SourceObject => ReadAttribute<C.BaseObject>();
+        public C.BaseObject TargetObject => ReadAttribute<C.BaseObject>();
+        public C.BaseObject CollectionTargetObject => ReadAttribute<C.BaseObject>();
+        public int CollectionTargetPosition => ReadAttribute<int>();
     }
 }

@@ -10,7 +10,7 @@ namespace PdInterop
     {
         const int W = 4800, H = 3000, Gap = 1200;
 
-        public string DisplayPreferences { get => G<string>(); set => S(value); }
+        public string DisplayPreferences { get => ReadAttribute<string>(); set => WriteAttribute(value); }
 
         static MClass SymbolClass(MClass c) => Meta.Classes.Where(s => !s.Abstract && Meta.ByName(s.Draws) is MClass d && c.IsA(d))
             .OrderByDescending(s => Meta.ByName(s.Draws).Lineage().Count()).FirstOrDefault();
@@ -107,7 +107,7 @@ namespace PdInterop
         // symbols
         public C.BaseObject diagram => Above<C.BaseDiagram>();
         public C.BaseObject Diagram => diagram;
-        public C.ARect rect { get => G<C.ARect>("Rect") ?? new Rect(); set => Rect = value; }
+        public C.ARect rect { get => ReadAttribute<C.ARect>("Rect") ?? new Rect(); set => Rect = value; }
         public PdBPM.ARect Rect { get => rect; set => Put("Rect", value == null ? null : new Rect { Left = value.Left, Top = value.Top, Right = value.Right, Bottom = value.Bottom }); }
         public int Width { get => rect.Right - rect.Left; set { var r = rect; r.Right = r.Left + value; rect = r; } }
         public int Height { get => rect.Top - rect.Bottom; set { var r = rect; r.Bottom = r.Top - value; rect = r; } }
@@ -121,18 +121,18 @@ namespace PdInterop
         public C.ObjectCol SubSymbols => Col();
         public C.ObjectCol InputLinkSymbols => Col();
         public C.ObjectCol OutputLinkSymbols => Col();
-        public C.BaseObject Object { get => G<C.BaseObject>(); set => S(value); }
-        public string Text { get => G<string>(); set => S(value); }
-        public bool ManuallyResized { get => G<bool>(); set => S(value); }
-        public bool AutoAdjustToText { get => G<bool>(); set => S(value); }
-        public bool CompositeView { get => G<bool>(); set => S(value); }
-        public int FillColor { get => G<int>(); set => S(value); }
-        public int BrushStyle { get => G<int>(); set => S(value); }
-        public int GradientFillMode { get => G<int>(); set => S(value); }
-        public int GradientEndColor { get => G<int>(); set => S(value); }
-        public int ArrowStyle { get => G<int>(); set => S(value); }
-        public C.BaseObject SourceSymbol { get => G<C.BaseObject>(); set => S(value); }
-        public C.BaseObject DestinationSymbol { get => G<C.BaseObject>(); set => S(value); }
-        public C.PtList ListOfPoints { get => G<C.PtList>(); set => S(value); }
+        public C.BaseObject Object { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public string Text { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public bool ManuallyResized { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool AutoAdjustToText { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool CompositeView { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public int FillColor { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public int BrushStyle { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public int GradientFillMode { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public int GradientEndColor { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public int ArrowStyle { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public C.BaseObject SourceSymbol { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject DestinationSymbol { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.PtList ListOfPoints { get => ReadAttribute<C.PtList>(); set => WriteAttribute(value); }
     }
 }

@@ -24,7 +24,7 @@ namespace PdInterop
 
         internal IEnumerable<PdObject> MetaClassItems(MClass cls = null) =>
             (Root?.Cs.TryGetValue("ExtendedModelDefinitions", out var x) == true ? x.L : new List<PdObject>()).SelectMany(m => m.Tree())
-            .Where(o => o is C.MetaClassTargetItem && Meta.Get(o.G<int>("MetaClassKind")) is MClass k && (cls ?? Cls).IsA(k));
+            .Where(o => o is C.MetaClassTargetItem && Meta.Get(o.ReadAttribute<int>("MetaClassKind")) is MClass k && (cls ?? Cls).IsA(k));
 
         PdObject XDef(string q, bool coll = false)
         {
@@ -34,14 +34,14 @@ namespace PdInterop
                 && Meta.Eq(e.Name, n) && (xem == null || Meta.Eq(((PdObject)e.Target)?.Code, xem)));
         }
 
-        static string Q(PdObject def) => ((PdObject)def.Target)?.Code + "." + def.Name;
+        static string QualifiedNameOf(PdObject def) => ((PdObject)def.Target)?.Code + "." + def.Name;
 
         public bool HasExtendedAttribute(string QualifiedMemberName, int AvailabilityMode = 0) => XDef(QualifiedMemberName) != null;
 
         public object GetExtendedAttribute(string QualifiedMemberName, int AvailabilityMode = 0)
         {
             var d = XDef(QualifiedMemberName);
-            var key = d != null ? Q(d) : QualifiedMemberName;
+            var key = d != null ? QualifiedNameOf(d) : QualifiedMemberName;
             if (A.TryGetValue(key, out var v)) return v;
             if (d == null) throw NoMember(QualifiedMemberName);
             return Default(XType(d));
@@ -50,7 +50,7 @@ namespace PdInterop
         public void SetExtendedAttribute(string QualifiedMemberName, object Value)
         {
             var d = XDef(QualifiedMemberName);
-            Put(d != null ? Q(d) : QualifiedMemberName, d == null || Value == null ? Value : To(Value, XType(d)));
+            Put(d != null ? QualifiedNameOf(d) : QualifiedMemberName, d == null || Value == null ? Value : To(Value, XType(d)));
         }
 
         public string GetExtendedAttributeText(string QualifiedMemberName) => TextOf(GetExtendedAttribute(QualifiedMemberName));
@@ -83,17 +83,17 @@ namespace PdInterop
         PdCollection XColls(bool comp)
         {
             foreach (var d in MetaExtensions().Where(e => comp ? e is C.ExtendedCompositionTargetItem : e is C.ExtendedCollectionTargetItem))
-                XColl(Q(d), true);
+                XColl(QualifiedNameOf(d), true);
             return Col(comp ? "ExtendedCompositions" : "ExtendedCollections");
         }
 
         PdCollection XColl(string q, bool create)
         {
             var d = XDef(q, true);
-            var key = d != null ? Q(d) : q;
+            var key = d != null ? QualifiedNameOf(d) : q;
             var comp = d is C.ExtendedCompositionTargetItem;
             var col = Col(comp ? "ExtendedCompositions" : "ExtendedCollections");
-            var x = col.L.FirstOrDefault(o => Meta.Eq(o.G<string>("Qualified"), key));
+            var x = col.L.FirstOrDefault(o => Meta.Eq(o.ReadAttribute<string>("Qualified"), key));
             if (x == null && (d != null || create))
             {
                 x = col.New(-1, 0, false);
@@ -108,7 +108,7 @@ namespace PdInterop
         public C.ObjectBag GetCalculatedCollection(string QualifiedName) => new PdCollection(this, null, QualifiedName);
         public C.ObjectBag GetMetaExtensions(int Flags = 0) => Snapshot(MetaExtensions());
 
-        public C.ObjectBag GetCollectionByName(string Name) => HasCollection(Name) ? Coll(Name) : XDef(Name, true) is PdObject d ? XColl(Q(d), false) : null;
+        public C.ObjectBag GetCollectionByName(string Name) => HasCollection(Name) ? Coll(Name) : XDef(Name, true) is PdObject d ? XColl(QualifiedNameOf(d), false) : null;
 
         public C.ObjectBag GetMetaExtensionsForInstance(C.BaseObject Instance, int MetaExtensionClassKind) =>
             Snapshot(((PdObject)Instance).MetaExtensions().Where(e => e.IsKindOf(MetaExtensionClassKind)));
@@ -128,7 +128,7 @@ namespace PdInterop
         {
             var profile = Categories.Cast<PdObject>().FirstOrDefault(c => c.Name == "Profile") ?? Col("Categories").New(-1, Meta.ByName("PdCommon.TargetCategory").Kind, false);
             profile.Name = "Profile";
-            var mc = profile.Categories.Cast<PdObject>().FirstOrDefault(c => c is C.MetaClassTargetItem && c.G<int>("MetaClassKind") == ClassKind);
+            var mc = profile.Categories.Cast<PdObject>().FirstOrDefault(c => c is C.MetaClassTargetItem && c.ReadAttribute<int>("MetaClassKind") == ClassKind);
             if (mc == null)
             {
                 mc = profile.Col("Categories").New(-1, Meta.ByName("PdCommon.MetaClassTargetItem").Kind, false);

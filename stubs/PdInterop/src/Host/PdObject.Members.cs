@@ -16,18 +16,18 @@ namespace PdInterop
         public string ShortDescription => ObjectType + " '" + DisplayName + "'";
         public object IconPicture => null;
         public string name { get => Name; set => Name = value; }
-        public string Name { get => G<string>(); set => S(value); }
-        public string Code { get => G<string>(); set => S(value); }
-        public string Comment { get => G<string>(); set => S(value); }
-        public string Description { get => G<string>(); set => S(value); }
-        public string Annotation { get => G<string>(); set => S(value); }
-        public string DisplayName { get => A.ContainsKey("DisplayName") ? G<string>() : Name; set => S(value); }
-        public string Label { get => G<string>(); set => S(value); }
-        public string Stereotype { get => G<string>(); set => S(value); }
+        public string Name { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string Code { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string Comment { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string Description { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string Annotation { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string DisplayName { get => A.ContainsKey("DisplayName") ? ReadAttribute<string>() : Name; set => WriteAttribute(value); }
+        public string Label { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string Stereotype { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.ObjectCol Symbols => Col();
         public C.ObjectCol InputLinks => Col();
-        public C.BaseObject Object1 { get => G<C.BaseObject>(); set => S(value); }
-        public C.BaseObject Object2 { get => G<C.BaseObject>(); set => S(value); }
+        public C.BaseObject Object1 { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject Object2 { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
 
         public bool SetNameAndCode(string name, string Code, bool EnforceUniqueness = true)
         {
@@ -79,7 +79,7 @@ namespace PdInterop
         public C.BaseObject GetModelOptions() => Root.Options("ModelOptions");
 
         // BaseFolder, BaseModel
-        public C.BaseDiagram DefaultDiagram { get => G<C.BaseDiagram>() ?? AllDiagrams.Item0() as C.BaseDiagram; set => S(value); }
+        public C.BaseDiagram DefaultDiagram { get => ReadAttribute<C.BaseDiagram>() ?? AllDiagrams.Item0() as C.BaseDiagram; set => WriteAttribute(value); }
         public C.ObjectCol Packages => Col();
         public C.ObjectCol Children => Col();
         public C.ObjectCol CompositeObjects => Col();
@@ -108,29 +108,29 @@ namespace PdInterop
         }
 
         // FileObject, ExternalModelConnection, mappings, shortcuts
-        public int LocationType { get => G<int>(); set => S(value); }
-        public string Location { get => G<string>(); set => S(value); }
-        public string GetExternalURI(C.NamedObject Obj) => ((PdObject)Obj).G<string>("ExternalURI:" + ObjectID);
+        public int LocationType { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public string Location { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string GetExternalURI(C.NamedObject Obj) => ((PdObject)Obj).ReadAttribute<string>("ExternalURI:" + ObjectID);
         public void SetExternalURI(C.NamedObject Obj, string URI) => ((PdObject)Obj).Put("ExternalURI:" + ObjectID, URI);
-        public C.BaseObject Classifier { get => G<C.BaseObject>(); set => S(value); }
+        public C.BaseObject Classifier { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.ObjectCol SourceClassifiers => Col();
-        public C.BaseObject Feature { get => G<C.BaseObject>(); set => S(value); }
+        public C.BaseObject Feature { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject SourceFeature => SourceFeatures.Item0();
         public C.ObjectCol SourceFeatures => Col();
-        public C.BaseObject TargetObject { get => G<C.BaseObject>(); set => S(value); }
+        public C.BaseObject TargetObject { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject TargetModelDefinition => (TargetObject as PdObject)?.Root;
-        public string TargetModelFileName { get => G<string>(); set => S(value); }
+        public string TargetModelFileName { get => ReadAttribute<string>(); set => WriteAttribute(value); }
 
         // target items and extended model definitions
         public C.ObjectCol Categories => Col();
         public C.BaseObject Target => Owners().FirstOrDefault(o => o is C.GenerationTargetDefinition);
-        public bool UseAsMetaClass { get => G<bool>(); set => S(value); }
-        public string Condition { get => G<string>(); set => S(value); }
-        public string Value { get => G<string>(); set => S(value); }
-        public string ListOfValues { get => G<string>(); set => S(value); }
-        public string DestinationStereotype { get => G<string>(); set => S(value); }
-        public int DestinationClassKind { get => G<int>(); set => S(value); }
-        public bool EnforceUniqueness { get => G<bool>(); set => S(value); }
+        public bool UseAsMetaClass { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public string Condition { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string Value { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string ListOfValues { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string DestinationStereotype { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public int DestinationClassKind { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public bool EnforceUniqueness { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public void NotifyChange() { }
 
         public C.BaseObject FindItemByPath(string Path, string ItemName, bool ItemIsCategory = false)
@@ -144,11 +144,11 @@ namespace PdInterop
         // options, checks, selections, reports
         public void Save() { }
         public C.BaseObject GetCheckModelControler(bool Create = false) => Options("CheckModelControler");
-        public string CharacterCase { get => G<string>(); set => S(value); }
-        public string ValidCharacters { get => G<string>(); set => S(value); }
+        public string CharacterCase { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string ValidCharacters { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.ObjectCol Checks => Col();
-        public short Execution { get => G<short>(); set => S(value); }
-        public short Severity { get => G<short>(); set => S(value); }
+        public short Execution { get => ReadAttribute<short>(); set => WriteAttribute(value); }
+        public short Severity { get => ReadAttribute<short>(); set => WriteAttribute(value); }
         public C.ObjectCol Objects => Col();
         public bool Modified => false;
 
@@ -170,7 +170,7 @@ namespace PdInterop
         }
 
         // PdPDM
-        public C.BaseObject DBMS { get => G<C.BaseObject>(); set => S(value); }
+        public C.BaseObject DBMS { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.ObjectCol Tables => Col();
         public C.ObjectCol Views => Col();
         public C.ObjectCol BaseTables => Col();
@@ -182,114 +182,114 @@ namespace PdInterop
         public C.ObjectCol Facts => Col();
         public C.ObjectCol CubeDimensionAssociations => Col();
         public C.ObjectCol DataSources => Col();
-        public bool UseParentNamespace { get => G<bool>(); set => S(value); }
-        public string Family { get => G<string>(); set => S(value); }
+        public bool UseParentNamespace { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public string Family { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public string ConvertDataTypeToConceptual(string DataType) => DataType;
         public C.ObjectCol Columns => Col();
         public C.ObjectCol Indexes => Col();
         public C.ObjectCol Keys => Col();
-        public int DimensionalType { get => G<int>(); set => S(value); }
-        public C.BaseObject Owner { get => G<C.BaseObject>(); set => S(value); }
+        public int DimensionalType { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public C.BaseObject Owner { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public string QualifiedCode => Owner is PdObject u ? u.Code + "." + Code : Code;
         public string FullyQualifiedCode => Up is PdObject t && Up is PdPDM.BaseTable ? t.QualifiedCode + "." + Code : Code;
-        public double Number { get => G<double>(); set => S(value); }
-        public double RowGrowthRate { get => G<double>(); set => S(value); }
-        public string Type { get => G<string>(); set => S(value); }
+        public double Number { get => ReadAttribute<double>(); set => WriteAttribute(value); }
+        public double RowGrowthRate { get => ReadAttribute<double>(); set => WriteAttribute(value); }
+        public string Type { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.BaseObject PrimaryKey => Keys.Cast<PdObject>().FirstOrDefault(k => k.Primary);
         public C.ObjectCol InReferences => Col();
         public C.ObjectCol OutReferences => Col();
         public C.ObjectCol InViewReferences => Col();
         public C.ObjectCol OutViewReferences => Col();
-        public string SQLQuery { get => G<string>(); set => S(value); }
-        public string DataType { get => G<string>(); set => S(value); }
-        public string ConceptualDataType { get => G<string>(); set => S(value); }
+        public string SQLQuery { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string DataType { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string ConceptualDataType { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.BaseObject Table => Above<PdPDM.BaseTable>();
-        public int DistinctValues { get => G<int>(); set => S(value); }
-        public bool Primary { get => G<bool>(); set => S(value); }
-        public bool Mandatory { get => G<bool>(); set => S(value); }
+        public int DistinctValues { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public bool Primary { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool Mandatory { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public bool ForeignKey => Root.Reg.Any(o => o is PdPDM.ReferenceJoin && o.Refers("ChildTableColumn", this));
         public C.ObjectCol ChildViewReferenceJoins => Col();
         public C.ObjectCol ParentViewReferenceJoins => Col();
         public C.ObjectCol IndexColumns => Col();
-        public bool Unique { get => G<bool>(); set => S(value); }
-        public C.BaseObject Column { get => G<C.BaseObject>(); set => S(value); }
-        public C.BaseObject ParentTable { get => G<C.BaseObject>(); set => S(value); }
-        public C.BaseObject ChildTable { get => G<C.BaseObject>(); set => S(value); }
-        public string Cardinality { get => G<string>(); set => S(value); }
-        public string JoinExpression { get => G<string>(); set => S(value); }
+        public bool Unique { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public C.BaseObject Column { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject ParentTable { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject ChildTable { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public string Cardinality { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string JoinExpression { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.ObjectCol Joins => Col();
         public C.ObjectCol Associations => Col();
         public C.ObjectCol TargetMaps => Col();
-        public C.BaseObject ParentTableColumn { get => G<C.BaseObject>(); set => S(value); }
-        public C.BaseObject ChildTableColumn { get => G<C.BaseObject>(); set => S(value); }
-        public C.BaseObject Column1 { get => G<C.BaseObject>(); set => S(value); }
-        public C.BaseObject Column2 { get => G<C.BaseObject>(); set => S(value); }
-        public string MappedTo { get => G<string>(); set => S(value); }
+        public C.BaseObject ParentTableColumn { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject ChildTableColumn { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject Column1 { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject Column2 { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public string MappedTo { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.ObjectCol SourceMaps => Col();
         public C.BaseObject DefaultMapping => SourceMaps.Item0();
         public C.ObjectCol Attributes => Col();
         public C.ObjectCol Measures => Col();
         public C.ObjectCol DimensionHierarchies => Col();
-        public bool Formula { get => G<bool>(); set => S(value); }
-        public string FormulaExpression { get => G<string>(); set => S(value); }
+        public bool Formula { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public string FormulaExpression { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.ObjectCol DetailAttributes => Col();
-        public string AggregateFunction { get => G<string>(); set => S(value); }
-        public C.BaseObject BaseMeasure { get => G<C.BaseObject>(); set => S(value); }
-        public bool IsHidden { get => G<bool>(); set => S(value); }
+        public string AggregateFunction { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public C.BaseObject BaseMeasure { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public bool IsHidden { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public C.ObjectCol Restrictions => Col();
-        public C.BaseObject Cube { get => G<C.BaseObject>(); set => S(value); }
-        public PdPDM.BaseObject Dimension { get => G<PdPDM.BaseObject>(); set => S(value); }
-        public C.BaseObject Reference { get => G<C.BaseObject>(); set => S(value); }
-        public string Criteria { get => G<string>(); set => S(value); }
+        public C.BaseObject Cube { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public PdPDM.BaseObject Dimension { get => ReadAttribute<PdPDM.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject Reference { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public string Criteria { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.ObjectCol AttributeMaps => Col();
         public C.ObjectCol DimensionSources => Col();
         public C.ObjectCol FactSources => Col();
-        public bool NameCodeCaseSensitive { get => G<bool>(); set => S(value); }
-        public bool ReferenceAutoMigrateColumns { get => G<bool>(); set => S(value); }
+        public bool NameCodeCaseSensitive { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReferenceAutoMigrateColumns { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public C.ObjectCol CodeNamingConventions => Col();
-        public string DatabaseSynchronizationArchive { get => G<string>(); set => S(value); }
-        public int DatabaseSynchronizationChoice { get => G<int>(); set => S(value); }
-        public bool GenerateODBC { get => G<bool>(); set => S(value); }
-        public string GenerationPathName { get => G<string>(); set => S(value); }
-        public string GenerationScriptName { get => G<string>(); set => S(value); }
-        public bool GenerationSingleFile { get => G<bool>(); set => S(value); }
-        public string ODBCSelectedSelection { get => G<string>(); set => S(value); }
-        public bool GenerationAfterArchiveModel { get => G<bool>(); set => S(value); }
-        public bool GenerationBeforeCheckModel { get => G<bool>(); set => S(value); }
-        public bool GenerationCheckModel { get => G<bool>(); set => S(value); }
-        public bool GenerationCreateDatabase { get => G<bool>(); set => S(value); }
-        public bool GenerationCreateUser { get => G<bool>(); set => S(value); }
-        public bool GenerationDatabasePermission { get => G<bool>(); set => S(value); }
-        public bool GenerationDropAbstractDataType { get => G<bool>(); set => S(value); }
-        public bool GenerationDropAlternateKey { get => G<bool>(); set => S(value); }
-        public bool GenerationDropDBMSTrigger { get => G<bool>(); set => S(value); }
-        public bool GenerationDropDatabase { get => G<bool>(); set => S(value); }
-        public bool GenerationDropDefault { get => G<bool>(); set => S(value); }
-        public bool GenerationDropIndex { get => G<bool>(); set => S(value); }
-        public bool GenerationDropProcedure { get => G<bool>(); set => S(value); }
-        public bool GenerationDropSequence { get => G<bool>(); set => S(value); }
-        public bool GenerationDropStorage { get => G<bool>(); set => S(value); }
-        public bool GenerationDropSynm { get => G<bool>(); set => S(value); }
-        public bool GenerationDropTable { get => G<bool>(); set => S(value); }
-        public bool GenerationDropTablespace { get => G<bool>(); set => S(value); }
-        public bool GenerationDropTrigger { get => G<bool>(); set => S(value); }
-        public bool GenerationDropUser { get => G<bool>(); set => S(value); }
-        public bool GenerationDropUserDefinedDataType { get => G<bool>(); set => S(value); }
-        public bool GenerationDropView { get => G<bool>(); set => S(value); }
-        public bool GenerationIncludeSubPackages { get => G<bool>(); set => S(value); }
-        public bool GenerationOpenDatabase { get => G<bool>(); set => S(value); }
-        public bool GenerationTablDropIndex { get => G<bool>(); set => S(value); }
-        public bool ReverseAllDomain { get => G<bool>(); set => S(value); }
-        public bool ReverseAllProcedures { get => G<bool>(); set => S(value); }
-        public bool ReverseAllStorage { get => G<bool>(); set => S(value); }
-        public bool ReverseAllSynonyms { get => G<bool>(); set => S(value); }
-        public bool ReverseAllSystemTables { get => G<bool>(); set => S(value); }
-        public bool ReverseAllTables { get => G<bool>(); set => S(value); }
-        public bool ReverseAllTablespace { get => G<bool>(); set => S(value); }
-        public bool ReverseAllTriggers { get => G<bool>(); set => S(value); }
-        public bool ReverseAllUser { get => G<bool>(); set => S(value); }
-        public bool ReverseAllViews { get => G<bool>(); set => S(value); }
-        public bool ReversedScript { get => G<bool>(); set => S(value); }
+        public string DatabaseSynchronizationArchive { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public int DatabaseSynchronizationChoice { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public bool GenerateODBC { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public string GenerationPathName { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public string GenerationScriptName { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public bool GenerationSingleFile { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public string ODBCSelectedSelection { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public bool GenerationAfterArchiveModel { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationBeforeCheckModel { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationCheckModel { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationCreateDatabase { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationCreateUser { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDatabasePermission { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropAbstractDataType { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropAlternateKey { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropDBMSTrigger { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropDatabase { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropDefault { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropIndex { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropProcedure { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropSequence { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropStorage { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropSynm { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropTable { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropTablespace { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropTrigger { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropUser { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropUserDefinedDataType { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationDropView { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationIncludeSubPackages { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationOpenDatabase { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool GenerationTablDropIndex { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReverseAllDomain { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReverseAllProcedures { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReverseAllStorage { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReverseAllSynonyms { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReverseAllSystemTables { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReverseAllTables { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReverseAllTablespace { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReverseAllTriggers { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReverseAllUser { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReverseAllViews { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool ReversedScript { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
 
         // PdBPM
         public C.ObjectCol BusinessProcessDiagrams => Col();
@@ -297,12 +297,12 @@ namespace PdInterop
         public C.ObjectCol Resources => Col();
         public C.ObjectCol Files => Col();
         public C.ObjectCol Processes => Col();
-        public C.BaseObject ProcessLanguage { get => G<C.BaseObject>(); set => S(value); }
-        public bool Composite { get => G<bool>(); set => S(value); }
-        public bool Reusable { get => G<bool>(); set => S(value); }
-        public int ImplementationMode { get => G<int>(); set => S(value); }
-        public C.BaseObject Implementer { get => G<C.BaseObject>(); set => S(value); }
-        public C.BaseObject OrganizationUnit { get => G<C.BaseObject>(); set => S(value); }
+        public C.BaseObject ProcessLanguage { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public bool Composite { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public bool Reusable { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public int ImplementationMode { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public C.BaseObject Implementer { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject OrganizationUnit { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.ObjectCol Flows => Col();
         public C.ObjectCol Variables => Col();
         public C.ObjectCol Implement => Col();
@@ -310,19 +310,19 @@ namespace PdInterop
         public C.ObjectCol OutputFlows => Col();
         public C.ObjectCol AttachedResourceFlows => Col();
         public bool IsGlobalTask() => Up is PdBPM.Model || Up is PdBPM.Package;
-        public PdBPM.BaseObject Source { get => G<PdBPM.BaseObject>("Object1"); set => Put("Object1", value); }
-        public PdBPM.BaseObject Destination { get => G<PdBPM.BaseObject>("Object2"); set => Put("Object2", value); }
-        public C.BaseObject Event { get => G<C.BaseObject>(); set => S(value); }
-        public C.BaseObject Format { get => G<C.BaseObject>(); set => S(value); }
+        public PdBPM.BaseObject Source { get => ReadAttribute<PdBPM.BaseObject>("Object1"); set => Put("Object1", value); }
+        public PdBPM.BaseObject Destination { get => ReadAttribute<PdBPM.BaseObject>("Object2"); set => Put("Object2", value); }
+        public C.BaseObject Event { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject Format { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.ObjectCol ChildOrganizations => Col();
         public C.ObjectCol FlowEventHandlers => Col();
-        public C.BaseObject Process { get => G<C.BaseObject>(); set => S(value); }
-        public C.BaseObject Resource { get => G<C.BaseObject>(); set => S(value); }
-        public bool ReadAccess { get => G<bool>(); set => S(value); }
-        public int TransformationType { get => G<int>(); set => S(value); }
-        public bool Including { get => G<bool>(); set => S(value); }
-        public string Operator { get => G<string>(); set => S(value); }
-        public C.BaseObject LinkedObject { get => G<C.BaseObject>(); set => S(value); }
+        public C.BaseObject Process { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public C.BaseObject Resource { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
+        public bool ReadAccess { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public int TransformationType { get => ReadAttribute<int>(); set => WriteAttribute(value); }
+        public bool Including { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
+        public string Operator { get => ReadAttribute<string>(); set => WriteAttribute(value); }
+        public C.BaseObject LinkedObject { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public bool TriggerCanLinkObjectsEvent(C.BaseObject Object1, C.BaseObject Object2) => Object1 != null && Object2 != null;
     }
 

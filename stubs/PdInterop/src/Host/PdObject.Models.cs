@@ -54,7 +54,7 @@ namespace PdInterop
 
         public void ReverseDatabase(object Options = null) => App?.Output("No database connection in this host: nothing reversed");
         public void AddToOdbcSelection(string SelectionName, int Kind, string Qualifier, string Name, string Owner, string Database = "", string Extra = "") =>
-            Put("ODBC:" + SelectionName, G<string>("ODBC:" + SelectionName) + Owner + "." + Name + ";");
+            Put("ODBC:" + SelectionName, ReadAttribute<string>("ODBC:" + SelectionName) + Owner + "." + Name + ";");
         public void RemoveOdbcSelection(string SelectionName) => Put("ODBC:" + SelectionName, null);
         public void UseSelection(int Function, string SelectionName) => ((PdObject)GetPackageOptions()).ODBCSelectedSelection = SelectionName;
         public void ModifyDatabase(object Options = null) => GenerateDatabase(Options);
@@ -64,7 +64,7 @@ namespace PdInterop
         public void GenerateDatabase(object Options = null)
         {
             var o = (PdObject)GetPackageOptions();
-            var sel = G<string>("ODBC:" + o.ODBCSelectedSelection);
+            var sel = ReadAttribute<string>("ODBC:" + o.ODBCSelectedSelection);
             var sql = new StringBuilder();
             foreach (var t in Tree().OfType<PdPDM.Table>().Cast<PdObject>().Where(t => !t.IsShortcut() && (sel.Length == 0 || sel.Contains((t.Owner as PdObject)?.Code + "." + t.Code + ";"))))
             {
@@ -132,7 +132,7 @@ namespace PdInterop
         }
 
         PdCollection Joined(PdObject side, string column) => Set((side?.Attributes.Cast<PdObject>() ?? Enumerable.Empty<PdObject>())
-            .Where(a => (Reference as PdObject)?.Joins.Cast<PdObject>().Any(j => (j.G<PdObject>(column))?.Code == a.Code) == true));
+            .Where(a => (Reference as PdObject)?.Joins.Cast<PdObject>().Any(j => (j.ReadAttribute<PdObject>(column))?.Code == a.Code) == true));
         public C.ObjectCol GetForeignAttributes() => Joined((PdObject)Cube, "ChildTableColumn");
         public C.ObjectCol GetPrimaryAttributes() => Joined((PdObject)Dimension, "ParentTableColumn");
     }

@@ -35,8 +35,8 @@ namespace PdInterop
             return o;
         }
 
-        internal T G<T>([CallerMemberName] string n = null) => A.TryGetValue(n, out var v) && v is T t ? t : (T)Default(typeof(T));
-        internal void S(object v, [CallerMemberName] string n = null) => Put(n, v);
+        internal T ReadAttribute<T>([CallerMemberName] string member = null) => A.TryGetValue(member, out var value) && value is T t ? t : (T)Default(typeof(T));
+        internal void WriteAttribute(object value, [CallerMemberName] string member = null) => Put(member, value);
         internal PdCollection Col([CallerMemberName] string n = null) => Coll(n);
         internal void Put(string n, object v)
         {
@@ -52,7 +52,7 @@ namespace PdInterop
         public override string ToString() => Cls.Name + " " + (A.TryGetValue("Name", out var n) ? n : ObjectID);
 
         // --- BaseObject ---
-        public string ObjectID => G<string>();
+        public string ObjectID => ReadAttribute<string>();
         public int ClassKind => Cls.Kind;
         public string ClassName => Cls.Name;
         public string ObjectType => Cls.Name;
