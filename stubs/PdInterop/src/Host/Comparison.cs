@@ -25,9 +25,9 @@ namespace PdInterop
         /// name (after its extension code, as in "SolutionManager7.1.ID") is the given name.</summary>
         internal object IdValue(string id)
         {
-            if (A.TryGetValue(id, out var v) || HasAttribute(id)) return v;
-            var x = A.Keys.Where(k => k.Contains(".") && Meta.Eq(k.Substring(k.LastIndexOf('.') + 1), id)).ToList();
-            return x.Count == 1 ? A[x[0]] : null;
+            if (AttributeValues.TryGetValue(id, out var v) || HasAttribute(id)) return v;
+            var x = AttributeValues.Keys.Where(k => k.Contains(".") && Meta.Eq(k.Substring(k.LastIndexOf('.') + 1), id)).ToList();
+            return x.Count == 1 ? AttributeValues[x[0]] : null;
         }
     }
 
@@ -64,7 +64,7 @@ namespace PdInterop
         }
 
         // a stereotype names a class of its own, before the metaclass and its parents
-        static IEnumerable<string> Names(PdObject o) => (o.A.TryGetValue("Stereotype", out var st) && st is string s && s.Length > 0 ? new[] { s } : new string[0])
+        static IEnumerable<string> Names(PdObject o) => (o.AttributeValues.TryGetValue("Stereotype", out var st) && st is string s && s.Length > 0 ? new[] { s } : new string[0])
             .Concat(o.Cls.Lineage().Select(c => c.Name));
         bool Comparable(PdObject o) => !IsObjectHidden(o) && (Names(o).Select(n => classes.TryGetValue(n, out var b) ? (bool?)b : null).FirstOrDefault(b => b != null)
             ?? (classes.TryGetValue("*", out var all) ? all : true));
@@ -73,7 +73,7 @@ namespace PdInterop
         void Match(PdObject s, PdObject t)
         {
             map[s] = t;
-            foreach (var c in s.Cs.Values.Where(c => c.Comp))
+            foreach (var c in s.CollectionsByName.Values.Where(c => c.Comp))
                 foreach (var x in c.L)
                 {
                     var id = Names(x).Select(k => ids.TryGetValue(k, out var a) ? a : null).FirstOrDefault(a => a != null) ?? "Code";
@@ -91,15 +91,15 @@ namespace PdInterop
             PdObject Act(int type, PdObject s, PdObject t, string p = "")
             {
                 var a = New(Meta.ByName("PdCommon.ComparisonAction"), this, App);
-                a.A["ActionType"] = type;
+                a.AttributeValues["ActionType"] = type;
                 a.Put("SourceObject", s);
                 a.Put("TargetObject", t);
-                a.A["PropertyName"] = p;
-                a.A["Selected"] = true;
+                a.AttributeValues["PropertyName"] = p;
+                a.AttributeValues["Selected"] = true;
                 if (type == C.ComparisonActionType.pdCreated && map.TryGetValue(s.Up, out var up))
                 {
                     a.Put("CollectionTargetObject", up);
-                    a.A["CollectionTargetPosition"] = s.UpCol.L.IndexOf(s);
+                    a.AttributeValues["CollectionTargetPosition"] = s.UpCol.L.IndexOf(s);
                 }
                 r.L.Add(a);
                 return a;
@@ -109,8 +109,8 @@ namespace PdInterop
             foreach (var t in Target.Tree().Skip(1).Where(t => !map.ContainsValue(t) && map.ContainsValue(t.Up) && Comparable(t) && Comparable(t.Up, t.UpCol.Name)))
                 Act(C.ComparisonActionType.pdDeleted, null, t);
             foreach (var kv in map.Where(kv => kv.Key != Source && Comparable(kv.Key)))
-                foreach (var k in kv.Key.A.Keys.Union(kv.Value.A.Keys, System.StringComparer.OrdinalIgnoreCase).Where(k => k != "ObjectID" && Comparable(kv.Key, k)).ToList())
-                    if (!Equals(Tr(kv.Key.A.TryGetValue(k, out var v) ? v : null), kv.Value.A.TryGetValue(k, out var w) ? w : null) && !(v is C.ARect || v is C.PtList || v is C.APoint))
+                foreach (var k in kv.Key.AttributeValues.Keys.Union(kv.Value.AttributeValues.Keys, System.StringComparer.OrdinalIgnoreCase).Where(k => k != "ObjectID" && Comparable(kv.Key, k)).ToList())
+                    if (!Equals(Tr(kv.Key.AttributeValues.TryGetValue(k, out var v) ? v : null), kv.Value.AttributeValues.TryGetValue(k, out var w) ? w : null) && !(v is C.ARect || v is C.PtList || v is C.APoint))
                         Act(C.ComparisonActionType.pdChanged, kv.Key, kv.Value, k);
             return r;
         }
@@ -140,14 +140,14 @@ namespace PdInterop
                         break;
                     default:
                         var k = a.ReadAttribute<string>("PropertyName");
-                        t.Put(k, Tr(s.A.TryGetValue(k, out var v) ? v : null));
+                        t.Put(k, Tr(s.AttributeValues.TryGetValue(k, out var v) ? v : null));
                         break;
                 }
             }
             foreach (var c in copies)
             {
-                foreach (var k in c.A.Keys.ToList()) c.A[k] = Tr(c.A[k]);
-                foreach (var col in c.Cs.Values.Where(x => !x.Comp))
+                foreach (var k in c.AttributeValues.Keys.ToList()) c.AttributeValues[k] = Tr(c.AttributeValues[k]);
+                foreach (var col in c.CollectionsByName.Values.Where(x => !x.Comp))
                     for (int i = 0; i < col.L.Count; i++) col.L[i] = (PdObject)Tr(col.L[i]);
             }
             return true;
@@ -156,11 +156,11 @@ namespace PdInterop
         IEnumerable<PdObject> Copy(PdObject s, PdCollection into)
         {
             var c = New(s.Cls, into.Owner.Root, into.Owner.App, s.ObjectID);
-            foreach (var kv in s.A) c.A[kv.Key] = kv.Value;
+            foreach (var kv in s.AttributeValues) c.AttributeValues[kv.Key] = kv.Value;
             into.Add(c);
             map[s] = c;
             var all = new List<PdObject> { c };
-            foreach (var col in s.Cs.Values)
+            foreach (var col in s.CollectionsByName.Values)
                 if (col.Comp) foreach (var x in col.L) all.AddRange(Copy(x, c.Coll(col.Name)));
                 else c.Coll(col.Name).L.AddRange(col.L);
             return all;

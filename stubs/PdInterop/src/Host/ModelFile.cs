@@ -21,9 +21,9 @@ namespace PdInterop
         }
 
         static XElement Write(PdObject o) => new XElement("o", new XAttribute("class", o.Cls.Full),
-            o.A.Select(kv => Value(o, kv.Key, kv.Value)).Where(x => x != null),
-            o.Cs.Values.Where(c => c.Comp && c.L.Count > 0).Select(c => new XElement("c", new XAttribute("n", c.Name), c.L.Select(Write))),
-            o.Cs.Values.Where(c => !c.Comp && c.L.Count > 0).Select(c => new XElement("r", new XAttribute("n", c.Name), string.Join(" ", c.L.Select(x => Ref(o, x))))));
+            o.AttributeValues.Select(kv => Value(o, kv.Key, kv.Value)).Where(x => x != null),
+            o.CollectionsByName.Values.Where(c => c.Comp && c.L.Count > 0).Select(c => new XElement("c", new XAttribute("n", c.Name), c.L.Select(Write))),
+            o.CollectionsByName.Values.Where(c => !c.Comp && c.L.Count > 0).Select(c => new XElement("r", new XAttribute("n", c.Name), string.Join(" ", c.L.Select(x => Ref(o, x))))));
 
         static string Ref(PdObject from, PdObject to) => to.Root == from.Root ? to.ObjectID : to.Root.ModelFile + "#" + to.ObjectID;
 
@@ -62,18 +62,18 @@ namespace PdInterop
                     var i = v.Split(' ', ';').Select(x => int.TryParse(x, NumberStyles.Integer, Inv, out var k) ? k : 0).ToArray();
                     switch ((string)a.Attribute("t"))
                     {
-                        case "s": o.A[n] = v; break;
-                        case "i": o.A[n] = i[0]; break;
-                        case "h": o.A[n] = (short)i[0]; break;
-                        case "b": o.A[n] = v == "1"; break;
-                        case "f": o.A[n] = double.Parse(v, Inv); break;
-                        case "d": o.A[n] = DateTime.Parse(v, Inv, DateTimeStyles.RoundtripKind); break;
-                        case "p": o.A[n] = new Point { X = i[0], Y = i[1] }; break;
-                        case "r": o.A[n] = new Rect { Left = i[0], Top = i[1], Right = i[2], Bottom = i[3] }; break;
+                        case "s": o.AttributeValues[n] = v; break;
+                        case "i": o.AttributeValues[n] = i[0]; break;
+                        case "h": o.AttributeValues[n] = (short)i[0]; break;
+                        case "b": o.AttributeValues[n] = v == "1"; break;
+                        case "f": o.AttributeValues[n] = double.Parse(v, Inv); break;
+                        case "d": o.AttributeValues[n] = DateTime.Parse(v, Inv, DateTimeStyles.RoundtripKind); break;
+                        case "p": o.AttributeValues[n] = new Point { X = i[0], Y = i[1] }; break;
+                        case "r": o.AttributeValues[n] = new Rect { Left = i[0], Top = i[1], Right = i[2], Bottom = i[3] }; break;
                         case "l":
                             var l = new Points();
                             for (int k = 0; k + 1 < i.Length; k += 2) l.AddPoint(i[k], i[k + 1]);
-                            o.A[n] = l;
+                            o.AttributeValues[n] = l;
                             break;
                         case "o": refs.Add(() => o.Put(n, Find(v))); break;
                     }

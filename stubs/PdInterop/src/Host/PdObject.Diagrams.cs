@@ -78,7 +78,7 @@ namespace PdInterop
         public bool InitializeSymbol(C.BaseObject Symbol, bool UpdateCustomSymbol = false)
         {
             var s = (PdObject)Symbol;
-            if (UpdateCustomSymbol && s.A.ContainsKey("Rect")) return true;
+            if (UpdateCustomSymbol && s.AttributeValues.ContainsKey("Rect")) return true;
             var used = Used(s);
             var x = used.Right == used.Left ? 0 : used.Right + Gap;
             s.rect = new Rect { Left = x, Right = x + W, Top = 0, Bottom = -H };
@@ -97,7 +97,7 @@ namespace PdInterop
 
         C.ARect Used(PdObject except)
         {
-            var r = Tree().Skip(1).Where(s => s != except && s.A.ContainsKey("Rect")).Select(s => s.rect).ToList();
+            var r = Tree().Skip(1).Where(s => s != except && s.AttributeValues.ContainsKey("Rect")).Select(s => s.rect).ToList();
             return r.Count == 0 ? new Rect() : new Rect { Left = r.Min(x => x.Left), Right = r.Max(x => x.Right), Top = r.Max(x => x.Top), Bottom = r.Min(x => x.Bottom) };
         }
 

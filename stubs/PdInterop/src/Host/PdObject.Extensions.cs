@@ -14,7 +14,7 @@ namespace PdInterop
         /// model definitions that this object's class is, its items, and the items of its stereotype when it matches.</summary>
         internal IEnumerable<PdObject> MetaExtensions(string stereotype = null, MClass cls = null)
         {
-            stereotype = stereotype ?? (A.TryGetValue("Stereotype", out var st) ? (string)st : "");
+            stereotype = stereotype ?? (AttributeValues.TryGetValue("Stereotype", out var st) ? (string)st : "");
             foreach (var mc in MetaClassItems(cls))
                 foreach (var e in mc.Categories.Cast<PdObject>())
                     if (!(e is C.StereotypeTargetItem)) yield return e;
@@ -23,7 +23,7 @@ namespace PdInterop
         }
 
         internal IEnumerable<PdObject> MetaClassItems(MClass cls = null) =>
-            (Root?.Cs.TryGetValue("ExtendedModelDefinitions", out var x) == true ? x.L : new List<PdObject>()).SelectMany(m => m.Tree())
+            (Root?.CollectionsByName.TryGetValue("ExtendedModelDefinitions", out var x) == true ? x.L : new List<PdObject>()).SelectMany(m => m.Tree())
             .Where(o => o is C.MetaClassTargetItem && Meta.Get(o.ReadAttribute<int>("MetaClassKind")) is MClass k && (cls ?? Cls).IsA(k));
 
         PdObject XDef(string q, bool coll = false)
@@ -42,7 +42,7 @@ namespace PdInterop
         {
             var d = XDef(QualifiedMemberName);
             var key = d != null ? QualifiedNameOf(d) : QualifiedMemberName;
-            if (A.TryGetValue(key, out var v)) return v;
+            if (AttributeValues.TryGetValue(key, out var v)) return v;
             if (d == null) throw NoMember(QualifiedMemberName);
             return Default(XType(d));
         }
@@ -68,7 +68,7 @@ namespace PdInterop
         /// <summary>The extended attribute values as "qualified name=text" lines.</summary>
         public string ExtendedAttributesText
         {
-            get => string.Join("\r\n", A.Where(kv => kv.Key.Contains(".")).Select(kv => kv.Key + "=" + TextOf(kv.Value)));
+            get => string.Join("\r\n", AttributeValues.Where(kv => kv.Key.Contains(".")).Select(kv => kv.Key + "=" + TextOf(kv.Value)));
             set
             {
                 foreach (var l in (value ?? "").Split(new[] { '\r', '\n' }, System.StringSplitOptions.RemoveEmptyEntries).Select(l => l.Split(new[] { '=' }, 2)).Where(l => l.Length == 2))
@@ -97,7 +97,7 @@ namespace PdInterop
             if (x == null && (d != null || create))
             {
                 x = col.New(-1, 0, false);
-                x.A["Qualified"] = key;
+                x.AttributeValues["Qualified"] = key;
                 x.Name = x.Code = d?.Name ?? q;
             }
             return x?.Col("Content");
@@ -132,7 +132,7 @@ namespace PdInterop
             if (mc == null)
             {
                 mc = profile.Col("Categories").New(-1, Meta.ByName("PdCommon.MetaClassTargetItem").Kind, false);
-                mc.A["MetaClassKind"] = ClassKind;
+                mc.AttributeValues["MetaClassKind"] = ClassKind;
                 mc.Name = Meta.Get(ClassKind)?.Name ?? "";
             }
             return mc.AddMetaExtension(MetaExtensionClassKind);

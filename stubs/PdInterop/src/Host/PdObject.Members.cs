@@ -21,7 +21,7 @@ namespace PdInterop
         public string Comment { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public string Description { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public string Annotation { get => ReadAttribute<string>(); set => WriteAttribute(value); }
-        public string DisplayName { get => A.ContainsKey("DisplayName") ? ReadAttribute<string>() : Name; set => WriteAttribute(value); }
+        public string DisplayName { get => AttributeValues.ContainsKey("DisplayName") ? ReadAttribute<string>() : Name; set => WriteAttribute(value); }
         public string Label { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public string Stereotype { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.ObjectCol Symbols => Col();
@@ -40,10 +40,10 @@ namespace PdInterop
 
         public C.BaseObject FindChildByCode(string ChildCode, int childkind, string Stereotype = "", C.BaseObject LastFound = null, bool CaseSensitive = true, bool IncludeShortcuts = false) =>
             Tree().Skip(1).SkipWhile(o => LastFound != null && o != LastFound).Skip(LastFound != null ? 1 : 0).FirstOrDefault(o => (IncludeShortcuts || !o.IsShortcut())
-                && (childkind == 0 || o.IsKindOf(childkind)) && string.Equals(o.A.TryGetValue("Code", out var v) ? v as string : null, ChildCode, CaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase)
+                && (childkind == 0 || o.IsKindOf(childkind)) && string.Equals(o.AttributeValues.TryGetValue("Code", out var v) ? v as string : null, ChildCode, CaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase)
                 && (string.IsNullOrEmpty(Stereotype) || o.Stereotype == Stereotype));
 
-        internal IEnumerable<PdObject> Tree() => new[] { this }.Concat(Cs.Values.Where(c => c.Comp).SelectMany(c => c.L).SelectMany(o => o.Tree()));
+        internal IEnumerable<PdObject> Tree() => new[] { this }.Concat(CollectionsByName.Values.Where(c => c.Comp).SelectMany(c => c.L).SelectMany(o => o.Tree()));
 
         internal void Adopt(PdObject root)
         {
@@ -64,7 +64,7 @@ namespace PdInterop
 
         internal void Unlink(string member, PdObject target)
         {
-            if (A.TryGetValue(member, out var v) && v == target) A.Remove(member);
+            if (AttributeValues.TryGetValue(member, out var v) && v == target) AttributeValues.Remove(member);
             else Coll(member)?.L.Remove(target);
         }
 
@@ -165,7 +165,7 @@ namespace PdInterop
         {
             var excluded = ExcludedObjects?.Cast<object>().ToList();
             foreach (var o in ((PdObject)SelectableColPrnt).Tree().Where(o => ClassKind != 0 && o.IsKindOf(ClassKind) && !o.IsShortcut()
-                && (string.IsNullOrEmpty(Stereotype) || (o.A.TryGetValue("Stereotype", out var st) && (string)st == Stereotype)) && excluded?.Contains(o) != true))
+                && (string.IsNullOrEmpty(Stereotype) || (o.AttributeValues.TryGetValue("Stereotype", out var st) && (string)st == Stereotype)) && excluded?.Contains(o) != true))
                 Objects.Add(o);
         }
 

@@ -28,8 +28,8 @@ namespace PdInterop
             var f = (PdObject)NewPackage;
             var col = string.IsNullOrEmpty(ParentCol) ? f.CompositionFor(Cls) : f.Coll(ParentCol);
             var s = New(Meta.ByName("PdCommon.Shortcut"), f.Root, f.App);
-            s.A["Name"] = A.TryGetValue("Name", out var n) ? n : "";
-            s.A["Code"] = A.TryGetValue("Code", out var c) ? c : "";
+            s.AttributeValues["Name"] = AttributeValues.TryGetValue("Name", out var n) ? n : "";
+            s.AttributeValues["Code"] = AttributeValues.TryGetValue("Code", out var c) ? c : "";
             s.Put("TargetObject", this);
             (col ?? throw new InvalidOperationException(f.Cls.Name + " cannot hold a shortcut to a " + Cls.Name)).Add(s);
             return s;

@@ -16,8 +16,8 @@ namespace PdInterop
         internal PdObject Up, Root;
         internal PdCollection UpCol;
         internal C.ApplicationClass App;
-        internal readonly Dictionary<string, object> A = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
-        internal readonly Dictionary<string, PdCollection> Cs = new Dictionary<string, PdCollection>(StringComparer.OrdinalIgnoreCase);
+        internal readonly Dictionary<string, object> AttributeValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+        internal readonly Dictionary<string, PdCollection> CollectionsByName = new Dictionary<string, PdCollection>(StringComparer.OrdinalIgnoreCase);
         internal List<PdObject> Reg;
         internal string ModelFile;
         bool deleted, deleting;
@@ -31,17 +31,17 @@ namespace PdInterop
             o.Root = root ?? o;
             if (root == null) o.Reg = new List<PdObject>();
             o.Root.Reg.Add(o);
-            o.A["ObjectID"] = id ?? Guid.NewGuid().ToString().ToUpperInvariant();
+            o.AttributeValues["ObjectID"] = id ?? Guid.NewGuid().ToString().ToUpperInvariant();
             return o;
         }
 
-        internal T ReadAttribute<T>([CallerMemberName] string member = null) => A.TryGetValue(member, out var value) && value is T t ? t : (T)Default(typeof(T));
+        internal T ReadAttribute<T>([CallerMemberName] string member = null) => AttributeValues.TryGetValue(member, out var value) && value is T t ? t : (T)Default(typeof(T));
         internal void WriteAttribute(object value, [CallerMemberName] string member = null) => Put(member, value);
         internal PdCollection Col([CallerMemberName] string n = null) => Coll(n);
         internal void Put(string n, object v)
         {
-            if (v == null) A.Remove(n);
-            else A[n] = v;
+            if (v == null) AttributeValues.Remove(n);
+            else AttributeValues[n] = v;
         }
 
         static object Default(Type t) => t == typeof(string) ? "" : t.IsValueType ? Activator.CreateInstance(t) : null;
@@ -49,7 +49,7 @@ namespace PdInterop
         internal PdObject Above<T>() => Owners().FirstOrDefault(o => o is T);
         internal bool Is(string cls) => Cls.IsA(Meta.ByName(cls));
         Exception NoMember(string m) => new ArgumentException(Cls.Name + " has no member " + m);
-        public override string ToString() => Cls.Name + " " + (A.TryGetValue("Name", out var n) ? n : ObjectID);
+        public override string ToString() => Cls.Name + " " + (AttributeValues.TryGetValue("Name", out var n) ? n : ObjectID);
 
         // --- BaseObject ---
         public string ObjectID => ReadAttribute<string>();
@@ -74,7 +74,7 @@ namespace PdInterop
             var p = Prop(Member);
             if (p != null) return p.GetValue(this, null);
             var a = Cls.Attr(Member) ?? throw NoMember(Member);
-            return A.TryGetValue(a.Name, out var v) ? v : Default(ClrType(a.T));
+            return AttributeValues.TryGetValue(a.Name, out var v) ? v : Default(ClrType(a.T));
         }
 
         public void SetAttribute(string Member, object Value)
@@ -108,7 +108,7 @@ namespace PdInterop
             SetAttribute(Member, t == typeof(bool) ? Text == "1" || Meta.Eq(Text, "true") || Meta.Eq(Text, "yes") : t.IsPrimitive ? Text : t == typeof(string) ? Text : throw new InvalidCastException(Member + " cannot be set from text"));
         }
 
-        internal static string TextOf(object v) => v is PdObject o ? (o.A.TryGetValue("Name", out var n) ? (string)n : o.ObjectID) : v is bool b ? (b ? "true" : "false")
+        internal static string TextOf(object v) => v is PdObject o ? (o.AttributeValues.TryGetValue("Name", out var n) ? (string)n : o.ObjectID) : v is bool b ? (b ? "true" : "false")
             : v is IFormattable f ? f.ToString(null, CultureInfo.InvariantCulture) : v?.ToString() ?? "";
 
         internal static Type ClrType(char t) => t switch
@@ -135,21 +135,21 @@ namespace PdInterop
         internal PdCollection Coll(string n)
         {
             var d = Cls.Coll(n);
-            if (d == null && Prop(n, true) == null && !Cs.ContainsKey(n)) return null;
+            if (d == null && Prop(n, true) == null && !CollectionsByName.ContainsKey(n)) return null;
             if (d?.Calc == null && d?.Inverse == null)
-                return Cs.TryGetValue(n, out var c) ? c : Cs[d?.Name ?? n] = new PdCollection(this, d, d?.Name ?? n);
+                return CollectionsByName.TryGetValue(n, out var c) ? c : CollectionsByName[d?.Name ?? n] = new PdCollection(this, d, d?.Name ?? n);
             var r = new PdCollection(this, d, d.Name);
             if (d.Inverse != null)
                 r.L.AddRange(Root.Reg.Where(o => o.Cls.IsA(d.Content) && o.Refers(d.Inverse, this)));
             else if (d.Calc.StartsWith("*"))
-                r.L.AddRange(Cs.Values.Where(x => x.Comp).SelectMany(x => x.L).Where(o => d.Calc.Length == 1 || o.Is(d.Calc.Substring(1))));
+                r.L.AddRange(CollectionsByName.Values.Where(x => x.Comp).SelectMany(x => x.L).Where(o => d.Calc.Length == 1 || o.Is(d.Calc.Substring(1))));
             else
                 r.L.AddRange(d.Calc.Split('|').SelectMany(x => Coll(x)?.L ?? new List<PdObject>()).Distinct());
             return r;
         }
 
         internal bool Refers(string member, PdObject o) =>
-            A.TryGetValue(member, out var v) ? v == o : Cs.TryGetValue(member, out var c) && c.L.Contains(o);
+            AttributeValues.TryGetValue(member, out var v) ? v == o : CollectionsByName.TryGetValue(member, out var c) && c.L.Contains(o);
 
         internal PdCollection CompositionFor(MClass c)
         {
@@ -175,10 +175,10 @@ namespace PdInterop
 
         internal void Named(bool init)
         {
-            if (!init || Cls.Attr("Name") == null || A.ContainsKey("Name")) return;
+            if (!init || Cls.Attr("Name") == null || AttributeValues.ContainsKey("Name")) return;
             var n = Cls.Name + "_" + Root.Reg.Count(o => o.Cls == Cls);
-            A["Name"] = n;
-            if (Cls.Attr("Code") != null) A["Code"] = n;
+            AttributeValues["Name"] = n;
+            if (Cls.Attr("Code") != null) AttributeValues["Code"] = n;
         }
 
         public bool IsKindOf(int Kind) => Meta.Get(Kind) is MClass c && Cls.IsA(c);
@@ -191,21 +191,21 @@ namespace PdInterop
         /// <summary>Captures the state of this object; the returned action puts it back (for cancelled transactions).</summary>
         internal Action Memento()
         {
-            var a = A.ToList();
-            var cs = Cs.ToDictionary(kv => kv.Key, kv => kv.Value.L.ToList());
+            var a = AttributeValues.ToList();
+            var cs = CollectionsByName.ToDictionary(kv => kv.Key, kv => kv.Value.L.ToList());
             var reg = Reg?.ToList();
             PdObject up = Up, root = Root;
             var upCol = UpCol;
             var del = deleted;
             return () =>
             {
-                A.Clear();
-                foreach (var kv in a) A[kv.Key] = kv.Value;
-                foreach (var k in Cs.Keys.Except(cs.Keys).ToList()) Cs.Remove(k);
+                AttributeValues.Clear();
+                foreach (var kv in a) AttributeValues[kv.Key] = kv.Value;
+                foreach (var k in CollectionsByName.Keys.Except(cs.Keys).ToList()) CollectionsByName.Remove(k);
                 foreach (var kv in cs)
                 {
-                    Cs[kv.Key].L.Clear();
-                    Cs[kv.Key].L.AddRange(kv.Value);
+                    CollectionsByName[kv.Key].L.Clear();
+                    CollectionsByName[kv.Key].L.AddRange(kv.Value);
                 }
                 if (reg != null)
                 {
@@ -233,7 +233,7 @@ namespace PdInterop
         {
             if (deleted || deleting) return;
             deleting = true;
-            var owned = Cs.Values.Where(c => c.Comp).Select(c => (c, c.L.ToList())).ToList();
+            var owned = CollectionsByName.Values.Where(c => c.Comp).Select(c => (c, c.L.ToList())).ToList();
             foreach (var (c, l) in owned)
                 foreach (var o in l) o.delete();
             foreach (var o in Root.Reg.Where(o => (o is C.BaseSymbol || o is C.Shortcut) && (o.Refers("Object", this) || o.Refers("TargetObject", this))).ToList())
@@ -241,8 +241,8 @@ namespace PdInterop
             UpCol?.L.Remove(this);
             foreach (var o in Root.Reg)
             {
-                foreach (var k in o.A.Where(kv => kv.Value == this).Select(kv => kv.Key).ToList()) o.A.Remove(k);
-                foreach (var c in o.Cs.Values) c.L.Remove(this);
+                foreach (var k in o.AttributeValues.Where(kv => kv.Value == this).Select(kv => kv.Key).ToList()) o.AttributeValues.Remove(k);
+                foreach (var c in o.CollectionsByName.Values) c.L.Remove(this);
             }
             Root.Reg.Remove(this);
             foreach (var (c, l) in owned) c.L.AddRange(l);
