@@ -117,14 +117,14 @@ namespace PdInterop
             'p' => typeof(C.APoint), 'r' => typeof(C.ARect), 'l' => typeof(C.PtList), _ => typeof(string)
         };
 
-        internal static object To(object v, Type t)
+        internal static object To(object value, Type type)
         {
-            if (v == null || t.IsInstanceOfType(v)) return v;
-            if (t.IsEnum) return Enum.ToObject(t, Convert.ToInt32(v, CultureInfo.InvariantCulture));
-            if (t == typeof(string)) return TextOf(v);
-            if (t == typeof(bool) && v is string s) return s == "1" || Meta.Eq(s, "true") || Meta.Eq(s, "yes");
-            if (t.IsPrimitive || t == typeof(DateTime)) return Convert.ChangeType(v, t, CultureInfo.InvariantCulture);
-            throw new InvalidCastException("Cannot convert " + v.GetType().Name + " to " + t.Name);
+            if (value == null || type.IsInstanceOfType(value)) return value;
+            if (type.IsEnum) return Enum.ToObject(type, Convert.ToInt32(value, CultureInfo.InvariantCulture));
+            if (type == typeof(string)) return TextOf(value);
+            if (type == typeof(bool) && value is string text) return text == "1" || Meta.Eq(text, "true") || Meta.Eq(text, "yes");
+            if (type.IsPrimitive || type == typeof(DateTime)) return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+            throw new InvalidCastException("Cannot convert " + value.GetType().Name + " to " + type.Name);
         }
 
         // --- collections ---
@@ -132,20 +132,20 @@ namespace PdInterop
         public bool HasCollection(string Member) => Cls.Coll(Member) != null || Prop(Member, true) != null;
         public bool IsCollectionEmpty(string Member) => GetCollection(Member).Count == 0;
 
-        internal PdCollection Coll(string n)
+        internal PdCollection Coll(string member)
         {
-            var d = Cls.Coll(n);
-            if (d == null && Prop(n, true) == null && !CollectionsByName.ContainsKey(n)) return null;
-            if (d?.Calc == null && d?.Inverse == null)
-                return CollectionsByName.TryGetValue(n, out var c) ? c : CollectionsByName[d?.Name ?? n] = new PdCollection(this, d, d?.Name ?? n);
-            var r = new PdCollection(this, d, d.Name);
-            if (d.Inverse != null)
-                r.L.AddRange(Root.Reg.Where(o => o.Cls.IsA(d.Content) && o.Refers(d.Inverse, this)));
-            else if (d.Calc.StartsWith("*"))
-                r.L.AddRange(CollectionsByName.Values.Where(x => x.Comp).SelectMany(x => x.L).Where(o => d.Calc.Length == 1 || o.Is(d.Calc.Substring(1))));
+            var definition = Cls.Coll(member);
+            if (definition == null && Prop(member, true) == null && !CollectionsByName.ContainsKey(member)) return null;
+            if (definition?.Calc == null && definition?.Inverse == null)
+                return CollectionsByName.TryGetValue(member, out var c) ? c : CollectionsByName[definition?.Name ?? member] = new PdCollection(this, definition, definition?.Name ?? member);
+            var calculated = new PdCollection(this, definition, definition.Name);
+            if (definition.Inverse != null)
+                calculated.L.AddRange(Root.Reg.Where(o => o.Cls.IsA(definition.Content) && o.Refers(definition.Inverse, this)));
+            else if (definition.Calc.StartsWith("*"))
+                calculated.L.AddRange(CollectionsByName.Values.Where(x => x.Comp).SelectMany(x => x.L).Where(o => definition.Calc.Length == 1 || o.Is(definition.Calc.Substring(1))));
             else
-                r.L.AddRange(d.Calc.Split('|').SelectMany(x => Coll(x)?.L ?? new List<PdObject>()).Distinct());
-            return r;
+                calculated.L.AddRange(definition.Calc.Split('|').SelectMany(x => Coll(x)?.L ?? new List<PdObject>()).Distinct());
+            return calculated;
         }
 
         internal bool Refers(string member, PdObject o) =>
