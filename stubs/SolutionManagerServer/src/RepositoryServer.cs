@@ -35,7 +35,7 @@ namespace SolutionManagerServer
         {
             this.user = user;
             this.password = password;
-            foreach (var o in seed) objects[(string)o.Attribute(Bsc + "ID")] = o;
+            foreach (var element in seed) objects[(string)element.Attribute(Bsc + "ID")] = element;
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             Port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -58,61 +58,61 @@ namespace SolutionManagerServer
         {
             while (listener.IsListening)
             {
-                HttpListenerContext c;
-                try { c = listener.GetContext(); } catch (Exception) { return; }
-                try { Answer(c); } catch (Exception e) { Send(c, 500, e.Message); }
+                HttpListenerContext context;
+                try { context = listener.GetContext(); } catch (Exception) { return; }
+                try { Answer(context); } catch (Exception error) { Send(context, 500, error.Message); }
             }
         }
 
-        void Answer(HttpListenerContext c)
+        void Answer(HttpListenerContext context)
         {
-            if (c.User?.Identity is HttpListenerBasicIdentity id)
+            if (context.User?.Identity is HttpListenerBasicIdentity id)
             {
-                if (id.Name != user || id.Password != password) { Send(c, 401, "bad credentials"); return; }
+                if (id.Name != user || id.Password != password) { Send(context, 401, "bad credentials"); return; }
                 var session = Guid.NewGuid().ToString("N");
                 lock (sessions) sessions.Add(session);
-                c.Response.Cookies.Add(new Cookie("session", session, "/"));
+                context.Response.Cookies.Add(new Cookie("session", session, "/"));
             }
-            string page = c.Request.Url.Segments.Last(), act = c.Request.QueryString["do"], body;
-            using (var r = new StreamReader(c.Request.InputStream, Encoding.UTF8)) body = r.ReadToEnd();
+            string page = context.Request.Url.Segments.Last(), act = context.Request.QueryString["do"], body;
+            using (var reader = new StreamReader(context.Request.InputStream, Encoding.UTF8)) body = reader.ReadToEnd();
             lock (Requests) Requests.Add(page + (act != null ? "/" + act : "") + " " + body);
             XElement doc = body.Length > 0 ? XElement.Parse(body) : null;
             IEnumerable<string> Ids() => doc.Elements().Select(e => (string)e.Attribute(Bsc + "ID"));
-            string package = c.Request.QueryString["packageID"];
+            string package = context.Request.QueryString["packageID"];
             lock (objects)
                 switch (page + "/" + act)
                 {
                     case "context.asp/":
                     case "context.asp/create-working-package":
                         packages.Add("WP_" + package);
-                        Send(c, 200, new XElement("context", new XElement("working-package", new XAttribute("ID", "WP_" + package))));
+                        Send(context, 200, new XElement("context", new XElement("working-package", new XAttribute("ID", "WP_" + package))));
                         break;
                     case var _ when !packages.Contains(package):
-                        Send(c, 404, "no working package " + package);
+                        Send(context, 404, "no working package " + package);
                         break;
                     case "context.asp/begin-edit":
                         foreach (var i in Ids()) Locked.Add(i);
-                        Send(c, 200, new XElement("begin-edit-response", new XAttribute("status", "OK")));
+                        Send(context, 200, new XElement("begin-edit-response", new XAttribute("status", "OK")));
                         break;
                     case "context.asp/before-publish":
-                        Send(c, 200, new XElement(Smc + "closure-response", new XAttribute(XNamespace.Xmlns + "bsc", Bsc),
+                        Send(context, 200, new XElement(Smc + "closure-response", new XAttribute(XNamespace.Xmlns + "bsc", Bsc),
                             Ids().Where(Locked.Contains).Select(i => new XElement(Bsc + (objects.TryGetValue(i, out var o) ? o.Name.LocalName : "Object"), new XAttribute(Bsc + "ID", i)))));
                         break;
                     case "context.asp/publish-changes":
                     case "context.asp/revert":
                         foreach (var i in Ids()) Locked.Remove(i);
-                        Send(c, 200, new XElement(Smc + (act == "revert" ? "revert-response" : "publish-response"), new XAttribute("status", "OK")));
+                        Send(context, 200, new XElement(Smc + (act == "revert" ? "revert-response" : "publish-response"), new XAttribute("status", "OK")));
                         break;
                     case "read.asp/":
-                        var read = c.Request.QueryString["id"];
-                        if (objects.TryGetValue(read, out var found)) Send(c, 200, found); else Send(c, 404, "no object " + read);
+                        var read = context.Request.QueryString["id"];
+                        if (objects.TryGetValue(read, out var found)) Send(context, 200, found); else Send(context, 404, "no object " + read);
                         break;
                     case "store.asp/":
                         foreach (var change in doc.Elements("element-change")) Apply((string)change.Attribute("changetype"), change.Elements().First());
-                        Send(c, 200, new XElement(Smc + "save-response", new XAttribute("status", "OK")));
+                        Send(context, 200, new XElement(Smc + "save-response", new XAttribute("status", "OK")));
                         break;
                     default:
-                        Send(c, 404, "unknown page " + page);
+                        Send(context, 404, "unknown page " + page);
                         break;
                 }
         }
@@ -120,25 +120,25 @@ namespace SolutionManagerServer
         XElement Find(string id) => objects.TryGetValue(id, out var o) ? o
             : objects.Values.SelectMany(x => x.Descendants()).FirstOrDefault(x => (string)x.Attribute(Bsc + "ID") == id);
 
-        void Apply(string type, XElement e)
+        void Apply(string type, XElement element)
         {
-            string id = (string)e.Attribute(Bsc + "ID");
+            string id = (string)element.Attribute(Bsc + "ID");
             if (type == "delete")
             {
                 objects.Remove(id);
-                foreach (var r in objects.Values.SelectMany(x => x.Descendants()).Where(x => (string)x.Attribute(Bsc + "ID") == id).ToList()) r.Remove();
+                foreach (var reference in objects.Values.SelectMany(x => x.Descendants()).Where(x => (string)x.Attribute(Bsc + "ID") == id).ToList()) reference.Remove();
                 return;
             }
             if (type == "add")
             {
-                objects[id] = new XElement(e);
-                var parent = Find((string)e.Attribute(Bsc + "ParentID") ?? "");
-                if (parent != null && !parent.Elements().Any(x => (string)x.Attribute(Bsc + "ID") == id)) parent.Add(new XElement(e.Name, new XAttribute(Bsc + "ID", id)));
+                objects[id] = new XElement(element);
+                var parent = Find((string)element.Attribute(Bsc + "ParentID") ?? "");
+                if (parent != null && !parent.Elements().Any(x => (string)x.Attribute(Bsc + "ID") == id)) parent.Add(new XElement(element.Name, new XAttribute(Bsc + "ID", id)));
                 return;
             }
             var target = Find(id) ?? throw new InvalidOperationException("no object " + id);
-            foreach (var a in e.Attributes()) target.SetAttributeValue(a.Name, a.Value);
-            foreach (var child in e.Elements())
+            foreach (var attribute in element.Attributes()) target.SetAttributeValue(attribute.Name, attribute.Value);
+            foreach (var child in element.Elements())
             {
                 var childId = (string)child.Attribute(Bsc + "ID");
                 if (childId == null) { target.Element(child.Name)?.Remove(); target.Add(new XElement(child)); }
@@ -146,14 +146,14 @@ namespace SolutionManagerServer
             }
         }
 
-        static void Send(HttpListenerContext c, int status, object content)
+        static void Send(HttpListenerContext context, int status, object content)
         {
             var bytes = Encoding.UTF8.GetBytes(content.ToString());
-            c.Response.StatusCode = status;
-            c.Response.ContentType = "text/xml; charset=utf-8";
-            c.Response.ContentLength64 = bytes.Length;
-            c.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            c.Response.Close();
+            context.Response.StatusCode = status;
+            context.Response.ContentType = "text/xml; charset=utf-8";
+            context.Response.ContentLength64 = bytes.Length;
+            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+            context.Response.Close();
         }
 
         public void Dispose()
