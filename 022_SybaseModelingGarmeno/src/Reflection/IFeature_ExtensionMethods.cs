@@ -69,7 +69,7 @@ namespace Sybase.Modeling.Garmeno.Reflection
             // rejected.
             return structure == null
                 ? throw new ArgumentException("@this")
-                : $"{((IType)structure).UniqueId}.{((INamed)@this).Name}";
+                : $"{structure.UniqueId}.{@this.Name}";
         }
 
         private static void GetAllAnnotations(this IFeature @this, IDictionary<String, IAnnotation> annotations)
