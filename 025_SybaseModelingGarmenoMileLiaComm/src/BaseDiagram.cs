@@ -270,7 +270,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         ///<summary> teString Common.BaseDiagram.Name </summary>
         public string Name
         {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Name)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Name)); }
             // Every setter converts the value with FromM3alcWrapperValue before Set, mirroring the
             // conversion that the getter applies.
             set { Set(Features.Name, ValueHelper.FromM3alcWrapperValue(value)); }
@@ -279,28 +279,28 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         ///<summary> teString Common.BaseDiagram.Code </summary>
         public string Code
         {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Code)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Code)); }
             set { Set(Features.Code, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.DisplayName </summary>
         public string DisplayName
         {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayName)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayName)); }
             set { Set(Features.DisplayName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.Description </summary>
         public string Description
         {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Description)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Description)); }
             set { Set(Features.Description, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.Annotation </summary>
         public string Annotation
         {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Annotation)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Annotation)); }
             set { Set(Features.Annotation, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -309,69 +309,69 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             // Annotated has only a getter. It is derived by the underlying object and cannot be
             // written through this wrapper.
-            get { return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.Annotated)); }
+            get { return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.Annotated)); }
         }
 
         ///<summary> teString Common.BaseDiagram.Comment </summary>
         public string Comment
         {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Comment)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Comment)); }
             set { Set(Features.Comment, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.DisplayPreferences </summary>
         public string DisplayPreferences
         {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayPreferences)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayPreferences)); }
             set { Set(Features.DisplayPreferences, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.Scale </summary>
         public int Scale
         {
-            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.Scale)); }
+            get { return ValueHelper.ToM3alcWrapperValue<int>(Get(Features.Scale)); }
             set { Set(Features.Scale, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teUnknown Common.BaseDiagram.PaperSize </summary>
         public Sybase.Modeling.Garmeno.MileLia.Common.Point PaperSize
         {
-            get { return (Sybase.Modeling.Garmeno.MileLia.Common.Point)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Point>(Get(Features.PaperSize)); }
+            get { return ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Point>(Get(Features.PaperSize)); }
             set { Set(Features.PaperSize, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.PaperSource </summary>
         public int PaperSource
         {
-            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PaperSource)); }
+            get { return ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PaperSource)); }
             set { Set(Features.PaperSource, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teUnknown Common.BaseDiagram.PageMargins </summary>
         public Sybase.Modeling.Garmeno.MileLia.Common.Rect PageMargins
         {
-            get { return (Sybase.Modeling.Garmeno.MileLia.Common.Rect)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Rect>(Get(Features.PageMargins)); }
+            get { return ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.MileLia.Common.Rect>(Get(Features.PageMargins)); }
             set { Set(Features.PageMargins, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.PageSize </summary>
         public int PageSize
         {
-            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PageSize)); }
+            get { return ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PageSize)); }
             set { Set(Features.PageSize, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.PageFormat </summary>
         public int PageFormat
         {
-            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PageFormat)); }
+            get { return ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PageFormat)); }
             set { Set(Features.PageFormat, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.PageOrientation </summary>
         public int PageOrientation
         {
-            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PageOrientation)); }
+            get { return ValueHelper.ToM3alcWrapperValue<int>(Get(Features.PageOrientation)); }
             set { Set(Features.PageOrientation, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -380,42 +380,42 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             // Flags uses uint while the summary gives teLong, so bit values above the signed range
             // keep their sign.
-            get { return (uint)ValueHelper.ToM3alcWrapperValue<uint>(Get(Features.Flags)); }
+            get { return ValueHelper.ToM3alcWrapperValue<uint>(Get(Features.Flags)); }
             set { Set(Features.Flags, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.PageFooterTemplate </summary>
         public string PageFooterTemplate
         {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PageFooterTemplate)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PageFooterTemplate)); }
             set { Set(Features.PageFooterTemplate, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.PageHeaderTemplate </summary>
         public string PageHeaderTemplate
         {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PageHeaderTemplate)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PageHeaderTemplate)); }
             set { Set(Features.PageHeaderTemplate, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teString Common.BaseDiagram.PageNumberTemplate </summary>
         public string PageNumberTemplate
         {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PageNumberTemplate)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PageNumberTemplate)); }
             set { Set(Features.PageNumberTemplate, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teBlob Common.BaseDiagram.Content </summary>
         public Sybase.Modeling.Garmeno.Blob Content
         {
-            get { return (Sybase.Modeling.Garmeno.Blob)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(Get(Features.Content)); }
+            get { return ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(Get(Features.Content)); }
             set { Set(Features.Content, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         ///<summary> teInt Common.BaseDiagram.SwimlaneHeaderHeight </summary>
         public int SwimlaneHeaderHeight
         {
-            get { return (int)ValueHelper.ToM3alcWrapperValue<int>(Get(Features.SwimlaneHeaderHeight)); }
+            get { return ValueHelper.ToM3alcWrapperValue<int>(Get(Features.SwimlaneHeaderHeight)); }
             set { Set(Features.SwimlaneHeaderHeight, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -424,14 +424,14 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
         {
             // The summary marks Bitmap as read-only, so there is no setter. Content is the
             // writable blob.
-            get { return (Sybase.Modeling.Garmeno.Blob)ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(Get(Features.Bitmap)); }
+            get { return ValueHelper.ToM3alcWrapperValue<Sybase.Modeling.Garmeno.Blob>(Get(Features.Bitmap)); }
         }
 
         ///<summary> [readonly] teString Common.BaseDiagram.HtmlMap </summary>
         public string HtmlMap
         {
             // The summary marks HtmlMap as read-only, so it has a getter only.
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.HtmlMap)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.HtmlMap)); }
         }
 
         ///<summary> [list] Common.BaseDiagram.Symbols </summary>

@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool) ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.SymbolDisplayed));
+				return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.SymbolDisplayed));
 			}
 		}
 

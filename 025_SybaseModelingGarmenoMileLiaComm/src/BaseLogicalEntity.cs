@@ -38,7 +38,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool) ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.Generated));
+				return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.Generated));
 			}
 			set
 			{

@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationScript));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationScript));
 			}
 			set
 			{
@@ -38,7 +38,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MappedTo));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MappedTo));
 			}
 		}
 

@@ -34,22 +34,22 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
 
         public string SourceObjectPublicName {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SourceObjectPublicName)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SourceObjectPublicName)); }
             set { Set(Features.SourceObjectPublicName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string TargetObjectPublicName {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TargetObjectPublicName)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TargetObjectPublicName)); }
             set { Set(Features.TargetObjectPublicName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public Guid SourceObjectID {
-            get { return (Guid)ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.SourceObjectID)); }
+            get { return ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.SourceObjectID)); }
             set { Set(Features.SourceObjectID, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public Guid TargetObjectID {
-            get { return (Guid)ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.TargetObjectID)); }
+            get { return ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.TargetObjectID)); }
             set { Set(Features.TargetObjectID, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

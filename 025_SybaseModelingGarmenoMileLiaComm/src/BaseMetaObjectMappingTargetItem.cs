@@ -19,11 +19,11 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// This property is read-only here; only GlobalScript can be assigned through this wrapper.
         /// </summary>
         public string MappingFunctionName {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MappingFunctionName)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MappingFunctionName)); }
         }
 
         public string GlobalScript {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.GlobalScript)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.GlobalScript)); }
             set { Set(Features.GlobalScript, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

@@ -45,17 +45,17 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
 
         public string Condition {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Condition)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Condition)); }
             set { Set(Features.Condition, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string InitializationScript {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.InitializationScript)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.InitializationScript)); }
             set { Set(Features.InitializationScript, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string PostProcessScript {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PostProcessScript)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.PostProcessScript)); }
             set { Set(Features.PostProcessScript, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

@@ -25,7 +25,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SetterScript));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SetterScript));
 			}
 			set
 			{

@@ -57,7 +57,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationType));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationType));
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationParameter));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.TransformationParameter));
 			}
 			set
 			{
@@ -84,7 +84,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string) ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SourceFullQualifiedName));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SourceFullQualifiedName));
 			}
 		}
 

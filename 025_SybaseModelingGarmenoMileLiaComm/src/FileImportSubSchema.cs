@@ -18,12 +18,12 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         public FileImportSubSchema(ModelElement modelElement) : base(modelElement) { }
 
         public string FileSchemaName {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchemaName)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchemaName)); }
             set { Set(Features.FileSchemaName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string FileSchema {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchema)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchema)); }
             set { Set(Features.FileSchema, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

@@ -45,12 +45,12 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
 
         public string FileSchemaName {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchemaName)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchemaName)); }
             set { Set(Features.FileSchemaName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string FileSchema {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchema)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileSchema)); }
             set { Set(Features.FileSchema, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -59,21 +59,21 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// this wrapper.
         /// </summary>
         public string MappingRules {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MappingRules)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MappingRules)); }
         }
 
         public string FileExtension {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileExtension)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.FileExtension)); }
             set { Set(Features.FileExtension, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public Guid DiagramKind {
-            get { return (Guid)ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.DiagramKind)); }
+            get { return ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.DiagramKind)); }
             set { Set(Features.DiagramKind, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public bool CreateDefaultSymbols {
-            get { return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.CreateDefaultSymbols)); }
+            get { return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.CreateDefaultSymbols)); }
             set { Set(Features.CreateDefaultSymbols, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
@@ -81,16 +81,16 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         /// This property is read-only here, like MappingRules and UsedNamespaces.
         /// </summary>
         public string AllSourceSchemaIdentifiers {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.AllSourceSchemaIdentifiers)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.AllSourceSchemaIdentifiers)); }
         }
 
         public string SampleFilename {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SampleFilename)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.SampleFilename)); }
             set { Set(Features.SampleFilename, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public string UsedNamespaces {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.UsedNamespaces)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.UsedNamespaces)); }
         }
 
         /// <summary>

@@ -28,12 +28,12 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common {
         }
 
         public string MenuCommandName {
-            get { return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MenuCommandName)); }
+            get { return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.MenuCommandName)); }
             set { Set(Features.MenuCommandName, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 
         public Guid TargetLibraryID {
-            get { return (Guid)ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.TargetLibraryID)); }
+            get { return ValueHelper.ToM3alcWrapperValue<Guid>(Get(Features.TargetLibraryID)); }
             set { Set(Features.TargetLibraryID, ValueHelper.FromM3alcWrapperValue(value)); }
         }
 

@@ -23,7 +23,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Name));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Name));
 			}
 			set
 			{
@@ -35,7 +35,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Code));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Code));
 			}
 			set
 			{
@@ -51,7 +51,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (System.Guid)ValueHelper.ToM3alcWrapperValue<System.Guid>(Get(Features.ModelKind));
+				return ValueHelper.ToM3alcWrapperValue<System.Guid>(Get(Features.ModelKind));
 			}
 			set
 			{

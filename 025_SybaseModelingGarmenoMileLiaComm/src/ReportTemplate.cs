@@ -27,7 +27,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomFactor));
+				return ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomFactor));
 			}
 			
 		}
@@ -40,7 +40,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayHeader));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayHeader));
 			}
 			
 		}
@@ -49,7 +49,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExtendedDefaultHeader));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExtendedDefaultHeader));
 			}
 			
 		}
@@ -58,7 +58,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayFooter));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.DisplayFooter));
 			}
 			
 		}
@@ -67,7 +67,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExtendedDefaultFooter));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExtendedDefaultFooter));
 			}
 			
 		}
@@ -80,7 +80,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Name));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Name));
 			}
 			set
 			{
@@ -92,7 +92,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Code));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Code));
 			}
 			set
 			{
@@ -108,7 +108,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Header));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Header));
 			}
 			set
 			{
@@ -124,7 +124,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExpandedHeader));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExpandedHeader));
 			}
 			set
 			{
@@ -140,7 +140,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.HeaderNeedsToBeExpanded));
+				return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.HeaderNeedsToBeExpanded));
 			}
 			set
 			{
@@ -152,7 +152,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.HeaderHasBorder));
+				return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.HeaderHasBorder));
 			}
 			set
 			{
@@ -164,7 +164,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Footer));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.Footer));
 			}
 			set
 			{
@@ -180,7 +180,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (string)ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExpandedFooter));
+				return ValueHelper.ToM3alcWrapperValue<string>(Get(Features.ExpandedFooter));
 			}
 			set
 			{
@@ -195,7 +195,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.FooterNeedsToBeExpanded));
+				return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.FooterNeedsToBeExpanded));
 			}
 			set
 			{
@@ -207,7 +207,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.FooterHasBorder));
+				return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.FooterHasBorder));
 			}
 			set
 			{
@@ -219,7 +219,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UserDefinedHeader));
+				return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UserDefinedHeader));
 			}
 			set
 			{
@@ -231,7 +231,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UserDefinedFooter));
+				return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UserDefinedFooter));
 			}
 			set
 			{
@@ -247,7 +247,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (Rect)ValueHelper.ToM3alcWrapperValue<Rect>(Get(Features.Margin));
+				return ValueHelper.ToM3alcWrapperValue<Rect>(Get(Features.Margin));
 			}
 			set
 			{
@@ -263,7 +263,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (Rect)ValueHelper.ToM3alcWrapperValue<Rect>(Get(Features.MinimumMargin));
+				return ValueHelper.ToM3alcWrapperValue<Rect>(Get(Features.MinimumMargin));
 			}
 			set
 			{
@@ -279,7 +279,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (Point)ValueHelper.ToM3alcWrapperValue<Point>(Get(Features.PaperSize));
+				return ValueHelper.ToM3alcWrapperValue<Point>(Get(Features.PaperSize));
 			}
 			set
 			{
@@ -295,7 +295,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.Orientation));
+				return ValueHelper.ToM3alcWrapperValue<short>(Get(Features.Orientation));
 			}
 			set
 			{
@@ -307,7 +307,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.PaperFormat));
+				return ValueHelper.ToM3alcWrapperValue<short>(Get(Features.PaperFormat));
 			}
 			set
 			{

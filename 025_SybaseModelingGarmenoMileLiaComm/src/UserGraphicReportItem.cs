@@ -26,7 +26,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.GraphicsFormat));
+				return ValueHelper.ToM3alcWrapperValue<short>(Get(Features.GraphicsFormat));
 			}
 			set
 			{
@@ -42,7 +42,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (bool)ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UseZoomFactor));
+				return ValueHelper.ToM3alcWrapperValue<bool>(Get(Features.UseZoomFactor));
 			}
 			set
 			{
@@ -57,7 +57,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomMode));
+				return ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomMode));
 			}
 			set
 			{
@@ -69,7 +69,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.OnePageType));
+				return ValueHelper.ToM3alcWrapperValue<short>(Get(Features.OnePageType));
 			}
 			set
 			{
@@ -85,7 +85,7 @@ namespace Sybase.Modeling.Garmeno.MileLia.Common
 		{
 			get
 			{
-				return (short)ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomFactor));
+				return ValueHelper.ToM3alcWrapperValue<short>(Get(Features.ZoomFactor));
 			}
 			set
 			{
