@@ -41,9 +41,9 @@ namespace AvalonDock
 
         internal bool CloseDocument(ManagedContent content)
         {
-            var e = new CancelEventArgs();
-            DocumentClosing?.Invoke(this, e);
-            if (e.Cancel) return false;
+            var closing = new CancelEventArgs();
+            DocumentClosing?.Invoke(this, closing);
+            if (closing.Cancel) return false;
             content.ContainerPane?.Items.Remove(content);
             contents.Remove(content);
             if (ActiveContent == content) ActiveContent = null;
@@ -53,18 +53,18 @@ namespace AvalonDock
 
         public void SaveLayout(string fileName)
         {
-            using (var w = XmlWriter.Create(fileName, new XmlWriterSettings { Indent = true }))
+            using (var writer = XmlWriter.Create(fileName, new XmlWriterSettings { Indent = true }))
             {
-                w.WriteStartElement("DockingManager");
-                foreach (var c in DockableContents)
+                writer.WriteStartElement("DockingManager");
+                foreach (var content in DockableContents)
                 {
-                    w.WriteStartElement("DockableContent");
-                    w.WriteAttributeString("Name", c.Name);
-                    w.WriteAttributeString("State", c.State.ToString());
-                    c.SaveLayout(w);
-                    w.WriteEndElement();
+                    writer.WriteStartElement("DockableContent");
+                    writer.WriteAttributeString("Name", content.Name);
+                    writer.WriteAttributeString("State", content.State.ToString());
+                    content.SaveLayout(writer);
+                    writer.WriteEndElement();
                 }
-                w.WriteEndElement();
+                writer.WriteEndElement();
             }
         }
 
@@ -72,13 +72,13 @@ namespace AvalonDock
         {
             var doc = new XmlDocument();
             doc.Load(fileName);
-            foreach (XmlElement e in doc.DocumentElement.SelectNodes("DockableContent"))
+            foreach (XmlElement element in doc.DocumentElement.SelectNodes("DockableContent"))
             {
-                var c = DockableContents.FirstOrDefault(d => d.Name == e.GetAttribute("Name"));
-                if (c == null) continue;
+                var content = DockableContents.FirstOrDefault(d => d.Name == element.GetAttribute("Name"));
+                if (content == null) continue;
                 DockableContentState state;
-                if (Enum.TryParse(e.GetAttribute("State"), out state)) c.State = state;
-                c.RestoreLayout(e);
+                if (Enum.TryParse(element.GetAttribute("State"), out state)) content.State = state;
+                content.RestoreLayout(element);
             }
         }
     }
