@@ -976,21 +976,21 @@ internal unsafe partial class Module1
     return (SObjExtCollDefaultColFilterHelper.SAttrColInfo*) Module1.TableElementAt((__STable*) a, nPos);
   }
 
-  internal static void* AllocateNy(ClassColDefsTable* a)
+  internal static void* AllocateColDefEntry(ClassColDefsTable* a)
   {
-    // Each column-definition node is 24 bytes, the block CopyNy and ReleaseNy work on.
+    // Each column-definition node is 24 bytes, the block CopyColDefEntry and ReleaseColDefEntry work on.
     return Module1.malloc((uint) 24);
   }
 
-  internal static void FreeNy(ClassColDefsTable* a, void* pEntry)
+  internal static void FreeColDefEntry(ClassColDefsTable* a, void* pEntry)
   {
     Module1.free(pEntry);
   }
 
-  internal static void CopyNy(ClassColDefsTable* a, void* pTo, void* pFrom)
+  internal static void CopyColDefEntry(ClassColDefsTable* a, void* pTo, void* pFrom)
   {
     ColDefTable* table;
-    ColDefEntry* k = (ColDefEntry*) pTo;
+    ColDefEntry* target = (ColDefEntry*) pTo;
     bool constructed = false;
     try
     {
@@ -1007,16 +1007,16 @@ internal unsafe partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete(k, pTo);
+        Module1.delete(target, pTo);
     }
   }
 
-  internal static void ReleaseNy(ClassColDefsTable* a, void* p)
+  internal static void ReleaseColDefEntry(ClassColDefsTable* a, void* p)
   {
     Module1.DestroyColDefEntry((ColDefEntry*) p);
   }
 
-  internal static int NyToInt(ClassColDefsTable* a, void* pv)
+  internal static int ColDefEntryToInt(ClassColDefsTable* a, void* pv)
   {
     return (int) pv;
   }
@@ -1029,24 +1029,24 @@ internal unsafe partial class Module1
     return Module1.DumbTableCount((__STableDumb*) a) - 1;
   }
 
-  internal static void* AllocateOa(ObjAttrDefsTable* a)
+  internal static void* AllocateAttrDefEntry(ObjAttrDefsTable* a)
   {
     return Module1.malloc((uint) 24);
   }
 
-  internal static void FreeOa(ObjAttrDefsTable* a, void* pEntry)
+  internal static void FreeAttrDefEntry(ObjAttrDefsTable* a, void* pEntry)
   {
     Module1.free(pEntry);
   }
 
-  internal static void CopyOa(ObjAttrDefsTable* a, void* pTo, void* pFrom)
+  internal static void CopyAttrDefEntry(ObjAttrDefsTable* a, void* pTo, void* pFrom)
   {
     AttrDefTable* table;
-    AttrDefEntry* k = (AttrDefEntry*) pTo;
+    AttrDefEntry* target = (AttrDefEntry*) pTo;
     bool constructed = false;
     try
     {
-      // Same layout as CopyNy: a key at offset 0 followed by a table at offset 4.
+      // Same layout as CopyColDefEntry: a key at offset 0 followed by a table at offset 4.
       if (pTo != null)
       {
         *(int*) pTo = *(int*) pFrom;
@@ -1058,16 +1058,16 @@ internal unsafe partial class Module1
     finally
     {
       if (!constructed)
-        Module1.delete(k, pTo);
+        Module1.delete(target, pTo);
     }
   }
 
-  internal static void ReleaseOa(ObjAttrDefsTable* a, void* p)
+  internal static void ReleaseAttrDefEntry(ObjAttrDefsTable* a, void* p)
   {
     Module1.DestroyAttrDefEntry((AttrDefEntry*) p);
   }
 
-  internal static int OaToInt(ObjAttrDefsTable* a, void* pv)
+  internal static int AttrDefEntryToInt(ObjAttrDefsTable* a, void* pv)
   {
     return (int) pv;
   }
