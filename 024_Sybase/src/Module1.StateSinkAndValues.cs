@@ -391,10 +391,10 @@ internal partial class Module1
 		return (int*)(*(int*)((byte*)iterator + 4) + 16);
 	}
 
-	internal static unsafe StringMapEntry.const_iterator* InitAnrIterator(StringMapEntry.const_iterator* iterator, StringMapEntry* bag)
+	internal static unsafe StringMapEntry.const_iterator* InitStringMapEntryIterator(StringMapEntry.const_iterator* iterator, StringMapEntry* map)
 	{
-		*(int*)iterator = (int)bag;
-		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)bag);
+		*(int*)iterator = (int)map;
+		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
 		*(int*)((byte*)iterator + 8) = 0;
 		return iterator;
 	}
@@ -835,44 +835,44 @@ internal partial class Module1
 		return target;
 	}
 
-	internal static unsafe PairVector* AssignAnw(PairVector* target, PairVector* source)
+	internal static unsafe PairVector* AssignPairVector(PairVector* target, PairVector* source)
 	{
 		*(int*)target = *(int*)source;
 		*(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
 		return target;
 	}
 
-	internal static unsafe void ClearAnw(PairVector* target)
+	internal static unsafe void ClearPairVector(PairVector* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
 	}
 
-	internal static unsafe char* GetAouBuffer(CharArrayHeader* array)
+	internal static unsafe char* GetCharArrayBuffer(CharArrayHeader* array)
 	{
 		return (char*)*(int*)array;
 	}
 
-	internal static unsafe ObjArray* AssignArd(ObjArray* target, ObjArray* source)
+	internal static unsafe ObjArray* AssignObjArray(ObjArray* target, ObjArray* source)
 	{
 		AssignContentFlag((ContentFlag*)target, source);
 		return target;
 	}
 
-	internal static unsafe CharArrayHeader* AssignAou(CharArrayHeader* target, CharArrayHeader* source)
+	internal static unsafe CharArrayHeader* AssignCharArray(CharArrayHeader* target, CharArrayHeader* source)
 	{
 		*(int*)target = *(int*)source;
 		*(int*)((byte*)target + 4) = *(int*)((byte*)source + 4);
 		return target;
 	}
 
-	internal static unsafe void ClearAou(CharArrayHeader* target)
+	internal static unsafe void ClearCharArray(CharArrayHeader* target)
 	{
 		*(int*)target = 0;
 		*(int*)((byte*)target + 4) = 0;
 	}
 
-	internal static unsafe StrStrListMap.const_iterator* InitAqnIterator(StrStrListMap.const_iterator* iterator, StrStrListMap* map)
+	internal static unsafe StrStrListMap.const_iterator* InitStrStrListMapIterator(StrStrListMap.const_iterator* iterator, StrStrListMap* map)
 	{
 		*(int*)iterator = (int)map;
 		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
@@ -880,7 +880,7 @@ internal partial class Module1
 		return iterator;
 	}
 
-	internal static unsafe StrListMap.const_iterator* InitAqoIterator(StrListMap.const_iterator* iterator, StrListMap* map)
+	internal static unsafe StrListMap.const_iterator* InitStrListMapIterator(StrListMap.const_iterator* iterator, StrListMap* map)
 	{
 		*(int*)iterator = (int)map;
 		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
@@ -888,7 +888,7 @@ internal partial class Module1
 		return iterator;
 	}
 
-	internal static unsafe StrVsMap.const_iterator* InitAqpIterator(StrVsMap.const_iterator* iterator, StrVsMap* map)
+	internal static unsafe StrVsMap.const_iterator* InitStrVsMapIterator(StrVsMap.const_iterator* iterator, StrVsMap* map)
 	{
 		*(int*)iterator = (int)map;
 		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
@@ -896,7 +896,7 @@ internal partial class Module1
 		return iterator;
 	}
 
-	internal static unsafe ConstStringMap.const_iterator* InitAsdIterator(ConstStringMap.const_iterator* iterator, ConstStringMap* map)
+	internal static unsafe ConstStringMap.const_iterator* InitConstStringMapIterator(ConstStringMap.const_iterator* iterator, ConstStringMap* map)
 	{
 		*(int*)iterator = (int)map;
 		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
@@ -904,12 +904,12 @@ internal partial class Module1
 		return iterator;
 	}
 
-	internal static unsafe ISRepObject** GetAsdEntry(ConstStringMap.const_iterator* iterator)
+	internal static unsafe ISRepObject** GetConstStringMapIteratorValue(ConstStringMap.const_iterator* iterator)
 	{
 		return (ISRepObject**)(*(int*)((byte*)iterator + 4) + 20);
 	}
 
-	internal static unsafe ConstStringVsMap.const_iterator* InitAseIterator(ConstStringVsMap.const_iterator* iterator, ConstStringVsMap* map)
+	internal static unsafe ConstStringVsMap.const_iterator* InitConstStringVsMapIterator(ConstStringVsMap.const_iterator* iterator, ConstStringVsMap* map)
 	{
 		*(int*)iterator = (int)map;
 		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
@@ -917,12 +917,12 @@ internal partial class Module1
 		return iterator;
 	}
 
-	internal static unsafe ISRepObject** GetAseEntry(ConstStringVsMap.const_iterator* iterator)
+	internal static unsafe ISRepObject** GetConstStringVsMapIteratorValue(ConstStringVsMap.const_iterator* iterator)
 	{
 		return (ISRepObject**)(*(int*)((byte*)iterator + 4) + 20);
 	}
 
-	internal static unsafe GuidKeyMap.const_iterator* InitAsfIterator(GuidKeyMap.const_iterator* iterator, GuidKeyMap* map)
+	internal static unsafe GuidKeyMap.const_iterator* InitGuidKeyMapIterator(GuidKeyMap.const_iterator* iterator, GuidKeyMap* map)
 	{
 		*(int*)iterator = (int)map;
 		*(int*)((byte*)iterator + 4) = GetFirstPosition((__STree*)map);
@@ -930,24 +930,24 @@ internal partial class Module1
 		return iterator;
 	}
 
-	internal static unsafe ISRepObject** GetAsfEntry(GuidKeyMap.const_iterator* iterator)
+	internal static unsafe ISRepObject** GetGuidKeyMapIteratorValue(GuidKeyMap.const_iterator* iterator)
 	{
 		return (ISRepObject**)(*(int*)((byte*)iterator + 4) + 32);
 	}
 
-	internal static unsafe SortedAssignVector* AssignAsi(SortedAssignVector* target, SortedAssignVector* rhs)
+	internal static unsafe SortedAssignVector* AssignSortedAssignVector(SortedAssignVector* target, SortedAssignVector* rhs)
 	{
 		AssignTable((__STableDumb*)target, (__STableDumb*)rhs);
 		return target;
 	}
 
-	internal static unsafe PointTable* AssignAho(PointTable* target, PointTable* rhs)
+	internal static unsafe PointTable* AssignPointTable(PointTable* target, PointTable* rhs)
 	{
 		AssignTable((__STableDumb*)target, (__STableDumb*)rhs);
 		return target;
 	}
 
-	internal static unsafe void ReleaseAspBuffer(BufferArray* array)
+	internal static unsafe void ReleaseBufferArray(BufferArray* array)
 	{
 		if (*(int*)array != 0)
 		{
@@ -960,12 +960,12 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void* AllocAsdEntry(ConstStringMap* map)
+	internal static unsafe void* AllocConstStringMapEntry(ConstStringMap* map)
 	{
 		return malloc(24u);
 	}
 
-	internal static unsafe void FreeAsdEntry(ConstStringMap* map, void* entry)
+	internal static unsafe void FreeConstStringMapEntry(ConstStringMap* map, void* entry)
 	{
 		free(entry);
 	}
@@ -974,7 +974,7 @@ internal partial class Module1
 	/// Copies two words of the entry. If that throws, the finally block frees the target, in the
 	/// same way as CopyHashEntry.
 	/// </summary>
-	internal static unsafe void CopyAsdEntry(ConstStringMap* map, void* to, void* from)
+	internal static unsafe void CopyConstStringMapEntry(ConstStringMap* map, void* to, void* from)
 	{
 		MapEntry* entry = (MapEntry*)to;
 		bool copied = false;
@@ -994,26 +994,26 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyAsdEntry(ConstStringMap* map, void* entry)
+	internal static unsafe void DestroyConstStringMapEntry(ConstStringMap* map, void* entry)
 	{
 	}
 
-	internal static unsafe int HashOfAsdValue(ConstStringMap* map, void* value)
+	internal static unsafe int HashOfConstStringMapValue(ConstStringMap* map, void* value)
 	{
 		return (int)value;
 	}
 
-	internal static unsafe void* AllocAseEntry(ConstStringVsMap* map)
+	internal static unsafe void* AllocConstStringVsMapEntry(ConstStringVsMap* map)
 	{
 		return malloc(24u);
 	}
 
-	internal static unsafe void FreeAseEntry(ConstStringVsMap* map, void* entry)
+	internal static unsafe void FreeConstStringVsMapEntry(ConstStringVsMap* map, void* entry)
 	{
 		free(entry);
 	}
 
-	internal static unsafe void CopyAseEntry(ConstStringVsMap* map, void* to, void* from)
+	internal static unsafe void CopyConstStringVsMapEntry(ConstStringVsMap* map, void* to, void* from)
 	{
 		MapEntry* entry = (MapEntry*)to;
 		bool copied = false;
@@ -1033,26 +1033,26 @@ internal partial class Module1
 		}
 	}
 
-	internal static unsafe void DestroyAseEntry(ConstStringVsMap* map, void* entry)
+	internal static unsafe void DestroyConstStringVsMapEntry(ConstStringVsMap* map, void* entry)
 	{
 	}
 
-	internal static unsafe int HashOfAseValue(ConstStringVsMap* map, void* value)
+	internal static unsafe int HashOfConstStringVsMapValue(ConstStringVsMap* map, void* value)
 	{
 		return (int)value;
 	}
 
-	internal static unsafe void* AllocAsfEntry(GuidKeyMap* map)
+	internal static unsafe void* AllocGuidKeyMapEntry(GuidKeyMap* map)
 	{
 		return malloc(36u);
 	}
 
-	internal static unsafe void FreeAsfEntry(GuidKeyMap* map, void* entry)
+	internal static unsafe void FreeGuidKeyMapEntry(GuidKeyMap* map, void* entry)
 	{
 		free(entry);
 	}
 
-	internal static unsafe void DestroyAsfEntry(GuidKeyMap* map, void* entry)
+	internal static unsafe void DestroyGuidKeyMapEntry(GuidKeyMap* map, void* entry)
 	{
 	}
 
@@ -1067,7 +1067,7 @@ internal partial class Module1
 		return CompareGuidBytes((_GUID*)firstKey, (_GUID*)secondKey) ? -1 : 1;
 	}
 
-	internal static unsafe int HashOfAsfValue(GuidKeyMap* map, void* value)
+	internal static unsafe int HashOfGuidKeyMapValue(GuidKeyMap* map, void* value)
 	{
 		return (int)value;
 	}
