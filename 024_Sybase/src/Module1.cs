@@ -738,7 +738,7 @@ internal partial class Module1
   /// Copies the entry with CopyConstructFixedSizeHandle into preallocated storage. The done flag stays false only if CopyConstructFixedSizeHandle
   /// throws, and only then does the placement delete run.
   /// </summary>
-  internal static unsafe void CopyIpEntry(EntryFactory* self, void* pTo, void* pFrom)
+  internal static unsafe void CopyFixedSizeHandleEntry(EntryFactory* self, void* pTo, void* pFrom)
   {
     FixedSizeHandle* target;
     bool done;
@@ -763,7 +763,7 @@ internal partial class Module1
     return CompareDelayNotify((SDelayNotify*)k1, (SDelayNotify*)k2);
   }
 
-  internal static unsafe int GetJsHash(EntryFactory* self, void* pv)
+  internal static unsafe int GetEntryFactoryHash(EntryFactory* self, void* pv)
   {
     return (int)pv;
   }
@@ -783,7 +783,7 @@ internal partial class Module1
     free(pEntry);
   }
 
-  internal static unsafe void CopyJtPair(MthdDefTable* self, void* pTo, void* pFrom)
+  internal static unsafe void CopyMthdDefTableEntry(MthdDefTable* self, void* pTo, void* pFrom)
   {
     MthdDefEntry* target;
     bool done;
@@ -806,11 +806,11 @@ internal partial class Module1
     }
   }
 
-  internal static unsafe void DestroyJtEntry(MthdDefTable* self, void* p)
+  internal static unsafe void DestroyMthdDefTableEntry(MthdDefTable* self, void* p)
   {
   }
 
-  internal static unsafe int GetJtHash(MthdDefTable* self, void* pv)
+  internal static unsafe int GetMthdDefTableHash(MthdDefTable* self, void* pv)
   {
     return (int)pv;
   }
