@@ -537,7 +537,7 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static int GetHsKey(ObjectHandle* k)
+  internal static int GetObjectHandleKey(ObjectHandle* k)
   {
     return (int) k;
   }
@@ -564,7 +564,7 @@ internal unsafe partial class Module1
   }
 
   [SpecialName]
-  internal static BagHeader* AssignPxHandle(BagHeader* a, BagHeader* rhs)
+  internal static BagHeader* AssignBagHeader(BagHeader* a, BagHeader* rhs)
   {
     Module1.AssignGrowArray((GrowArrayHeader*) a, (GrowArrayHeader*) rhs);
     return a;
@@ -581,7 +581,7 @@ internal unsafe partial class Module1
   }
 
   [SpecialName]
-  internal static ArrayHeader* AssignQaHandle(ArrayHeader* a, ArrayHeader* rhs)
+  internal static ArrayHeader* AssignArrayHeader(ArrayHeader* a, ArrayHeader* rhs)
   {
     Module1.AssignGrowArray((GrowArrayHeader*) a, (GrowArrayHeader*) rhs);
     return a;
@@ -635,7 +635,7 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void ReleaseQc(BagHeader* _P)
+  internal static void ReleaseBagHeader(BagHeader* _P)
   {
     Module1.ReleaseBag(_P);
   }
@@ -663,7 +663,7 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void* DisposeQc(BagHeader* a, uint b)
+  internal static void* DisposeBagHeader(BagHeader* a, uint b)
   {
     Module1.ReleaseBag(a);
     // Bit 0 of b decides deletion, as in the other dispose helpers: the bag is always released,
@@ -678,14 +678,14 @@ internal unsafe partial class Module1
     return (ISRepContext**) Module1.TableElementAt((__STable*) a, nPos);
   }
 
-  internal static FlagHandle* ResetFf(FlagHandle* a)
+  internal static FlagHandle* ResetFlagHandle(FlagHandle* a)
   {
     *(int*) a = 0;
     return a;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool HasFfValue(FlagHandle* a)
+  internal static bool HasFlagHandleValue(FlagHandle* a)
   {
     sbyte hasValue;
     if (*(int*) a == (nint) 0)
@@ -695,7 +695,7 @@ internal unsafe partial class Module1
     return hasValue != 0;
   }
 
-  internal static SortedTableHandle.const_iterator* InitFhIterator(SortedTableHandle.const_iterator* a, SortedTableHandle* t)
+  internal static SortedTableHandle.const_iterator* InitSortedTableHandleIterator(SortedTableHandle.const_iterator* a, SortedTableHandle* t)
   {
     *(int*) a = (int) t;
     *(int*) ((nint) a + 4) = 0;
@@ -815,14 +815,14 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static RefHandle* ResetHa(RefHandle* a)
+  internal static RefHandle* ResetRefHandle(RefHandle* a)
   {
     *(int*) a = 0;
     return a;
   }
 
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static bool HasHaValue(RefHandle* a, int @null)
+  internal static bool HasRefHandleValue(RefHandle* a, int @null)
   {
     sbyte hasValue;
     if (*(int*) a == (nint) 0)
