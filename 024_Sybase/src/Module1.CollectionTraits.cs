@@ -231,18 +231,18 @@ internal unsafe partial class Module1
     return (int) k;
   }
 
-  internal static void* AllocateEntry(awt* a)
+  internal static void* AllocateEntry(TreeMap* a)
   {
     // Each entry block is 36 bytes, the size CopyEntry and ReleaseEntryContents work on.
     return Module1.malloc((uint) 36);
   }
 
-  internal static void FreeEntry(awt* a, void* pEntry)
+  internal static void FreeEntry(TreeMap* a, void* pEntry)
   {
     Module1.free(pEntry);
   }
 
-  internal static void CopyEntry(awt* a, void* pTo, void* pFrom)
+  internal static void CopyEntry(TreeMap* a, void* pTo, void* pFrom)
   {
     TreeMapEntry* target = (TreeMapEntry*) pTo;
     bool constructed = false;
@@ -262,14 +262,14 @@ internal unsafe partial class Module1
     }
   }
 
-  internal static void ReleaseEntryContents(awt* a, void* p)
+  internal static void ReleaseEntryContents(TreeMap* a, void* p)
   {
     // Passing 0 to DestroyTreeMapEntry releases the entry's contents but leaves the 36-byte block itself to
     // FreeEntry.
     Module1.DestroyTreeMapEntry((TreeMapEntry*) p, 0U);
   }
 
-  internal static int EntryToInt(awt* a, void* pv)
+  internal static int EntryToInt(TreeMap* a, void* pv)
   {
     return (int) pv;
   }
@@ -547,7 +547,7 @@ internal unsafe partial class Module1
     return (int) k;
   }
 
-  internal static awt.const_iterator* InitTreeConstIterator(awt.const_iterator* a, awt* map)
+  internal static TreeMap.const_iterator* InitTreeConstIterator(TreeMap.const_iterator* a, TreeMap* map)
   {
     *(int*) a = (int) map;
     *(int*) ((nint) a + 4) = Module1.gxf((__STree*) map);

@@ -513,7 +513,7 @@ public struct awl { }
 public struct awm { }
 public struct awo { }
 public struct awp { }
-public struct awt
+public struct TreeMap
 {
     public struct const_iterator { }
 }
