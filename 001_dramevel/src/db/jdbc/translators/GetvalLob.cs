@@ -145,9 +145,9 @@ namespace dramevel.db.jdbc.translators
 			{
 				throw ex.getSqlException();
 			}
-			catch (IOException ex2)
+			catch (IOException ioException)
 			{
-				throw SQLExceptionWelriMex.generateSQLException("error.stream.ioexception", ex2.getMessage());
+				throw SQLExceptionWelriMex.generateSQLException("error.stream.ioexception", ioException.getMessage());
 			}
 		}
 

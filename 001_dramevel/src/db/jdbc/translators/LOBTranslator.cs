@@ -157,9 +157,9 @@ namespace dramevel.db.jdbc.translators
 				// own error, not a wrapped IOException.
 				throw streamException.getSqlException();
 			}
-			catch (IOException ex3)
+			catch (IOException caught)
 			{
-				IOException ioException = ex3;
+				IOException ioException = caught;
 				throw SQLExceptionWelriMex.generateSQLException("error.stream.ioexception", Throwable.instancehelper_getMessage(ioException));
 			}
 			return stringBuffer.toString();

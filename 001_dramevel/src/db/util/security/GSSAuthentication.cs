@@ -169,9 +169,9 @@ namespace dramevel.db.util.security
 					// is what sets it.
 					m_Token = m_context.initSecContext(m_Token, 0, m_Token.Length);
 				}
-				catch (System.Exception ex4)
+				catch (System.Exception caught)
 				{
-					java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(ex4, ByteCodeHelper.MapFlags.None);
+					java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(caught, ByteCodeHelper.MapFlags.None);
 					if (mapped == null)
 					{
 						throw;
@@ -247,9 +247,9 @@ namespace dramevel.db.util.security
 					{
 						m_Token = m_context.initSecContext(m_Token, 0, m_Token.Length);
 					}
-					catch (System.Exception ex7)
+					catch (System.Exception caught)
 					{
-						java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(ex7, ByteCodeHelper.MapFlags.None);
+						java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(caught, ByteCodeHelper.MapFlags.None);
 						if (mapped == null)
 						{
 							throw;
@@ -350,9 +350,9 @@ namespace dramevel.db.util.security
 			{
 				throw ByteCodeHelper.MapException<System.Exception>(SQLExceptionWelriMex.generateSQLException("error.connection.gssauthenticationerror", ex.toString()), ByteCodeHelper.MapFlags.NoRemapping);
 			}
-			catch (System.Exception ex2)
+			catch (System.Exception caught)
 			{
-				java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(ex2, ByteCodeHelper.MapFlags.None);
+				java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(caught, ByteCodeHelper.MapFlags.None);
 				if (mapped == null)
 				{
 					throw;
