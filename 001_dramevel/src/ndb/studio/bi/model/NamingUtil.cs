@@ -87,9 +87,9 @@ namespace dramevel.ndb.studio.bi.model
 				QualifiedColumnObjectName result = BIResourceImpl.hlpGetConsumptionResource(usage, packageNameFromURI, global::dramevel.ndb.studio.sdk.@base.URIToolKit.getObjectNameFromURI(uri));
 				return result;
 			}
-			catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException ex2)
+			catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException invalidUriException)
 			{
-				global::java.lang.Throwable.instancehelper_printStackTrace(ex2);
+				global::java.lang.Throwable.instancehelper_printStackTrace(invalidUriException);
 				return null;
 			}
 		}

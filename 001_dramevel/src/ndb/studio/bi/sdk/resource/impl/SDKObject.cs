@@ -358,19 +358,19 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
                 {
 
 
-                    java.io.IOException x = ByteCodeHelper.MapException<java.io.IOException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
+                    java.io.IOException mapped = ByteCodeHelper.MapException<java.io.IOException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
 
                     read.close();
-                    return new StatusMessage(x);
+                    return new StatusMessage(mapped);
                 }
                 catch (System.Exception ex)
                 {
 
 
-                    System.Exception x = ByteCodeHelper.MapException<System.Exception>(ex, ByteCodeHelper.MapFlags.None);
+                    System.Exception mapped = ByteCodeHelper.MapException<System.Exception>(ex, ByteCodeHelper.MapFlags.None);
 
                     read.close();
-                    throw x;
+                    throw mapped;
                 }
                 read.close();
                 // The reader is closed before parsing, so the stream is always released on the
@@ -381,9 +381,9 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
             {
 
 
-                java.io.IOException ex3 = ByteCodeHelper.MapException<java.io.IOException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
+                java.io.IOException mapped = ByteCodeHelper.MapException<java.io.IOException>(ex, ByteCodeHelper.MapFlags.NoRemapping);
 
-                return new StatusMessage(IStatusMessage.StatusType.ERROR, ex3.getMessage());
+                return new StatusMessage(IStatusMessage.StatusType.ERROR, mapped.getMessage());
             }
         }
 
@@ -414,12 +414,12 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
             catch (System.Exception ex)
             {
 
-                java.lang.Exception ex2 = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
+                java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
                 // MapException returns null for exceptions that are not Java exceptions. Those are
                 // rethrown unchanged instead of being turned into a status.
-                if (ex2 == null)
+                if (mapped == null)
                     throw;
-                java.lang.Exception e = ex2;
+                java.lang.Exception e = mapped;
                 return new StatusMessage(IStatusMessage.StatusType.ERROR, e.getMessage());
             }
         }
@@ -436,10 +436,10 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
             {
 
 
-                java.lang.Exception x = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (x == null)
+                java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
+                if (mapped == null)
                     throw;
-                java.lang.Exception e = x;
+                java.lang.Exception e = mapped;
                 return new StatusMessage(IStatusMessage.StatusType.ERROR, e.getMessage());
             }
         }
@@ -468,10 +468,10 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
             }
             catch (System.Exception ex)
             {
-                java.lang.Exception ex2 = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-                if (ex2 == null)
+                java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
+                if (mapped == null)
                     throw;
-                java.lang.Exception e = ex2;
+                java.lang.Exception e = mapped;
                 return new StatusMessage(IStatusMessage.StatusType.ERROR, e.getMessage());
             }
         }
