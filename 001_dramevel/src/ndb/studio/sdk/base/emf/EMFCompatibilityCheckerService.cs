@@ -102,16 +102,16 @@ public class EMFCompatibilityCheckerService : global::java.lang.Object, global::
 			// same fallback as for an incomplete mark.
 			throw new global::java.lang.UnsupportedOperationException(ex);
 		}
-		catch (System.Exception ex4)
+		catch (System.Exception caught)
 		{
 			// Other Java exceptions are wrapped the same way. Exceptions that do not map to a Java
 			// exception are rethrown unchanged.
-			global::java.lang.Exception ex5 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(ex4, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-			if (ex5 == null)
+			global::java.lang.Exception mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(caught, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+			if (mapped == null)
 			{
 				throw;
 			}
-			throw new global::java.lang.UnsupportedOperationException(ex5);
+			throw new global::java.lang.UnsupportedOperationException(mapped);
 		}
 		global::java.util.Iterator iterator = serverFeatures.iterator();
 		while (iterator.hasNext())

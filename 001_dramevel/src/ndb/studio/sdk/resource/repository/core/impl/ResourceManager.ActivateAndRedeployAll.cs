@@ -99,11 +99,11 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					}
 					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add(statusMessage2);
 				}
-				catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException ex3)
+				catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException informationModelException)
 				{
 					// The error text is taken from the cause's message, not from the outer
 					// exception.
-					global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, Throwable.instancehelper_getMessage(Throwable.instancehelper_getCause(ex3)));
+					global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, Throwable.instancehelper_getMessage(Throwable.instancehelper_getCause(informationModelException)));
 					if (uriList.size() == 1)
 					{
 						return statusMessage2;
@@ -253,9 +253,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 							summaryStatusMessage.addObjectStatus(objectStatus3);
 						}
 					}
-					catch (FileDoesNotExistException ex2)
+					catch (FileDoesNotExistException fileDoesNotExistException)
 					{
-						StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_OBJECT, ex2);
+						StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_OBJECT, fileDoesNotExistException);
 						statusMessage.getChildren().add(statusMessage5);
 						ObjectStatus objectStatus4 = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
 						summaryStatusMessage.addObjectStatus(objectStatus4);

@@ -66,9 +66,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				// any impacted object is activated.
 				resourceController = this.get(rootObjectURI);
 			}
-			catch (InformationModelException ex6)
+			catch (InformationModelException informationModelException)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex6));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, informationModelException));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
@@ -85,15 +85,15 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				statusMessage4 = resourceController.activate();
 				statusMessage3.getChildren().add(statusMessage4);
 			}
-			catch (java.lang.UnsupportedOperationException ex2)
+			catch (java.lang.UnsupportedOperationException unsupportedOperation)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex2));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, unsupportedOperation));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
-			catch (InformationModelException ex3)
+			catch (InformationModelException informationModelException)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex3));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, informationModelException));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
@@ -161,9 +161,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_MAIN_OBJECT + URIToolKit.getPackageNameFromURI(mainResource.getURI()) + "." + URIToolKit.getObjectNameFromURI(mainResource.getURI()));
 				statusMessage.getChildren().add(statusMessage3);
 			}
-			catch (InvalidURIException ex4)
+			catch (InvalidURIException invalidUriException)
 			{
-				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex4);
+				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, invalidUriException);
 				statusMessage.getChildren().add(statusMessage3);
 			}
 			IStatusMessage statusMessage4;
@@ -172,15 +172,15 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				statusMessage4 = mainResource.activate();
 				statusMessage3.getChildren().add(statusMessage4);
 			}
-			catch (java.lang.UnsupportedOperationException ex2)
+			catch (java.lang.UnsupportedOperationException unsupportedOperation)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex2));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, unsupportedOperation));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
-			catch (InformationModelException ex3)
+			catch (InformationModelException informationModelException)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex3));
+				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, informationModelException));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
