@@ -269,18 +269,18 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					deployResultImpl.setResultCode(DeployResultCode.SUCCESS);
 					deployResultImpl.getChangedSQLObjects().add(this);
 				}
-				catch (SQLException ex2)
+				catch (SQLException sqlException)
 				{
 					DeployError deployError = InterfacesFactory.eINSTANCE.createDeployError();
-					deployError.setException(ex2);
+					deployError.setException(sqlException);
 					deployError.setObject(this);
-					if (ex2.getErrorCode() == 332)
+					if (sqlException.getErrorCode() == 332)
 					{
 						deployError.setMessage(NLS.bind(Messages.Error_UserNotExist_YMSG, getName()));
 					}
 					else
 					{
-						deployError.setMessage(ex2.getLocalizedMessage());
+						deployError.setMessage(sqlException.getLocalizedMessage());
 					}
 					deployResultImpl.setResultCode(DeployResultCode.FAILURE);
 					deployResultImpl.getErrorsOnSQLObjects().add(deployError);
@@ -580,21 +580,21 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						}
 						preparedStatement.close();
 					}
-					catch (SQLException ex2)
+					catch (SQLException sqlException)
 					{
 						DeployError deployError = InterfacesFactory.eINSTANCE.createDeployError();
-						deployError.setException(ex2);
+						deployError.setException(sqlException);
 						deployError.setObject(this);
 						// Error code 332 is mapped to a localized "user does not exist" message
 						// that carries the user name. Any other SQL error keeps the driver's own
 						// message.
-						if (ex2.getErrorCode() == 332)
+						if (sqlException.getErrorCode() == 332)
 						{
 							deployError.setMessage(NLS.bind(Messages.Error_UserNotExist_YMSG, this.getName()));
 						}
 						else
 						{
-							deployError.setMessage(ex2.getLocalizedMessage());
+							deployError.setMessage(sqlException.getLocalizedMessage());
 						}
 						((DeployResult)deployResultImpl2).setResultCode(DeployResultCode.FAILURE);
 						mergeResultCode(deployResultImpl, deployResultImpl2);
