@@ -373,18 +373,18 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				}
 				return (dramevel.ndb.studio.model.data.entity.Entity)(object)requiredObject;
 			}
-			catch (dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException ex2)
+			catch (dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException informationModelException)
 			{
 				// Both catch blocks wrap the cause of the caught exception, not the exception
 				// itself. That cause may be null.
 				string message = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.REQ_OBJECT_GET_ERROR_YMSG, uriString);
-				global::System.Exception cause = java.lang.Throwable.instancehelper_getCause(ex2);
+				global::System.Exception cause = java.lang.Throwable.instancehelper_getCause(informationModelException);
 				throw new dramevel.ndb.studio.view.model.transformation.TransformationException(message, cause);
 			}
-			catch (dramevel.ndb.studio.sdk.@base.exceptions.InvalidInputException ex3)
+			catch (dramevel.ndb.studio.sdk.@base.exceptions.InvalidInputException invalidInputException)
 			{
 				string message2 = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.REQ_OBJECT_GET_ERROR_YMSG, uriString);
-				global::System.Exception cause2 = java.lang.Throwable.instancehelper_getCause(ex3);
+				global::System.Exception cause2 = java.lang.Throwable.instancehelper_getCause(invalidInputException);
 				throw new dramevel.ndb.studio.view.model.transformation.TransformationException(message2, cause2);
 			}
 		}
