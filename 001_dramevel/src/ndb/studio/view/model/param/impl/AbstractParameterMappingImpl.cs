@@ -162,22 +162,22 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			{
 			case ParamPackage.ABSTRACT_PARAMETER_MAPPING__PARAMETER_NAME_OF_INPUT:
 			{
-				int num;
+				int isSet;
 				// A feature counts as set only when it differs from its default; with a null
 				// default, any non-null name, even an empty string, counts as set.
 				if (AbstractParameterMappingImpl.PARAMETER_NAME_OF_INPUT_EDEFAULT == null)
 				{
-					num = ((this.parameterNameOfInput == null) ? 0 : 1);
+					isSet = ((this.parameterNameOfInput == null) ? 0 : 1);
 				}
 				else if (AbstractParameterMappingImpl.PARAMETER_NAME_OF_INPUT_EDEFAULT.Equals(this.parameterNameOfInput))
 				{
-					num = 0;
+					isSet = 0;
 				}
 				else
 				{
-					num = 1;
+					isSet = 1;
 				}
-				return num != 0;
+				return isSet != 0;
 			}
 			default:
 				return base.eIsSet(featureID);

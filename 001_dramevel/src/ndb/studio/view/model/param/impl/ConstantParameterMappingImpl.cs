@@ -155,21 +155,21 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			{
 			case ParamPackage.CONSTANT_PARAMETER_MAPPING__VALUE:
 			{
-				int num;
+				int isSet;
 				// With a null default, value counts as set whenever it is non-null.
 				if (ConstantParameterMappingImpl.VALUE_EDEFAULT == null)
 				{
-					num = ((this.value == null) ? 0 : 1);
+					isSet = ((this.value == null) ? 0 : 1);
 				}
 				else if (ConstantParameterMappingImpl.VALUE_EDEFAULT.Equals(this.value))
 				{
-					num = 0;
+					isSet = 0;
 				}
 				else
 				{
-					num = 1;
+					isSet = 1;
 				}
-				return num != 0;
+				return isSet != 0;
 			}
 			default:
 				return base.eIsSet(featureID);

@@ -302,20 +302,20 @@ namespace dramevel.ndb.studio.view.model.param.impl
 				return false;
 			case ParamPackage.DERIVATION_RULE__RESULT_ELEMENT_NAME:
 			{
-				int num;
+				int isSet;
 				if (DerivationRuleImpl.RESULT_ELEMENT_NAME_EDEFAULT == null)
 				{
-					num = ((this.resultElementName == null) ? 0 : 1);
+					isSet = ((this.resultElementName == null) ? 0 : 1);
 				}
 				else if (DerivationRuleImpl.RESULT_ELEMENT_NAME_EDEFAULT.Equals(this.resultElementName))
 				{
-					num = 0;
+					isSet = 0;
 				}
 				else
 				{
-					num = 1;
+					isSet = 1;
 				}
-				return num != 0;
+				return isSet != 0;
 			}
 			case ParamPackage.DERIVATION_RULE__ELEMENT_FILTERS:
 				// An empty list counts as unset, the same state as a list that was never created.

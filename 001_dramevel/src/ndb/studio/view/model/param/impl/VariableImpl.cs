@@ -92,17 +92,17 @@ namespace dramevel.ndb.studio.view.model.param.impl
         public virtual void setSelectionType(SelectionType newSelectionType)
         {
             SelectionType selectionType = this.selectionType;
-            object obj1;
+            object storedSelectionType;
             // Null is replaced by SINGLE, so selectionType is never null after a set; the set flag
             // is still raised, so eIsSet reports true even when the stored value equals the
             // default.
             if (newSelectionType == null)
             {
-                obj1 = SELECTION_TYPE_EDEFAULT;
+                storedSelectionType = SELECTION_TYPE_EDEFAULT;
             }
             else
-                obj1 = newSelectionType;
-            this.selectionType = (SelectionType)obj1;
+                storedSelectionType = newSelectionType;
+            this.selectionType = (SelectionType)storedSelectionType;
             int oldSelectionTypeESet = this.selectionTypeESet ? 1 : 0;
             this.selectionTypeESet = true;
             if (eNotificationRequired())

@@ -583,9 +583,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				string resourceUri = dataSource.getResourceUri();
 				// The resource URI is split on '/'. Segment 1 is passed as the first argument and
 				// segment 3 as the second. For "/a/b/c" that gives "a" and "c".
-				string[] array = resourceUri.Split('/');
-				string content = array[1];
-				string content2 = array[3];
+				string[] uriSegments = resourceUri.Split('/');
+				string content = uriSegments[1];
+				string content2 = uriSegments[3];
 				Entity entity3 = DataModelProxy.createEntityProxyfromRepositoryObject(content, content2);
 				input.setEntity(entity3);
 				input.setSelectAll(true);

@@ -103,8 +103,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// "/pkg/type/obj" the parts are "", "pkg", "type" and "obj", and the input name is
 			// "pkg/obj". The type segment is ignored here. URIs with fewer than four segments
 			// throw an index exception.
-			string[] array = java.lang.String.instancehelper_split(uri, "/");
-			string inputName = array[1] + "/" + array[3];
+			string[] uriSegments = java.lang.String.instancehelper_split(uri, "/");
+			string inputName = uriSegments[1] + "/" + uriSegments[3];
 			java.util.Iterator iterator = viewNode.getInputs().iterator();
 			while (iterator.hasNext())
 			{
@@ -344,7 +344,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			{
 				// Uses the same segment layout as getInputForEntityURI: index 1 is the package,
 				// index 2 the type fragment and index 3 the object name.
-				string[] array = java.lang.String.instancehelper_split(uriString, "/");
+				string[] uriSegments = java.lang.String.instancehelper_split(uriString, "/");
 				dramevel.ndb.studio.sdk.@base.ResourceType resourceType = null;
 				java.util.Iterator iterator = dramevel.ndb.studio.sdk.@base.ResourceType.Registry.getInstance().getAllTypes().iterator();
 				while (iterator.hasNext())
@@ -352,7 +352,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					dramevel.ndb.studio.sdk.@base.ResourceType resourceType2 = (dramevel.ndb.studio.sdk.@base.ResourceType)iterator.next();
 					// The first registered type whose last path fragment equals segment 2 wins. If
 					// no type matches, a TransformationException is thrown below.
-					if (java.lang.String.instancehelper_equals(resourceType2.getLastPathFragment(), array[2]))
+					if (java.lang.String.instancehelper_equals(resourceType2.getLastPathFragment(), uriSegments[2]))
 					{
 						resourceType = resourceType2;
 						break;
@@ -360,16 +360,16 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				}
 				if (resourceType == null)
 				{
-					string text = "ResourceType not found in registry for: " + array[2];
-					throw new dramevel.ndb.studio.view.model.transformation.TransformationException(text);
+					string notFoundMessage = "ResourceType not found in registry for: " + uriSegments[2];
+					throw new dramevel.ndb.studio.view.model.transformation.TransformationException(notFoundMessage);
 				}
-				global::java.net.URI uRI = dramevel.ndb.studio.sdk.@base.URIToolKit.createRelativeURI(array[1], resourceType, array[3]);
+				global::java.net.URI uRI = dramevel.ndb.studio.sdk.@base.URIToolKit.createRelativeURI(uriSegments[1], resourceType, uriSegments[3]);
 				// Objects that resolve but are not an Entity are rejected rather than cast.
 				dramevel.ndb.studio.repository.model.resource.IRepositoryObject requiredObject = this.resController.getRequiredObject(uRI);
 				if (!(requiredObject is dramevel.ndb.studio.model.data.entity.Entity))
 				{
-					string text2 = "Required object not an Entity";
-					throw new dramevel.ndb.studio.view.model.transformation.TransformationException(text2);
+					string notEntityMessage = "Required object not an Entity";
+					throw new dramevel.ndb.studio.view.model.transformation.TransformationException(notEntityMessage);
 				}
 				return (dramevel.ndb.studio.model.data.entity.Entity)(object)requiredObject;
 			}

@@ -20,13 +20,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
         public const string CALCVW_DEFAULT_NODE = "Default";
         
         [global::IKVM.Attributes.HideFromReflectionAttribute()]
-        public abstract bool canTransform(object p0, object p1);
+        public abstract bool canTransform(object sourceModel, object targetModel);
         
-        protected internal abstract void cleanupTargetBeforeTransformation(object obj);
+        protected internal abstract void cleanupTargetBeforeTransformation(object targetModel);
         
         // Does the actual conversion into an already cleared target; its status is returned
         // unchanged by transform.
-        protected internal abstract dramevel.ndb.studio.sdk.@base.IStatusMessage transformInternal(object obj1, object obj2);
+        protected internal abstract dramevel.ndb.studio.sdk.@base.IStatusMessage transformInternal(object sourceModel, object targetModel);
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {

@@ -1190,14 +1190,14 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				ViewNode viewNode = (ViewNode)enumerator.next();
 				viewNode.fillReferences();
-				int num2;
+				int lastOrderIndex;
 				// The loop uses indexed access and re-reads the orders list on every pass. Each
 				// order's element is replaced by the matching element from the same node's element
 				// list.
-				for (int num = 0; num < viewNode.getOrders().size(); num = num2 + 1)
+				for (int orderIndex = 0; orderIndex < viewNode.getOrders().size(); orderIndex = lastOrderIndex + 1)
 				{
-					((Order)viewNode.getOrders().get(num)).setElement((dramevel.ndb.studio.model.data.type.Element)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getElements(), ((Order)viewNode.getOrders().get(num)).getElement()));
-					num2 = num;
+					((Order)viewNode.getOrders().get(orderIndex)).setElement((dramevel.ndb.studio.model.data.type.Element)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getElements(), ((Order)viewNode.getOrders().get(orderIndex)).getElement()));
+					lastOrderIndex = orderIndex;
 				}
 			var enumerator2 = viewNode.getInputs().iterator();
 			while (enumerator2.hasNext())
