@@ -22,6 +22,6 @@ namespace dramevel.ndb.studio.bi.sdk
 		/// </summary>
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
             "dramevel.ndb.studio.bi.sdk.exception.SDKResourceNotFoundException"})]
-		global::dramevel.ndb.studio.bi.sdk.resource.ISDKObject getModelerObject(global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType sdkrt, string str1, string str2, bool b);
+		global::dramevel.ndb.studio.bi.sdk.resource.ISDKObject getModelerObject(global::dramevel.ndb.studio.bi.sdk.resource.SDKResourceType resourceType, string name, string packageName, bool isNew);
     }
 }

@@ -12,7 +12,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 	{
 		
 		// Changes an operand name from the first argument to the second inside the expression.
-		void  renameOperand(System.String str1, System.String str2);
+		void  renameOperand(System.String oldOperandName, System.String newOperandName);
 		
 		// The Signature attribute keeps the Java element type. The list is raw in C#, and its
 		// items are strings.

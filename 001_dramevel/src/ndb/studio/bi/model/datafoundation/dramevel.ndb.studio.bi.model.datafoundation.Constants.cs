@@ -93,13 +93,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
             160, 82, 106, 103, 104, 104
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private Constants(string str, int num, int num2, string str2, string str3)
-            : base(str, num)
+        private Constants(string publicEnumName, int enumOrdinal, int newValue, string newName, string newLiteral)
+            : base(publicEnumName, enumOrdinal)
         {
             Constants enumConstants = this;
-            value = num2;
-            name = str2;
-            literal = str3;
+            value = newValue;
+            name = newName;
+            literal = newLiteral;
             GC.KeepAlive(this);
         }
 

@@ -88,13 +88,13 @@ namespace dramevel.ndb.studio.bi.model.variable {
             160, 92, 106, 103, 104, 104
         })]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private SelectionType(string str, int num, int num2, string str2, string str3)
-            : base(str, num)
+        private SelectionType(string publicEnumName, int enumOrdinal, int newValue, string newName, string newLiteral)
+            : base(publicEnumName, enumOrdinal)
         {
             SelectionType selectionType = this;
-            value = num2;
-            name = str2;
-            literal = str3;
+            value = newValue;
+            name = newName;
+            literal = newLiteral;
             GC.KeepAlive(this);
         }
 

@@ -197,21 +197,21 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			switch (featureID)
 			{
 			case CalculationPackage.CALCULATED_VIEW_ATTRIBUTE__FORMULA:
-				int num;
+				int isSet;
 				// With a null default, any non-null formula counts as set; otherwise it is set
 				// only when it differs from the default by equals.
 				if (FORMULA_EDEFAULT == null)
 				{
 					if (formula == null)
-						num = 0;
+						isSet = 0;
 					else
-						num = 1;
+						isSet = 1;
 				}
 				else if (java.lang.String.instancehelper_equals(FORMULA_EDEFAULT, formula))
-					num = 0;
+					isSet = 0;
 				else
-					num = 1;
-				return (uint)num != 0;
+					isSet = 1;
+				return (uint)isSet != 0;
 			default:
 				return base.eIsSet(featureID);
 			}

@@ -55,21 +55,21 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             // switch.
             if (scriptView == null || connection == null)
                 return null;
-            string str1 = this.getDefaultSchema() == null ? null : this.getDefaultSchema().getPhysicalSchemaName();
+            string schemaName = this.getDefaultSchema() == null ? null : this.getDefaultSchema().getPhysicalSchemaName();
             // The schema switch is skipped for a null or empty physical schema name, so parts then
             // run in whatever schema the session already has.
-            if (str1 != null && !"".Equals(str1))
+            if (schemaName != null && !"".Equals(schemaName))
             {
                 // Doubling quotes keeps a quote inside the name from closing the quoted identifier
                 // early.
-                string str2 = SET_CURRENT_SCHEMA.Replace("&1", str1.Replace("\"", "\"\""));
+                string setSchemaStatement = SET_CURRENT_SCHEMA.Replace("&1", schemaName.Replace("\"", "\"\""));
                 // Runs before any script part so that unqualified names in the parts resolve
                 // against the default schema. Reordering would run the first parts in the wrong
                 // schema.
                 Statement statement1 = connection.createStatement();
                 try
                 {
-                    statement1.execute(str2);
+                    statement1.execute(setSchemaStatement);
                 }
                 finally
                 {
@@ -81,8 +81,8 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             Iterator iterator1 = scriptView.getScriptParts().getScriptPart().iterator();
             while (iterator1.hasNext())
             {
-                string str2 = (string) iterator1.next();
-                PreparedStatement preparedStatement1 = connection.prepareStatement(str2);
+                string scriptPart = (string) iterator1.next();
+                PreparedStatement preparedStatement1 = connection.prepareStatement(scriptPart);
                 try
                 {
                     preparedStatement1.execute();
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
                     // any failing statement containing DROP anywhere, even in a name or a comment,
                     // is tolerated. A failing drop of an object that does not exist therefore lets
                     // deployment go on.
-                    string upper = str2.ToUpperInvariant();
+                    string upper = scriptPart.ToUpperInvariant();
                     // Any SQLException from a statement without DROP is rethrown unchanged to the
                     // caller.
                     if (upper.IndexOf("DROP", StringComparison.Ordinal) < 0)

@@ -447,16 +447,16 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 					// Compares against the default, which is null here: the result is true only
 					// when the definition is non-null. For example, an empty string still counts
 					// as set.
-					bool num = DEFINITION_EDEFAULT != null;
-					if (num)
+					bool isSet = DEFINITION_EDEFAULT != null;
+					if (isSet)
 					{
-						num = !DEFINITION_EDEFAULT.Equals((object)this.definition);
+						isSet = !DEFINITION_EDEFAULT.Equals((object)this.definition);
 					}
 					else if (this.definition != null)
 					{
-						num = true;
+						isSet = true;
 					}
-					return num;
+					return isSet;
 				}
 				case CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS:
 				{

@@ -197,20 +197,20 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// coreType true returns the raw EMF list or map object. False returns the feature-map
 			// wrapper or a map view instead.
-			int num = coreType ? 1 : 0;
+			int coreTypeValue = coreType ? 1 : 0;
 			coreType = resolve;
-			int num2 = coreType ? 1 : 0;
+			int resolveValue = coreType ? 1 : 0;
 			object result;
 			switch (featureID)
 			{
 			case DimensionPackage.ROOT_DIMENSION__MIXED:
-				result = ((num != 0) ? (object)this.getMixed() : ((FeatureMap.Internal)this.getMixed()).getWrapper());
+				result = ((coreTypeValue != 0) ? (object)this.getMixed() : ((FeatureMap.Internal)this.getMixed()).getWrapper());
 				break;
 			case DimensionPackage.ROOT_DIMENSION__XMLNS_PREFIX_MAP:
-				result = ((num != 0) ? this.getXMLNSPrefixMap() : this.getXMLNSPrefixMap().map());
+				result = ((coreTypeValue != 0) ? this.getXMLNSPrefixMap() : this.getXMLNSPrefixMap().map());
 				break;
 			case DimensionPackage.ROOT_DIMENSION__XSI_SCHEMA_LOCATION:
-				result = ((num != 0) ? this.getXSISchemaLocation() : this.getXSISchemaLocation().map());
+				result = ((coreTypeValue != 0) ? this.getXSISchemaLocation() : this.getXSISchemaLocation().map());
 				break;
 			case DimensionPackage.ROOT_DIMENSION__DIMENSION:
 				// The dimension is always resolved here, whatever the resolve flag says. resolve
@@ -218,7 +218,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				result = this.getDimension();
 				break;
 			default:
-				result = base.eGet(featureID, num2 != 0, num != 0);
+				result = base.eGet(featureID, resolveValue != 0, coreTypeValue != 0);
 				break;
 			}
 			return result;

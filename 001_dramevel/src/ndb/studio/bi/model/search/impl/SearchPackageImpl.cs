@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			// Reuse an instance already in the registry under this URI, or build a new one. The
 			// registry entry may be a descriptor rather than a SearchPackageImpl, which is why the
 			// type test is needed.
-			SearchPackageImpl obj = (SearchPackageImpl)(!(EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelSearch.ecore") is SearchPackageImpl) ? new SearchPackageImpl() : (object)(SearchPackageImpl)EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelSearch.ecore"));
+			SearchPackageImpl searchPackage = (SearchPackageImpl)(!(EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelSearch.ecore") is SearchPackageImpl) ? new SearchPackageImpl() : (object)(SearchPackageImpl)EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelSearch.ecore"));
 			// This is set before the other packages are touched. If their initialisation calls
 			// back into init, the guard above returns the registry entry and the recursion stops.
 			isInited = true;
@@ -274,7 +274,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			// Two phases: every package creates its classifiers before any package initialises.
 			// initializePackageContents refers to classifiers of other packages, which must
 			// already exist. Merging the two loops would hand it null classifiers.
-			obj.createPackageContents();
+			searchPackage.createPackageContents();
 			privilegePackageImpl.createPackageContents();
 			datafoundationPackageImpl.createPackageContents();
 			cubePackageImpl.createPackageContents();
@@ -283,7 +283,7 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			conversionPackageImpl.createPackageContents();
 			dimensionPackageImpl.createPackageContents();
 			compositePackageImpl.createPackageContents();
-			obj.initializePackageContents();
+			searchPackage.initializePackageContents();
 			privilegePackageImpl.initializePackageContents();
 			datafoundationPackageImpl.initializePackageContents();
 			cubePackageImpl.initializePackageContents();
@@ -294,13 +294,13 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			compositePackageImpl.initializePackageContents();
 			// The validator is registered before freeze and before publication. Anyone who finds
 			// the package in the registry then also finds its validator.
-			EValidator.Registry.INSTANCE.put(obj, new dramevel.ndb.studio.bi.model.search.util.SearchValidator());
+			EValidator.Registry.INSTANCE.put(searchPackage, new dramevel.ndb.studio.bi.model.search.util.SearchValidator());
 			// Freezing marks the metamodel as complete. No classifiers or features may be added
 			// after this point.
-			obj.freeze();
+			searchPackage.freeze();
 			// Published last, so the registry entry is only replaced by a fully built package.
-			EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/BiModelSearch.ecore", obj);
-			return obj;
+			EPackage.Registry.INSTANCE.put("http://www.sap.com/ndb/BiModelSearch.ecore", searchPackage);
+			return searchPackage;
 		}
 
 		[LineNumberTable(new byte[] {160, 143, 242, 159, 63, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 71, 231, 162, 33, 231, 160, 76, 231, 157, 166})]

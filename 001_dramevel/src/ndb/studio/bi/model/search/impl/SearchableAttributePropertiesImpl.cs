@@ -1076,16 +1076,16 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 			return isSetDefaultFuzziness();
 		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__USED_SYNONYM_LIST:
 		{
-			int num;
+			int isSet;
 			if (USED_SYNONYM_LIST_EDEFAULT == null)
 			{
-				num = ((usedSynonymList != null) ? 1 : 0);
+				isSet = ((usedSynonymList != null) ? 1 : 0);
 			}
 			else
 			{
-				num = (java.lang.String.instancehelper_equals(USED_SYNONYM_LIST_EDEFAULT, usedSynonymList) ? 0 : 1);
+				isSet = (java.lang.String.instancehelper_equals(USED_SYNONYM_LIST_EDEFAULT, usedSynonymList) ? 0 : 1);
 			}
-			return num != 0;
+			return isSet != 0;
 		}
 		default:
 			return base.eIsSet(featureID);
