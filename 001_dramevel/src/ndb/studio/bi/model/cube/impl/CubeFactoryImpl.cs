@@ -30,11 +30,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					return eFactory;
 				}
 			}
-			catch (System.Exception exception1)
+			catch (System.Exception caught)
 			{
 				// Only Java exceptions are logged and swallowed. Anything that does not map to one
 				// is rethrown unchanged.
-				global::java.lang.Exception exception = ByteCodeHelper.MapException<global::java.lang.Exception>(exception1, ByteCodeHelper.MapFlags.None);
+				global::java.lang.Exception exception = ByteCodeHelper.MapException<global::java.lang.Exception>(caught, ByteCodeHelper.MapFlags.None);
 				if (exception == null)
 				{
 					throw;

@@ -28,12 +28,12 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 					return theVariableFactory;
 				}
 			}
-			catch (System.Exception __e) 
+			catch (System.Exception caught) 
 			{
 				// IKVM maps the .NET exception to its Java form. A null result means it is not a
 				// java.lang.Exception; it is then rethrown unchanged rather than logged.
-				global::java.lang.Exception ex = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(__e, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				if (ex == null)
+				global::java.lang.Exception mapped = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(caught, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				if (mapped == null)
 				{
 					throw;
 				}
@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 				{
 					// Lookup failures of Java kind are only logged, so init still ends by building
 					// a default factory below.
-					global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(ex);
+					global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(mapped);
 				}
 			}
 			// This is reached both when the registry gives back null and when the lookup failed
