@@ -145,9 +145,9 @@ namespace dramevel.ndb.studio.common.operation
 				{
 					newMap[global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT.ABOUT_TO_RUN.ordinal()] = 1;
 				}
-				catch (global::System.Exception x)
+				catch (global::System.Exception caught)
 				{
-					if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.NoSuchFieldError>(x, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
+					if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.NoSuchFieldError>(caught, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
 					{
 						throw;
 					}
@@ -156,9 +156,9 @@ namespace dramevel.ndb.studio.common.operation
 				{
 					newMap[global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT.DONE.ordinal()] = 2;
 				}
-				catch (global::System.Exception x2)
+				catch (global::System.Exception caught)
 				{
-					if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.NoSuchFieldError>(x2, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
+					if (global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.NoSuchFieldError>(caught, global::IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
 					{
 						throw;
 					}
