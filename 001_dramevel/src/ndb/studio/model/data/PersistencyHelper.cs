@@ -86,9 +86,9 @@ namespace dramevel.ndb.studio.model.data
 			IProxyEnabled dataModelRoot = getProxyEnabledObjectFromResource(resource);
 			// When no proxy-enabled root exists, objCandidate is null here, so the result is null;
 			// a resource with no contents also gives null.
-			Object obj = dataModelRoot != null ? dataModelRoot.getProxy(id) : objCandidate;
+			Object found = dataModelRoot != null ? dataModelRoot.getProxy(id) : objCandidate;
 
-			return (EObject) obj;
+			return (EObject) found;
 		}
 
 		public static void fillReferences(Resource resource)

@@ -125,9 +125,9 @@ namespace dramevel.ndb.studio.model.data.entity
 		{
 			// Scans in declaration order and returns the first matching literal. A null or unknown
 			// literal gives null rather than an exception.
-			for (int num = 0; num < VALUES_ARRAY.Length; num++)
+			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
-				DataCategory dataCategory = VALUES_ARRAY[num];
+				DataCategory dataCategory = VALUES_ARRAY[i];
 				if (global::java.lang.String.instancehelper_equals(dataCategory.toString(), literal))
 				{
 					return dataCategory;
@@ -143,9 +143,9 @@ namespace dramevel.ndb.studio.model.data.entity
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static DataCategory getByName(string name)
 		{
-			for (int num = 0; num < VALUES_ARRAY.Length; num++)
+			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
-				DataCategory dataCategory = VALUES_ARRAY[num];
+				DataCategory dataCategory = VALUES_ARRAY[i];
 				if (global::java.lang.String.instancehelper_equals(dataCategory.getName(), name))
 				{
 					return dataCategory;

@@ -93,9 +93,9 @@ namespace dramevel.ndb.studio.model.data.entity
 		{
 			// Compares literals, since toString() returns the literal. The first match wins, and a
 			// null or unknown literal yields null.
-			for (int num = 0; num < VALUES_ARRAY.Length; num++)
+			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
-				DimensionType dimensionType = VALUES_ARRAY[num];
+				DimensionType dimensionType = VALUES_ARRAY[i];
 				if (global::java.lang.String.instancehelper_equals(dimensionType.toString(), literal))
 				{
 					return dimensionType;
@@ -111,9 +111,9 @@ namespace dramevel.ndb.studio.model.data.entity
 		})]
 		public static DimensionType getByName(string name)
 		{
-			for (int num = 0; num < VALUES_ARRAY.Length; num++)
+			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
-				DimensionType dimensionType = VALUES_ARRAY[num];
+				DimensionType dimensionType = VALUES_ARRAY[i];
 				if (global::java.lang.String.instancehelper_equals(dimensionType.getName(), name))
 				{
 					return dimensionType;

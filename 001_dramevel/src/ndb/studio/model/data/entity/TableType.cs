@@ -93,9 +93,9 @@ namespace dramevel.ndb.studio.model.data.entity
 		{
 			// Matches on the literal returned by toString(). A null or unknown literal gives null
 			// instead of throwing.
-			for (int num = 0; num < VALUES_ARRAY.Length; num++)
+			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
-				TableType tableType = VALUES_ARRAY[num];
+				TableType tableType = VALUES_ARRAY[i];
 				if (global::java.lang.String.instancehelper_equals(tableType.toString(), literal))
 				{
 					return tableType;
@@ -111,9 +111,9 @@ namespace dramevel.ndb.studio.model.data.entity
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static TableType getByName(string name)
 		{
-			for (int num = 0; num < VALUES_ARRAY.Length; num++)
+			for (int i = 0; i < VALUES_ARRAY.Length; i++)
 			{
-				TableType tableType = VALUES_ARRAY[num];
+				TableType tableType = VALUES_ARRAY[i];
 				if (global::java.lang.String.instancehelper_equals(tableType.getName(), name))
 				{
 					return tableType;

@@ -159,11 +159,11 @@ namespace dramevel.ndb.studio.model.data.type
 		}
 
 		[IKVM.Attributes.LineNumberTable(new byte[]{118, 106, 103, 104, 104})]
-		private ExpressionLanguage(string str, int i, int i2, string str2, string str3) : base(str, i)
+		private ExpressionLanguage(string publicEnumName, int enumOrdinal, int newValue, string newName, string newLiteral) : base(publicEnumName, enumOrdinal)
 		{
-			this.value = i2;
-			this.name = str2;
-			this.literal = str3;
+			this.value = newValue;
+			this.name = newName;
+			this.literal = newLiteral;
 		}
 
 		/// <summary>

@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.model.data.type
 		void getReferencesOfElement(Element e, org.eclipse.emf.common.util.EList el);
 
 		[Throws(new string[] { "dramevel.ndb.studio.model.data.DataModelException" })]
-		void hlpRenameElement(string str1, string str2, bool b1, bool b2);
+		void hlpRenameElement(string elementName, string newElementName, bool isOldNameUnique, bool renameEvenIfOldNameNotUnique);
 
 		[Throws(new string[] { "dramevel.ndb.studio.model.data.DataModelException" })]
 		[Signature("(Lcom/sap/ndb/studio/model/data/type/Element;ZLcom/sap/ndb/studio/model/data/ElementInfos;Lorg/eclipse/emf/common/util/EList<Ljava/lang/String;>;)V")]

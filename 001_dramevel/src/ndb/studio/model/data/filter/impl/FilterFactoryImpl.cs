@@ -32,9 +32,9 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 					return filterFactory;
 				}
 			}
-			catch (System.Exception obj)
+			catch (System.Exception caught)
 			{
-				java.lang.Exception exception = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(obj, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				java.lang.Exception exception = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(caught, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
 				if (exception == null)
 				{
 					throw;

@@ -130,22 +130,22 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				return base.eIsSet(featureID);
 			}
-			int num;
+			int isSet;
 			// Because the default is null, the name counts as set whenever it is non-null,
 			// including an empty string.
 			if (ELEMENT_NAME_EDEFAULT == null)
 			{
-				num = ((this.elementName == null) ? 0 : 1);
+				isSet = ((this.elementName == null) ? 0 : 1);
 			}
 			else if (ELEMENT_NAME_EDEFAULT.Equals(this.elementName))
 			{
-				num = 0;
+				isSet = 0;
 			}
 			else
 			{
-				num = 1;
+				isSet = 1;
 			}
-			return num != 0;
+			return isSet != 0;
 		}
 
 		public override string toString()
