@@ -58,9 +58,9 @@ lock (ikvm.@internal.ClassLiteral<RepositoryLogger>.Value)
  // If opening the file failed, fw is null and the resulting exception here is swallowed too.
  fw.close();
  }
- catch (System.Exception _E1)
+ catch (System.Exception caught)
  {
- if (IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(_E1, IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
+ if (IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Exception>(caught, IKVM.Runtime.ByteCodeHelper.MapFlags.Unused) == null)
   throw;
  }
  }

@@ -94,41 +94,41 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			int[] result;
 			if ((result = FindResult.versionTypeMap) == null)
 			{
-				int[] array = new int[Version.VersionType.values().Length];
+				int[] newMap = new int[Version.VersionType.values().Length];
 				try
 				{
-					array[Version.VersionType.Active.ordinal()] = 1;
+					newMap[Version.VersionType.Active.ordinal()] = 1;
 				}
-				catch (System.Exception noSuchFieldError)
+				catch (System.Exception caught)
 				{
-					if (ByteCodeHelper.MapException<NoSuchFieldError>(noSuchFieldError, ByteCodeHelper.MapFlags.Unused) == null)
+					if (ByteCodeHelper.MapException<NoSuchFieldError>(caught, ByteCodeHelper.MapFlags.Unused) == null)
 					{
 						throw;
 					}
 				}
 				try
 				{
-					array[Version.VersionType.Historical.ordinal()] = 3;
+					newMap[Version.VersionType.Historical.ordinal()] = 3;
 				}
-				catch (System.Exception noSuchFieldError2)
+				catch (System.Exception caught)
 				{
-					if (ByteCodeHelper.MapException<NoSuchFieldError>(noSuchFieldError2, ByteCodeHelper.MapFlags.Unused) == null)
+					if (ByteCodeHelper.MapException<NoSuchFieldError>(caught, ByteCodeHelper.MapFlags.Unused) == null)
 					{
 						throw;
 					}
 				}
 				try
 				{
-					array[Version.VersionType.Inactive.ordinal()] = 2;
+					newMap[Version.VersionType.Inactive.ordinal()] = 2;
 				}
-				catch (System.Exception noSuchFieldError3)
+				catch (System.Exception caught)
 				{
-					if (ByteCodeHelper.MapException<NoSuchFieldError>(noSuchFieldError3, ByteCodeHelper.MapFlags.Unused) == null)
+					if (ByteCodeHelper.MapException<NoSuchFieldError>(caught, ByteCodeHelper.MapFlags.Unused) == null)
 					{
 						throw;
 					}
 				}
-				result = (FindResult.versionTypeMap = array);
+				result = (FindResult.versionTypeMap = newMap);
 			}
 			return result;
 		}
