@@ -125,23 +125,23 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			switch (featureID)
 			{
 			case ResourcePackage.ID_OBJECT__ID:
-				int num;
+				int isSet;
 				if (IDObjectImpl.ID_EDEFAULT == null)
 				{
-					num = ((id == null) ? 0 : 1);
+					isSet = ((id == null) ? 0 : 1);
 				}
 				else
 				{
 					if (!java.lang.String.instancehelper_equals(IDObjectImpl.ID_EDEFAULT, id))
 					{
-						num = 1;
+						isSet = 1;
 					}
 					else
 					{
-						num = 0;
+						isSet = 0;
 					}
 				}
-				return num != 0;
+				return isSet != 0;
 			default:
 				return base.eIsSet(featureID);
 			}
