@@ -123,9 +123,9 @@ namespace dramevel.ndb.studio.view.model.param
 		})]
 		public static SelectionType get(string literal)
 		{
-			for (int num = 0; num < SelectionType.VALUES_ARRAY.Length; num++)
+			for (int i = 0; i < SelectionType.VALUES_ARRAY.Length; i++)
 			{
-				SelectionType selectionType = SelectionType.VALUES_ARRAY[num];
+				SelectionType selectionType = SelectionType.VALUES_ARRAY[i];
 				if (java.lang.String.instancehelper_equals(selectionType.toString(), literal))
 				{
 					return selectionType;
@@ -142,9 +142,9 @@ namespace dramevel.ndb.studio.view.model.param
 		})]
 		public static SelectionType getByName(string name)
 		{
-			for (int num = 0; num < SelectionType.VALUES_ARRAY.Length; num++)
+			for (int i = 0; i < SelectionType.VALUES_ARRAY.Length; i++)
 			{
-				SelectionType selectionType = SelectionType.VALUES_ARRAY[num];
+				SelectionType selectionType = SelectionType.VALUES_ARRAY[i];
 				if (java.lang.String.instancehelper_equals(selectionType.getName(), name))
 				{
 					return selectionType;
