@@ -35,9 +35,9 @@ namespace dramevel.ndb.studio.sdk.@base.json
 				{
 					// The substring starts at nextIdx, so movePointersOverJSONObject correctly
 					// offsets the nested endIdx.
-					JSONArrayParser array = new JSONArrayParser(getExpressionFromNextChar());
-					put(array.getParsed());
-					movePointersOverJSONObject(array);
+					JSONArrayParser arrayParser = new JSONArrayParser(getExpressionFromNextChar());
+					put(arrayParser.getParsed());
+					movePointersOverJSONObject(arrayParser);
 				}
 				else
 				{
@@ -46,9 +46,9 @@ namespace dramevel.ndb.studio.sdk.@base.json
 						string complaint = "Expression is not in proper JSON format";
 						throw new JSONParsingException(complaint);
 					}
-					JSONObjectParser obj = new JSONObjectParser(getExpressionFromNextChar());
-					put(obj.getParsed().get(0));
-					movePointersOverJSONObject(obj);
+					JSONObjectParser objectParser = new JSONObjectParser(getExpressionFromNextChar());
+					put(objectParser.getParsed().get(0));
+					movePointersOverJSONObject(objectParser);
 				}
 				nextChar = getNextChar();
 			}

@@ -137,9 +137,9 @@ namespace dramevel.ndb.studio.sdk.@base.json
 		{
 			// The nested parser sees only the remainder starting at the bracket, so its endIdx is
 			// relative to nextIdx.
-			JSONArrayParser array = new JSONArrayParser(strJSON, nextIdx);
-			movePointersOverJSONObject(array);
-			return array.getParsed();
+			JSONArrayParser arrayParser = new JSONArrayParser(strJSON, nextIdx);
+			movePointersOverJSONObject(arrayParser);
+			return arrayParser.getParsed();
 		}
 
 		[LineNumberTable(new byte[]
@@ -148,10 +148,10 @@ namespace dramevel.ndb.studio.sdk.@base.json
 		}), ThrowsAttribute(new string[]{"dramevel.ndb.studio.sdk.base.json.JSONParsingException"}), MethodImpl(MethodImplOptions.NoInlining)]
 		private Map getObjectValue()
 		{
-			JSONObjectParser obj = new JSONObjectParser(strJSON, nextIdx);
-			movePointersOverJSONObject(obj);
+			JSONObjectParser objectParser = new JSONObjectParser(strJSON, nextIdx);
+			movePointersOverJSONObject(objectParser);
 			// JSONObjectParser always stores exactly one map, so element 0 is the parsed object.
-			return (Map)obj.getParsed().get(0);
+			return (Map)objectParser.getParsed().get(0);
 		}
 
 		[LineNumberTable(new byte[]

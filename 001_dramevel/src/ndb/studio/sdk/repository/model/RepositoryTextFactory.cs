@@ -22,8 +22,8 @@ namespace dramevel.ndb.studio.sdk.repository.model
         [LineNumberTable(new byte[] { 159, 161, 134 })]
         public static IRepositoryText createText()
         {
-            Text obj = new Text();
-            return obj;
+            Text text = new Text();
+            return text;
         }
 
         /// <summary>
@@ -32,8 +32,8 @@ namespace dramevel.ndb.studio.sdk.repository.model
         [LineNumberTable(new byte[] { 159, 171, 134 })]
         public static IRepositoryTextWithLanguage createTextWithLanguage()
         {
-            TextWithLanguage obj = new TextWithLanguage();
-            return obj;
+            TextWithLanguage textWithLanguage = new TextWithLanguage();
+            return textWithLanguage;
         }
     }
 }

@@ -30,9 +30,9 @@ namespace dramevel.ndb.studio.sdk.repository.model.impl
         [LineNumberTable(new byte[] { 159, 172, 134, 135 })]
         public override RepositoryPackage clone()
         {
-            NewDBRepositoryPackageWithNoPrivileges obj = new NewDBRepositoryPackageWithNoPrivileges();
-            base.clone(obj);
-            return obj;
+            NewDBRepositoryPackageWithNoPrivileges copy = new NewDBRepositoryPackageWithNoPrivileges();
+            base.clone(copy);
+            return copy;
         }
 
         public virtual string getDeliveryUnit()

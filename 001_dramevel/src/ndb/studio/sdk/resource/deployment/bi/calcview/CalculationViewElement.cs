@@ -56,12 +56,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 			// setting "ROWS" yields a calculationNodeHints element with countStarAttribute="ROWS".
 			if (countStarAttribute != null)
 			{
-				List obj = arrayList;
+				List elementList = arrayList;
 				string configName = "calculationNodeHints";
 				string attributeName = "countStarAttribute";
 				string value = countStarAttribute;
 				DeploymentContext context = this.context;
-				obj.add(new dramevel.ndb.studio.sdk.resource.deployment.bi.xml.ElementWithOneAttribute(configName, attributeName, value, context));
+				elementList.add(new dramevel.ndb.studio.sdk.resource.deployment.bi.xml.ElementWithOneAttribute(configName, attributeName, value, context));
 			}
 			return arrayList;
 		}

@@ -282,19 +282,19 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		[LineNumberTable(199)]
 		public virtual LogicalObject getCentralLogicalObject()
 		{
-			object obj;
+			object centralObject;
 			if (this.cube != null)
 			{
-				obj = this.cube.getPrivateMeasureGroup();
+				centralObject = this.cube.getPrivateMeasureGroup();
 			}
 			else
 			{
-				obj = this.dimension;
+				centralObject = this.dimension;
 			}
-			LogicalObject result = obj as LogicalObject;
+			LogicalObject result = centralObject as LogicalObject;
 			// A non-null object that is not a LogicalObject is treated as a class-structure
 			// mismatch rather than returned as null.
-			if (!(obj is LogicalObject) && obj != null)
+			if (!(centralObject is LogicalObject) && centralObject != null)
 			{
 				throw new IncompatibleClassChangeError();
 			}

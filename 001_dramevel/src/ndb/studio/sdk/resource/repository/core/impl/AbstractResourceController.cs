@@ -2093,9 +2093,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl{
 			return dependent;
 		}
 		
-		protected internal virtual void  setIsDependent(bool flag)
+		protected internal virtual void  setIsDependent(bool newDependent)
 		{
-			dependent = flag;
+			dependent = newDependent;
 		}
 		[Throws(new System.String[] {
 			 "java.lang.UnsupportedOperationException"})]

@@ -91,8 +91,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 		[Signature("(Ljava/util/List<Ljava/net/URI;>;Ljava/util/List<Ljava/net/URI;>;Z)Lcom/sap/ndb/studio/sdk/base/IStatusMessage;")]
 		public virtual IStatusMessage activateAll(List uriListToActivate, List uriListToDelete, bool bypassValidation)
 		{
-			int flag = bypassValidation ? 1 : 0;
-			return this.activateAll(uriListToActivate, uriListToDelete, flag != 0, null);
+			int bypassValidationValue = bypassValidation ? 1 : 0;
+			return this.activateAll(uriListToActivate, uriListToDelete, bypassValidationValue != 0, null);
 		}
 
 		// Builds one parent status message with a summary child, plus detail children for

@@ -57,8 +57,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
             java.util.Iterator i = objList.iterator();
             while (i.hasNext())
             {
-                IRequestObject obj = (IRequestObject) i.next();
-                JSONDataStructure json = obj.getJSONObject();
+                IRequestObject requestObject = (IRequestObject) i.next();
+                JSONDataStructure json = requestObject.getJSONObject();
                 if (json is JSONArray)
                 {
                     jsonArray.put((JSONArray) json);

@@ -114,8 +114,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 				setContentText(arrayList);
 				java.util.ArrayList arrayList2 = new java.util.ArrayList();
 				// The "texts" entry is parsed the same way and stored as the object text.
-				java.util.List list2 = (java.util.List)elements.@get("texts");
-				java.util.Iterator iterator2 = list2.iterator();
+				java.util.List textsList = (java.util.List)elements.@get("texts");
+				java.util.Iterator iterator2 = textsList.iterator();
 				while (iterator2.hasNext()) {
 					java.util.Map map2 = (java.util.Map)iterator2.next();
 					TextWithLanguage textWithLanguage2 = new TextWithLanguage();

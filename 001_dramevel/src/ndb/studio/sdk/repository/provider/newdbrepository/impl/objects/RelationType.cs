@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 
 		[LineNumberTable(3)]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		private RelationType(string str, int num) : base(str, num)
+		private RelationType(string publicEnumName, int enumOrdinal) : base(publicEnumName, enumOrdinal)
 		{
 			GC.KeepAlive(this);
 		}

@@ -63,12 +63,12 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
         [LineNumberTable(new byte[] { 62, 134, 113, 113, 113, 113 })]
         public virtual JSONDataStructure getJSONObject()
         {
-            JSONObject obj = new JSONObject();
-            obj.put("text_id", getTextId());
-            obj.put("text_type", getTextType());
-            obj.put("max_length", getMaxLength());
-            obj.put("content", getContent());
-            return obj;
+            JSONObject jsonObject = new JSONObject();
+            jsonObject.put("text_id", getTextId());
+            jsonObject.put("text_type", getTextType());
+            jsonObject.put("max_length", getMaxLength());
+            jsonObject.put("content", getContent());
+            return jsonObject;
         }
 
         public virtual string getTextId()
