@@ -28,10 +28,10 @@ namespace dramevel.ndb.studio.sdk.repository
         /// Finds files of the listed resource types; the string narrows the search.
         /// </summary>
         [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/List<Lcom/sap/ndb/studio/sdk/base/ResourceType;>;Ljava/lang/String;)Ljava/util/List<Lcom/sap/ndb/studio/sdk/repository/model/IRepositoryFile;>;")]
-        List findFiles(List l, string str);
+        List findFiles(List resourceTypes, string token);
 
         [global::IKVM.Attributes.SignatureAttribute("(Ljava/lang/String;)Ljava/util/List<Lcom/sap/ndb/studio/sdk/repository/model/IRepositoryPackage;>;")]
-        List findPackages(string str);
+        List findPackages(string token);
 
 		IRepositoryInput getRepositoryInput();
 
@@ -45,12 +45,12 @@ namespace dramevel.ndb.studio.sdk.repository
         IRepositoryFile getNewFile(URI uri);
 
         [global::IKVM.Attributes.ThrowsAttribute(new string[] {"dramevel.ndb.studio.sdk.repository.exception.FolderDoesNotExistException"})]
-        IObjectTypeFolder getObjectTypeFolder(URI uri, global::dramevel.ndb.studio.sdk.@base.ResourceType rt);
+        IObjectTypeFolder getObjectTypeFolder(URI packageUri, global::dramevel.ndb.studio.sdk.@base.ResourceType resourceType);
 
 		IRootFolder getRootFolder();
 
         [global::IKVM.Attributes.SignatureAttribute("(Ljava/util/List<Lcom/sap/ndb/studio/sdk/base/ResourceType;>;Ljava/lang/String;Ljava/lang/String;)Ljava/util/List<Lcom/sap/ndb/studio/sdk/repository/model/IRepositoryFile;>;")]
-        List findFiles(List l, string str1, string str2);
+        List findFiles(List resourceTypes, string token, string packageName);
 		
 		/// <summary>
 		/// Test before getFile to avoid FileDoesNotExistException.
@@ -58,7 +58,7 @@ namespace dramevel.ndb.studio.sdk.repository
 		bool fileExists(URI uri);
 
         [global::IKVM.Attributes.SignatureAttribute("(Ljava/net/URI;Lcom/sap/ndb/studio/sdk/repository/RelationType;)Ljava/util/List<Ljava/net/URI;>;")]
-        List getRelatedFiles(URI uri, RelationType rt);
+        List getRelatedFiles(URI fileUri, RelationType relationType);
 
 		/// <summary>
 		/// Release the repository once done; later calls are not covered by this contract.

@@ -29,11 +29,11 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 		/// </summary>
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"dramevel.ndb.studio.sdk.base.exceptions.ConnectionException", "java.lang.Exception"})]
 		[global::IKVM.Attributes.SignatureAttribute("(Ljava/net/URI;Ljava/sql/Connection;)Ljava/util/List<Lcom/sap/ndb/studio/sdk/base/compatibility/CompatibilityCheckerService$ServerFeature;>;")]
-		List getServerFeatures(URI uri, Connection c);
+		List getServerFeatures(URI systemURI, Connection connection);
 		
-		string getMaximumSupportedVersion(URI uri, Connection c);
+		string getMaximumSupportedVersion(URI systemURI, Connection connection);
 		
-		bool isCompatible(URI uri, Connection c);
+		bool isCompatible(URI systemURI, Connection connection);
 		
 		/// <summary>
 		/// URI-only variants throw NotInitializedException until the server behind the URI has been
@@ -66,10 +66,10 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 		/// Looks up one feature; the meaning of the two strings is not fixed by this contract.
 		/// </summary>
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"dramevel.ndb.studio.sdk.base.exceptions.ConnectionException", "java.lang.Exception"})]
-		CompatibilityCheckerService.ServerFeature getServerFeature(URI uri, Connection c, string str1, string str2);
+		CompatibilityCheckerService.ServerFeature getServerFeature(URI systemURI, Connection connection, string componentName, string featureName);
 		
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"dramevel.ndb.studio.sdk.base.exceptions.ConnectionException"})]
-		bool isSupportServerActivation(URI uri, Connection c);
+		bool isSupportServerActivation(URI systemURI, Connection connection);
 
         /// <summary>
         /// Constant copies for .NET callers, hidden from Java; values must stay equal to the

@@ -27,29 +27,29 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository
 		
 		string getResponsible();
 		
-		void setResponsible(string str);
+		void setResponsible(string responsible);
 		
 		string getVersion();
 		
-		void setVersion(string str);
+		void setVersion(string version);
 		
 		string getSPVersion();
 		
-		void setSPVersion(string str);
+		void setSPVersion(string spVersion);
 		
 		string getPatchLevel();
 		
-		void setPatchLevel(string str);
+		void setPatchLevel(string patchLevel);
 		
 		string getPPMS_ID();
 		
-		void setPPMS_ID(string str);
+		void setPPMS_ID(string ppms_ID);
 		
 		// Exports changes between the two dates; the longer form adds two leading strings.
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"dramevel.ndb.studio.sdk.repository.exception.RepositoryException"})]
-		IExportDeliveryUnitPatchResult exportPatch(string str1, string str2, Date d1, Date d2, string str3, string str4, bool b, DeliveryUnitCheckType duct);
+		IExportDeliveryUnitPatchResult exportPatch(string tenant, string alias, Date fromTimeStamp, Date toTimeStamp, string path, string fileName, bool provideContent, DeliveryUnitCheckType checkType);
 
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {"dramevel.ndb.studio.sdk.repository.exception.RepositoryException"})]
-		IExportDeliveryUnitPatchResult exportPatch(Date d1, Date d2, string str1, string str2, bool b, DeliveryUnitCheckType duct);
+		IExportDeliveryUnitPatchResult exportPatch(Date fromTimeStamp, Date toTimeStamp, string path, string fileName, bool provideContent, DeliveryUnitCheckType checkType);
 	}
 }

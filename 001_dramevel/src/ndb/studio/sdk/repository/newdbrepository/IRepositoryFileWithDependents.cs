@@ -17,7 +17,7 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository
 		global::java.net.URI getMainFileURI();
 		// Looks up one required file by the same three arguments that identify a file elsewhere:
 		// two strings and a ResourceType.
-		global::dramevel.ndb.studio.sdk.repository.newdbrepository.IRepositoryFileContentWithHandle getRequiredFileContent(string str1, global::dramevel.ndb.studio.sdk.@base.ResourceType rt, string str2);
+		global::dramevel.ndb.studio.sdk.repository.newdbrepository.IRepositoryFileContentWithHandle getRequiredFileContent(string packageName, global::dramevel.ndb.studio.sdk.@base.ResourceType resourceType, string name);
 		// The raw List holds IRepositoryFileContentWithHandle elements, one for each required
 		// file.
 		[Signature("()Ljava/util/List<Lcom/sap/ndb/studio/sdk/repository/newdbrepository/IRepositoryFileContentWithHandle;>;")]

@@ -9,7 +9,7 @@ namespace dramevel.ndb.studio.sdk.resource.sql.service.dbutil {
         /// Three name parts identify one column; the order of the parts is fixed by the
         /// implementation.
         /// </summary>
-        dramevel.ndb.studio.sql.model.tables.Column fetchColumn(string str1, string str2, string str3);
+        dramevel.ndb.studio.sql.model.tables.Column fetchColumn(string schemaName, string tableName, string columnName);
         
         /// <summary>
         /// Length, scale and precision are boxed Integer values, so an unset value can come back as
@@ -22,34 +22,34 @@ namespace dramevel.ndb.studio.sdk.resource.sql.service.dbutil {
         /// <summary>
         /// Takes a list as input and returns a new list; callers should use the returned list.
         /// </summary>
-        global::java.util.List fetchAllTablesList(global::java.util.List l);
+        global::java.util.List fetchAllTablesList(global::java.util.List tableList);
         
         /// <summary>
         /// Every other member reads through this connection, so replacing it redirects all later
         /// lookups.
         /// </summary>
-        void setConnection(java.sql.Connection c);
+        void setConnection(java.sql.Connection connection);
         
         /// <summary>
         /// Lists the tables of the one named scope given as the argument.
         /// </summary>
-        global::java.util.List fetchAllTables(string str);
+        global::java.util.List fetchAllTables(string schemaName);
         
-        dramevel.ndb.studio.sql.model.tables.SQLTable fetchTable(string str1, string str2);
+        dramevel.ndb.studio.sql.model.tables.SQLTable fetchTable(string schemaName, string tableName);
         
         /// <summary>
         /// Column views come back as the same table model, so callers can treat them like ordinary
         /// tables.
         /// </summary>
-        dramevel.ndb.studio.sql.model.tables.SQLTable fetchColumnViewAsTable(string str1, string str2);
+        dramevel.ndb.studio.sql.model.tables.SQLTable fetchColumnViewAsTable(string schemaName, string tableName);
         
         /// <summary>
         /// The string array lists the catalog type strings to accept, normally values from
         /// ICatalogObjectType.
         /// </summary>
-        dramevel.ndb.studio.sql.model.tables.SQLTable fetchCatalogObject(string str1, string str2, string[] strarr);
+        dramevel.ndb.studio.sql.model.tables.SQLTable fetchCatalogObject(string schemaName, string catalogObjectName, string[] types);
         
-        global::java.util.List fetchAllTableNames(string str);
+        global::java.util.List fetchAllTableNames(string schemaName);
         
         global::java.util.List fetchAllSchemaNames();
         
@@ -57,20 +57,20 @@ namespace dramevel.ndb.studio.sdk.resource.sql.service.dbutil {
         /// The two-part and three-part overloads differ only in how many name parts identify the
         /// object.
         /// </summary>
-        bool exists(string str1, string str2);
+        bool exists(string schemaName, string tableName);
         
-        bool exists(string str1, string str2, string str3);
+        bool exists(string schemaName, string tableName, string columnName);
         
         /// <summary>
         /// The returned JDBC result set holds database resources until it is closed, so the caller
         /// must close it.
         /// </summary>
-        java.sql.ResultSet getTableResultSet(string str);
+        java.sql.ResultSet getTableResultSet(string tableName);
         
         /// <summary>
         /// Maps a type name read from the catalog onto the model's data type.
         /// </summary>
-        dramevel.ndb.studio.sql.model.datatypes.SQLDataType getDataType(string str);
+        dramevel.ndb.studio.sql.model.datatypes.SQLDataType getDataType(string dataTypeName);
         
         void setLength(dramevel.ndb.studio.sql.model.datatypes.SQLDataType sqldt, java.lang.Integer i);
         
