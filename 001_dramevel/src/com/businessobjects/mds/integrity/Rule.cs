@@ -25,7 +25,7 @@ namespace com.businessobjects.mds.integrity {
         [Modifiers(Modifiers.Private | Modifiers.Final)]
         private string category;
 
-        public abstract bool isFor(object obj);
+        public abstract bool isFor(object checkedObject);
         public abstract IRuleExecutor createExecutor();
 
         /// <summary>

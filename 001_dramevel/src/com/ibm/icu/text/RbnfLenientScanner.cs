@@ -5,12 +5,12 @@ namespace com.ibm.icu.text
 {
 	public interface RbnfLenientScanner
 	{
-		int prefixLength(string str1, string str2);
+		int prefixLength(string str, string prefix);
 
 		/// <summary>
 		/// findText returns several ints rather than a single position.
 		/// </summary>
-		int[] findText(string str1, string str2, int i);
+		int[] findText(string str, string key, int startingAt);
 
 		bool allIgnorable(string str);
 	}

@@ -10,7 +10,7 @@ namespace com.ibm.icu.text
 		/// This is generic from S to D in Java but erased to object in C#, so callers must cast.
 		/// </summary>
 		[global::IKVM.Attributes.Signature("(TS;)TD;")]
-		object transform(object obj);
+		object transform(object source);
 	}
 
 }
