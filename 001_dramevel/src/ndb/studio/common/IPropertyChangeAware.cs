@@ -14,17 +14,17 @@ namespace dramevel.ndb.studio.common
         /// <summary>
         /// Registers a listener only for the named property.
         /// </summary>
-        void addPropertyChangeListener(string str, global::java.beans.PropertyChangeListener pcl);
+        void addPropertyChangeListener(string propertyName, global::java.beans.PropertyChangeListener listener);
         
         void removePropertyChangeListener(global::java.beans.PropertyChangeListener pcl);
         
-        void removePropertyChangeListener(string str, global::java.beans.PropertyChangeListener pcl);
+        void removePropertyChangeListener(string propertyName, global::java.beans.PropertyChangeListener listener);
         
-        void firePropertyChange(string str, object obj1, object obj2);
+        void firePropertyChange(string propertyName, object oldValue, object newValue);
         
         /// <summary>
         /// Int overload that avoids boxing for integer properties.
         /// </summary>
-        void firePropertyChange(string str, int i1, int i2);
+        void firePropertyChange(string propertyName, int oldValue, int newValue);
     }
 }

@@ -16,12 +16,12 @@ namespace dramevel.ndb.studio.common.tree
 		// Untyped data attached to the element.
 		object getData();
         
-        void setData(object obj);
+        void setData(object data);
         
         // Data stored under a key, kept apart from the untyped data.
-        object getData(string str);
+        object getData(string key);
         
-        void setData(string str, object obj);
+        void setData(string key, object data);
         
         // Returns a copy of the element.
         object clone();
