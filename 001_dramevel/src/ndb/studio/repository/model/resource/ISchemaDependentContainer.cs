@@ -15,6 +15,6 @@ namespace dramevel.ndb.studio.repository.model.resource
 
 		void setAuthoringSchema();
 
-		void renameAuthoringSchema(string str1, string str2);
+		void renameAuthoringSchema(string oldAuthoringSchemaName, string newAuthoringSchemaName);
 	}
 }
