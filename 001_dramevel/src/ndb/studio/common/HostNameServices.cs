@@ -98,12 +98,12 @@ namespace dramevel.ndb.studio.common
 			{
 				// Only the first two ':' separated fields are used; "a:b:c" yields name "a" and
 				// port "b".
-				string[] array = java.lang.@String.instancehelper_split(node, ":");
+				string[] nodeFields = java.lang.@String.instancehelper_split(node, ":");
 				// A leading colon such as ":30015" leaves an empty first field, which falls back
 				// to "localhost".
-				if (array != null && array.Length > 0 && java.lang.@String.instancehelper_length(array[0]) > 0)
+				if (nodeFields != null && nodeFields.Length > 0 && java.lang.@String.instancehelper_length(nodeFields[0]) > 0)
 				{
-					return array[0];
+					return nodeFields[0];
 				}
 			}
 			return "localhost";
@@ -121,11 +121,11 @@ namespace dramevel.ndb.studio.common
 		{
 			if (node != null)
 			{
-				string[] array = java.lang.@String.instancehelper_split(node, ":");
-				if (array != null && array.Length > 1)
+				string[] nodeFields = java.lang.@String.instancehelper_split(node, ":");
+				if (nodeFields != null && nodeFields.Length > 1)
 				{
 					// The port is returned as text and is never checked to be numeric or in range.
-					return array[1];
+					return nodeFields[1];
 				}
 			}
 			return "7210";
@@ -198,8 +198,8 @@ namespace dramevel.ndb.studio.common
 				}
 				try
 				{
-					string[] array = java.lang.@String.instancehelper_split(nodeName, "\\.");
-					return array != null && array.Length == 4 && java.lang.Integer.parseInt(array[0]) == 127 && java.lang.Integer.parseInt(array[1]) == 0 && java.lang.Integer.parseInt(array[2]) == 0 && java.lang.Integer.parseInt(array[3]) == 1;
+					string[] octets = java.lang.@String.instancehelper_split(nodeName, "\\.");
+					return octets != null && octets.Length == 4 && java.lang.Integer.parseInt(octets[0]) == 127 && java.lang.Integer.parseInt(octets[1]) == 0 && java.lang.Integer.parseInt(octets[2]) == 0 && java.lang.Integer.parseInt(octets[3]) == 1;
 				}
 				catch (java.lang.NumberFormatException)
 				{

@@ -110,12 +110,12 @@ namespace dramevel.ndb.studio.common
 				}
 			}
 			java.beans.PropertyChangeListener[] propertyChangeListeners = this.getPropertyChangeSupport().getPropertyChangeListeners(propertyName);
-			java.beans.PropertyChangeListener[] array2 = propertyChangeListeners;
+			java.beans.PropertyChangeListener[] listeners = propertyChangeListeners;
 			// Unlike PropertyChangeSupport.firePropertyChange, this fires even when the old and
 			// new values are equal or both null.
-			for (int i = 0; i < array2.Length; i++)
+			for (int i = 0; i < listeners.Length; i++)
 			{
-				java.beans.PropertyChangeListener propertyChangeListener = array2[i];
+				java.beans.PropertyChangeListener propertyChangeListener = listeners[i];
 				// A listener that throws stops delivery to the ones after it.
 				propertyChangeListener.propertyChange(new java.beans.PropertyChangeEvent(this, propertyName, oldValue, newValue));
 			}
@@ -139,10 +139,10 @@ namespace dramevel.ndb.studio.common
 				}
 			}
 			java.beans.PropertyChangeListener[] propertyChangeListeners = this.getPropertyChangeSupport().getPropertyChangeListeners(propertyName);
-			java.beans.PropertyChangeListener[] array = propertyChangeListeners;
-			for (int i = 0; i < array.Length; i++)
+			java.beans.PropertyChangeListener[] listeners = propertyChangeListeners;
+			for (int i = 0; i < listeners.Length; i++)
 			{
-				java.beans.PropertyChangeListener propertyChangeListener = array[i];
+				java.beans.PropertyChangeListener propertyChangeListener = listeners[i];
 				// Integers are boxed so listeners receive Integer objects.
 				propertyChangeListener.propertyChange(new java.beans.PropertyChangeEvent(this, propertyName, java.lang.Integer.valueOf(oldValue), java.lang.Integer.valueOf(newValue)));
 			}

@@ -22,7 +22,7 @@ namespace dramevel.ndb.studio.common.operation
 		public static global::dramevel.ndb.studio.common.operation.OperationManager getInstance()
 		{
 			global::java.lang.Class clazz = global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.common.operation.OperationManager>.Value;
-			global::System.Object obj = clazz;
+			global::System.Object lockedClass = clazz;
 			global::System.Threading.Monitor.Enter(clazz);
 			object result;
 			try
@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.common.operation
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(obj);
+				global::System.Threading.Monitor.Exit(lockedClass);
 			}
 			return (global::dramevel.ndb.studio.common.operation.OperationManager)result;
 		}
@@ -45,7 +45,7 @@ namespace dramevel.ndb.studio.common.operation
 		public static global::java.lang.ThreadGroup getThreadGroup()
 		{
 			global::java.lang.Class clazz = global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.common.operation.OperationManager>.Value;
-			global::System.Object obj = clazz;
+			global::System.Object lockedClass = clazz;
 			global::System.Threading.Monitor.Enter(clazz);
 			object result;
 			try
@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.common.operation
 			}
 			finally
 			{
-				global::System.Threading.Monitor.Exit(obj);
+				global::System.Threading.Monitor.Exit(lockedClass);
 			}
 			return (global::java.lang.ThreadGroup)result;
 		}

@@ -34,9 +34,9 @@ namespace dramevel.ndb.studio.common.operation
 			return eventTypeSwitchMap = switchMap;
 		}
 
-		internal OperationQueueJobDynamicListener(object obj)
+		internal OperationQueueJobDynamicListener(object job)
 		{
-			outerJob = obj;
+			outerJob = job;
 		}
 
 		public override void handleOperationQueueEvent(OperationQueueEvent oqe)

@@ -39,10 +39,10 @@ namespace dramevel.ndb.studio.common.operation
 			return eventTypeSwitchMap = switchMap;
 		}
 
-		internal OperationQueueJobListener(object obj, IProgressMonitor iprogressmonitor)
+		internal OperationQueueJobListener(object job, IProgressMonitor monitor)
 		{
-			outerJob = obj;
-			progressMonitor = iprogressmonitor;
+			outerJob = job;
+			progressMonitor = monitor;
 		}
 
 		public override void handleOperationQueueEvent(OperationQueueEvent oqe)
