@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.common
 				103
 			})]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			private ERROR(string str, int num, int code) : base(str, num)
+			private ERROR(string publicEnumName, int enumOrdinal, int code) : base(publicEnumName, enumOrdinal)
 			{
 				this.errorCode = code;
 			}
