@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.view.model.transformation
 			return result;
 		}
 
-		private TransformationType(string text, int num) : base(text, num)
+		private TransformationType(string publicEnumName, int enumOrdinal) : base(publicEnumName, enumOrdinal)
 		{
 		}
 
