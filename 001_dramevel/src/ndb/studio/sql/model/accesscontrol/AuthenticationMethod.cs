@@ -8,7 +8,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol {
         // Credentials are untyped; each method kind decides what object it keeps here.
         object getCredentials();
         
-        void setCredentials(object obj);
+        void setCredentials(object newCredentials);
         
         global::dramevel.ndb.studio.sql.model.accesscontrol.AuthenticatedUser getUser();
         

@@ -476,14 +476,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 return false;
             }
-            PackagePrivilege obj = (PackagePrivilege)other;
-            if (obj == this)
+            PackagePrivilege otherPrivilege = (PackagePrivilege)other;
+            if (otherPrivilege == this)
             {
                 return true;
             }
             // The actions are compared by reference, which is how these enum literals are
             // compared.
-            return this.getAction() == obj.getAction() && base.equals(other);
+            return this.getAction() == otherPrivilege.getAction() && base.equals(other);
         }
 
         [LineNumberTable(new byte[] {
@@ -498,12 +498,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 return false;
             }
-            PackagePrivilege obj = (PackagePrivilege)other;
-            if (obj == this)
+            PackagePrivilege otherPrivilege = (PackagePrivilege)other;
+            if (otherPrivilege == this)
             {
                 return true;
             }
-            return this.getAction() == obj.getAction() && this.isGrantOption() == obj.isGrantOption() && base.equals(other);
+            return this.getAction() == otherPrivilege.getAction() && this.isGrantOption() == otherPrivilege.isGrantOption() && base.equals(other);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining), SpecialName]

@@ -32,11 +32,11 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
       {
         // Only exceptions that map to java.lang.Exception are logged and swallowed so a fresh
         // factory can be built; anything else is rethrown unchanged.
-        java.lang.Exception obj = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
-        if (obj == null)
+        java.lang.Exception mapped = ByteCodeHelper.MapException<java.lang.Exception>(ex, ByteCodeHelper.MapFlags.None);
+        if (mapped == null)
           throw;
         else
-          EcorePlugin.INSTANCE.log(obj);
+          EcorePlugin.INSTANCE.log(mapped);
       }
 
       // Reached when the registry has no factory for the URI or the lookup failed with a logged
