@@ -775,7 +775,7 @@ namespace dramevel.dradarel.sdk.util
         /// Display an attribute view required SQL object - for debugging only
         /// </summary>
         /// 
-        /// <param name="obj">Attribute view required SQL object</param>
+        /// <param name="sqlObjectName">Attribute view required SQL object</param>
         /// <returns>None</returns>  
         public static void DisplayRequiredSQLObject(QualifiedSQLObjectName sqlObjectName)
         {
