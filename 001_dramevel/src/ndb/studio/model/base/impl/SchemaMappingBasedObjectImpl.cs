@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			{
 				// Event type 1 is a SET and feature 0 is the physical schema name; it fires even
 				// when old and new are equal.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.SCHEMA_MAPPING_BASED_OBJECT__PHYSICAL_SCHEMA_NAME, oldPhysicalSchemaName, this.physicalSchemaName));
+				eNotify(new ENotificationImpl(this, Notification.SET, BasePackage.SCHEMA_MAPPING_BASED_OBJECT__PHYSICAL_SCHEMA_NAME, oldPhysicalSchemaName, this.physicalSchemaName));
 			}
 		}
 
@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			if (eNotificationRequired())
 			{
 				// Feature 1 is the schema name, matching the IDs used in eGet and eSet.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.SCHEMA_MAPPING_BASED_OBJECT__SCHEMA_NAME, oldSchemaName, this.schemaName));
+				eNotify(new ENotificationImpl(this, Notification.SET, BasePackage.SCHEMA_MAPPING_BASED_OBJECT__SCHEMA_NAME, oldSchemaName, this.schemaName));
 			}
 		}
 

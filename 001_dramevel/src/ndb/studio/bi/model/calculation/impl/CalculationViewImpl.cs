@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			filter = newFilter;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_VIEW__FILTER, oldFilter, filter));
+				eNotify(new ENotificationImpl(this, Notification.SET, CalculationPackage.CALCULATION_VIEW__FILTER, oldFilter, filter));
 			}
 		}
 
@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			defaultViewESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW, oldDefaultView != 0, defaultView, oldDefaultViewESet == 0));
+				eNotify(new ENotificationImpl(this, Notification.SET, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW, oldDefaultView != 0, defaultView, oldDefaultViewESet == 0));
 			}
 		}
 
@@ -136,7 +136,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// Event type 2 is UNSET; the new value is the false default and the last argument
 				// reports whether it had been set before.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW, oldDefaultView != 0, false, oldDefaultViewESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW, oldDefaultView != 0, false, oldDefaultViewESet != 0));
 			}
 		}
 

@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.NODE__VIEW_ATTRIBUTES, viewAttributes, newViewAttributes);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CalculationPackage.NODE__VIEW_ATTRIBUTES, viewAttributes, newViewAttributes);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES, calculatedViewAttributes, newCalculatedViewAttributes);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES, calculatedViewAttributes, newCalculatedViewAttributes);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -157,7 +157,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.NODE__VIEW_ATTRIBUTES, newViewAttributes, newViewAttributes));
+				eNotify(new ENotificationImpl(this, Notification.SET, CalculationPackage.NODE__VIEW_ATTRIBUTES, newViewAttributes, newViewAttributes));
 			}
 		}
 
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES, newCalculatedViewAttributes, newCalculatedViewAttributes));
+				eNotify(new ENotificationImpl(this, Notification.SET, CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES, newCalculatedViewAttributes, newCalculatedViewAttributes));
 			}
 		}
 

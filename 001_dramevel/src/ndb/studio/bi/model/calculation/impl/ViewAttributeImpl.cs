@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			string val = id;
 			id = newId;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__ID, val, id));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__ID, val, id));
 		}
 		
 		[LineNumberTable(new byte[] {160, 207, 104, 146})]
@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet ? 1 : 0;
 			this.columnStoreDatatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, columnStoreDatatype, oldColumnStoreDatatypeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, columnStoreDatatype, oldColumnStoreDatatypeESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 64, 103, 113, 103, 103, 104, 124})]
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldDatatypeESet = this.datatypeESet ? 1 : 0;
 			this.datatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, datatype, oldDatatypeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, datatype, oldDatatypeESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {159, 1, 163, 103, 103, 103, 103, 104, 124})]
@@ -201,7 +201,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldLengthESet = this.lengthESet ? 1 : 0;
 			this.lengthESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__LENGTH, (short) oldLength, this.length, oldLengthESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__LENGTH, (short) oldLength, this.length, oldLengthESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {158, 234, 163, 103, 103, 103, 103, 104, 124})]
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldScaleESet = this.scaleESet ? 1 : 0;
 			this.scaleESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__SCALE, (short) oldScale, this.scale, oldScaleESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__SCALE, (short) oldScale, this.scale, oldScaleESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {160, 228, 103, 113, 103, 103, 104, 124})]
@@ -228,7 +228,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldAggregationTypeESet = this.aggregationTypeESet ? 1 : 0;
 			this.aggregationTypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, aggregationType, oldAggregationTypeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, aggregationType, oldAggregationTypeESet == 0));
 		}
 		
 		[LineNumberTable(503)]
@@ -250,7 +250,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldKeepFlagESet = this.keepFlagESet ? 1 : 0;
 			this.keepFlagESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG, oldKeepFlag != 0, this.keepFlag, oldKeepFlagESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG, oldKeepFlag != 0, this.keepFlag, oldKeepFlagESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 243, 103, 103, 103, 103, 104, 125})]
@@ -262,7 +262,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			int oldOrderESet = this.orderESet ? 1 : 0;
 			this.orderESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__ORDER, oldOrder, this.order, oldOrderESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__ORDER, oldOrder, this.order, oldOrderESet == 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 32, 103, 103, 107, 103, 104, 117})]
@@ -277,7 +277,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
 			this.columnStoreDatatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 78, 103, 103, 107, 103, 104, 117})]
@@ -289,7 +289,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.datatype = DATATYPE_EDEFAULT;
 			this.datatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 211, 103, 103, 103, 103, 104, 113})]
@@ -303,7 +303,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.length = 0;
 			this.lengthESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__LENGTH, (short) oldLength, 0, oldLengthESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__LENGTH, (short) oldLength, 0, oldLengthESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {162, 47, 103, 103, 103, 103, 104, 113})]
@@ -316,7 +316,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.scale = 0;
 			this.scaleESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__SCALE, (short) oldScale, 0, oldScaleESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__SCALE, (short) oldScale, 0, oldScaleESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {160, 242, 103, 103, 107, 103, 104, 117})]
@@ -328,7 +328,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.aggregationType = AGGREGATION_TYPE_EDEFAULT;
 			this.aggregationTypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {161, 165, 103, 103, 103, 103, 104, 113})]
@@ -341,7 +341,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.keepFlag = false;
 			this.keepFlagESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG, oldKeepFlag != 0, false, oldKeepFlagESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG, oldKeepFlag != 0, false, oldKeepFlagESet != 0));
 		}
 		
 		[LineNumberTable(new byte[] {162, 1, 103, 103, 103, 103, 104, 114})]
@@ -354,7 +354,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.order = 0;
 			this.orderESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__ORDER, oldOrder, 0, oldOrderESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__ORDER, oldOrder, 0, oldOrderESet != 0));
 		}
 		
 		public virtual bool isSetColumnStoreDatatype()

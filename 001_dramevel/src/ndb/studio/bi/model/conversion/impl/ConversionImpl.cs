@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
             client = newClient;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CONVERSION__CLIENT, oldClient, newClient);
+                ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ConversionPackage.CONVERSION__CLIENT, oldClient, newClient);
                 if (msgs == null)
                     msgs = notification;
                 else 
@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
             schema = newSchema;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CONVERSION__SCHEMA, oldSchema, newSchema);
+                ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ConversionPackage.CONVERSION__SCHEMA, oldSchema, newSchema);
                 if (msgs == null)
                     msgs = notification;
                 else 
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CONVERSION__CLIENT, newClient, newClient));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConversionPackage.CONVERSION__CLIENT, newClient, newClient));
 		}
         
 		public virtual void setSchema(SchemaMappingBasedObject newSchema)
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CONVERSION__SCHEMA, newSchema, newSchema));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConversionPackage.CONVERSION__SCHEMA, newSchema, newSchema));
 		}
 
 		public virtual void setErrorHandling(ErrorHandling newErrorHandling)
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			bool oldErrorHandlingESet = errorHandlingESet;
 			errorHandlingESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CONVERSION__ERROR_HANDLING, oldErrorHandling, errorHandling, ! oldErrorHandlingESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConversionPackage.CONVERSION__ERROR_HANDLING, oldErrorHandling, errorHandling, ! oldErrorHandlingESet));
 		}
 
 		public virtual void unsetErrorHandling()
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			errorHandling = ERROR_HANDLING_EDEFAULT;
 			errorHandlingESet = false;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ConversionPackage.CONVERSION__ERROR_HANDLING, oldErrorHandling, ERROR_HANDLING_EDEFAULT, oldErrorHandlingESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ConversionPackage.CONVERSION__ERROR_HANDLING, oldErrorHandling, ERROR_HANDLING_EDEFAULT, oldErrorHandlingESet));
         }
 
 		public virtual bool isSetErrorHandling()

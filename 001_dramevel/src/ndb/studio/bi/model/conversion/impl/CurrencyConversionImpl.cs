@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			targetCurrency = newTargetCurrency;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY, oldTargetCurrency, newTargetCurrency);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY, oldTargetCurrency, newTargetCurrency);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			referenceDate = newReferenceDate;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE, oldReferenceDate, newReferenceDate);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE, oldReferenceDate, newReferenceDate);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -144,7 +144,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			sourceCurrency = newSourceCurrency;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, oldSourceCurrency, newSourceCurrency);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, oldSourceCurrency, newSourceCurrency);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -214,7 +214,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, newSourceCurrency, newSourceCurrency));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, newSourceCurrency, newSourceCurrency));
 			}
 		}
 
@@ -230,7 +230,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			{
 				// The last argument is true only on the first set. Observers use it to tell when
 				// the attribute first goes from unset to set.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT, oldErpDecimalShift, erpDecimalShift, !oldErpDecimalShiftESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT, oldErpDecimalShift, erpDecimalShift, !oldErpDecimalShiftESet));
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			roundESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__ROUND, oldRound, round, !oldRoundESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConversionPackage.CURRENCY_CONVERSION__ROUND, oldRound, round, !oldRoundESet));
 			}
 		}
 
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY, newTargetCurrency, newTargetCurrency));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY, newTargetCurrency, newTargetCurrency));
 			}
 		}
 
@@ -296,7 +296,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE, newReferenceDate, newReferenceDate));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE, newReferenceDate, newReferenceDate));
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			exchangeRateTypeESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, oldExchangeRateType, exchangeRateType, !oldExchangeRateTypeESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, oldExchangeRateType, exchangeRateType, !oldExchangeRateTypeESet));
 			}
 		}
 
@@ -326,7 +326,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			erpDecimalShiftESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT, oldErpDecimalShift, ERP_DECIMAL_SHIFT_EDEFAULT, oldErpDecimalShiftESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT, oldErpDecimalShift, ERP_DECIMAL_SHIFT_EDEFAULT, oldErpDecimalShiftESet));
 			}
 		}
 
@@ -338,7 +338,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			roundESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ConversionPackage.CURRENCY_CONVERSION__ROUND, oldRound, ROUND_EDEFAULT, oldRoundESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ConversionPackage.CURRENCY_CONVERSION__ROUND, oldRound, ROUND_EDEFAULT, oldRoundESet));
 			}
 		}
 
@@ -350,7 +350,7 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			exchangeRateTypeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, oldExchangeRateType, EXCHANGE_RATE_TYPE_EDEFAULT, oldExchangeRateTypeESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, oldExchangeRateType, EXCHANGE_RATE_TYPE_EDEFAULT, oldExchangeRateTypeESet));
 			}
 		}
 

@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
                 // The last argument tells listeners whether the set state changed: it is true only
                 // when the feature was unset before this call.
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE, oldExceptionAggregationType, exceptionAggregationType, !oldExceptionAggregationTypeESet));
+                eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE, oldExceptionAggregationType, exceptionAggregationType, !oldExceptionAggregationTypeESet));
 			}
 		}
 
@@ -110,7 +110,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
                 // Unlike the setter, this passes the old set flag, so listeners learn whether the
                 // feature was set before it was reset to the default.
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE, oldExceptionAggregationType, MeasureDimensionalityImpl.EXCEPTION_AGGREGATION_TYPE_EDEFAULT, oldExceptionAggregationTypeESet));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, CubePackage.MEASURE_DIMENSIONALITY__EXCEPTION_AGGREGATION_TYPE, oldExceptionAggregationType, MeasureDimensionalityImpl.EXCEPTION_AGGREGATION_TYPE_EDEFAULT, oldExceptionAggregationTypeESet));
 			}
 		}
 

@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.baseMeasures = newBaseMeasures;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__BASE_MEASURES, oldBaseMeasures, newBaseMeasures);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__BASE_MEASURES, oldBaseMeasures, newBaseMeasures);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.calculatedMeasures = newCalculatedMeasures;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__CALCULATED_MEASURES, oldCalculatedMeasures, newCalculatedMeasures);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__CALCULATED_MEASURES, oldCalculatedMeasures, newCalculatedMeasures);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.restrictedMeasures = newRestrictedMeasures;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES, oldRestrictedMeasures, newRestrictedMeasures);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES, oldRestrictedMeasures, newRestrictedMeasures);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.localDimensions = newLocalDimensions;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS, oldLocalDimensions, newLocalDimensions);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS, oldLocalDimensions, newLocalDimensions);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -210,7 +210,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.sharedDimensions = newSharedDimensions;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS, oldSharedDimensions, newSharedDimensions);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS, oldSharedDimensions, newSharedDimensions);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.layout = newLayout;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__LAYOUT, oldLayout, newLayout);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__LAYOUT, oldLayout, newLayout);
 				if (chain == null)
 				{
 					chain = eNotificationImpl;
@@ -397,7 +397,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__BASE_MEASURES, newBaseMeasures, newBaseMeasures));
+					eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__BASE_MEASURES, newBaseMeasures, newBaseMeasures));
 				}
 				return;
 			}
@@ -443,7 +443,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__CALCULATED_MEASURES, newCalculatedMeasures, newCalculatedMeasures));
+					eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__CALCULATED_MEASURES, newCalculatedMeasures, newCalculatedMeasures));
 				}
 				return;
 			}
@@ -484,7 +484,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES, newRestrictedMeasures, newRestrictedMeasures));
+					eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES, newRestrictedMeasures, newRestrictedMeasures));
 				}
 				return;
 			}
@@ -525,7 +525,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS, newLocalDimensions, newLocalDimensions));
+					eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS, newLocalDimensions, newLocalDimensions));
 				}
 				return;
 			}
@@ -566,7 +566,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS, newSharedDimensions, newSharedDimensions));
+					eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS, newSharedDimensions, newSharedDimensions));
 				}
 				return;
 			}
@@ -607,7 +607,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				if (eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE_GROUP__LAYOUT, newLayout, newLayout));
+					eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__LAYOUT, newLayout, newLayout));
 				}
 				return;
 			}

@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
-				eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, qualifiedAttributeReference, newUnitCurrencyAttribute);
+				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, qualifiedAttributeReference, newUnitCurrencyAttribute);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
-				eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__CURRENCY_CONVERSION, currencyConversion, newCurrencyConversion);
+				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__CURRENCY_CONVERSION, currencyConversion, newCurrencyConversion);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
-				eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__UNIT_CONVERSION, unitConversion, newUnitConversion);
+				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__UNIT_CONVERSION, unitConversion, newUnitConversion);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, newUnitCurrencyAttribute, newUnitCurrencyAttribute));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, newUnitCurrencyAttribute, newUnitCurrencyAttribute));
 			}
 		}
 
@@ -216,7 +216,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.fixedCurrency = newFixedCurrency;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__FIXED_CURRENCY, oldFixedCurrency, this.fixedCurrency));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__FIXED_CURRENCY, oldFixedCurrency, this.fixedCurrency));
 			}
 		}
 
@@ -231,7 +231,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.fixedUnit = newFixedUnit;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__FIXED_UNIT, oldFixedUnit, this.fixedUnit));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__FIXED_UNIT, oldFixedUnit, this.fixedUnit));
 			}
 		}
 
@@ -262,7 +262,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__CURRENCY_CONVERSION, newCurrencyConversion, newCurrencyConversion));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__CURRENCY_CONVERSION, newCurrencyConversion, newCurrencyConversion));
 			}
 		}
 
@@ -293,7 +293,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__UNIT_CONVERSION, newUnitConversion, newUnitConversion));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__UNIT_CONVERSION, newUnitConversion, newUnitConversion));
 			}
 		}
 
@@ -310,7 +310,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.aggregationTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__AGGREGATION_TYPE, aggregationType, this.aggregationType, !oldAggregationTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__AGGREGATION_TYPE, aggregationType, this.aggregationType, !oldAggregationTypeESet));
 			}
 		}
 
@@ -327,7 +327,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.measureTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.MEASURE__MEASURE_TYPE, measureType, this.measureType, !oldMeasureTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__MEASURE_TYPE, measureType, this.measureType, !oldMeasureTypeESet));
 			}
 		}
 
@@ -344,7 +344,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.aggregationTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.MEASURE__AGGREGATION_TYPE, aggregationType, MeasureImpl.AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, CubePackage.MEASURE__AGGREGATION_TYPE, aggregationType, MeasureImpl.AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet));
 			}
 		}
 
@@ -361,7 +361,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.measureTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.MEASURE__MEASURE_TYPE, measureType, MeasureImpl.MEASURE_TYPE_EDEFAULT, oldMeasureTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, CubePackage.MEASURE__MEASURE_TYPE, measureType, MeasureImpl.MEASURE_TYPE_EDEFAULT, oldMeasureTypeESet));
 			}
 		}
 

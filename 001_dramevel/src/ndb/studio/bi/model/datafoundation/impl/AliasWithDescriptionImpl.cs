@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.descriptions = newDescriptions;
 			if (base.eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS, oldDescriptions, newDescriptions);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS, oldDescriptions, newDescriptions);
 				// With no chain yet, this notification becomes the chain, so callers must keep the
 				// returned value rather than the one they passed in.
 				if (msgs == null)
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Assigning the current value still sends a notification with equal old and new
 				// values, so listeners hear about every set call.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS, newDescriptions, newDescriptions));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS, newDescriptions, newDescriptions));
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Alias has no separate is-set flag; setting it back to null makes eIsSet report
 				// it as not set again.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ALIAS_WITH_DESCRIPTION__ALIAS, oldAlias, this.alias));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.ALIAS_WITH_DESCRIPTION__ALIAS, oldAlias, this.alias));
 			}
 		}
 

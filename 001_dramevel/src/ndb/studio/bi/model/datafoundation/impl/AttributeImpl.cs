@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.keyMapping = newKeyMapping;
 			if (base.eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__KEY_MAPPING, oldKeyMapping, newKeyMapping);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.ATTRIBUTE__KEY_MAPPING, oldKeyMapping, newKeyMapping);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.descriptionMapping = newDescriptionMapping;
 			if (base.eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING, oldDescriptionMapping, newDescriptionMapping);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING, oldDescriptionMapping, newDescriptionMapping);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -166,7 +166,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Setting the same mapping again only sends a notification with equal old and new
 				// values. No inverse calls are made.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__KEY_MAPPING, newKeyMapping, newKeyMapping));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.ATTRIBUTE__KEY_MAPPING, newKeyMapping, newKeyMapping));
 			}
 		}
 
@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (base.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING, newDescriptionMapping, newDescriptionMapping));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING, newDescriptionMapping, newDescriptionMapping));
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// The last argument is true only on the first set after an unset state, which
 				// tells listeners that the is-set state changed. For example, the first
 				// setKeepFlag(false) sends old false, new false, flag true.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__KEEP_FLAG, oldKeepFlag, this.keepFlag, !oldKeepFlagESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.ATTRIBUTE__KEEP_FLAG, oldKeepFlag, this.keepFlag, !oldKeepFlagESet));
 			}
 		}
 
@@ -237,7 +237,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (base.eNotificationRequired())
 			{
 				// The same pattern as keepFlag, applied to feature 20.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__KEY, oldKey, this.key, !oldKeyESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.ATTRIBUTE__KEY, oldKey, this.key, !oldKeyESet));
 			}
 		}
 
@@ -255,7 +255,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (base.eNotificationRequired())
 			{
 				// The same pattern as keepFlag, applied to feature 21.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE__PRINCIPAL_KEY, oldPrincipalKey, this.principalKey, !oldPrincipalKeyESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.ATTRIBUTE__PRINCIPAL_KEY, oldPrincipalKey, this.principalKey, !oldPrincipalKeyESet));
 			}
 		}
 
@@ -274,7 +274,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// This is an UNSET notification (event type 2). Its last argument is true only
 				// when the flag had been set, so unsetting twice reports no is-set change the
 				// second time.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ATTRIBUTE__KEEP_FLAG, oldKeepFlag, false, oldKeepFlagESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.ATTRIBUTE__KEEP_FLAG, oldKeepFlag, false, oldKeepFlagESet));
 			}
 		}
 
@@ -290,7 +290,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.keyESet = false;
 			if (base.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ATTRIBUTE__KEY, oldKey, false, oldKeyESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.ATTRIBUTE__KEY, oldKey, false, oldKeyESet));
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.principalKeyESet = false;
 			if (base.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ATTRIBUTE__PRINCIPAL_KEY, oldPrincipalKey, false, oldPrincipalKeyESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.ATTRIBUTE__PRINCIPAL_KEY, oldPrincipalKey, false, oldPrincipalKeyESet));
 			}
 		}
 

@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.keyCalculation = newKeyCalculation;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, calculation, newKeyCalculation);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, calculation, newKeyCalculation);
 				// A null chain means this is the first notification of the operation, so the
 				// notification itself becomes the chain the caller dispatches.
 				if (notificationChain == null)
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.descriptionCalculation = newDescriptionCalculation;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, calculation, newDescriptionCalculation);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, calculation, newDescriptionCalculation);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, newKeyCalculation, newKeyCalculation));
+				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, newKeyCalculation, newKeyCalculation));
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, newDescriptionCalculation, newDescriptionCalculation));
+				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, newDescriptionCalculation, newDescriptionCalculation));
 			}
 		}
 

@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (eNotificationRequired())
 			{
 				// ValueFilter is feature 0 here, so its containment inverse ID is -1.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, valueFilter, newValueFilter);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, valueFilter, newValueFilter);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, newValueFilter, newValueFilter));
+				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, newValueFilter, newValueFilter));
 			}
 		}
 
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.columnName = newColumnName;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_FILTER__COLUMN_NAME, oldColumnName, this.columnName));
+				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.COLUMN_FILTER__COLUMN_NAME, oldColumnName, this.columnName));
 			}
 		}
 
@@ -179,7 +179,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.filterExpression = newFilterExpression;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_FILTER__FILTER_EXPRESSION, oldFilterExpression, this.filterExpression));
+				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.COLUMN_FILTER__FILTER_EXPRESSION, oldFilterExpression, this.filterExpression));
 			}
 		}
 
@@ -207,7 +207,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (eNotificationRequired())
 			{
 				// The last argument is true when the flag was unset before this call.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_FILTER__FORCED, oldForced, this.forced, !oldForcedESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.COLUMN_FILTER__FORCED, oldForced, this.forced, !oldForcedESet));
 			}
 		}
 
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Event type 2 marks an unset; the last argument reports whether the flag was set
 				// before.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.COLUMN_FILTER__FORCED, oldForced, false, oldForcedESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.COLUMN_FILTER__FORCED, oldForced, false, oldForcedESet));
 			}
 		}
 

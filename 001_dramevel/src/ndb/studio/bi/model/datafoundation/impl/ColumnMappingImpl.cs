@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 1 is a plain set and feature 6 is the column name; it fires
 				// even when old and new values are equal.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.COLUMN_MAPPING__COLUMN_NAME, oldColumnName, this.columnName));
+				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.COLUMN_MAPPING__COLUMN_NAME, oldColumnName, this.columnName));
 			}
 		}
 

@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.sqlObject = newSqlObject;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, qualifiedColumnObjectName, newSqlObject);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, qualifiedColumnObjectName, newSqlObject);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Setting the same object still reports a set (old equals new) to listeners
 				// without changing any links.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, newSqlObject, newSqlObject));
+				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, newSqlObject, newSqlObject));
 			}
 		}
 
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The last argument tells listeners whether the feature was unset before this
 				// call.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE, consumptionUsage, this.usage, !oldUsageESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE, consumptionUsage, this.usage, !oldUsageESet));
 			}
 		}
 
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 2 is an unset; listeners get the old value and whether it had
 				// been set.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE, consumptionUsage, USAGE_EDEFAULT, oldUsageESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE, consumptionUsage, USAGE_EDEFAULT, oldUsageESet));
 			}
 		}
 

@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__RIGHT_COLUMNS, oldRightColumns, newRightColumns);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__RIGHT_COLUMNS, oldRightColumns, newRightColumns);
 			// With no chain yet, this notification becomes the chain itself, so later
 			// notifications are added to it.
 			if (_msgs == null) {
@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__PROPERTIES, oldProperties, newProperties);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__PROPERTIES, oldProperties, newProperties);
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, oldTemporalJoinProperties, newTemporalJoinProperties);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, oldTemporalJoinProperties, newTemporalJoinProperties);
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__LEFT_COLUMNS, oldLeftColumns, newLeftColumns);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__LEFT_COLUMNS, oldLeftColumns, newLeftColumns);
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__LEFT_TABLE, oldLeftTable, newLeftTable);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__LEFT_TABLE, oldLeftTable, newLeftTable);
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (!this.eNotificationRequired()) {
 				return _msgs;
 			}
-			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__RIGHT_TABLE, oldRightTable, newRightTable);
+			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__RIGHT_TABLE, oldRightTable, newRightTable);
 			if (_msgs == null) {
 				_msgs = notification;
 			} else {
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			} else if (this.eNotificationRequired()) {
 				// The old and new values are both the current value here. Listeners still learn
 				// that a set happened even though nothing changed.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__LEFT_TABLE, newLeftTable, newLeftTable));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__LEFT_TABLE, newLeftTable, newLeftTable));
 			}
 		}
 
@@ -215,7 +215,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__RIGHT_TABLE, newRightTable, newRightTable));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__RIGHT_TABLE, newRightTable, newRightTable));
 			}
 		}
 
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__LEFT_COLUMNS, newLeftColumns, newLeftColumns));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__LEFT_COLUMNS, newLeftColumns, newLeftColumns));
 			}
 		}
 
@@ -253,7 +253,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__RIGHT_COLUMNS, newRightColumns, newRightColumns));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__RIGHT_COLUMNS, newRightColumns, newRightColumns));
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__PROPERTIES, newProperties, newProperties));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__PROPERTIES, newProperties, newProperties));
 			}
 		}
 
@@ -291,7 +291,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					msgs.dispatch();
 				}
 			} else if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, newTemporalJoinProperties, newTemporalJoinProperties));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, newTemporalJoinProperties, newTemporalJoinProperties));
 			}
 		}
 
@@ -302,7 +302,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			string oldLanguageColumn = this.languageColumn;
 			this.languageColumn = newLanguageColumn;
 			if (this.eNotificationRequired()) {
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN__LANGUAGE_COLUMN, oldLanguageColumn, languageColumn));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__LANGUAGE_COLUMN, oldLanguageColumn, languageColumn));
 			}
 		}
 

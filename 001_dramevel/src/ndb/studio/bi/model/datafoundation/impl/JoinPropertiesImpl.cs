@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// unset to set, so listeners can tell a first set from an overwrite.
 			if (eNotificationRequired())
 			{
-                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY, fTEMP_cardinality, cardinality, !bl));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY, fTEMP_cardinality, cardinality, !bl));
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinOperatorESet = true;
 			if (eNotificationRequired())
 			{
-                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR, fTEMP_joinOperator, joinOperator, !bl));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR, fTEMP_joinOperator, joinOperator, !bl));
 			}
 		}
 
@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinTypeESet = true;
 			if (eNotificationRequired())
 			{
-                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE, fTEMP_joinType, joinType, !bl));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE, fTEMP_joinType, joinType, !bl));
 			}
 		}
 
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			cardinalityESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY, fTEMP_cardinality, CARDINALITY_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY, fTEMP_cardinality, CARDINALITY_EDEFAULT, bl));
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinOperatorESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR, fTEMP_joinOperator, JOIN_OPERATOR_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR, fTEMP_joinOperator, JOIN_OPERATOR_EDEFAULT, bl));
 			}
 		}
 
@@ -150,7 +150,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			joinTypeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE, fTEMP_joinType, JOIN_TYPE_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE, fTEMP_joinType, JOIN_TYPE_EDEFAULT, bl));
 			}
 		}
 

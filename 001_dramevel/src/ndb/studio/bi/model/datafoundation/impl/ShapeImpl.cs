@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.upperLeftCorner = newUpperLeftCorner;
 			if (this.eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER, coordinates, newUpperLeftCorner);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER, coordinates, newUpperLeftCorner);
 				// With no chain passed in, the single notification becomes the chain; otherwise it
 				// is appended so the caller dispatches everything at once.
 				if (msgs == null)
@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.rectangleSize = newRectangleSize;
 			if (this.eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__RECTANGLE_SIZE, rectangleSize, newRectangleSize);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__RECTANGLE_SIZE, rectangleSize, newRectangleSize);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.modelObjectNameSpace = newModelObjectNameSpace;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME_SPACE, oldModelObjectNameSpace, this.modelObjectNameSpace));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME_SPACE, oldModelObjectNameSpace, this.modelObjectNameSpace));
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.physicalModelObjectNameSpace = newPhysicalModelObjectNameSpace;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__PHYSICAL_MODEL_OBJECT_NAME_SPACE, oldPhysicalModelObjectNameSpace, this.physicalModelObjectNameSpace));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__PHYSICAL_MODEL_OBJECT_NAME_SPACE, oldPhysicalModelObjectNameSpace, this.physicalModelObjectNameSpace));
 			}
 		}
 
@@ -244,7 +244,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER, newUpperLeftCorner, newUpperLeftCorner));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER, newUpperLeftCorner, newUpperLeftCorner));
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__RECTANGLE_SIZE, newRectangleSize, newRectangleSize));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__RECTANGLE_SIZE, newRectangleSize, newRectangleSize));
 			}
 		}
 
@@ -306,7 +306,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.modelObjectName = newModelObjectName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME, oldModelObjectName, this.modelObjectName));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME, oldModelObjectName, this.modelObjectName));
 			}
 		}
 
@@ -335,7 +335,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// The last argument tells listeners whether this call turned an unset feature into
 				// a set one, so it is true only on the first set since construction or the last
 				// unset.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE, oldModelObjectType, this.modelObjectType, !oldModelObjectTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE, oldModelObjectType, this.modelObjectType, !oldModelObjectTypeESet));
 			}
 		}
 
@@ -362,7 +362,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// As with the model object type, the last argument is true only when this call
 				// moves the flag from unset to set, even if the value itself stays false.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, this.visibleInDetailPane, !oldVisibleInDetailPaneESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, this.visibleInDetailPane, !oldVisibleInDetailPaneESet));
 			}
 		}
 
@@ -388,7 +388,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The notification type is 2 here rather than 1, and the last argument carries
 				// whether the feature was set before the call.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE, oldModelObjectType, ShapeImpl.MODEL_OBJECT_TYPE_EDEFAULT, oldModelObjectTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.SHAPE__MODEL_OBJECT_TYPE, oldModelObjectType, ShapeImpl.MODEL_OBJECT_TYPE_EDEFAULT, oldModelObjectTypeESet));
 			}
 		}
 
@@ -412,7 +412,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			this.visibleInDetailPaneESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, false, oldVisibleInDetailPaneESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.SHAPE__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, false, oldVisibleInDetailPaneESet));
 			}
 		}
 

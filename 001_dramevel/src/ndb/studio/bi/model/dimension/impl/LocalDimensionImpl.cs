@@ -124,7 +124,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			Hierarchies oldHierarchies = hierarchies;
 			hierarchies = newHierarchies;
 			if (eNotificationRequired()) {
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.LOCAL_DIMENSION__HIERARCHIES, oldHierarchies, newHierarchies);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, DimensionPackage.LOCAL_DIMENSION__HIERARCHIES, oldHierarchies, newHierarchies);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		}
 
 		else if (eNotificationRequired()) {
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.LOCAL_DIMENSION__HIERARCHIES, newHierarchies, newHierarchies));
+			eNotify(new ENotificationImpl(this, Notification.SET, DimensionPackage.LOCAL_DIMENSION__HIERARCHIES, newHierarchies, newHierarchies));
 		}
 
 		}
@@ -209,7 +209,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		  {
 		    string oldDefaultMember = defaultMember;
 		    defaultMember = newDefaultMember;
-		    if (eNotificationRequired()) eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.LOCAL_DIMENSION__DEFAULT_MEMBER, oldDefaultMember, defaultMember));
+		    if (eNotificationRequired()) eNotify(new ENotificationImpl(this, Notification.SET, DimensionPackage.LOCAL_DIMENSION__DEFAULT_MEMBER, oldDefaultMember, defaultMember));
 		  }
 		
 		/**
@@ -228,7 +228,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			this.dimensionTypeESet = true;
 			if ((eNotificationRequired()))
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.LOCAL_DIMENSION__DIMENSION_TYPE, dimensionTypeOrig, dimensionType, !wasSet));
+				eNotify(new ENotificationImpl(this, Notification.SET, DimensionPackage.LOCAL_DIMENSION__DIMENSION_TYPE, dimensionTypeOrig, dimensionType, !wasSet));
 			}
 		}
 		
@@ -247,7 +247,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		dimensionType = DIMENSION_TYPE_EDEFAULT;
 		dimensionTypeESet = false;
 		if (eNotificationRequired()) {
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DimensionPackage.LOCAL_DIMENSION__DIMENSION_TYPE, oldDimensionType, DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
+			eNotify(new ENotificationImpl(this, Notification.UNSET, DimensionPackage.LOCAL_DIMENSION__DIMENSION_TYPE, oldDimensionType, DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
 		}
 
 		}

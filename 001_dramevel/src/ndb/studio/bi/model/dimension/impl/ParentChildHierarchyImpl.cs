@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 				InternalEObject oldParentAttribute = (InternalEObject)this.parentAttribute;
 				this.parentAttribute = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)this.eResolveProxy(oldParentAttribute);
 				if (parentAttribute != oldParentAttribute && this.eNotificationRequired())
-                    this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, DimensionPackage.PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE, oldParentAttribute, parentAttribute));
+                    this.eNotify(new ENotificationImpl(this, Notification.RESOLVE, DimensionPackage.PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE, oldParentAttribute, parentAttribute));
 			}
 			return this.parentAttribute;
 		}
@@ -127,7 +127,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 			this.parentAttribute = newParentAttribute;
 			if ((eNotificationRequired()))
 			{
-                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE, oldParentAttribute, parentAttribute));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, DimensionPackage.PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE, oldParentAttribute, parentAttribute));
 			}
 		}
 		

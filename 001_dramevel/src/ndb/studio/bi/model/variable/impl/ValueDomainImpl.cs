@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			this.attribute = newAttribute;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VALUE_DOMAIN__ATTRIBUTE, oldAttribute, newAttribute);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, VariablePackage.VALUE_DOMAIN__ATTRIBUTE, oldAttribute, newAttribute);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VALUE_DOMAIN__ATTRIBUTE, newAttribute, newAttribute));
+				eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VALUE_DOMAIN__ATTRIBUTE, newAttribute, newAttribute));
 			}
 		}
 		
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			{
 				// The last argument is true when the type was unset before, so listeners can tell
 				// a first set from a change.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VALUE_DOMAIN__TYPE, oldType, this.type, !oldTypeESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VALUE_DOMAIN__TYPE, oldType, this.type, !oldTypeESet));
 			}
 		}
 		
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			if (eNotificationRequired())
 			{
 				// Notice type 2 is UNSET; the old set flag is passed along with it.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VALUE_DOMAIN__TYPE, oldType, ValueDomainImpl.TYPE_EDEFAULT, oldTypeESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VALUE_DOMAIN__TYPE, oldType, ValueDomainImpl.TYPE_EDEFAULT, oldTypeESet));
 			}
 		}
 		

@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 				this.localVariable = (LocalVariable)eResolveProxy(internalEObject);
 				if (this.localVariable != internalEObject && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE, internalEObject, this.localVariable));
+					eNotify(new ENotificationImpl(this, Notification.RESOLVE, VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE, internalEObject, this.localVariable));
 				}
 			}
 			return this.localVariable;
@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			this.localVariable = newLocalVariable;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE, oldLocalVariable, this.localVariable));
+				eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE, oldLocalVariable, this.localVariable));
 			}
 		}
 		

@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 // Event type 1 is SET and 4 is the value-domain feature ID; old and new values let
                 // listeners undo or diff the change.
-                ENotificationImpl notification2 = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN, valueDomain, newValueDomain);
+                ENotificationImpl notification2 = new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN, valueDomain, newValueDomain);
                 // With no existing chain, the new notification becomes the chain itself, because a
                 // single ENotificationImpl is also a NotificationChain.
                 if (notification == null)
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.selection = newSelection;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification2 = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SELECTION, selection, newSelection);
+                ENotificationImpl notification2 = new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SELECTION, selection, newSelection);
                 if (notification == null)
                 {
                     notification = notification2;
@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.derivationRule = newDerivationRule;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification2 = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE, derivationRule, newDerivationRule);
+                ENotificationImpl notification2 = new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE, derivationRule, newDerivationRule);
                 if (notification == null)
                 {
                     notification = notification2;
@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int eventType = Notification.SET;
                 int featureID = VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE;
                 object newValue = this.columnStoreDatatype;
                 int isSetChange;
@@ -233,7 +233,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int eventType = Notification.SET;
                 int featureID = VariablePackage.VARIABLE_PROPERTIES__DATATYPE;
                 object newValue = this.datatype;
                 int isSetChange;
@@ -262,7 +262,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int eventType = Notification.SET;
                 int featureID = VariablePackage.VARIABLE_PROPERTIES__LENGTH;
                 int j = oldLength;
                 int newValue = length;
@@ -291,7 +291,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int eventType = Notification.SET;
                 int featureID = VariablePackage.VARIABLE_PROPERTIES__SCALE;
                 int j = oldScale;
                 int newValue = scale;
@@ -339,7 +339,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             }
             else if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN, newValueDomain, newValueDomain));
+                eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN, newValueDomain, newValueDomain));
             }
         }
 
@@ -366,7 +366,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             }
             else if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SELECTION, newSelection, newSelection));
+                eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SELECTION, newSelection, newSelection));
             }
         }
 
@@ -393,7 +393,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             }
             else if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE, newDerivationRule, newDerivationRule));
+                eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE, newDerivationRule, newDerivationRule));
             }
         }
 
@@ -405,7 +405,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.defaultValue = newDefaultValue;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DEFAULT_VALUE, oldDefaultValue, this.defaultValue));
+                eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DEFAULT_VALUE, oldDefaultValue, this.defaultValue));
             }
         }
 
@@ -421,7 +421,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             {
                 VariablePropertiesImpl _this = this;
                 VariablePropertiesImpl _this2 = this;
-                int eventType = org.eclipse.emf.common.notify.Notification.SET;
+                int eventType = Notification.SET;
                 int featureID = VariablePackage.VARIABLE_PROPERTIES__MANDATORY;
                 int oldValue;
                 // The old value is converted back to bool for the notification. The final argument
@@ -458,7 +458,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.columnStoreDatatypeESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
             }
         }
 
@@ -470,7 +470,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.datatypeESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
             }
         }
 
@@ -484,7 +484,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.lengthESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__LENGTH, (short)oldLength, 0, oldLengthESet != 0));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__LENGTH, (short)oldLength, 0, oldLengthESet != 0));
             }
         }
 
@@ -496,7 +496,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.scaleESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__SCALE, (short)oldScale, 0, oldScaleESet != 0));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__SCALE, (short)oldScale, 0, oldScaleESet != 0));
             }
         }
 
@@ -509,7 +509,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.mandatoryESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__MANDATORY, oldMandatory != 0, false, oldMandatoryESet != 0));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__MANDATORY, oldMandatory != 0, false, oldMandatoryESet != 0));
             }
         }
 

@@ -184,7 +184,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			{
 				// String features keep no "set" flag. Whether they count as set depends only on
 				// whether the value differs from the default.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__AUTHORING_SCHEMA_NAME, oldAuthoringSchemaName, this.authoringSchemaName));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, EntityPackage.ENTITY__AUTHORING_SCHEMA_NAME, oldAuthoringSchemaName, this.authoringSchemaName));
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			{
 				// The last argument reports whether this call is the first one to set the feature.
 				// Listeners use it to tell a first set apart from a change of value.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__CATALOG_ONLY, oldCatalogOnly, this.catalogOnly, !oldCatalogOnlyESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, EntityPackage.ENTITY__CATALOG_ONLY, oldCatalogOnly, this.catalogOnly, !oldCatalogOnlyESet));
 			}
 		}
 
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.dataCategoryESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__DATA_CATEGORY, oldDataCategory, this.dataCategory, !oldDataCategoryESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, EntityPackage.ENTITY__DATA_CATEGORY, oldDataCategory, this.dataCategory, !oldDataCategoryESet));
 			}
 		}
 
@@ -235,7 +235,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.defaultMember = newDefaultMember;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__DEFAULT_MEMBER, oldDefaultMember, this.defaultMember));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, EntityPackage.ENTITY__DEFAULT_MEMBER, oldDefaultMember, this.defaultMember));
 			}
 		}
 
@@ -252,7 +252,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.dimensionTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__DIMENSION_TYPE, oldDimensionType, this.dimensionType, !oldDimensionTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, EntityPackage.ENTITY__DIMENSION_TYPE, oldDimensionType, this.dimensionType, !oldDimensionTypeESet));
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.hiddenESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__HIDDEN, oldHidden, this.hidden, !oldHiddenESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, EntityPackage.ENTITY__HIDDEN, oldHidden, this.hidden, !oldHiddenESet));
 			}
 		}
 
@@ -282,7 +282,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.physicalSchemaName = newPhysicalSchemaName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__PHYSICAL_SCHEMA_NAME, oldPhysicalSchemaName, this.physicalSchemaName));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, EntityPackage.ENTITY__PHYSICAL_SCHEMA_NAME, oldPhysicalSchemaName, this.physicalSchemaName));
 			}
 		}
 
@@ -298,7 +298,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.readOnlyESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__READ_ONLY, oldReadOnly, this.readOnly, !oldReadOnlyESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, EntityPackage.ENTITY__READ_ONLY, oldReadOnly, this.readOnly, !oldReadOnlyESet));
 			}
 		}
 
@@ -314,7 +314,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.replicationEnabledESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__REPLICATION_ENABLED, oldReplicationEnabled, this.replicationEnabled, !oldReplicationEnabledESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, EntityPackage.ENTITY__REPLICATION_ENABLED, oldReplicationEnabled, this.replicationEnabled, !oldReplicationEnabledESet));
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.tableTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, EntityPackage.ENTITY__TABLE_TYPE, oldTableType, this.tableType, !oldTableTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, EntityPackage.ENTITY__TABLE_TYPE, oldTableType, this.tableType, !oldTableTypeESet));
 			}
 		}
 
@@ -351,7 +351,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			{
 				// Event type 2 means unset. The old set flag is passed along so listeners can tell
 				// whether anything was really set before.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__CATALOG_ONLY, oldCatalogOnly, false, oldCatalogOnlyESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, EntityPackage.ENTITY__CATALOG_ONLY, oldCatalogOnly, false, oldCatalogOnlyESet));
 			}
 		}
 
@@ -367,7 +367,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.dataCategoryESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__DATA_CATEGORY, oldDataCategory, EntityImpl.DATA_CATEGORY_EDEFAULT, oldDataCategoryESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, EntityPackage.ENTITY__DATA_CATEGORY, oldDataCategory, EntityImpl.DATA_CATEGORY_EDEFAULT, oldDataCategoryESet));
 			}
 		}
 
@@ -383,7 +383,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.dimensionTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__DIMENSION_TYPE, oldDimensionType, EntityImpl.DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, EntityPackage.ENTITY__DIMENSION_TYPE, oldDimensionType, EntityImpl.DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
 			}
 		}
 
@@ -399,7 +399,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.hiddenESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__HIDDEN, oldHidden, false, oldHiddenESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, EntityPackage.ENTITY__HIDDEN, oldHidden, false, oldHiddenESet));
 			}
 		}
 
@@ -415,7 +415,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.readOnlyESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__READ_ONLY, oldReadOnly, false, oldReadOnlyESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, EntityPackage.ENTITY__READ_ONLY, oldReadOnly, false, oldReadOnlyESet));
 			}
 		}
 
@@ -431,7 +431,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.replicationEnabledESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__REPLICATION_ENABLED, oldReplicationEnabled, false, oldReplicationEnabledESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, EntityPackage.ENTITY__REPLICATION_ENABLED, oldReplicationEnabled, false, oldReplicationEnabledESet));
 			}
 		}
 
@@ -447,7 +447,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			this.tableTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, EntityPackage.ENTITY__TABLE_TYPE, oldTableType, EntityImpl.TABLE_TYPE_EDEFAULT, oldTableTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, EntityPackage.ENTITY__TABLE_TYPE, oldTableType, EntityImpl.TABLE_TYPE_EDEFAULT, oldTableTypeESet));
 			}
 		}
 

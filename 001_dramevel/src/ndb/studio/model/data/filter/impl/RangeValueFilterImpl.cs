@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			{
 				// The notification is a SET on feature 2 and carries the old and new values, and
 				// it is built only when an adapter is listening.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.RANGE_VALUE_FILTER__HIGH_VALUE, oldHighValue, highValue));
+				eNotify(new ENotificationImpl(this, Notification.SET, FilterPackage.RANGE_VALUE_FILTER__HIGH_VALUE, oldHighValue, highValue));
 			}
 		}
 
@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			{
 				// Same as setHighValue, but for feature 3; a listener can tell the bounds apart
 				// only by the feature ID.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.RANGE_VALUE_FILTER__LOW_VALUE, oldLowValue, lowValue));
+				eNotify(new ENotificationImpl(this, Notification.SET, FilterPackage.RANGE_VALUE_FILTER__LOW_VALUE, oldLowValue, lowValue));
 			}
 		}
 

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			{
 				// Fires a SET notification on feature 2 only when an adapter is attached; the
 				// value is stored even when no adapter is listening.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.SINGLE_VALUE_FILTER__VALUE, oldValue, value));
+				eNotify(new ENotificationImpl(this, Notification.SET, FilterPackage.SINGLE_VALUE_FILTER__VALUE, oldValue, value));
 			}
 		}
 

@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			{
 				// Feature ID 0 matches VALUE_FILTER__INCLUDING; the last flag marks a first
 				// explicit set, so listeners can tell it apart from an ordinary change.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.VALUE_FILTER__INCLUDING, oldIncluding, including, !oldIncludingESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, FilterPackage.VALUE_FILTER__INCLUDING, oldIncluding, including, !oldIncludingESet));
 			}
 		}
 
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			this.@operator = ((newOperator != null) ? newOperator : ValueFilterImpl.OPERATOR_EDEFAULT);
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.VALUE_FILTER__OPERATOR, valueFilterOperator, this.@operator));
+				eNotify(new ENotificationImpl(this, Notification.SET, FilterPackage.VALUE_FILTER__OPERATOR, valueFilterOperator, this.@operator));
 			}
 		}
 
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			includingESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, FilterPackage.VALUE_FILTER__INCLUDING, oldIncluding, true, oldIncludingESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, FilterPackage.VALUE_FILTER__INCLUDING, oldIncluding, true, oldIncludingESet));
 			}
 		}
 

@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			if (eNotificationRequired())
 			{
 				// The feature ID here is 0, unlike filters, where the value lives at 2.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, FilterPackage.VALUE_FILTER_OPERAND__VALUE, oldValue, value));
+				eNotify(new ENotificationImpl(this, Notification.SET, FilterPackage.VALUE_FILTER_OPERAND__VALUE, oldValue, value));
 			}
 		}
 

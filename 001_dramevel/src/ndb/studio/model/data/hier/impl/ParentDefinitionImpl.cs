@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			// feature ID 0.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.PARENT_DEFINITION__ELEMENT_NAME, oldElementName, elementName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, HierPackage.PARENT_DEFINITION__ELEMENT_NAME, oldElementName, elementName));
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			if (this.eNotificationRequired())
 			{
 				// Same pattern as the element name, but with feature ID 1.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.PARENT_DEFINITION__NEXT_NAME, oldNextName, nextName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, HierPackage.PARENT_DEFINITION__NEXT_NAME, oldNextName, nextName));
 			}
 		}
 
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			if (this.eNotificationRequired())
 			{
 				// Same pattern as the element name, but with feature ID 2.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.PARENT_DEFINITION__PARENT_NAME, oldParentName, parentName));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, HierPackage.PARENT_DEFINITION__PARENT_NAME, oldParentName, parentName));
 			}
 		}
 

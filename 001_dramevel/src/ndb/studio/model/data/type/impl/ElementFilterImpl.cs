@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Notification uses feature 1 and event type 1, carrying both the old and the new
 				// name.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT_FILTER__ELEMENT_NAME, oldElementName, elementName));
+				eNotify(new ENotificationImpl(this, Notification.SET, TypePackage.ELEMENT_FILTER__ELEMENT_NAME, oldElementName, elementName));
 			}
 		}
 

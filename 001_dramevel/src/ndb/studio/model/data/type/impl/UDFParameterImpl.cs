@@ -54,7 +54,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
                 // Listeners are told of the swap with event type 9 only when resolution produced a
                 // different object, so a failed resolve stays silent.
                 if (!ReferenceEquals(this.element, element) && this.eNotificationRequired()) {
-                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.UDF_PARAMETER__ELEMENT, element, this.element));
+                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, TypePackage.UDF_PARAMETER__ELEMENT, element, this.element));
                 }
             }
         }
@@ -79,7 +79,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
                 TypedObject typedObject = this.parameter;
                 this.parameter = (TypedObject) this.eResolveProxy((org.eclipse.emf.ecore.InternalEObject) typedObject);
                 if (!ReferenceEquals(this.parameter, typedObject) && this.eNotificationRequired()) {
-                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.UDF_PARAMETER__PARAMETER, typedObject, parameter));
+                    this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, TypePackage.UDF_PARAMETER__PARAMETER, typedObject, parameter));
                 }
             }
         }
@@ -100,7 +100,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
         string constantValue = this.constantValue;
         this.constantValue = newConstantValue;
         if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UDF_PARAMETER__CONSTANT_VALUE, constantValue, this.constantValue));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UDF_PARAMETER__CONSTANT_VALUE, constantValue, this.constantValue));
         }
     }
     
@@ -114,7 +114,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
         Element element = this.element;
         this.element = newElement;
         if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UDF_PARAMETER__ELEMENT, element, this.element));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UDF_PARAMETER__ELEMENT, element, this.element));
         }
     }
     
@@ -126,7 +126,7 @@ public class UDFParameterImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.ecli
         TypedObject parameter = this.parameter;
         this.parameter = newParameter;
         if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UDF_PARAMETER__PARAMETER, parameter, this.parameter));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UDF_PARAMETER__PARAMETER, parameter, this.parameter));
         }
     }
     

@@ -39,7 +39,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
         if (this.eNotificationRequired()) {
             // The notice is built only when listeners exist, so with none the incoming chain is
             // returned untouched.
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UNIT_CONVERSION__SOURCE_UNIT, sourceUnit, newSourceUnit);
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UNIT_CONVERSION__SOURCE_UNIT, sourceUnit, newSourceUnit);
             if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
                 msgs2 = eNotificationImpl;
             }
@@ -69,7 +69,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
         UDFParameter targetUnit = this.targetUnit;
         this.targetUnit = newTargetUnit;
         if (this.eNotificationRequired()) {
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UNIT_CONVERSION__TARGET_UNIT, targetUnit, newTargetUnit);
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UNIT_CONVERSION__TARGET_UNIT, targetUnit, newTargetUnit);
             if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
                 msgs2 = eNotificationImpl;
             }
@@ -120,7 +120,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
             }
         }
         else if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UNIT_CONVERSION__SOURCE_UNIT, newSourceUnit, newSourceUnit));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UNIT_CONVERSION__SOURCE_UNIT, newSourceUnit, newSourceUnit));
         }
     }
     
@@ -145,7 +145,7 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
             }
         }
         else if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.UNIT_CONVERSION__TARGET_UNIT, newTargetUnit, newTargetUnit));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UNIT_CONVERSION__TARGET_UNIT, newTargetUnit, newTargetUnit));
         }
     }
     

@@ -49,7 +49,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
         dramevel.ndb.studio.model.@base.EndUserTexts endUserTexts1 = this.endUserTexts1;
         this.endUserTexts1 = newEndUserTexts1;
         if (this.eNotificationRequired()) {
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.VALUE_RANGE__END_USER_TEXTS1, endUserTexts1, newEndUserTexts1);
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.VALUE_RANGE__END_USER_TEXTS1, endUserTexts1, newEndUserTexts1);
             if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
                 msgs2 = eNotificationImpl;
             }
@@ -89,7 +89,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
         string value = this.value;
         this.value = newValue;
         if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.VALUE_RANGE__VALUE, value, this.value));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.VALUE_RANGE__VALUE, value, this.value));
         }
     }
     
@@ -101,7 +101,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
         string highValue = this.highValue;
         this.highValue = newHighValue;
         if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.VALUE_RANGE__HIGH_VALUE, highValue, this.highValue));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.VALUE_RANGE__HIGH_VALUE, highValue, this.highValue));
         }
     }
     
@@ -130,7 +130,7 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
             }
         }
         else if (this.eNotificationRequired()) {
-            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.VALUE_RANGE__END_USER_TEXTS1, newEndUserTexts1, newEndUserTexts1));
+            this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.VALUE_RANGE__END_USER_TEXTS1, newEndUserTexts1, newEndUserTexts1));
         }
     }
     

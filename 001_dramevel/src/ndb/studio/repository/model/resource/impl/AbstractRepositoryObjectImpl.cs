@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			origin = newOrigin;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN, oldOrigin, newOrigin);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN, oldOrigin, newOrigin);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -238,7 +238,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			schemaVersion = newSchemaVersion;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__SCHEMA_VERSION, oldSchemaVersion, schemaVersion));
+				eNotify(new ENotificationImpl(this, Notification.SET, ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__SCHEMA_VERSION, oldSchemaVersion, schemaVersion));
 			}
 		}
 
@@ -268,7 +268,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN, newOrigin, newOrigin));
+				eNotify(new ENotificationImpl(this, Notification.SET, ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN, newOrigin, newOrigin));
 			}
 		}
 

@@ -37,7 +37,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, descriptions, newDescriptions);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, descriptions, newDescriptions);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -108,7 +108,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, newDescriptions, newDescriptions));
+				eNotify(new ENotificationImpl(this, Notification.SET, ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, newDescriptions, newDescriptions));
 			}
 		}
 

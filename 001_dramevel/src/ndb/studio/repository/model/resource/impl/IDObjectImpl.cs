@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			id = newId;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ID_OBJECT__ID, fTEMP_id, id));
+				eNotify(new ENotificationImpl(this, Notification.SET, ResourcePackage.ID_OBJECT__ID, fTEMP_id, id));
 			}
 		}
 

@@ -23,7 +23,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.descriptions = newDescriptions;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, oldDescriptions, newDescriptions);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, oldDescriptions, newDescriptions);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, newDescriptions, newDescriptions));
+				eNotify(new ENotificationImpl(this, Notification.SET, ResourcePackage.ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, newDescriptions, newDescriptions));
 			}
 		}
 		

@@ -25,7 +25,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.endUserTexts = newEndUserTexts;
 			if (this.eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS, oldEndUserTexts, newEndUserTexts);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS, oldEndUserTexts, newEndUserTexts);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			}
 			else if (this.eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS, newEndUserTexts, newEndUserTexts));
+				eNotify(new ENotificationImpl(this, Notification.SET, ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS, newEndUserTexts, newEndUserTexts));
 			}
 		}
 

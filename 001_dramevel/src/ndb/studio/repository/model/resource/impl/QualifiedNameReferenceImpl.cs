@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             {
                 // Event type 1 with feature ID 0 marks a set of the name feature; the IDs must
                 // match those used in eGet, eSet, eUnset and eIsSet.
-                base.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.QUALIFIED_NAME_REFERENCE__NAME, oldName, name));
+                base.eNotify(new ENotificationImpl(this, Notification.SET, ResourcePackage.QUALIFIED_NAME_REFERENCE__NAME, oldName, name));
             }
         }
 
@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             {
                 // Feature ID 1 is the resource URI; a set to the same value still notifies, since
                 // old and new are not compared.
-                base.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.QUALIFIED_NAME_REFERENCE__RESOURCE_URI, oldResourceUri, resourceUri));
+                base.eNotify(new ENotificationImpl(this, Notification.SET, ResourcePackage.QUALIFIED_NAME_REFERENCE__RESOURCE_URI, oldResourceUri, resourceUri));
             }
         }
 

@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             {
                 // Feature ID 0 is the name; listeners get both the previous and the new value,
                 // even when they are equal.
-                base.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.SIMPLE_QUALIFIED_NAME__NAME, oldName, name));
+                base.eNotify(new ENotificationImpl(this, Notification.SET, ResourcePackage.SIMPLE_QUALIFIED_NAME__NAME, oldName, name));
             }
         }
 

@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			{
 				// The arguments are 1 for a set event and 0 for PARAMETER__KEY, followed by the
 				// old and new values.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.PARAMETER__KEY, oldKey, key));
+				eNotify(new ENotificationImpl(this, Notification.SET, TemplatePackage.PARAMETER__KEY, oldKey, key));
 			}
 		}
 
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			if (eNotificationRequired())
 			{
 				// The arguments are 1 for a set event and 1 for PARAMETER__VALUE.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.PARAMETER__VALUE, oldValue, value));
+				eNotify(new ENotificationImpl(this, Notification.SET, TemplatePackage.PARAMETER__VALUE, oldValue, value));
 			}
 		}
 

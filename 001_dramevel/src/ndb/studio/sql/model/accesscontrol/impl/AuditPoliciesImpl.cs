@@ -446,7 +446,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			this.version = newVersion;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_POLICIES__VERSION, oldVersion, this.version));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUDIT_POLICIES__VERSION, oldVersion, this.version));
 			}
 			// Every contained policy gets the same version, which keeps the collection and its
 			// policies in step.

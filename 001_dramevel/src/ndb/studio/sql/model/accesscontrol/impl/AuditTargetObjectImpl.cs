@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Event type 1 is SET and feature 0 is name; the feature IDs here must match those
 				// used in eGet, eSet, eUnset and eIsSet.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_TARGET_OBJECT__NAME, oldValue, name));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUDIT_TARGET_OBJECT__NAME, oldValue, name));
 			}
 		}
 
@@ -189,7 +189,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature 1 is schema, matching the feature switches below.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_TARGET_OBJECT__SCHEMA, oldSchema, schema));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUDIT_TARGET_OBJECT__SCHEMA, oldSchema, schema));
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature 2 is type; the old value is captured before the null fallback so a
 				// change from a real type to null still fires with UNKNOWN as the new value.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUDIT_TARGET_OBJECT__TYPE, oldType, type));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUDIT_TARGET_OBJECT__TYPE, oldType, type));
 			}
 		}
 

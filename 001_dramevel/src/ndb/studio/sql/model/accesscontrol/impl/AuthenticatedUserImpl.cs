@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature id 23 must match the id that eGet, eSet, eUnset and eIsSet use for this
 				// flag.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__PASSWORD_ACTIVE, ((oldPasswordActive != 0) ? true : false), passwordActive));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__PASSWORD_ACTIVE, ((oldPasswordActive != 0) ? true : false), passwordActive));
 			}
 		}
 
@@ -139,7 +139,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature id 24 is the Kerberos flag in every reflective switch.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__KERBEROS_ACTIVE, ((oldKerberosActive != 0) ? true : false), kerberosActive));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__KERBEROS_ACTIVE, ((oldKerberosActive != 0) ? true : false), kerberosActive));
 			}
 		}
 
@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature id 25 is the SAML flag in every reflective switch.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__SAML_ACTIVE, ((oldSamlActive != 0) ? true : false), samlActive));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__SAML_ACTIVE, ((oldSamlActive != 0) ? true : false), samlActive));
 			}
 		}
 

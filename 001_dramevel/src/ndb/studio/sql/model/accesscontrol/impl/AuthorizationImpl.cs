@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.userList, oldUserList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__USER_LIST, oldUserList, this.userList));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__USER_LIST, oldUserList, this.userList));
 				}
 			}
 			
@@ -294,7 +294,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.roleList, oldRoleList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__ROLE_LIST, oldRoleList, this.roleList));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__ROLE_LIST, oldRoleList, this.roleList));
 				}
 			}
 			return this.roleList;
@@ -326,7 +326,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.privilegeList, oldPrivilegeList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST, oldPrivilegeList, this.privilegeList));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST, oldPrivilegeList, this.privilegeList));
 				}
 			}
 			
@@ -370,7 +370,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				if (!object.ReferenceEquals(this.structuredPrivilegeList, oldStructuredPrivilegeList))
 				{
 					if (eNotificationRequired())
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST, oldStructuredPrivilegeList, this.structuredPrivilegeList));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST, oldStructuredPrivilegeList, this.structuredPrivilegeList));
 				}
 			}
 			
@@ -392,7 +392,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Users oldUserList = this.userList;
 			this.userList = newUserList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHORIZATION__USER_LIST, oldUserList, this.userList));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHORIZATION__USER_LIST, oldUserList, this.userList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -403,7 +403,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Roles oldRoleList = this.roleList;
 			this.roleList = newRoleList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHORIZATION__ROLE_LIST, oldRoleList, this.roleList));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHORIZATION__ROLE_LIST, oldRoleList, this.roleList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -414,7 +414,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Privileges oldPrivilegeList = this.privilegeList;
 			this.privilegeList = newPrivilegeList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST, oldPrivilegeList, this.privilegeList));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST, oldPrivilegeList, this.privilegeList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -425,7 +425,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			Privileges oldStructuredPrivilegeList = this.structuredPrivilegeList;
 			this.structuredPrivilegeList = newStructuredPrivilegeList;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST, oldStructuredPrivilegeList, this.structuredPrivilegeList));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST, oldStructuredPrivilegeList, this.structuredPrivilegeList));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

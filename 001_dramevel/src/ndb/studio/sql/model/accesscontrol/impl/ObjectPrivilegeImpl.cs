@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			// 14 is the feature ID of action. It must stay in step with eGet, eSet, eUnset and
 			// eIsSet.
-			this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.OBJECT_PRIVILEGE__ACTION, objectAction, this.action));
+			this.eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.OBJECT_PRIVILEGE__ACTION, objectAction, this.action));
 		}
 	}
 

@@ -68,7 +68,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature ID 19 must match the globalId case in eGet, eSet, eUnset and eIsSet.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.ROLE__GLOBAL_ID, oldGlobalId, globalId));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.ROLE__GLOBAL_ID, oldGlobalId, globalId));
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				partOfRoles = (GrantedRoles)eResolveProxy(oldPartOfRoles);
 				if (partOfRoles != oldPartOfRoles && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.ROLE__PART_OF_ROLES, oldPartOfRoles, partOfRoles));
+					eNotify(new ENotificationImpl(this, Notification.RESOLVE, AccesscontrolPackage.ROLE__PART_OF_ROLES, oldPartOfRoles, partOfRoles));
 				}
 			}
 			return partOfRoles;
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature ID 20 must match the partOfRoles case in the reflective switches.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.ROLE__PART_OF_ROLES, oldPartOfRoles, partOfRoles));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.ROLE__PART_OF_ROLES, oldPartOfRoles, partOfRoles));
 			}
 		}
 
@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (eNotificationRequired())
 			{
 				// Feature ID 18 must match the visibility case in the reflective switches.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.ROLE__VISIBILITY, oldVisibility, visibility));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.ROLE__VISIBILITY, oldVisibility, visibility));
 			}
 		}
 

@@ -135,7 +135,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 // Event type 1 with feature index 0; the index must match case 0 in eGet, eSet,
                 // eUnset and eIsSet.
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SAML_PROVIDER_NAME, samlProviderName, this.samlProviderName));
+                eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SAML_PROVIDER_NAME, samlProviderName, this.samlProviderName));
             }
         }
 
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             if (eNotificationRequired())
             {
                 // Feature index 1 matches case 1 of the reflective accessors below.
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SUBJECT_NAME, subjectName, this.subjectName));
+                eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.SAML_IDENTITY_PROVIDER__SUBJECT_NAME, subjectName, this.subjectName));
             }
         }
 
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             if (eNotificationRequired())
             {
                 // Feature index 2 matches case 2 of the reflective accessors below.
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.SAML_IDENTITY_PROVIDER__ISSUER_NAME, issuerName, this.issuerName));
+                eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.SAML_IDENTITY_PROVIDER__ISSUER_NAME, issuerName, this.issuerName));
             }
         }
 

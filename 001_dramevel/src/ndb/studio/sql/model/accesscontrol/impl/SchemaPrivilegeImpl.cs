@@ -128,7 +128,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 // Feature ID 14 is the action feature; eGet, eSet, eUnset and eIsSet must use the
                 // same ID.
-                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.SCHEMA_PRIVILEGE__ACTION, schemaAction, this.action));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.SCHEMA_PRIVILEGE__ACTION, schemaAction, this.action));
             }
         }
 

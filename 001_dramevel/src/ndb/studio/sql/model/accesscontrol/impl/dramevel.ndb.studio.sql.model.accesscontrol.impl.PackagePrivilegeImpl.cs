@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             {
                 // Listeners get the old and the new value. When null was passed, the new value is
                 // the default action, not null.
-                this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.PACKAGE_PRIVILEGE__ACTION, actionLocal, this.action));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.PACKAGE_PRIVILEGE__ACTION, actionLocal, this.action));
             }
         }
 

@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 				// actually produced a different object.
 				if (column != columnProxy && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.CONSTRAINT_COLUMN__COLUMN, columnProxy, column));
+					eNotify(new ENotificationImpl(this, Notification.RESOLVE, ConstraintsPackage.CONSTRAINT_COLUMN__COLUMN, columnProxy, column));
 				}
 			}
 			return column;
@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			column = newColumn;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.CONSTRAINT_COLUMN__COLUMN, oldColumn, column));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConstraintsPackage.CONSTRAINT_COLUMN__COLUMN, oldColumn, column));
 			}
 		}
 

@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 				// If resolution fails, the proxy is returned unchanged and nothing is sent.
 				if (baseTable != baseTableProxy && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.TABLE_CONSTRAINT__BASE_TABLE, baseTableProxy, baseTable));
+					eNotify(new ENotificationImpl(this, Notification.RESOLVE, ConstraintsPackage.TABLE_CONSTRAINT__BASE_TABLE, baseTableProxy, baseTable));
 				}
 			}
 			return baseTable;
@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			baseTable = newBaseTable;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.TABLE_CONSTRAINT__BASE_TABLE, oldBaseTable, baseTable));
+				eNotify(new ENotificationImpl(this, Notification.SET, ConstraintsPackage.TABLE_CONSTRAINT__BASE_TABLE, oldBaseTable, baseTable));
 			}
 		}
 

@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
             {
                 // Event type 1 is a set, and 7 is the feature ID that eGet and eSet use for
                 // activated.
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.NAMED_RESOURCE_OBJECT__ACTIVATED, oldActivated_ != 0, activated));
+                eNotify(new ENotificationImpl(this, Notification.SET, SqlBasePackage.NAMED_RESOURCE_OBJECT__ACTIVATED, oldActivated_ != 0, activated));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
             if (eNotificationRequired())
             {
                 // Feature ID 8 must match the owner case in eGet, eSet, eUnset and eIsSet.
-                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.NAMED_RESOURCE_OBJECT__OWNER, oldOwner, owner));
+                eNotify(new ENotificationImpl(this, Notification.SET, SqlBasePackage.NAMED_RESOURCE_OBJECT__OWNER, oldOwner, owner));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

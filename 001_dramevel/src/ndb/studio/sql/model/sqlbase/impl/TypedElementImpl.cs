@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
             dramevel.ndb.studio.sql.model.datatypes.SQLDataType oldDatatypeSQL = datatypeSQL;
             datatypeSQL = newDatatypeSQL;
             if (eNotificationRequired()) {
-                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL, oldDatatypeSQL, newDatatypeSQL);
+                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL, oldDatatypeSQL, newDatatypeSQL);
                 if (msgs == null) {
                     msgs = notification;
                 }
@@ -90,7 +90,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
             dramevel.ndb.studio.sql.model.datatypes.ABAPDataType oldDatatypeABAP = datatypeABAP;
             datatypeABAP = newDatatypeABAP;
             if (eNotificationRequired()) {
-                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP, oldDatatypeABAP, newDatatypeABAP);
+                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP, oldDatatypeABAP, newDatatypeABAP);
                 if (msgs == null) {
                     msgs = notification;
                 }
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
             dramevel.ndb.studio.sql.model.datatypes.NativeDataType oldNativeDatatype = nativeDatatype;
             nativeDatatype = newNativeDatatype;
             if (eNotificationRequired()) {
-                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE, oldNativeDatatype, newNativeDatatype);
+                org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE, oldNativeDatatype, newNativeDatatype);
                 if (msgs == null) {
                     msgs = notification;
                 }
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     if (msgs != null)
                         msgs.dispatch();
                     if (eNotificationRequired())
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL, oldDatatypeSQL, datatypeSQL));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL, oldDatatypeSQL, datatypeSQL));
                 }
             }
             return datatypeSQL;
@@ -170,7 +170,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     if (msgs != null)
                         msgs.dispatch();
                     if (eNotificationRequired())
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP, oldDatatypeABAP, datatypeABAP));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP, oldDatatypeABAP, datatypeABAP));
                 }
             }
             return datatypeABAP;
@@ -203,7 +203,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     if (msgs != null)
                         msgs.dispatch();
                     if (eNotificationRequired())
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE, oldNativeDatatype, nativeDatatype));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE, oldNativeDatatype, nativeDatatype));
                 }
             }
             return nativeDatatype;
@@ -235,7 +235,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     msgs.dispatch();
             }
             else if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL, newDatatypeSQL, newDatatypeSQL));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_SQL, newDatatypeSQL, newDatatypeSQL));
         }
 
         /// <summary>
@@ -255,7 +255,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     msgs.dispatch();
             }
             else if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP, newDatatypeABAP, newDatatypeABAP));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, SqlBasePackage.TYPED_ELEMENT__DATATYPE_ABAP, newDatatypeABAP, newDatatypeABAP));
         }
 
         /// <summary>
@@ -275,7 +275,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl {
                     msgs.dispatch();
             }
             else if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE, newNativeDatatype, newNativeDatatype));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, SqlBasePackage.TYPED_ELEMENT__NATIVE_DATATYPE, newNativeDatatype, newNativeDatatype));
         }
 
         /// <summary>

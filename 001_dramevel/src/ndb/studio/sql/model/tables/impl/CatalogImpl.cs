@@ -256,7 +256,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 			this.authorization = (global::dramevel.ndb.studio.sql.model.accesscontrol.Authorization)(object)this.eResolveProxy(oldAuthorization);
 			if (this.authorization != oldAuthorization && this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.CATALOG__AUTHORIZATION, oldAuthorization, authorization));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.RESOLVE, TablesPackage.__Fields.CATALOG__AUTHORIZATION, oldAuthorization, authorization));
 			}
 		}
 
@@ -289,7 +289,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		if (this.eNotificationRequired())
 		{
 			// Notification type 1 is a set; it is sent only when listeners are present.
-			this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.CATALOG__AUTHORIZATION, oldAuthorization, authorization));
+			this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TablesPackage.__Fields.CATALOG__AUTHORIZATION, oldAuthorization, authorization));
 		}
 	}
 

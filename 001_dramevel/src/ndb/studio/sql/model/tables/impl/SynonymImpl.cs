@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				{
 					// Event type 9 is a RESOLVE notification for feature 10, sent only when
 					// resolution gave a different object.
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.SYNONYM__SCHEMA, internalEObject, schema));
+					eNotify(new ENotificationImpl(this, Notification.RESOLVE, TablesPackage.__Fields.SYNONYM__SCHEMA, internalEObject, schema));
 				}
 			}
 			return schema;
@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				@object = (SQLObject)eResolveProxy(internalEObject);
 				if (@object != internalEObject && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.SYNONYM__OBJECT, internalEObject, @object));
+					eNotify(new ENotificationImpl(this, Notification.RESOLVE, TablesPackage.__Fields.SYNONYM__OBJECT, internalEObject, @object));
 				}
 			}
 			return @object;
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				// Event type 1 is SET; the old value is captured before the assignment so
 				// listeners see both values.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.SYNONYM__TYPE, synonymType, type));
+				eNotify(new ENotificationImpl(this, Notification.SET, TablesPackage.__Fields.SYNONYM__TYPE, synonymType, type));
 			}
 		}
 
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			schema = newSchema;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.SYNONYM__SCHEMA, oldSchema, schema));
+				eNotify(new ENotificationImpl(this, Notification.SET, TablesPackage.__Fields.SYNONYM__SCHEMA, oldSchema, schema));
 			}
 		}
 
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			public_ = newPublic;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.SYNONYM__PUBLIC, oldPublic, public_));
+				eNotify(new ENotificationImpl(this, Notification.SET, TablesPackage.__Fields.SYNONYM__PUBLIC, oldPublic, public_));
 			}
 		}
 

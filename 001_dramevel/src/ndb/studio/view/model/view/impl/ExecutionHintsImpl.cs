@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				countStarElement = eResolveProxy(internalEObject);
 				if (countStarElement != internalEObject && eNotificationRequired())
 				{
-					eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.EXECUTION_HINTS__COUNT_STAR_ELEMENT, internalEObject, countStarElement));
+					eNotify(new ENotificationImpl(this, Notification.RESOLVE, ViewPackage.EXECUTION_HINTS__COUNT_STAR_ELEMENT, internalEObject, countStarElement));
 				}
 			}
 			return countStarElement;
@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			countStarElement = newCountStarElement;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__COUNT_STAR_ELEMENT, eObject, countStarElement));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__COUNT_STAR_ELEMENT, eObject, countStarElement));
 			}
 		}
 
@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			enforceSqlExecutionESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION, oldEnforceSqlExecution, enforceSqlExecution, !oldEnforceSqlExecutionESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION, oldEnforceSqlExecution, enforceSqlExecution, !oldEnforceSqlExecutionESet));
 			}
 		}
 
@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			engineESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__ENGINE, columnEngine, engine, isSetChange != 0));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__ENGINE, columnEngine, engine, isSetChange != 0));
 			}
 		}
 
@@ -161,7 +161,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			preferredEngineESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE, columnEngine, preferredEngine, isSetChange != 0));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE, columnEngine, preferredEngine, isSetChange != 0));
 			}
 		}
 
@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			runWithInvokerPrivilegesESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES, oldRunWithInvokerPrivileges, runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES, oldRunWithInvokerPrivileges, runWithInvokerPrivileges, !oldRunWithInvokerPrivilegesESet));
 			}
 		}
 
@@ -188,7 +188,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			semanticESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.EXECUTION_HINTS__SEMANTIC, executionSemantic, semantic, isSetChange != 0));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__SEMANTIC, executionSemantic, semantic, isSetChange != 0));
 			}
 		}
 
@@ -204,7 +204,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			enforceSqlExecutionESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION, oldValue != 0, false, oldEnforceSqlExecutionESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION, oldValue != 0, false, oldEnforceSqlExecutionESet != 0));
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			engineESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.EXECUTION_HINTS__ENGINE, columnEngine, ENGINE_EDEFAULT, oldEngineESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__ENGINE, columnEngine, ENGINE_EDEFAULT, oldEngineESet != 0));
 			}
 		}
 
@@ -232,7 +232,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			preferredEngineESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE, columnEngine, PREFERRED_ENGINE_EDEFAULT, oldPreferredEngineESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE, columnEngine, PREFERRED_ENGINE_EDEFAULT, oldPreferredEngineESet != 0));
 			}
 		}
 
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			runWithInvokerPrivilegesESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES, oldValue != 0, false, oldRunWithInvokerPrivilegesESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES, oldValue != 0, false, oldRunWithInvokerPrivilegesESet != 0));
 			}
 		}
 
@@ -258,7 +258,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			semanticESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.EXECUTION_HINTS__SEMANTIC, executionSemantic, SEMANTIC_EDEFAULT, oldSemanticESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__SEMANTIC, executionSemantic, SEMANTIC_EDEFAULT, oldSemanticESet != 0));
 			}
 		}
 

@@ -87,7 +87,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// Event type 1 is a SET on feature 2. The notification is chained rather than
 				// sent, so the caller owns dispatch; setTemporalJoinProperties dispatches it,
 				// while eInverseRemove hands it back to the framework.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, temporalJoinProperties, newTemporalJoinProperties);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, temporalJoinProperties, newTemporalJoinProperties);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// A proxy that cannot be resolved comes back unchanged and raises no event.
 				if (this.leftInput != internalEObject && this.eNotificationRequired())
 				{
-					this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.JOIN__LEFT_INPUT, internalEObject, this.leftInput));
+					this.eNotify(new ENotificationImpl(this, Notification.RESOLVE, ViewPackage.JOIN__LEFT_INPUT, internalEObject, this.leftInput));
 				}
 			}
 			return this.leftInput;
@@ -217,7 +217,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				this.rightInput = (Input)this.eResolveProxy(internalEObject);
 				if (this.rightInput != internalEObject && this.eNotificationRequired())
 				{
-					this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ViewPackage.JOIN__RIGHT_INPUT, internalEObject, this.rightInput));
+					this.eNotify(new ENotificationImpl(this, Notification.RESOLVE, ViewPackage.JOIN__RIGHT_INPUT, internalEObject, this.rightInput));
 				}
 			}
 			return this.rightInput;
@@ -282,7 +282,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Setting the same instance still sends a SET event whose old and new values are
 				// identical, so listeners see every call even when nothing changed.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, newTemporalJoinProperties, newTemporalJoinProperties));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, newTemporalJoinProperties, newTemporalJoinProperties));
 			}
 		}
 
@@ -311,7 +311,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// The final argument is true only on the first set since construction or the last
 				// unset. That lets listeners tell a first set apart from a change between two set
 				// values.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__CARDINALITY, cardinality, this.cardinality, !oldCardinalityESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.JOIN__CARDINALITY, cardinality, this.cardinality, !oldCardinalityESet));
 			}
 		}
 
@@ -339,7 +339,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Even writing false, the default, marks the feature as set, so isSetDimensionJoin
 				// becomes true.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__DIMENSION_JOIN, oldDimensionJoin, this.dimensionJoin, !oldDimensionJoinESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.JOIN__DIMENSION_JOIN, oldDimensionJoin, this.dimensionJoin, !oldDimensionJoinESet));
 			}
 		}
 
@@ -365,7 +365,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.joinTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__JOIN_TYPE, joinType, this.joinType, !oldJoinTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.JOIN__JOIN_TYPE, joinType, this.joinType, !oldJoinTypeESet));
 			}
 		}
 
@@ -387,7 +387,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.leftInput = newLeftInput;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__LEFT_INPUT, oldLeftInput, this.leftInput));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.JOIN__LEFT_INPUT, oldLeftInput, this.leftInput));
 			}
 		}
 
@@ -407,7 +407,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.rightInput = newRightInput;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__RIGHT_INPUT, oldRightInput, this.rightInput));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.JOIN__RIGHT_INPUT, oldRightInput, this.rightInput));
 			}
 		}
 
@@ -434,7 +434,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			if (this.eNotificationRequired())
 			{
 				// Even writing false marks textJoin as set; only unsetTextJoin clears the flag.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__TEXT_JOIN, oldTextJoin, this.textJoin, !oldTextJoinESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.JOIN__TEXT_JOIN, oldTextJoin, this.textJoin, !oldTextJoinESet));
 			}
 		}
 
@@ -456,7 +456,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.textJoinLanguageElementName = newTextJoinLanguageElementName;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.JOIN__TEXT_JOIN_LANGUAGE_ELEMENT_NAME, oldTextJoinLanguageElementName, this.textJoinLanguageElementName));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.JOIN__TEXT_JOIN_LANGUAGE_ELEMENT_NAME, oldTextJoinLanguageElementName, this.textJoinLanguageElementName));
 			}
 		}
 
@@ -482,7 +482,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.cardinalityESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.JOIN__CARDINALITY, cardinality, JoinImpl.CARDINALITY_EDEFAULT, oldCardinalityESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.JOIN__CARDINALITY, cardinality, JoinImpl.CARDINALITY_EDEFAULT, oldCardinalityESet));
 			}
 		}
 
@@ -508,7 +508,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.dimensionJoinESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.JOIN__DIMENSION_JOIN, oldDimensionJoin, false, oldDimensionJoinESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.JOIN__DIMENSION_JOIN, oldDimensionJoin, false, oldDimensionJoinESet));
 			}
 		}
 
@@ -533,7 +533,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.joinTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.JOIN__JOIN_TYPE, joinType, JoinImpl.JOIN_TYPE_EDEFAULT, oldJoinTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.JOIN__JOIN_TYPE, joinType, JoinImpl.JOIN_TYPE_EDEFAULT, oldJoinTypeESet));
 			}
 		}
 
@@ -558,7 +558,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.textJoinESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.JOIN__TEXT_JOIN, oldTextJoin, false, oldTextJoinESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.JOIN__TEXT_JOIN, oldTextJoin, false, oldTextJoinESet));
 			}
 		}
 

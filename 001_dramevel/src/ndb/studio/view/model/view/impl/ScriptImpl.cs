@@ -64,7 +64,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			System.String oldDefinition = definition;
 			definition = newDefinition;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SCRIPT__DEFINITION, oldDefinition, definition));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ViewPackage.SCRIPT__DEFINITION, oldDefinition, definition));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// call changed the flag from unset to set.
 			languageESet = true;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SCRIPT__LANGUAGE, oldLanguage, language, !oldLanguageESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ViewPackage.SCRIPT__LANGUAGE, oldLanguage, language, !oldLanguageESet));
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			language = LANGUAGE_EDEFAULT;
 			languageESet = false;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.SCRIPT__LANGUAGE, oldLanguage, LANGUAGE_EDEFAULT, oldLanguageESet));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, ViewPackage.SCRIPT__LANGUAGE, oldLanguage, LANGUAGE_EDEFAULT, oldLanguageESet));
 		}
 		
 		public virtual bool isSetLanguage()

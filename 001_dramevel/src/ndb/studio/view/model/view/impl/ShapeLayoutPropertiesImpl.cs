@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Feature ID 0 is height; the last argument is true when this call turned the flag
 				// from unset to set, even if the value did not change.
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__HEIGHT, height, this.height, !oldHeightESet);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__HEIGHT, height, this.height, !oldHeightESet);
 				this.eNotify(notification);
 			}
 		}
@@ -52,7 +52,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Feature ID 1 is visibility; the flag order mirrors setHeight so listeners see
 				// the set-state transition.
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, this.visibleInDetailPane, !oldVisibleInDetailPaneESet);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, this.visibleInDetailPane, !oldVisibleInDetailPaneESet);
 				this.eNotify(notification);
 			}
 		}
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Feature ID 2 is width; these IDs must match the cases in eGet, eSet, eUnset and
 				// eIsSet.
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__WIDTH, oldWidth, this.width, !oldWidthESet);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__WIDTH, oldWidth, this.width, !oldWidthESet);
 				this.eNotify(notification);
 			}
 		}
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Coordinates have no set flag, so the notification carries only old and new
 				// values.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__XCOORDINATE, oldXCoordinate, this.xCoordinate));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__XCOORDINATE, oldXCoordinate, this.xCoordinate));
 			}
 		}
 
@@ -102,7 +102,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.yCoordinate = newYCoordinate;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__YCOORDINATE, oldYCoordinate, this.yCoordinate));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__YCOORDINATE, oldYCoordinate, this.yCoordinate));
 			}
 		}
 
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Notification type 2 is unset; it fires even if the feature was already unset,
 				// with the old-set argument false.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__HEIGHT, oldHeight, 0, oldHeightESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__HEIGHT, oldHeight, 0, oldHeightESet));
 			}
 		}
 
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.visibleInDetailPaneESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, false, oldVisibleInDetailPaneESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__VISIBLE_IN_DETAIL_PANE, oldVisibleInDetailPane, false, oldVisibleInDetailPaneESet));
 			}
 		}
 
@@ -154,7 +154,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			this.widthESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__WIDTH, oldWidth, 0, oldWidthESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.SHAPE_LAYOUT_PROPERTIES__WIDTH, oldWidth, 0, oldWidthESet));
 			}
 		}
 

@@ -56,7 +56,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			filterExpression = newFilterExpression;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.VIEW_NODE__FILTER_EXPRESSION, old, newFilterExpression);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ViewPackage.VIEW_NODE__FILTER_EXPRESSION, old, newFilterExpression);
 				if (msgs == null) msgs = notification; else msgs.add(notification);
 			}
 			return msgs;
@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.VIEW_NODE__FILTER_EXPRESSION, newFilterExpression, newFilterExpression));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.VIEW_NODE__FILTER_EXPRESSION, newFilterExpression, newFilterExpression));
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			layout = newLayout;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.VIEW_NODE__LAYOUT, old, newLayout);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, ViewPackage.VIEW_NODE__LAYOUT, old, newLayout);
 				if (msgs == null) msgs = notification; else msgs.add(notification);
 			}
 			return msgs;
@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.VIEW_NODE__LAYOUT, newLayout, newLayout));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.VIEW_NODE__LAYOUT, newLayout, newLayout));
 			}
 		}
 
