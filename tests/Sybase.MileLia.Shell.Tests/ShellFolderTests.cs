@@ -25,11 +25,11 @@ public class ShellFolderTests
     [Fact]
     public void TheRegistryOverTheShellsFolderFindsItsPluginsAndTheHtmlGenerator()
     {
-        // <root>/tests/<project>/bin/<configuration>/<framework> → <root>/051_SybaseMileLiaShell/bin/<configuration>/<framework>
+        // <root>/tests/<project>/bin/<configuration>/<framework> → <root>/Sybase.MileLia.Shell/bin/<configuration>/<framework>
         string dir = Path.GetDirectoryName(new Uri(typeof(ShellFolderTests).Assembly.CodeBase).LocalPath), output = "";
         for (; Path.GetFileName(dir) != "bin"; dir = Path.GetDirectoryName(dir))
             output = Path.Combine(Path.GetFileName(dir), output);
-        string shell = Path.GetFullPath(Path.Combine(dir, "..", "..", "..", "051_SybaseMileLiaShell", "bin", output));
+        string shell = Path.GetFullPath(Path.Combine(dir, "..", "..", "..", "Sybase.MileLia.Shell", "bin", output));
         Assert.True(File.Exists(Path.Combine(shell, "Sybase.MileLia.Shell.exe")), shell);
 
         AppDomain domain = AppDomain.CreateDomain("shell", null, new AppDomainSetup { ApplicationBase = shell });
