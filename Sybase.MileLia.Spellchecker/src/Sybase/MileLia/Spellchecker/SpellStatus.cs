@@ -143,7 +143,6 @@ namespace Sybase.MileLia.Spellchecker
         public WdLanguageID GetDefaultLanguage()
         {
             WdLanguageID sLanguage;
-            Language sCurLanguage;
             Microsoft.Office.Interop.Word.Document oDoc;
 
             int resId = Shared_Renamed.sText_DefaultLanguage;
@@ -153,9 +152,8 @@ namespace Sybase.MileLia.Spellchecker
 
             if (WordApp != null)
             {
-                foreach (Language sCurLanguage_loopVariable in WordApp.Languages)
+                foreach (Language sCurLanguage in WordApp.Languages)
                 {
-                    sCurLanguage = sCurLanguage_loopVariable;
                     // Ordinal and case sensitive, so the registry name must match Word's local
                     // language name exactly.
                     if (string.CompareOrdinal(sCurLanguage.NameLocal, m_sLanguageName) == 0)
