@@ -256,8 +256,7 @@ namespace Sybase.MileLia.Spellchecker
 
         private short ConvertBoolToInt(ref bool bValue)
         {
-            short ConvertBoolToInt = (short)(bValue ? 1 : 0);
-            return ConvertBoolToInt;
+            return (short)(bValue ? 1 : 0);
         }
 
         #endregion
