@@ -218,11 +218,7 @@ namespace Sybase.MileLia.Spellchecker
         }
         public static string GetSpellCheckerDirectory()
         {
-            string sPath = "";
-
-            sPath = GetAddinDirectory();
-
-            return sPath;
+            return GetAddinDirectory();
         }
         /// <summary>
         /// Reads a REG_SZ or REG_DWORD value of an open key into vValue; returns the registry error code (-1 for
