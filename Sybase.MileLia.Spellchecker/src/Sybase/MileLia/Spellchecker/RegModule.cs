@@ -108,14 +108,14 @@ namespace Sybase.MileLia.Spellchecker
         public static bool GetWordCurVersion(ref string sCurVersion)
         {
             string ModuleName = "";
-            string rc;
+            string sSubKey;
             bool found;
             int lHandle = 0;
             string sVerIndVersion = "";
             found = false;
 
-            rc = "Word.Application\\CurVer";
-            RegOpenKeyEx(HKEY_CLASSES_ROOT, ref rc, 0, KEY_QUERY_VALUE, ref lHandle);
+            sSubKey = "Word.Application\\CurVer";
+            RegOpenKeyEx(HKEY_CLASSES_ROOT, ref sSubKey, 0, KEY_QUERY_VALUE, ref lHandle);
             object progIdData = ModuleName;
             QueryValueEx(lHandle, "", ref progIdData);
             ModuleName = Conversions.ToString(progIdData);
@@ -125,16 +125,16 @@ namespace Sybase.MileLia.Spellchecker
             // and the CLSID key must then exist. sCurVersion is set only when all three succeed.
             if (Operators.CompareString(ModuleName, "", false) != 0)
             {
-                rc = ModuleName + "\\CLSID";
-                RegOpenKeyEx(HKEY_CLASSES_ROOT, ref rc, 0, KEY_QUERY_VALUE, ref lHandle);
+                sSubKey = ModuleName + "\\CLSID";
+                RegOpenKeyEx(HKEY_CLASSES_ROOT, ref sSubKey, 0, KEY_QUERY_VALUE, ref lHandle);
                 object classIdData = sVerIndVersion;
                 QueryValueEx(lHandle, "", ref classIdData);
                 sVerIndVersion = Conversions.ToString(classIdData);
                 RegCloseKey(lHandle);
                 if (Operators.CompareString(sVerIndVersion, "", false) != 0)
                 {
-                    rc = "CLSID\\" + sVerIndVersion;
-                    RegOpenKeyEx(HKEY_CLASSES_ROOT, ref rc, 0, KEY_QUERY_VALUE, ref lHandle);
+                    sSubKey = "CLSID\\" + sVerIndVersion;
+                    RegOpenKeyEx(HKEY_CLASSES_ROOT, ref sSubKey, 0, KEY_QUERY_VALUE, ref lHandle);
                     // A zero handle means the CLSID key did not open, so the version is not
                     // reported and the method returns false.
                     if (lHandle != 0)
