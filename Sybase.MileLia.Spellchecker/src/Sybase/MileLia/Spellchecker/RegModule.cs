@@ -107,39 +107,39 @@ namespace Sybase.MileLia.Spellchecker
         }
         public static bool GetWordCurVersion(ref string sCurVersion)
         {
-            string ModuleName = "";
+            string sProgId = "";
             string sSubKey;
             bool found;
             int lHandle = 0;
-            string sVerIndVersion = "";
+            string sClassId = "";
             found = false;
 
             sSubKey = "Word.Application\\CurVer";
             RegOpenKeyEx(HKEY_CLASSES_ROOT, ref sSubKey, 0, KEY_QUERY_VALUE, ref lHandle);
-            object progIdData = ModuleName;
+            object progIdData = sProgId;
             QueryValueEx(lHandle, "", ref progIdData);
-            ModuleName = Conversions.ToString(progIdData);
+            sProgId = Conversions.ToString(progIdData);
             RegCloseKey(lHandle);
             // Each step reads the default value of the key opened before it:
             // Word.Application\CurVer gives a versioned ProgID, its CLSID subkey gives a class id,
             // and the CLSID key must then exist. sCurVersion is set only when all three succeed.
-            if (Operators.CompareString(ModuleName, "", false) != 0)
+            if (Operators.CompareString(sProgId, "", false) != 0)
             {
-                sSubKey = ModuleName + "\\CLSID";
+                sSubKey = sProgId + "\\CLSID";
                 RegOpenKeyEx(HKEY_CLASSES_ROOT, ref sSubKey, 0, KEY_QUERY_VALUE, ref lHandle);
-                object classIdData = sVerIndVersion;
+                object classIdData = sClassId;
                 QueryValueEx(lHandle, "", ref classIdData);
-                sVerIndVersion = Conversions.ToString(classIdData);
+                sClassId = Conversions.ToString(classIdData);
                 RegCloseKey(lHandle);
-                if (Operators.CompareString(sVerIndVersion, "", false) != 0)
+                if (Operators.CompareString(sClassId, "", false) != 0)
                 {
-                    sSubKey = "CLSID\\" + sVerIndVersion;
+                    sSubKey = "CLSID\\" + sClassId;
                     RegOpenKeyEx(HKEY_CLASSES_ROOT, ref sSubKey, 0, KEY_QUERY_VALUE, ref lHandle);
                     // A zero handle means the CLSID key did not open, so the version is not
                     // reported and the method returns false.
                     if (lHandle != 0)
                     {
-                        sCurVersion = ModuleName;
+                        sCurVersion = sProgId;
                         found = true;
                     }
                     RegCloseKey(lHandle);
