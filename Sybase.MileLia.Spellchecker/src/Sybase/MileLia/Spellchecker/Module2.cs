@@ -94,13 +94,11 @@ namespace Sybase.MileLia.Spellchecker
                 short Pos;
                 string WordMainVersion;
 
-                {
-                    var wordVersion = WordApp.Version;
-                    // The major version is the text before the first "."; a version string with no
-                    // "." gives Pos 0, and Left with -1 throws.
-                    Pos = checked((short)Strings.InStr(wordVersion, ".", Microsoft.VisualBasic.CompareMethod.Binary));
-                    WordMainVersion = Strings.Left(wordVersion, checked(Pos - 1));
-                }
+                var wordVersion = WordApp.Version;
+                // The major version is the text before the first "."; a version string with no
+                // "." gives Pos 0, and Left with -1 throws.
+                Pos = checked((short)Strings.InStr(wordVersion, ".", Microsoft.VisualBasic.CompareMethod.Binary));
+                WordMainVersion = Strings.Left(wordVersion, checked(Pos - 1));
 
                 // The major version is compared as a number, not as text, so "16" counts as newer
                 // than "9". A string comparison would put "16" before "9".
