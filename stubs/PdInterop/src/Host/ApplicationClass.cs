@@ -43,7 +43,7 @@ namespace PdCommon
 
         public void BeginTransaction()
         {
-            if (depth++ == 0) undo.AddRange(Open.SelectMany(m => m.Reg.ToList()).Select(o => o.Memento()));
+            if (depth++ == 0) undo.AddRange(Open.SelectMany(m => m.ModelObjects.ToList()).Select(o => o.Memento()));
         }
 
         public void EndTransaction()
@@ -54,9 +54,9 @@ namespace PdCommon
         public void CancelTransaction()
         {
             if (depth == 0) return;
-            var known = new HashSet<PdObject>(Open.SelectMany(m => m.Reg));
+            var known = new HashSet<PdObject>(Open.SelectMany(m => m.ModelObjects));
             undo.ForEach(u => u());
-            foreach (var o in known.Except(Open.SelectMany(m => m.Reg))) o.Forget();
+            foreach (var o in known.Except(Open.SelectMany(m => m.ModelObjects))) o.Forget();
             undo.Clear();
             depth = 0;
         }

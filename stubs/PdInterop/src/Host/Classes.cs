@@ -61,7 +61,7 @@ namespace PdInterop
             var t = Col("TargetModels").L.FirstOrDefault(x => Meta.Eq(x.ReadAttribute<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
             t.Name = t.Code = m.Name;
             t.Put("TargetModelID", m.ObjectID);
-            t.Put("TargetModelClassID", m.Cls.ClassId);
+            t.Put("TargetModelClassID", m.Class.ClassId);
             t.Put("TargetModelObject", m);
             t.TargetModelFileName = string.IsNullOrEmpty(modelFilename) ? m.ModelFile ?? "" : modelFilename;
             return t;
@@ -75,7 +75,7 @@ namespace PdInterop
             var s = Col("Sections").New(-1, Meta.ByName("PdCommon.ReportSection").Kind, true);
             s.Name = m.Name;
             s.Put("ModelID", m.ObjectID);
-            s.Put("ItemModuleID", Meta.Modules.First(x => x[3] == m.Cls.Full)[1]);
+            s.Put("ItemModuleID", Meta.Modules.First(x => x[3] == m.Class.Full)[1]);
             return s;
         }
 
@@ -91,7 +91,7 @@ namespace PdInterop
         {
             get
             {
-                if (Root is C.BaseModel) return Root.Cls;
+                if (Root is C.BaseModel) return Root.Class;
                 var module = new[] { this }.Concat(Owners()).Select(o => o.ReadAttribute<string>("ItemModuleID")).FirstOrDefault(id => id.Length > 0);
                 return Meta.ByName(Meta.Modules.FirstOrDefault(m => m[1] == module)?[3]);
             }

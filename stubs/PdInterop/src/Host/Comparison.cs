@@ -65,7 +65,7 @@ namespace PdInterop
 
         // a stereotype names a class of its own, before the metaclass and its parents
         static IEnumerable<string> Names(PdObject o) => (o.AttributeValues.TryGetValue("Stereotype", out var st) && st is string s && s.Length > 0 ? new[] { s } : new string[0])
-            .Concat(o.Cls.Lineage().Select(c => c.Name));
+            .Concat(o.Class.Lineage().Select(c => c.Name));
         bool Comparable(PdObject o) => !IsObjectHidden(o) && (Names(o).Select(n => classes.TryGetValue(n, out var b) ? (bool?)b : null).FirstOrDefault(b => b != null)
             ?? (classes.TryGetValue("*", out var all) ? all : true));
         bool Comparable(PdObject o, string member) => !Names(o).Any(n => properties.TryGetValue(n + "." + member, out var b) && !b);
@@ -79,7 +79,7 @@ namespace PdInterop
                     var id = Names(x).Select(k => ids.TryGetValue(k, out var a) ? a : null).FirstOrDefault(a => a != null) ?? "Code";
                     var tc = t.Coll(c.Name)?.L ?? new List<PdObject>();
                     var y = tc.FirstOrDefault(o => o.ObjectID == x.ObjectID && !map.ContainsValue(o))
-                        ?? tc.FirstOrDefault(o => o.Cls == x.Cls && !map.ContainsValue(o) && x.IdValue(id) is object v && !Equals(v, "") && Equals(o.IdValue(id), v));
+                        ?? tc.FirstOrDefault(o => o.Class == x.Class && !map.ContainsValue(o) && x.IdValue(id) is object v && !Equals(v, "") && Equals(o.IdValue(id), v));
                     if (y != null) Match(x, y);
                 }
         }
@@ -96,17 +96,17 @@ namespace PdInterop
                 a.Put("TargetObject", t);
                 a.AttributeValues["PropertyName"] = p;
                 a.AttributeValues["Selected"] = true;
-                if (type == C.ComparisonActionType.pdCreated && map.TryGetValue(s.Up, out var up))
+                if (type == C.ComparisonActionType.pdCreated && map.TryGetValue(s.ParentObject, out var up))
                 {
                     a.Put("CollectionTargetObject", up);
-                    a.AttributeValues["CollectionTargetPosition"] = s.UpCol.L.IndexOf(s);
+                    a.AttributeValues["CollectionTargetPosition"] = s.ParentCollection.L.IndexOf(s);
                 }
                 r.L.Add(a);
                 return a;
             }
-            foreach (var s in Source.Tree().Skip(1).Where(s => !map.ContainsKey(s) && map.ContainsKey(s.Up) && Comparable(s) && Comparable(s.Up, s.UpCol.Name)))
+            foreach (var s in Source.Tree().Skip(1).Where(s => !map.ContainsKey(s) && map.ContainsKey(s.ParentObject) && Comparable(s) && Comparable(s.ParentObject, s.ParentCollection.Name)))
                 Act(C.ComparisonActionType.pdCreated, s, null);
-            foreach (var t in Target.Tree().Skip(1).Where(t => !map.ContainsValue(t) && map.ContainsValue(t.Up) && Comparable(t) && Comparable(t.Up, t.UpCol.Name)))
+            foreach (var t in Target.Tree().Skip(1).Where(t => !map.ContainsValue(t) && map.ContainsValue(t.ParentObject) && Comparable(t) && Comparable(t.ParentObject, t.ParentCollection.Name)))
                 Act(C.ComparisonActionType.pdDeleted, null, t);
             foreach (var kv in map.Where(kv => kv.Key != Source && Comparable(kv.Key)))
                 foreach (var k in kv.Key.AttributeValues.Keys.Union(kv.Value.AttributeValues.Keys, System.StringComparer.OrdinalIgnoreCase).Where(k => k != "ObjectID" && Comparable(kv.Key, k)).ToList())
@@ -133,7 +133,7 @@ namespace PdInterop
                 switch (a.ReadAttribute<int>("ActionType"))
                 {
                     case C.ComparisonActionType.pdCreated:
-                        if (a.ReadAttribute<PdObject>("CollectionTargetObject") is PdObject up) copies.AddRange(Copy(s, up.Coll(s.UpCol.Name)));
+                        if (a.ReadAttribute<PdObject>("CollectionTargetObject") is PdObject up) copies.AddRange(Copy(s, up.Coll(s.ParentCollection.Name)));
                         break;
                     case C.ComparisonActionType.pdDeleted:
                         t.delete();
@@ -155,7 +155,7 @@ namespace PdInterop
 
         IEnumerable<PdObject> Copy(PdObject s, PdCollection into)
         {
-            var c = New(s.Cls, into.Owner.Root, into.Owner.App, s.ObjectID);
+            var c = New(s.Class, into.Owner.Root, into.Owner.App, s.ObjectID);
             foreach (var kv in s.AttributeValues) c.AttributeValues[kv.Key] = kv.Value;
             into.Add(c);
             map[s] = c;

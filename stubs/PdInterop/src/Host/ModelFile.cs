@@ -20,7 +20,7 @@ namespace PdInterop
             model.ModelFile = path;
         }
 
-        static XElement Write(PdObject o) => new XElement("o", new XAttribute("class", o.Cls.Full),
+        static XElement Write(PdObject o) => new XElement("o", new XAttribute("class", o.Class.Full),
             o.AttributeValues.Select(kv => Value(o, kv.Key, kv.Value)).Where(x => x != null),
             o.CollectionsByName.Values.Where(c => c.Comp && c.L.Count > 0).Select(c => new XElement("c", new XAttribute("n", c.Name), c.L.Select(Write))),
             o.CollectionsByName.Values.Where(c => !c.Comp && c.L.Count > 0).Select(c => new XElement("r", new XAttribute("n", c.Name), string.Join(" ", c.L.Select(x => Ref(o, x))))));
@@ -89,7 +89,7 @@ namespace PdInterop
                 var h = id.LastIndexOf('#');
                 if (h < 0) return ids.TryGetValue(id, out var o) ? o : null;
                 var file = id.Substring(0, h);
-                return File.Exists(file) ? ((PdObject)app.OpenModel(file)).Root.Reg.FirstOrDefault(x => x.ObjectID == id.Substring(h + 1)) : null;
+                return File.Exists(file) ? ((PdObject)app.OpenModel(file)).Root.ModelObjects.FirstOrDefault(x => x.ObjectID == id.Substring(h + 1)) : null;
             }
             var model = Read(XDocument.Load(path).Root, null, null);
             model.ModelFile = path;

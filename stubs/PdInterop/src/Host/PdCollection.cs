@@ -33,14 +33,14 @@ namespace PdInterop
         {
             var o = (PdObject)obj;
             if (Def?.Inverse != null) o.Link(Def.Inverse, Owner);
-            if (Def?.Inverse != null || Def?.Calc != null || (Comp ? o.UpCol == this && !o.IsDeleted() : L.Contains(o))) return;
+            if (Def?.Inverse != null || Def?.Calc != null || (Comp ? o.ParentCollection == this && !o.IsDeleted() : L.Contains(o))) return;
             if (Comp)
             {
                 o.Restore();
-                o.UpCol?.L.Remove(o);
+                o.ParentCollection?.L.Remove(o);
                 o.Adopt(Owner.Root);
-                o.Up = Owner;
-                o.UpCol = this;
+                o.ParentObject = Owner;
+                o.ParentCollection = this;
             }
             L.Insert(Index < 0 || Index > L.Count ? L.Count : Index, o);
         }
@@ -49,10 +49,10 @@ namespace PdInterop
         {
             var o = (PdObject)obj;
             if (Def?.Inverse != null) o.Unlink(Def.Inverse, Owner);
-            else if (Def?.Calc == null && L.Remove(o) && o.UpCol == this)
+            else if (Def?.Calc == null && L.Remove(o) && o.ParentCollection == this)
             {
-                o.Up = null;
-                o.UpCol = null;
+                o.ParentObject = null;
+                o.ParentCollection = null;
             }
             if (delete) o.delete();
         }

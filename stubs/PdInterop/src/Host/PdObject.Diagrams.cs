@@ -22,7 +22,7 @@ namespace PdInterop
             var o = (PdObject)obj;
             var s = SymbolOf(o);
             if (s != null) return s;
-            s = Col("Symbols").New(-1, (SymbolClass(o.Cls) ?? throw new InvalidOperationException("No symbol for " + o.Cls.Name)).Kind, false);
+            s = Col("Symbols").New(-1, (SymbolClass(o.Class) ?? throw new InvalidOperationException("No symbol for " + o.Class.Name)).Kind, false);
             s.Put("Object", o);
             if (o.Object1 is PdObject a && o.Object2 is PdObject b)
                 Link(s, (PdObject)AttachObject(a), (PdObject)AttachObject(b));
@@ -33,7 +33,7 @@ namespace PdInterop
         public C.BaseObject AttachLinkObject(C.BaseObject Link, C.BaseObject Sym1 = null, C.BaseObject Sym2 = null)
         {
             var o = (PdObject)Link;
-            var s = SymbolOf(o) ?? Col("Symbols").New(-1, (SymbolClass(o.Cls) ?? throw new InvalidOperationException("No symbol for " + o.Cls.Name)).Kind, false);
+            var s = SymbolOf(o) ?? Col("Symbols").New(-1, (SymbolClass(o.Class) ?? throw new InvalidOperationException("No symbol for " + o.Class.Name)).Kind, false);
             s.Put("Object", o);
             this.Link(s, (PdObject)(Sym1 ?? AttachObject(o.Object1)), (PdObject)(Sym2 ?? AttachObject(o.Object2)));
             return s;
@@ -51,7 +51,7 @@ namespace PdInterop
 
         public void AttachAllObjects()
         {
-            var objs = (Up ?? Root).Tree().Skip(1).Where(o => !(o is C.BaseSymbol || o is C.BaseDiagram) && o.Up == (Up ?? Root) && SymbolClass(o.Cls) != null).ToList();
+            var objs = (ParentObject ?? Root).Tree().Skip(1).Where(o => !(o is C.BaseSymbol || o is C.BaseDiagram) && o.ParentObject == (ParentObject ?? Root) && SymbolClass(o.Class) != null).ToList();
             foreach (var o in objs.OrderBy(o => o.Object1 != null)) AttachObject(o);
         }
 
@@ -71,7 +71,7 @@ namespace PdInterop
         public bool CanAttachObject(C.BaseObject obj, bool ExtendedMode, out int kind)
         {
             var o = obj as PdObject;
-            kind = o != null && o.Root == Root && SymbolClass(o.Cls) is MClass s ? s.Kind : 0;
+            kind = o != null && o.Root == Root && SymbolClass(o.Class) is MClass s ? s.Kind : 0;
             return kind != 0;
         }
 

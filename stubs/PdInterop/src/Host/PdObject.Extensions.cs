@@ -24,7 +24,7 @@ namespace PdInterop
 
         internal IEnumerable<PdObject> MetaClassItems(MClass cls = null) =>
             (Root?.CollectionsByName.TryGetValue("ExtendedModelDefinitions", out var x) == true ? x.L : new List<PdObject>()).SelectMany(m => m.Tree())
-            .Where(o => o is C.MetaClassTargetItem && Meta.Get(o.ReadAttribute<int>("MetaClassKind")) is MClass k && (cls ?? Cls).IsA(k));
+            .Where(o => o is C.MetaClassTargetItem && Meta.Get(o.ReadAttribute<int>("MetaClassKind")) is MClass k && (cls ?? Class).IsA(k));
 
         PdObject XDef(string q, bool coll = false)
         {
@@ -114,7 +114,7 @@ namespace PdInterop
             Snapshot(((PdObject)Instance).MetaExtensions().Where(e => e.IsKindOf(MetaExtensionClassKind)));
 
         public C.ObjectBag GetMetaExtensionsForStereotype(int ClassKind, string Stereotype, int MetaExtensionClassKind) =>
-            Snapshot(MetaExtensions(Stereotype, Meta.Get(ClassKind)).Where(e => e.IsKindOf(MetaExtensionClassKind) && e.Up?.Name == Stereotype));
+            Snapshot(MetaExtensions(Stereotype, Meta.Get(ClassKind)).Where(e => e.IsKindOf(MetaExtensionClassKind) && e.ParentObject?.Name == Stereotype));
 
         PdCollection Snapshot(IEnumerable<PdObject> l)
         {

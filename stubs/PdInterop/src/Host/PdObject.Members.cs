@@ -33,7 +33,7 @@ namespace PdInterop
         {
             Name = name;
             var code = Code;
-            for (int i = 1; EnforceUniqueness && UpCol != null && UpCol.L.Any(o => o != this && o.Cls == Cls && o.Code == code); i++) code = Code + i;
+            for (int i = 1; EnforceUniqueness && ParentCollection != null && ParentCollection.L.Any(o => o != this && o.Class == Class && o.Code == code); i++) code = Code + i;
             this.Code = code;
             return code == Code;
         }
@@ -50,15 +50,15 @@ namespace PdInterop
             if (Root == root) return;
             foreach (var o in Tree().ToList())
             {
-                o.Root.Reg.Remove(o);
+                o.Root.ModelObjects.Remove(o);
                 o.Root = root;
-                root.Reg.Add(o);
+                root.ModelObjects.Add(o);
             }
         }
 
         internal void Link(string member, PdObject target)
         {
-            if (Cls.Attr(member) is MAttr a) Put(a.Name, target);
+            if (Class.Attr(member) is MAttr a) Put(a.Name, target);
             else Coll(member).Add(target);
         }
 
@@ -71,9 +71,9 @@ namespace PdInterop
         /// <summary>The options object of a package or model, created on first use (class from the model's module).</summary>
         PdObject Options(string cls)
         {
-            var c = Meta.ByName(Root.Cls.Lib + "." + cls) ?? Meta.ByName("PdCommon." + cls) ?? Meta.ByName("PdCommon.Base" + cls);
+            var c = Meta.ByName(Root.Class.Lib + "." + cls) ?? Meta.ByName("PdCommon." + cls) ?? Meta.ByName("PdCommon.Base" + cls);
             var col = Col("Options");
-            return col.L.FirstOrDefault(o => o.Cls == c) ?? col.New(-1, c.Kind, false);
+            return col.L.FirstOrDefault(o => o.Class == c) ?? col.New(-1, c.Kind, false);
         }
         public C.BaseObject GetPackageOptions() => Options("PackageOptions");
         public C.BaseObject GetModelOptions() => Root.Options("ModelOptions");
@@ -102,8 +102,8 @@ namespace PdInterop
         /// <summary>Checks that every named object has a name and a code unique among its siblings; writes the findings to the output.</summary>
         public void CheckModel()
         {
-            foreach (var o in Root.Reg.Where(o => o.Cls.Attr("Code") != null && o.UpCol != null && !o.IsShortcut()))
-                if (o.Name.Length == 0 || o.Code.Length == 0 || o.UpCol.L.Any(x => x != o && x.Cls == o.Cls && x.Code == o.Code))
+            foreach (var o in Root.ModelObjects.Where(o => o.Class.Attr("Code") != null && o.ParentCollection != null && !o.IsShortcut()))
+                if (o.Name.Length == 0 || o.Code.Length == 0 || o.ParentCollection.L.Any(x => x != o && x.Class == o.Class && x.Code == o.Code))
                     App?.Output("Check model: " + o.ShortDescription + (o.Name.Length == 0 || o.Code.Length == 0 ? " has no name or code" : " has a code that is not unique"));
         }
 
@@ -155,8 +155,8 @@ namespace PdInterop
         /// <summary>Checks the enabled checks of the controler against the model: an error per object without name or code.</summary>
         public void Execute(out int ErrorCount, out int WarningCount)
         {
-            var model = Up?.Root ?? Root;
-            ErrorCount = model.Reg.Count(o => o.Cls.Attr("Code") != null && !o.IsShortcut() && (o.Name.Length == 0 || o.Code.Length == 0));
+            var model = ParentObject?.Root ?? Root;
+            ErrorCount = model.ModelObjects.Count(o => o.Class.Attr("Code") != null && !o.IsShortcut() && (o.Name.Length == 0 || o.Code.Length == 0));
             WarningCount = 0;
         }
 
@@ -191,7 +191,7 @@ namespace PdInterop
         public int DimensionalType { get => ReadAttribute<int>(); set => WriteAttribute(value); }
         public C.BaseObject Owner { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public string QualifiedCode => Owner is PdObject u ? u.Code + "." + Code : Code;
-        public string FullyQualifiedCode => Up is PdObject t && Up is PdPDM.BaseTable ? t.QualifiedCode + "." + Code : Code;
+        public string FullyQualifiedCode => ParentObject is PdObject t && ParentObject is PdPDM.BaseTable ? t.QualifiedCode + "." + Code : Code;
         public double Number { get => ReadAttribute<double>(); set => WriteAttribute(value); }
         public double RowGrowthRate { get => ReadAttribute<double>(); set => WriteAttribute(value); }
         public string Type { get => ReadAttribute<string>(); set => WriteAttribute(value); }
@@ -207,7 +207,7 @@ namespace PdInterop
         public int DistinctValues { get => ReadAttribute<int>(); set => WriteAttribute(value); }
         public bool Primary { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public bool Mandatory { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
-        public bool ForeignKey => Root.Reg.Any(o => o is PdPDM.ReferenceJoin && o.Refers("ChildTableColumn", this));
+        public bool ForeignKey => Root.ModelObjects.Any(o => o is PdPDM.ReferenceJoin && o.Refers("ChildTableColumn", this));
         public C.ObjectCol ChildViewReferenceJoins => Col();
         public C.ObjectCol ParentViewReferenceJoins => Col();
         public C.ObjectCol IndexColumns => Col();
@@ -309,7 +309,7 @@ namespace PdInterop
         public C.ObjectCol InputFlows => Col();
         public C.ObjectCol OutputFlows => Col();
         public C.ObjectCol AttachedResourceFlows => Col();
-        public bool IsGlobalTask() => Up is PdBPM.Model || Up is PdBPM.Package;
+        public bool IsGlobalTask() => ParentObject is PdBPM.Model || ParentObject is PdBPM.Package;
         public PdBPM.BaseObject Source { get => ReadAttribute<PdBPM.BaseObject>("Object1"); set => Put("Object1", value); }
         public PdBPM.BaseObject Destination { get => ReadAttribute<PdBPM.BaseObject>("Object2"); set => Put("Object2", value); }
         public C.BaseObject Event { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }

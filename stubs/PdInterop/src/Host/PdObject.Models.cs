@@ -26,12 +26,12 @@ namespace PdInterop
         public C.BaseObject CreateShortcut(C.BaseObject NewPackage, string ParentCol = "")
         {
             var f = (PdObject)NewPackage;
-            var col = string.IsNullOrEmpty(ParentCol) ? f.CompositionFor(Cls) : f.Coll(ParentCol);
+            var col = string.IsNullOrEmpty(ParentCol) ? f.CompositionFor(Class) : f.Coll(ParentCol);
             var s = New(Meta.ByName("PdCommon.Shortcut"), f.Root, f.App);
             s.AttributeValues["Name"] = AttributeValues.TryGetValue("Name", out var n) ? n : "";
             s.AttributeValues["Code"] = AttributeValues.TryGetValue("Code", out var c) ? c : "";
             s.Put("TargetObject", this);
-            (col ?? throw new InvalidOperationException(f.Cls.Name + " cannot hold a shortcut to a " + Cls.Name)).Add(s);
+            (col ?? throw new InvalidOperationException(f.Class.Name + " cannot hold a shortcut to a " + Class.Name)).Add(s);
             return s;
         }
 
@@ -41,8 +41,8 @@ namespace PdInterop
 
         bool Report(string file, string head, string line, string tail)
         {
-            var objs = Root.Tree().Where(o => o.Cls.Attr("Code") != null && o != Root && !o.IsShortcut() && !(o is C.BaseSymbol));
-            File.WriteAllText(file, string.Format(head, Root.Name) + string.Concat(objs.OrderBy(o => o.Cls.Name).Select(o => string.Format(line, o.Cls.Name, o.Name, o.Code))) + tail);
+            var objs = Root.Tree().Where(o => o.Class.Attr("Code") != null && o != Root && !o.IsShortcut() && !(o is C.BaseSymbol));
+            File.WriteAllText(file, string.Format(head, Root.Name) + string.Concat(objs.OrderBy(o => o.Class.Name).Select(o => string.Format(line, o.Class.Name, o.Name, o.Code))) + tail);
             return true;
         }
 

@@ -12,13 +12,13 @@ namespace PdInterop
 {
     partial class PdObject : C.BaseObject, PdPDM.BaseObject, PdBPM.BaseObject
     {
-        internal MClass Cls;
-        internal PdObject Up, Root;
-        internal PdCollection UpCol;
+        internal MClass Class;
+        internal PdObject ParentObject, Root;
+        internal PdCollection ParentCollection;
         internal C.ApplicationClass App;
         internal readonly Dictionary<string, object> AttributeValues = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         internal readonly Dictionary<string, PdCollection> CollectionsByName = new Dictionary<string, PdCollection>(StringComparer.OrdinalIgnoreCase);
-        internal List<PdObject> Reg;
+        internal List<PdObject> ModelObjects;
         internal string ModelFile;
         bool deleted, deleting;
         static readonly Dictionary<Type, PropertyInfo[]> props = new Dictionary<Type, PropertyInfo[]>();
@@ -26,11 +26,11 @@ namespace PdInterop
         internal static PdObject New(MClass c, PdObject root, C.ApplicationClass app, string id = null)
         {
             var o = (PdObject)Activator.CreateInstance(c.Impl, true);
-            o.Cls = c;
+            o.Class = c;
             o.App = app;
             o.Root = root ?? o;
-            if (root == null) o.Reg = new List<PdObject>();
-            o.Root.Reg.Add(o);
+            if (root == null) o.ModelObjects = new List<PdObject>();
+            o.Root.ModelObjects.Add(o);
             o.AttributeValues["ObjectID"] = id ?? Guid.NewGuid().ToString().ToUpperInvariant();
             return o;
         }
@@ -45,19 +45,19 @@ namespace PdInterop
         }
 
         static object Default(Type t) => t == typeof(string) ? "" : t.IsValueType ? Activator.CreateInstance(t) : null;
-        internal IEnumerable<PdObject> Owners() { for (var o = Up; o != null; o = o.Up) yield return o; }
+        internal IEnumerable<PdObject> Owners() { for (var o = ParentObject; o != null; o = o.ParentObject) yield return o; }
         internal PdObject Above<T>() => Owners().FirstOrDefault(o => o is T);
-        internal bool Is(string cls) => Cls.IsA(Meta.ByName(cls));
-        Exception NoMember(string m) => new ArgumentException(Cls.Name + " has no member " + m);
-        public override string ToString() => Cls.Name + " " + (AttributeValues.TryGetValue("Name", out var n) ? n : ObjectID);
+        internal bool Is(string cls) => Class.IsA(Meta.ByName(cls));
+        Exception NoMember(string m) => new ArgumentException(Class.Name + " has no member " + m);
+        public override string ToString() => Class.Name + " " + (AttributeValues.TryGetValue("Name", out var n) ? n : ObjectID);
 
         // --- BaseObject ---
         public string ObjectID => ReadAttribute<string>();
-        public int ClassKind => Cls.Kind;
-        public string ClassName => Cls.Name;
-        public string ObjectType => Cls.Name;
-        public C.MetaClass MetaClass => (C.MetaClass)Cls.Public;
-        public C.BaseObject Parent => Up;
+        public int ClassKind => Class.Kind;
+        public string ClassName => Class.Name;
+        public string ObjectType => Class.Name;
+        public C.MetaClass MetaClass => (C.MetaClass)Class.Public;
+        public C.BaseObject Parent => ParentObject;
         public C.BaseObject Folder => Above<C.BaseFolder>();
 
         PropertyInfo Prop(string n, bool coll = false)
@@ -73,7 +73,7 @@ namespace PdInterop
         {
             var p = Prop(Member);
             if (p != null) return p.GetValue(this, null);
-            var a = Cls.Attr(Member) ?? throw NoMember(Member);
+            var a = Class.Attr(Member) ?? throw NoMember(Member);
             return AttributeValues.TryGetValue(a.Name, out var v) ? v : Default(ClrType(a.T));
         }
 
@@ -83,16 +83,16 @@ namespace PdInterop
             if (!CanSetAttribute(Member, Value, out reason)) throw new ArgumentException(reason);
             var p = Prop(Member);
             if (p != null) p.SetValue(this, To(Value, p.PropertyType), null);
-            else Put(Cls.Attr(Member).Name, To(Value, ClrType(Cls.Attr(Member).T)));
+            else Put(Class.Attr(Member).Name, To(Value, ClrType(Class.Attr(Member).T)));
         }
 
-        public bool HasAttribute(string Member) => Prop(Member) != null || Cls.Attr(Member) != null;
+        public bool HasAttribute(string Member) => Prop(Member) != null || Class.Attr(Member) != null;
 
         public bool CanSetAttribute(string Member, object Value, out string Reason)
         {
             var p = Prop(Member);
-            var t = p != null ? (p.CanWrite ? p.PropertyType : null) : Cls.Attr(Member) is MAttr a ? ClrType(a.T) : null;
-            Reason = t == null ? Cls.Name + " has no writable attribute " + Member : "";
+            var t = p != null ? (p.CanWrite ? p.PropertyType : null) : Class.Attr(Member) is MAttr a ? ClrType(a.T) : null;
+            Reason = t == null ? Class.Name + " has no writable attribute " + Member : "";
             if (t != null && Value != null && !t.IsInstanceOfType(Value))
                 try { To(Value, t); }
                 catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { Reason = e.Message; }
@@ -104,7 +104,7 @@ namespace PdInterop
         public void SetAttributeText(string Member, string Text)
         {
             var p = Prop(Member);
-            var t = p != null ? p.PropertyType : Cls.Attr(Member) is MAttr a ? ClrType(a.T) : throw NoMember(Member);
+            var t = p != null ? p.PropertyType : Class.Attr(Member) is MAttr a ? ClrType(a.T) : throw NoMember(Member);
             SetAttribute(Member, t == typeof(bool) ? Text == "1" || Meta.Eq(Text, "true") || Meta.Eq(Text, "yes") : t.IsPrimitive ? Text : t == typeof(string) ? Text : throw new InvalidCastException(Member + " cannot be set from text"));
         }
 
@@ -129,18 +129,18 @@ namespace PdInterop
 
         // --- collections ---
         public C.ObjectBag GetCollection(string Member) => Coll(Member) ?? throw NoMember(Member);
-        public bool HasCollection(string Member) => Cls.Coll(Member) != null || Prop(Member, true) != null;
+        public bool HasCollection(string Member) => Class.Coll(Member) != null || Prop(Member, true) != null;
         public bool IsCollectionEmpty(string Member) => GetCollection(Member).Count == 0;
 
         internal PdCollection Coll(string member)
         {
-            var definition = Cls.Coll(member);
+            var definition = Class.Coll(member);
             if (definition == null && Prop(member, true) == null && !CollectionsByName.ContainsKey(member)) return null;
             if (definition?.Calc == null && definition?.Inverse == null)
                 return CollectionsByName.TryGetValue(member, out var c) ? c : CollectionsByName[definition?.Name ?? member] = new PdCollection(this, definition, definition?.Name ?? member);
             var calculated = new PdCollection(this, definition, definition.Name);
             if (definition.Inverse != null)
-                calculated.L.AddRange(Root.Reg.Where(o => o.Cls.IsA(definition.Content) && o.Refers(definition.Inverse, this)));
+                calculated.L.AddRange(Root.ModelObjects.Where(o => o.Class.IsA(definition.Content) && o.Refers(definition.Inverse, this)));
             else if (definition.Calc.StartsWith("*"))
                 calculated.L.AddRange(CollectionsByName.Values.Where(x => x.Comp).SelectMany(x => x.L).Where(o => definition.Calc.Length == 1 || o.Is(definition.Calc.Substring(1))));
             else
@@ -153,7 +153,7 @@ namespace PdInterop
 
         internal PdCollection CompositionFor(MClass c)
         {
-            var d = Cls.AllColls.Where(x => x.Comp && c.IsA(x.Content)).OrderByDescending(x => x.Content.Lineage().Count()).FirstOrDefault();
+            var d = Class.AllColls.Where(x => x.Comp && c.IsA(x.Content)).OrderByDescending(x => x.Content.Lineage().Count()).FirstOrDefault();
             return d == null ? null : Coll(d.Name);
         }
 
@@ -169,19 +169,19 @@ namespace PdInterop
             var c = Meta.Get(Kind);
             var col = c == null || c.Abstract ? null : string.IsNullOrEmpty(ParentCol) ? CompositionFor(c) : Coll(ParentCol);
             var ok = col != null && (col.Comp ? c.IsA(col.Def.Content) : CompositionFor(c) != null);
-            Reason = ok ? "" : Cls.Name + " cannot hold a " + (c?.Name ?? "class of kind " + Kind);
+            Reason = ok ? "" : Class.Name + " cannot hold a " + (c?.Name ?? "class of kind " + Kind);
             return ok;
         }
 
         internal void Named(bool init)
         {
-            if (!init || Cls.Attr("Name") == null || AttributeValues.ContainsKey("Name")) return;
-            var n = Cls.Name + "_" + Root.Reg.Count(o => o.Cls == Cls);
+            if (!init || Class.Attr("Name") == null || AttributeValues.ContainsKey("Name")) return;
+            var n = Class.Name + "_" + Root.ModelObjects.Count(o => o.Class == Class);
             AttributeValues["Name"] = n;
-            if (Cls.Attr("Code") != null) AttributeValues["Code"] = n;
+            if (Class.Attr("Code") != null) AttributeValues["Code"] = n;
         }
 
-        public bool IsKindOf(int Kind) => Meta.Get(Kind) is MClass c && Cls.IsA(c);
+        public bool IsKindOf(int Kind) => Meta.Get(Kind) is MClass c && Class.IsA(c);
         public bool IsShortcut() => this is C.Shortcut;
         public bool IsDeleted() => deleted;
         public bool IsDeleting() => deleting;
@@ -193,9 +193,9 @@ namespace PdInterop
         {
             var a = AttributeValues.ToList();
             var cs = CollectionsByName.ToDictionary(kv => kv.Key, kv => kv.Value.L.ToList());
-            var reg = Reg?.ToList();
-            PdObject up = Up, root = Root;
-            var upCol = UpCol;
+            var reg = ModelObjects?.ToList();
+            PdObject up = ParentObject, root = Root;
+            var upCol = ParentCollection;
             var del = deleted;
             return () =>
             {
@@ -209,12 +209,12 @@ namespace PdInterop
                 }
                 if (reg != null)
                 {
-                    Reg.Clear();
-                    Reg.AddRange(reg);
+                    ModelObjects.Clear();
+                    ModelObjects.AddRange(reg);
                 }
-                Up = up;
+                ParentObject = up;
                 Root = root;
-                UpCol = upCol;
+                ParentCollection = upCol;
                 deleted = del;
             };
         }
@@ -225,7 +225,7 @@ namespace PdInterop
         internal void Restore()
         {
             if (deleted)
-                foreach (var o in Tree()) { o.deleted = false; o.Root.Reg.Add(o); }
+                foreach (var o in Tree()) { o.deleted = false; o.Root.ModelObjects.Add(o); }
         }
 
         /// <summary>Deletes the object, what it owns and its symbols and shortcuts; a deleted object keeps what it owned (Restore).</summary>
@@ -236,15 +236,15 @@ namespace PdInterop
             var owned = CollectionsByName.Values.Where(c => c.Comp).Select(c => (c, c.L.ToList())).ToList();
             foreach (var (c, l) in owned)
                 foreach (var o in l) o.delete();
-            foreach (var o in Root.Reg.Where(o => (o is C.BaseSymbol || o is C.Shortcut) && (o.Refers("Object", this) || o.Refers("TargetObject", this))).ToList())
+            foreach (var o in Root.ModelObjects.Where(o => (o is C.BaseSymbol || o is C.Shortcut) && (o.Refers("Object", this) || o.Refers("TargetObject", this))).ToList())
                 o.delete();
-            UpCol?.L.Remove(this);
-            foreach (var o in Root.Reg)
+            ParentCollection?.L.Remove(this);
+            foreach (var o in Root.ModelObjects)
             {
                 foreach (var k in o.AttributeValues.Where(kv => kv.Value == this).Select(kv => kv.Key).ToList()) o.AttributeValues.Remove(k);
                 foreach (var c in o.CollectionsByName.Values) c.L.Remove(this);
             }
-            Root.Reg.Remove(this);
+            Root.ModelObjects.Remove(this);
             foreach (var (c, l) in owned) c.L.AddRange(l);
             deleting = false;
             deleted = true;
