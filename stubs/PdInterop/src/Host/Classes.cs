@@ -58,7 +58,7 @@ namespace PdInterop
         public C.BaseObject AttachModel(C.BaseObject model, string modelFilename = "")
         {
             var m = (PdObject)model;
-            var t = Col("TargetModels").L.FirstOrDefault(x => Meta.Eq(x.ReadAttribute<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
+            var t = Col("TargetModels").Items.FirstOrDefault(x => Meta.Eq(x.ReadAttribute<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
             t.Name = t.Code = m.Name;
             t.Put("TargetModelID", m.ObjectID);
             t.Put("TargetModelClassID", m.Class.ClassId);

@@ -73,11 +73,11 @@ namespace PdInterop
         void Match(PdObject s, PdObject t)
         {
             map[s] = t;
-            foreach (var c in s.CollectionsByName.Values.Where(c => c.Comp))
-                foreach (var x in c.L)
+            foreach (var c in s.CollectionsByName.Values.Where(c => c.IsComposition))
+                foreach (var x in c.Items)
                 {
                     var id = Names(x).Select(k => ids.TryGetValue(k, out var a) ? a : null).FirstOrDefault(a => a != null) ?? "Code";
-                    var tc = t.Coll(c.Name)?.L ?? new List<PdObject>();
+                    var tc = t.Coll(c.Name)?.Items ?? new List<PdObject>();
                     var y = tc.FirstOrDefault(o => o.ObjectID == x.ObjectID && !map.ContainsValue(o))
                         ?? tc.FirstOrDefault(o => o.Class == x.Class && !map.ContainsValue(o) && x.IdValue(id) is object v && !Equals(v, "") && Equals(o.IdValue(id), v));
                     if (y != null) Match(x, y);
@@ -99,9 +99,9 @@ namespace PdInterop
                 if (type == C.ComparisonActionType.pdCreated && map.TryGetValue(s.ParentObject, out var up))
                 {
                     a.Put("CollectionTargetObject", up);
-                    a.AttributeValues["CollectionTargetPosition"] = s.ParentCollection.L.IndexOf(s);
+                    a.AttributeValues["CollectionTargetPosition"] = s.ParentCollection.Items.IndexOf(s);
                 }
-                r.L.Add(a);
+                r.Items.Add(a);
                 return a;
             }
             foreach (var s in Source.Tree().Skip(1).Where(s => !map.ContainsKey(s) && map.ContainsKey(s.ParentObject) && Comparable(s) && Comparable(s.ParentObject, s.ParentCollection.Name)))
@@ -147,8 +147,8 @@ namespace PdInterop
             foreach (var c in copies)
             {
                 foreach (var k in c.AttributeValues.Keys.ToList()) c.AttributeValues[k] = Tr(c.AttributeValues[k]);
-                foreach (var col in c.CollectionsByName.Values.Where(x => !x.Comp))
-                    for (int i = 0; i < col.L.Count; i++) col.L[i] = (PdObject)Tr(col.L[i]);
+                foreach (var col in c.CollectionsByName.Values.Where(x => !x.IsComposition))
+                    for (int i = 0; i < col.Items.Count; i++) col.Items[i] = (PdObject)Tr(col.Items[i]);
             }
             return true;
         }
@@ -161,8 +161,8 @@ namespace PdInterop
             map[s] = c;
             var all = new List<PdObject> { c };
             foreach (var col in s.CollectionsByName.Values)
-                if (col.Comp) foreach (var x in col.L) all.AddRange(Copy(x, c.Coll(col.Name)));
-                else c.Coll(col.Name).L.AddRange(col.L);
+                if (col.IsComposition) foreach (var x in col.Items) all.AddRange(Copy(x, c.Coll(col.Name)));
+                else c.Coll(col.Name).Items.AddRange(col.Items);
             return all;
         }
     }

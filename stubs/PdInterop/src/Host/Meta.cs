@@ -23,8 +23,8 @@ namespace PdInterop
 
     sealed class MColl
     {
-        public string Name, ContentName, Calc, Inverse;
-        public bool Comp;
+        public string Name, ContentName, Calculation, Inverse;
+        public bool IsComposition;
         public MClass Owner;
         public MClass Content => ContentName == null ? null : Meta.ByName(ContentName);
     }
@@ -140,10 +140,10 @@ namespace PdInterop
                         c.Colls.Add(new MColl { Name = n, ContentName = v.Substring(0, d), Inverse = v.Substring(d + 1), Owner = c });
                         break;
                     case '=':
-                        c.Colls.Add(new MColl { Name = n, Calc = v, Owner = c });
+                        c.Colls.Add(new MColl { Name = n, Calculation = v, Owner = c });
                         break;
                     default:
-                        c.Colls.Add(new MColl { Name = n, ContentName = v, Comp = m[i] == '*', Owner = c });
+                        c.Colls.Add(new MColl { Name = n, ContentName = v, IsComposition = m[i] == '*', Owner = c });
                         break;
                 }
             }

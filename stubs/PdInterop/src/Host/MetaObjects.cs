@@ -68,11 +68,11 @@ namespace PdInterop
     {
         internal MColl M;
         public string PublicName => M.Name;
-        public bool Calculated => M.Calc != null || M.Inverse != null;
+        public bool Calculated => M.Calculation != null || M.Inverse != null;
         public C.BaseObject ContentClass => M.Content?.Public;
         int C.MetaCollection.flags => Calculated ? 0x1000 : 0;
         public bool Inverse => M.Inverse != null;
-        public bool Composition => M.Comp;
+        public bool Composition => M.IsComposition;
     }
 
     partial class PdObject
@@ -80,7 +80,7 @@ namespace PdInterop
         internal PdCollection Set(IEnumerable<PdObject> items)
         {
             var c = new PdCollection(this, null, "");
-            c.L.AddRange(items);
+            c.Items.AddRange(items);
             return c;
         }
     }

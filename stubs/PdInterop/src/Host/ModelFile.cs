@@ -22,8 +22,8 @@ namespace PdInterop
 
         static XElement Write(PdObject o) => new XElement("o", new XAttribute("class", o.Class.Full),
             o.AttributeValues.Select(kv => Value(o, kv.Key, kv.Value)).Where(x => x != null),
-            o.CollectionsByName.Values.Where(c => c.Comp && c.L.Count > 0).Select(c => new XElement("c", new XAttribute("n", c.Name), c.L.Select(Write))),
-            o.CollectionsByName.Values.Where(c => !c.Comp && c.L.Count > 0).Select(c => new XElement("r", new XAttribute("n", c.Name), string.Join(" ", c.L.Select(x => Ref(o, x))))));
+            o.CollectionsByName.Values.Where(c => c.IsComposition && c.Items.Count > 0).Select(c => new XElement("c", new XAttribute("n", c.Name), c.Items.Select(Write))),
+            o.CollectionsByName.Values.Where(c => !c.IsComposition && c.Items.Count > 0).Select(c => new XElement("r", new XAttribute("n", c.Name), string.Join(" ", c.Items.Select(x => Ref(o, x))))));
 
         static string Ref(PdObject from, PdObject to) => to.Root == from.Root ? to.ObjectID : to.Root.ModelFile + "#" + to.ObjectID;
 
@@ -81,7 +81,7 @@ namespace PdInterop
                 foreach (var c in e.Elements("c"))
                     foreach (var x in c.Elements("o")) Read(x, root, o.Coll((string)c.Attribute("n")));
                 foreach (var r in e.Elements("r"))
-                    refs.Add(() => o.Coll((string)r.Attribute("n")).L.AddRange(r.Value.Split(' ').Select(Find).Where(x => x != null)));
+                    refs.Add(() => o.Coll((string)r.Attribute("n")).Items.AddRange(r.Value.Split(' ').Select(Find).Where(x => x != null)));
                 return o;
             }
             PdObject Find(string id)

@@ -12,44 +12,44 @@ namespace PdInterop
     sealed class PdCollection : C.ObjectCol
     {
         internal readonly PdObject Owner;
-        internal readonly MColl Def;
+        internal readonly MColl Definition;
         internal readonly string Name;
-        internal readonly List<PdObject> L = new List<PdObject>();
-        internal bool Comp => Def != null && Def.Comp;
+        internal readonly List<PdObject> Items = new List<PdObject>();
+        internal bool IsComposition => Definition != null && Definition.IsComposition;
 
-        internal PdCollection(PdObject owner, MColl def, string name)
+        internal PdCollection(PdObject owner, MColl definition, string name)
         {
             Owner = owner;
-            Def = def;
+            Definition = definition;
             Name = name;
         }
 
-        public int Count => L.Count;
-        public C.BaseObject Item(int Index) => L[Index];
-        public IEnumerator GetEnumerator() => L.ToList().GetEnumerator();
+        public int Count => Items.Count;
+        public C.BaseObject Item(int Index) => Items[Index];
+        public IEnumerator GetEnumerator() => Items.ToList().GetEnumerator();
         public void Add(C.BaseObject obj) => Insert(-1, obj);
 
         public void Insert(int Index, C.BaseObject obj)
         {
             var o = (PdObject)obj;
-            if (Def?.Inverse != null) o.Link(Def.Inverse, Owner);
-            if (Def?.Inverse != null || Def?.Calc != null || (Comp ? o.ParentCollection == this && !o.IsDeleted() : L.Contains(o))) return;
-            if (Comp)
+            if (Definition?.Inverse != null) o.Link(Definition.Inverse, Owner);
+            if (Definition?.Inverse != null || Definition?.Calculation != null || (IsComposition ? o.ParentCollection == this && !o.IsDeleted() : Items.Contains(o))) return;
+            if (IsComposition)
             {
                 o.Restore();
-                o.ParentCollection?.L.Remove(o);
+                o.ParentCollection?.Items.Remove(o);
                 o.Adopt(Owner.Root);
                 o.ParentObject = Owner;
                 o.ParentCollection = this;
             }
-            L.Insert(Index < 0 || Index > L.Count ? L.Count : Index, o);
+            Items.Insert(Index < 0 || Index > Items.Count ? Items.Count : Index, o);
         }
 
         public void Remove(C.BaseObject obj, bool delete = false)
         {
             var o = (PdObject)obj;
-            if (Def?.Inverse != null) o.Unlink(Def.Inverse, Owner);
-            else if (Def?.Calc == null && L.Remove(o) && o.ParentCollection == this)
+            if (Definition?.Inverse != null) o.Unlink(Definition.Inverse, Owner);
+            else if (Definition?.Calculation == null && Items.Remove(o) && o.ParentCollection == this)
             {
                 o.ParentObject = null;
                 o.ParentCollection = null;
@@ -57,28 +57,28 @@ namespace PdInterop
             if (delete) o.delete();
         }
 
-        public void RemoveAt(int Index, bool delete = false) => Remove(L[Index], delete);
+        public void RemoveAt(int Index, bool delete = false) => Remove(Items[Index], delete);
 
         public void Clear(bool delete = false)
         {
-            foreach (var o in L.ToList()) Remove(o, delete);
+            foreach (var o in Items.ToList()) Remove(o, delete);
         }
 
         public void Move(int Dest, int Source)
         {
-            var o = L[Source];
-            L.RemoveAt(Source);
-            L.Insert(Dest, o);
+            var o = Items[Source];
+            Items.RemoveAt(Source);
+            Items.Insert(Dest, o);
         }
 
         public C.BaseObject CreateNew(int kind = 0) => New(-1, kind, true);
 
         internal PdObject New(int index, int kind, bool init)
         {
-            var c = kind == 0 ? Def?.Content : Meta.Get(kind);
+            var c = kind == 0 ? Definition?.Content : Meta.Get(kind);
             if (c == null || c.Abstract) throw new ArgumentException("No concrete class of kind " + kind + " for " + Name);
             PdObject o;
-            if (Comp) o = PdObject.New(c, Owner.Root, Owner.App);
+            if (IsComposition) o = PdObject.New(c, Owner.Root, Owner.App);
             else o = (PdObject)Owner.CreateObject(c.Kind, "", -1, init);
             Insert(index, o);
             o.Named(init);
@@ -102,19 +102,19 @@ namespace PdInterop
 
     sealed class Points : C.PtList
     {
-        internal readonly List<C.APoint> L = new List<C.APoint>();
-        public int Count => L.Count;
-        public C.APoint Item(int Index) => L[Index];
-        public void Add(PdBPM.APoint Point) => L.Add(new Point { X = Point.X, Y = Point.Y });
-        public void Insert(int Index, PdBPM.APoint Point) => L.Insert(Index, new Point { X = Point.X, Y = Point.Y });
-        public void InsertPoint(int Index, int X, int Y) => L.Insert(Index, new Point { X = X, Y = Y });
-        public void Remove(int Index) => L.RemoveAt(Index);
+        internal readonly List<C.APoint> Items = new List<C.APoint>();
+        public int Count => Items.Count;
+        public C.APoint Item(int Index) => Items[Index];
+        public void Add(PdBPM.APoint Point) => Items.Add(new Point { X = Point.X, Y = Point.Y });
+        public void Insert(int Index, PdBPM.APoint Point) => Items.Insert(Index, new Point { X = Point.X, Y = Point.Y });
+        public void InsertPoint(int Index, int X, int Y) => Items.Insert(Index, new Point { X = X, Y = Y });
+        public void Remove(int Index) => Items.RemoveAt(Index);
         public C.APoint AddPoint(int X = 0, int Y = 0)
         {
             var p = new Point { X = X, Y = Y };
-            L.Add(p);
+            Items.Add(p);
             return p;
         }
-        public IEnumerator GetEnumerator() => L.GetEnumerator();
+        public IEnumerator GetEnumerator() => Items.GetEnumerator();
     }
 }

@@ -57,11 +57,11 @@ namespace PdInterop
 
         public bool AutoLayout()
         {
-            var nodes = Col("Symbols").L.Where(s => s.SourceSymbol == null).ToList();
+            var nodes = Col("Symbols").Items.Where(s => s.SourceSymbol == null).ToList();
             var cols = (int)Math.Ceiling(Math.Sqrt(nodes.Count));
             for (int i = 0; i < nodes.Count; i++)
                 nodes[i].rect = new Rect { Left = i % cols * (W + Gap), Right = i % cols * (W + Gap) + W, Top = -i / cols * (H + Gap), Bottom = -i / cols * (H + Gap) - H };
-            foreach (var s in Col("Symbols").L.Where(s => s.SourceSymbol is PdObject && s.DestinationSymbol is PdObject))
+            foreach (var s in Col("Symbols").Items.Where(s => s.SourceSymbol is PdObject && s.DestinationSymbol is PdObject))
                 Link(s, (PdObject)s.SourceSymbol, (PdObject)s.DestinationSymbol);
             return true;
         }

@@ -23,7 +23,7 @@ namespace PdInterop
         }
 
         internal IEnumerable<PdObject> MetaClassItems(MClass cls = null) =>
-            (Root?.CollectionsByName.TryGetValue("ExtendedModelDefinitions", out var x) == true ? x.L : new List<PdObject>()).SelectMany(m => m.Tree())
+            (Root?.CollectionsByName.TryGetValue("ExtendedModelDefinitions", out var x) == true ? x.Items : new List<PdObject>()).SelectMany(m => m.Tree())
             .Where(o => o is C.MetaClassTargetItem && Meta.Get(o.ReadAttribute<int>("MetaClassKind")) is MClass k && (cls ?? Class).IsA(k));
 
         PdObject XDef(string q, bool coll = false)
@@ -93,7 +93,7 @@ namespace PdInterop
             var key = d != null ? QualifiedNameOf(d) : q;
             var comp = d is C.ExtendedCompositionTargetItem;
             var col = Col(comp ? "ExtendedCompositions" : "ExtendedCollections");
-            var x = col.L.FirstOrDefault(o => Meta.Eq(o.ReadAttribute<string>("Qualified"), key));
+            var x = col.Items.FirstOrDefault(o => Meta.Eq(o.ReadAttribute<string>("Qualified"), key));
             if (x == null && (d != null || create))
             {
                 x = col.New(-1, 0, false);
@@ -119,7 +119,7 @@ namespace PdInterop
         PdCollection Snapshot(IEnumerable<PdObject> l)
         {
             var c = new PdCollection(this, null, "");
-            c.L.AddRange(l.Distinct());
+            c.Items.AddRange(l.Distinct());
             return c;
         }
 

@@ -33,7 +33,7 @@ namespace PdInterop
         {
             Name = name;
             var code = Code;
-            for (int i = 1; EnforceUniqueness && ParentCollection != null && ParentCollection.L.Any(o => o != this && o.Class == Class && o.Code == code); i++) code = Code + i;
+            for (int i = 1; EnforceUniqueness && ParentCollection != null && ParentCollection.Items.Any(o => o != this && o.Class == Class && o.Code == code); i++) code = Code + i;
             this.Code = code;
             return code == Code;
         }
@@ -43,7 +43,7 @@ namespace PdInterop
                 && (childkind == 0 || o.IsKindOf(childkind)) && string.Equals(o.AttributeValues.TryGetValue("Code", out var v) ? v as string : null, ChildCode, CaseSensitive ? StringComparison.Ordinal : StringComparison.OrdinalIgnoreCase)
                 && (string.IsNullOrEmpty(Stereotype) || o.Stereotype == Stereotype));
 
-        internal IEnumerable<PdObject> Tree() => new[] { this }.Concat(CollectionsByName.Values.Where(c => c.Comp).SelectMany(c => c.L).SelectMany(o => o.Tree()));
+        internal IEnumerable<PdObject> Tree() => new[] { this }.Concat(CollectionsByName.Values.Where(c => c.IsComposition).SelectMany(c => c.Items).SelectMany(o => o.Tree()));
 
         internal void Adopt(PdObject root)
         {
@@ -65,7 +65,7 @@ namespace PdInterop
         internal void Unlink(string member, PdObject target)
         {
             if (AttributeValues.TryGetValue(member, out var v) && v == target) AttributeValues.Remove(member);
-            else Coll(member)?.L.Remove(target);
+            else Coll(member)?.Items.Remove(target);
         }
 
         /// <summary>The options object of a package or model, created on first use (class from the model's module).</summary>
@@ -73,7 +73,7 @@ namespace PdInterop
         {
             var c = Meta.ByName(Root.Class.Lib + "." + cls) ?? Meta.ByName("PdCommon." + cls) ?? Meta.ByName("PdCommon.Base" + cls);
             var col = Col("Options");
-            return col.L.FirstOrDefault(o => o.Class == c) ?? col.New(-1, c.Kind, false);
+            return col.Items.FirstOrDefault(o => o.Class == c) ?? col.New(-1, c.Kind, false);
         }
         public C.BaseObject GetPackageOptions() => Options("PackageOptions");
         public C.BaseObject GetModelOptions() => Root.Options("ModelOptions");
@@ -103,7 +103,7 @@ namespace PdInterop
         public void CheckModel()
         {
             foreach (var o in Root.ModelObjects.Where(o => o.Class.Attr("Code") != null && o.ParentCollection != null && !o.IsShortcut()))
-                if (o.Name.Length == 0 || o.Code.Length == 0 || o.ParentCollection.L.Any(x => x != o && x.Class == o.Class && x.Code == o.Code))
+                if (o.Name.Length == 0 || o.Code.Length == 0 || o.ParentCollection.Items.Any(x => x != o && x.Class == o.Class && x.Code == o.Code))
                     App?.Output("Check model: " + o.ShortDescription + (o.Name.Length == 0 || o.Code.Length == 0 ? " has no name or code" : " has a code that is not unique"));
         }
 

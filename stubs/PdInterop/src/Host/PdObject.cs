@@ -136,24 +136,24 @@ namespace PdInterop
         {
             var definition = Class.Coll(member);
             if (definition == null && Prop(member, true) == null && !CollectionsByName.ContainsKey(member)) return null;
-            if (definition?.Calc == null && definition?.Inverse == null)
+            if (definition?.Calculation == null && definition?.Inverse == null)
                 return CollectionsByName.TryGetValue(member, out var c) ? c : CollectionsByName[definition?.Name ?? member] = new PdCollection(this, definition, definition?.Name ?? member);
             var calculated = new PdCollection(this, definition, definition.Name);
             if (definition.Inverse != null)
-                calculated.L.AddRange(Root.ModelObjects.Where(o => o.Class.IsA(definition.Content) && o.Refers(definition.Inverse, this)));
-            else if (definition.Calc.StartsWith("*"))
-                calculated.L.AddRange(CollectionsByName.Values.Where(x => x.Comp).SelectMany(x => x.L).Where(o => definition.Calc.Length == 1 || o.Is(definition.Calc.Substring(1))));
+                calculated.Items.AddRange(Root.ModelObjects.Where(o => o.Class.IsA(definition.Content) && o.Refers(definition.Inverse, this)));
+            else if (definition.Calculation.StartsWith("*"))
+                calculated.Items.AddRange(CollectionsByName.Values.Where(x => x.IsComposition).SelectMany(x => x.Items).Where(o => definition.Calculation.Length == 1 || o.Is(definition.Calculation.Substring(1))));
             else
-                calculated.L.AddRange(definition.Calc.Split('|').SelectMany(x => Coll(x)?.L ?? new List<PdObject>()).Distinct());
+                calculated.Items.AddRange(definition.Calculation.Split('|').SelectMany(x => Coll(x)?.Items ?? new List<PdObject>()).Distinct());
             return calculated;
         }
 
         internal bool Refers(string member, PdObject o) =>
-            AttributeValues.TryGetValue(member, out var v) ? v == o : CollectionsByName.TryGetValue(member, out var c) && c.L.Contains(o);
+            AttributeValues.TryGetValue(member, out var v) ? v == o : CollectionsByName.TryGetValue(member, out var c) && c.Items.Contains(o);
 
         internal PdCollection CompositionFor(MClass c)
         {
-            var d = Class.AllColls.Where(x => x.Comp && c.IsA(x.Content)).OrderByDescending(x => x.Content.Lineage().Count()).FirstOrDefault();
+            var d = Class.AllColls.Where(x => x.IsComposition && c.IsA(x.Content)).OrderByDescending(x => x.Content.Lineage().Count()).FirstOrDefault();
             return d == null ? null : Coll(d.Name);
         }
 
@@ -168,7 +168,7 @@ namespace PdInterop
         {
             var c = Meta.Get(Kind);
             var col = c == null || c.Abstract ? null : string.IsNullOrEmpty(ParentCol) ? CompositionFor(c) : Coll(ParentCol);
-            var ok = col != null && (col.Comp ? c.IsA(col.Def.Content) : CompositionFor(c) != null);
+            var ok = col != null && (col.IsComposition ? c.IsA(col.Definition.Content) : CompositionFor(c) != null);
             Reason = ok ? "" : Class.Name + " cannot hold a " + (c?.Name ?? "class of kind " + Kind);
             return ok;
         }
@@ -192,7 +192,7 @@ namespace PdInterop
         internal Action Memento()
         {
             var a = AttributeValues.ToList();
-            var cs = CollectionsByName.ToDictionary(kv => kv.Key, kv => kv.Value.L.ToList());
+            var cs = CollectionsByName.ToDictionary(kv => kv.Key, kv => kv.Value.Items.ToList());
             var reg = ModelObjects?.ToList();
             PdObject up = ParentObject, root = Root;
             var upCol = ParentCollection;
@@ -204,8 +204,8 @@ namespace PdInterop
                 foreach (var k in CollectionsByName.Keys.Except(cs.Keys).ToList()) CollectionsByName.Remove(k);
                 foreach (var kv in cs)
                 {
-                    CollectionsByName[kv.Key].L.Clear();
-                    CollectionsByName[kv.Key].L.AddRange(kv.Value);
+                    CollectionsByName[kv.Key].Items.Clear();
+                    CollectionsByName[kv.Key].Items.AddRange(kv.Value);
                 }
                 if (reg != null)
                 {
@@ -233,19 +233,19 @@ namespace PdInterop
         {
             if (deleted || deleting) return;
             deleting = true;
-            var owned = CollectionsByName.Values.Where(c => c.Comp).Select(c => (c, c.L.ToList())).ToList();
+            var owned = CollectionsByName.Values.Where(c => c.IsComposition).Select(c => (c, c.Items.ToList())).ToList();
             foreach (var (c, l) in owned)
                 foreach (var o in l) o.delete();
             foreach (var o in Root.ModelObjects.Where(o => (o is C.BaseSymbol || o is C.Shortcut) && (o.Refers("Object", this) || o.Refers("TargetObject", this))).ToList())
                 o.delete();
-            ParentCollection?.L.Remove(this);
+            ParentCollection?.Items.Remove(this);
             foreach (var o in Root.ModelObjects)
             {
                 foreach (var k in o.AttributeValues.Where(kv => kv.Value == this).Select(kv => kv.Key).ToList()) o.AttributeValues.Remove(k);
-                foreach (var c in o.CollectionsByName.Values) c.L.Remove(this);
+                foreach (var c in o.CollectionsByName.Values) c.Items.Remove(this);
             }
             Root.ModelObjects.Remove(this);
-            foreach (var (c, l) in owned) c.L.AddRange(l);
+            foreach (var (c, l) in owned) c.Items.AddRange(l);
             deleting = false;
             deleted = true;
         }
