@@ -65,25 +65,25 @@ namespace PdCommon
         /// (DBMS, Language or TARGET) and Diagram (class name of the first diagram, or None).</summary>
         public BaseObject CreateModel(int modelkind, string filename = "", OpenModelFlags flags = OpenModelFlags.omf_Default)
         {
-            var cls = Meta.Get(modelkind) ?? throw new ArgumentException("Unknown model kind " + modelkind);
-            var module = Meta.Modules.FirstOrDefault(m => m[2] == cls.Lib) ?? throw new ArgumentException(cls.Name + " is not a model class");
+            var cls = Meta.ByKind(modelkind) ?? throw new ArgumentException("Unknown model kind " + modelkind);
+            var module = Meta.Modules.FirstOrDefault(m => m[2] == cls.Library) ?? throw new ArgumentException(cls.Name + " is not a model class");
             var args = (filename ?? "").Split('|');
             var opts = args.Skip(1).Select(a => a.Split(new[] { '=' }, 2)).Where(a => a.Length == 2).ToDictionary(a => a[0], a => a[1], StringComparer.OrdinalIgnoreCase);
             var m = PdObject.New(cls, null, this);
             m.ModelFile = args[0].Length > 0 ? Path.GetFullPath(args[0]) : null;
             m.Name = m.Code = opts.TryGetValue("NAME", out var n) ? n : args[0].Length > 0 ? Path.GetFileNameWithoutExtension(args[0]) : cls.Name + "_" + (Open.Count + 1);
             var target = module[4].Split(':');
-            var tv = opts.FirstOrDefault(kv => Meta.Eq(kv.Key, target[0]) || Meta.Eq(kv.Key, "TARGET") || Meta.Eq(kv.Key, "Language")).Value;
+            var tv = opts.FirstOrDefault(kv => Meta.EqualsIgnoreCase(kv.Key, target[0]) || Meta.EqualsIgnoreCase(kv.Key, "TARGET") || Meta.EqualsIgnoreCase(kv.Key, "Language")).Value;
             if (target.Length == 2 && tv != null)
             {
-                var t = Meta.Targets.FirstOrDefault(x => x[0] == cls.Lib && (Meta.Eq(x[1], tv) || Meta.Eq(x[2], tv)));
+                var t = Meta.Targets.FirstOrDefault(x => x[0] == cls.Library && (Meta.EqualsIgnoreCase(x[1], tv) || Meta.EqualsIgnoreCase(x[2], tv)));
                 var d = m.Coll("Targets").New(-1, Meta.ByName(target[1]).Kind, false);
                 d.Name = t?[2] ?? tv;
                 d.Code = t?[1] ?? tv;
                 m.Put(target[0], d);
             }
             var diagram = opts.TryGetValue("Diagram", out var dg) ? dg : module[5];
-            if (!Meta.Eq(diagram, "None") && (Meta.ByName(diagram) ?? Meta.ByName(cls.Lib + "." + diagram)) is MClass dc)
+            if (!Meta.EqualsIgnoreCase(diagram, "None") && (Meta.ByName(diagram) ?? Meta.ByName(cls.Library + "." + diagram)) is MClass dc)
                 m.DefaultDiagram = (BaseDiagram)m.CreateObject(dc.Kind);
             Open.Add(m);
             return m;
@@ -92,7 +92,7 @@ namespace PdCommon
         public BaseObject OpenModel(string filename, OpenModelFlags flags = OpenModelFlags.omf_Default)
         {
             var path = Path.GetFullPath(filename);
-            var m = Open.FirstOrDefault(x => x.ModelFile != null && Meta.Eq(x.ModelFile, path)) ?? ModelXml.Load(this, path);
+            var m = Open.FirstOrDefault(x => x.ModelFile != null && Meta.EqualsIgnoreCase(x.ModelFile, path)) ?? ModelXml.Load(this, path);
             if (!Open.Contains(m)) Open.Add(m);
             return m;
         }

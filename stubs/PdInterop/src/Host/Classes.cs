@@ -58,7 +58,7 @@ namespace PdInterop
         public C.BaseObject AttachModel(C.BaseObject model, string modelFilename = "")
         {
             var m = (PdObject)model;
-            var t = Col("TargetModels").Items.FirstOrDefault(x => Meta.Eq(x.ReadAttribute<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
+            var t = Col("TargetModels").Items.FirstOrDefault(x => Meta.EqualsIgnoreCase(x.ReadAttribute<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
             t.Name = t.Code = m.Name;
             t.Put("TargetModelID", m.ObjectID);
             t.Put("TargetModelClassID", m.Class.ClassId);
@@ -75,12 +75,12 @@ namespace PdInterop
             var s = Col("Sections").New(-1, Meta.ByName("PdCommon.ReportSection").Kind, true);
             s.Name = m.Name;
             s.Put("ModelID", m.ObjectID);
-            s.Put("ItemModuleID", Meta.Modules.First(x => x[3] == m.Class.Full)[1]);
+            s.Put("ItemModuleID", Meta.Modules.First(x => x[3] == m.Class.FullName)[1]);
             return s;
         }
 
         /// <summary>The open model of the target model with the id, or null.</summary>
-        public C.BaseObject GetTargetModel(string objectID) => App?.Open.FirstOrDefault(o => Meta.Eq(o.ObjectID, objectID));
+        public C.BaseObject GetTargetModel(string objectID) => App?.Open.FirstOrDefault(o => Meta.EqualsIgnoreCase(o.ObjectID, objectID));
     }
 
     /// <summary>A report item. The stand-in has no book items, so an item's book is the model that its report, or the

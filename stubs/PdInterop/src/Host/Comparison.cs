@@ -26,7 +26,7 @@ namespace PdInterop
         internal object IdValue(string id)
         {
             if (AttributeValues.TryGetValue(id, out var v) || HasAttribute(id)) return v;
-            var x = AttributeValues.Keys.Where(k => k.Contains(".") && Meta.Eq(k.Substring(k.LastIndexOf('.') + 1), id)).ToList();
+            var x = AttributeValues.Keys.Where(k => k.Contains(".") && Meta.EqualsIgnoreCase(k.Substring(k.LastIndexOf('.') + 1), id)).ToList();
             return x.Count == 1 ? AttributeValues[x[0]] : null;
         }
     }

@@ -1,4 +1,4 @@
-// Stands in for the host's metamodel: modules, libraries and classes with their kinds, attributes and collections,
+// Stands in for the host's metamodel: modules, libraries and classes with their classesByKind, attributes and collections,
 // read from the plain data file Metamodel.txt; the attributes a class interface declares are added to its class.
 using System;
 using System.Collections.Generic;
@@ -10,10 +10,10 @@ namespace PdInterop
 {
     sealed class MAttr
     {
-        public string Name, Lov;
-        public char T;
+        public string Name, ListOfValues;
+        public char TypeLetter;
         public MClass Owner;
-        public int TypeCode => T switch
+        public int TypeCode => TypeLetter switch
         {
             'i' => (int)C.DataType.DT_INTEGER, 'b' => (int)C.DataType.DT_BOOLEAN, 'f' => (int)C.DataType.DT_FLOAT,
             'd' => (int)C.DataType.DT_DATE, 'o' => (int)C.DataType.DT_OBJECT, 'p' => (int)C.DataType.DT_POINT,
@@ -31,42 +31,42 @@ namespace PdInterop
 
     sealed class MClass
     {
-        public string Lib, Name, Draws;
+        public string Library, Name, Draws;
         public int Kind;
         public bool Abstract;
         public readonly List<MClass> Parents = new List<MClass>(), Children = new List<MClass>();
         public readonly List<MAttr> Attrs = new List<MAttr>();
         public readonly List<MColl> Colls = new List<MColl>();
         Type impl;
-        public string Full => Lib + "." + Name;
+        public string FullName => Library + "." + Name;
         /// <summary>The class id: the GUID of the class's interface, if it has one.</summary>
-        public string ClassId => typeof(Meta).Assembly.GetType(Full)?.GUID.ToString();
+        public string ClassId => typeof(Meta).Assembly.GetType(FullName)?.GUID.ToString();
         public bool IsA(MClass c) => c == this || Parents.Any(p => p.IsA(c));
         public IEnumerable<MClass> Lineage() => new[] { this }.Concat(Parents.SelectMany(p => p.Lineage()));
-        public MAttr Attr(string n) => Lineage().SelectMany(c => c.Attrs).FirstOrDefault(a => Meta.Eq(a.Name, n));
-        public MColl Coll(string n) => Lineage().SelectMany(c => c.Colls).FirstOrDefault(a => Meta.Eq(a.Name, n));
+        public MAttr Attr(string n) => Lineage().SelectMany(c => c.Attrs).FirstOrDefault(a => Meta.EqualsIgnoreCase(a.Name, n));
+        public MColl Coll(string n) => Lineage().SelectMany(c => c.Colls).FirstOrDefault(a => Meta.EqualsIgnoreCase(a.Name, n));
         public IEnumerable<MColl> AllColls => Lineage().SelectMany(c => c.Colls);
-        public Type Impl => impl ?? (impl = Lineage().Select(c => typeof(Meta).Assembly.GetType("PdInterop." + c.Lib + "_" + c.Name)).First(t => t != null));
-        public PdObject Public => Meta.Public(this, () => Meta.Make<PdCommon_MetaClass>(o => o.M = this));
+        public Type Impl => impl ?? (impl = Lineage().Select(c => typeof(Meta).Assembly.GetType("PdInterop." + c.Library + "_" + c.Name)).First(t => t != null));
+        public PdObject Public => Meta.Public(this, () => Meta.Make<PdCommon_MetaClass>(o => o.Definition = this));
     }
 
     static class Meta
     {
         public static readonly List<MClass> Classes = new List<MClass>();
         public static readonly List<string[]> Modules = new List<string[]>(), Targets = new List<string[]>();
-        static readonly Dictionary<int, MClass> kinds = new Dictionary<int, MClass>();
-        static readonly Dictionary<string, MClass> names = new Dictionary<string, MClass>(StringComparer.OrdinalIgnoreCase);
-        static readonly Dictionary<object, PdObject> pub = new Dictionary<object, PdObject>();
+        static readonly Dictionary<int, MClass> classesByKind = new Dictionary<int, MClass>();
+        static readonly Dictionary<string, MClass> classesByName = new Dictionary<string, MClass>(StringComparer.OrdinalIgnoreCase);
+        static readonly Dictionary<object, PdObject> publicObjects = new Dictionary<object, PdObject>();
 
-        public static bool Eq(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
-        public static MClass Get(int kind) => kinds.TryGetValue(kind, out var c) ? c : null;
-        public static MClass ByName(string n) => n != null && names.TryGetValue(n, out var c) ? c : null;
+        public static bool EqualsIgnoreCase(string a, string b) => string.Equals(a, b, StringComparison.OrdinalIgnoreCase);
+        public static MClass ByKind(int kind) => classesByKind.TryGetValue(kind, out var c) ? c : null;
+        public static MClass ByName(string n) => n != null && classesByName.TryGetValue(n, out var c) ? c : null;
 
         /// <summary>The one public object (MetaClass, MetaAttribute, ...) that stands for a piece of the metamodel.</summary>
         public static PdObject Public(object key, Func<PdObject> create)
         {
-            lock (pub)
-                return pub.TryGetValue(key, out var o) ? o : pub[key] = create();
+            lock (publicObjects)
+                return publicObjects.TryGetValue(key, out var o) ? o : publicObjects[key] = create();
         }
 
         internal static T Make<T>(Action<T> init) where T : PdObject
@@ -95,13 +95,13 @@ namespace PdInterop
                     else
                     {
                         var dot = w[0].IndexOf('.');
-                        var c = new MClass { Lib = w[0].Substring(0, dot), Name = w[0].Substring(dot + 1), Kind = w[1] == "-" ? 0 : (int)Convert.ToUInt32(w[1], 16) };
+                        var c = new MClass { Library = w[0].Substring(0, dot), Name = w[0].Substring(dot + 1), Kind = w[1] == "-" ? 0 : (int)Convert.ToUInt32(w[1], 16) };
                         parents[c] = w[2];
-                        foreach (var m in w.Skip(3)) Member(c, m);
+                        foreach (var m in w.Skip(3)) AddMember(c, m);
                         Classes.Add(c);
-                        names[c.Full] = c;
-                        if (!names.ContainsKey(c.Name)) names[c.Name] = c;
-                        if (c.Kind != 0) kinds[c.Kind] = c;
+                        classesByName[c.FullName] = c;
+                        if (!classesByName.ContainsKey(c.Name)) classesByName[c.Name] = c;
+                        if (c.Kind != 0) classesByKind[c.Kind] = c;
                     }
                 }
                 foreach (var c in Classes)
@@ -111,18 +111,18 @@ namespace PdInterop
                         c.Parents.Add(p);
                         p.Children.Add(c);
                     }
-                    var it = typeof(Meta).Assembly.GetType(c.Full);
+                    var it = typeof(Meta).Assembly.GetType(c.FullName);
                     if (it != null && it.IsInterface)
                         foreach (var p in it.GetProperties().OrderBy(p => char.IsLower(p.Name[0]))) // "Name" is the public name, not "name"
                         {
                             var t = TypeChar(p.PropertyType);
-                            if (t != 0 && !c.Attrs.Any(a => Eq(a.Name, p.Name))) c.Attrs.Add(new MAttr { Name = p.Name, T = t, Owner = c });
+                            if (t != 0 && !c.Attrs.Any(a => EqualsIgnoreCase(a.Name, p.Name))) c.Attrs.Add(new MAttr { Name = p.Name, TypeLetter = t, Owner = c });
                         }
                 }
             }
         }
 
-        static void Member(MClass c, string m)
+        static void AddMember(MClass c, string m)
         {
             int i;
             if (m == "abstract") c.Abstract = true;
@@ -133,7 +133,7 @@ namespace PdInterop
                 switch (m[i])
                 {
                     case ':':
-                        c.Attrs.Add(new MAttr { Name = n, T = v[0], Lov = v.Length > 2 ? v.Substring(2).Replace('|', '\n').Replace('_', ' ') : null, Owner = c });
+                        c.Attrs.Add(new MAttr { Name = n, TypeLetter = v[0], ListOfValues = v.Length > 2 ? v.Substring(2).Replace('|', '\n').Replace('_', ' ') : null, Owner = c });
                         break;
                     case '<':
                         var d = v.LastIndexOf('.');

@@ -20,7 +20,7 @@ namespace PdInterop
             model.ModelFile = path;
         }
 
-        static XElement Write(PdObject o) => new XElement("o", new XAttribute("class", o.Class.Full),
+        static XElement Write(PdObject o) => new XElement("o", new XAttribute("class", o.Class.FullName),
             o.AttributeValues.Select(kv => Value(o, kv.Key, kv.Value)).Where(x => x != null),
             o.CollectionsByName.Values.Where(c => c.IsComposition && c.Items.Count > 0).Select(c => new XElement("c", new XAttribute("n", c.Name), c.Items.Select(Write))),
             o.CollectionsByName.Values.Where(c => !c.IsComposition && c.Items.Count > 0).Select(c => new XElement("r", new XAttribute("n", c.Name), string.Join(" ", c.Items.Select(x => Ref(o, x))))));

@@ -75,7 +75,7 @@ namespace PdInterop
 
         internal PdObject New(int index, int kind, bool init)
         {
-            var c = kind == 0 ? Definition?.Content : Meta.Get(kind);
+            var c = kind == 0 ? Definition?.Content : Meta.ByKind(kind);
             if (c == null || c.Abstract) throw new ArgumentException("No concrete class of kind " + kind + " for " + Name);
             PdObject o;
             if (IsComposition) o = PdObject.New(c, Owner.Root, Owner.App);

@@ -24,14 +24,14 @@ namespace PdInterop
 
         internal IEnumerable<PdObject> MetaClassItems(MClass cls = null) =>
             (Root?.CollectionsByName.TryGetValue("ExtendedModelDefinitions", out var x) == true ? x.Items : new List<PdObject>()).SelectMany(m => m.Tree())
-            .Where(o => o is C.MetaClassTargetItem && Meta.Get(o.ReadAttribute<int>("MetaClassKind")) is MClass k && (cls ?? Class).IsA(k));
+            .Where(o => o is C.MetaClassTargetItem && Meta.ByKind(o.ReadAttribute<int>("MetaClassKind")) is MClass k && (cls ?? Class).IsA(k));
 
         PdObject XDef(string q, bool coll = false)
         {
             var i = q.LastIndexOf('.'); // extension codes may hold dots ("SolutionManager7.1.ID")
             string xem = i < 0 ? null : q.Substring(0, i), n = q.Substring(i + 1);
             return MetaExtensions().FirstOrDefault(e => (coll ? e is C.ExtendedBaseCollectionTargetItem : e is C.ExtendedAttributeTargetItem)
-                && Meta.Eq(e.Name, n) && (xem == null || Meta.Eq(((PdObject)e.Target)?.Code, xem)));
+                && Meta.EqualsIgnoreCase(e.Name, n) && (xem == null || Meta.EqualsIgnoreCase(((PdObject)e.Target)?.Code, xem)));
         }
 
         static string QualifiedNameOf(PdObject def) => ((PdObject)def.Target)?.Code + "." + def.Name;
@@ -93,7 +93,7 @@ namespace PdInterop
             var key = d != null ? QualifiedNameOf(d) : q;
             var comp = d is C.ExtendedCompositionTargetItem;
             var col = Col(comp ? "ExtendedCompositions" : "ExtendedCollections");
-            var x = col.Items.FirstOrDefault(o => Meta.Eq(o.ReadAttribute<string>("Qualified"), key));
+            var x = col.Items.FirstOrDefault(o => Meta.EqualsIgnoreCase(o.ReadAttribute<string>("Qualified"), key));
             if (x == null && (d != null || create))
             {
                 x = col.New(-1, 0, false);
@@ -114,7 +114,7 @@ namespace PdInterop
             Snapshot(((PdObject)Instance).MetaExtensions().Where(e => e.IsKindOf(MetaExtensionClassKind)));
 
         public C.ObjectBag GetMetaExtensionsForStereotype(int ClassKind, string Stereotype, int MetaExtensionClassKind) =>
-            Snapshot(MetaExtensions(Stereotype, Meta.Get(ClassKind)).Where(e => e.IsKindOf(MetaExtensionClassKind) && e.ParentObject?.Name == Stereotype));
+            Snapshot(MetaExtensions(Stereotype, Meta.ByKind(ClassKind)).Where(e => e.IsKindOf(MetaExtensionClassKind) && e.ParentObject?.Name == Stereotype));
 
         PdCollection Snapshot(IEnumerable<PdObject> l)
         {
@@ -133,7 +133,7 @@ namespace PdInterop
             {
                 mc = profile.Col("Categories").New(-1, Meta.ByName("PdCommon.MetaClassTargetItem").Kind, false);
                 mc.AttributeValues["MetaClassKind"] = ClassKind;
-                mc.Name = Meta.Get(ClassKind)?.Name ?? "";
+                mc.Name = Meta.ByKind(ClassKind)?.Name ?? "";
             }
             return mc.AddMetaExtension(MetaExtensionClassKind);
         }

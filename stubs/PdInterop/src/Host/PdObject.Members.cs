@@ -71,7 +71,7 @@ namespace PdInterop
         /// <summary>The options object of a package or model, created on first use (class from the model's module).</summary>
         PdObject Options(string cls)
         {
-            var c = Meta.ByName(Root.Class.Lib + "." + cls) ?? Meta.ByName("PdCommon." + cls) ?? Meta.ByName("PdCommon.Base" + cls);
+            var c = Meta.ByName(Root.Class.Library + "." + cls) ?? Meta.ByName("PdCommon." + cls) ?? Meta.ByName("PdCommon.Base" + cls);
             var col = Col("Options");
             return col.Items.FirstOrDefault(o => o.Class == c) ?? col.New(-1, c.Kind, false);
         }
@@ -90,7 +90,7 @@ namespace PdInterop
         public C.ObjectCol AllExtendedModelDefinitions => Col();
         public string filename => Root.ModelFile ?? "";
         public string Filename => filename;
-        public void GetCollectionByKind(int kind, out C.ObjectBag Collection, bool CompositionOnly = true) => Collection = Meta.Get(kind) is MClass c ? CompositionFor(c) : null;
+        public void GetCollectionByKind(int kind, out C.ObjectBag Collection, bool CompositionOnly = true) => Collection = Meta.ByKind(kind) is MClass c ? CompositionFor(c) : null;
         public C.BaseObject CreateSelection() => Col("Selections").New(-1, 0, true);
         public C.BaseObject CreateReport(string name = "", string LanguageNameOrFilename = "", string TemplateNameOrFilename = "")
         {
@@ -137,7 +137,7 @@ namespace PdInterop
         {
             PdObject o = this;
             foreach (var n in (Path ?? "").Split(new[] { '\\', '/' }, StringSplitOptions.RemoveEmptyEntries).Concat(new[] { ItemName }))
-                if ((o = o.Categories.Cast<PdObject>().FirstOrDefault(c => Meta.Eq(c.Name, n))) == null) return null;
+                if ((o = o.Categories.Cast<PdObject>().FirstOrDefault(c => Meta.EqualsIgnoreCase(c.Name, n))) == null) return null;
             return o;
         }
 

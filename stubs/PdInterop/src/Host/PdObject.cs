@@ -66,7 +66,7 @@ namespace PdInterop
             lock (props)
                 if (!props.TryGetValue(GetType(), out ps))
                     props[GetType()] = ps = GetType().GetInterfaces().SelectMany(i => i.GetProperties()).Where(p => p.GetIndexParameters().Length == 0).ToArray();
-            return ps.FirstOrDefault(p => Meta.Eq(p.Name, n) && typeof(C.ObjectSet).IsAssignableFrom(p.PropertyType) == coll);
+            return ps.FirstOrDefault(p => Meta.EqualsIgnoreCase(p.Name, n) && typeof(C.ObjectSet).IsAssignableFrom(p.PropertyType) == coll);
         }
 
         public object GetAttribute(string Member)
@@ -74,7 +74,7 @@ namespace PdInterop
             var p = Prop(Member);
             if (p != null) return p.GetValue(this, null);
             var a = Class.Attr(Member) ?? throw NoMember(Member);
-            return AttributeValues.TryGetValue(a.Name, out var v) ? v : Default(ClrType(a.T));
+            return AttributeValues.TryGetValue(a.Name, out var v) ? v : Default(ClrType(a.TypeLetter));
         }
 
         public void SetAttribute(string Member, object Value)
@@ -83,7 +83,7 @@ namespace PdInterop
             if (!CanSetAttribute(Member, Value, out reason)) throw new ArgumentException(reason);
             var p = Prop(Member);
             if (p != null) p.SetValue(this, To(Value, p.PropertyType), null);
-            else Put(Class.Attr(Member).Name, To(Value, ClrType(Class.Attr(Member).T)));
+            else Put(Class.Attr(Member).Name, To(Value, ClrType(Class.Attr(Member).TypeLetter)));
         }
 
         public bool HasAttribute(string Member) => Prop(Member) != null || Class.Attr(Member) != null;
@@ -91,7 +91,7 @@ namespace PdInterop
         public bool CanSetAttribute(string Member, object Value, out string Reason)
         {
             var p = Prop(Member);
-            var t = p != null ? (p.CanWrite ? p.PropertyType : null) : Class.Attr(Member) is MAttr a ? ClrType(a.T) : null;
+            var t = p != null ? (p.CanWrite ? p.PropertyType : null) : Class.Attr(Member) is MAttr a ? ClrType(a.TypeLetter) : null;
             Reason = t == null ? Class.Name + " has no writable attribute " + Member : "";
             if (t != null && Value != null && !t.IsInstanceOfType(Value))
                 try { To(Value, t); }
@@ -104,8 +104,8 @@ namespace PdInterop
         public void SetAttributeText(string Member, string Text)
         {
             var p = Prop(Member);
-            var t = p != null ? p.PropertyType : Class.Attr(Member) is MAttr a ? ClrType(a.T) : throw NoMember(Member);
-            SetAttribute(Member, t == typeof(bool) ? Text == "1" || Meta.Eq(Text, "true") || Meta.Eq(Text, "yes") : t.IsPrimitive ? Text : t == typeof(string) ? Text : throw new InvalidCastException(Member + " cannot be set from text"));
+            var t = p != null ? p.PropertyType : Class.Attr(Member) is MAttr a ? ClrType(a.TypeLetter) : throw NoMember(Member);
+            SetAttribute(Member, t == typeof(bool) ? Text == "1" || Meta.EqualsIgnoreCase(Text, "true") || Meta.EqualsIgnoreCase(Text, "yes") : t.IsPrimitive ? Text : t == typeof(string) ? Text : throw new InvalidCastException(Member + " cannot be set from text"));
         }
 
         internal static string TextOf(object v) => v is PdObject o ? (o.AttributeValues.TryGetValue("Name", out var n) ? (string)n : o.ObjectID) : v is bool b ? (b ? "true" : "false")
@@ -122,7 +122,7 @@ namespace PdInterop
             if (value == null || type.IsInstanceOfType(value)) return value;
             if (type.IsEnum) return Enum.ToObject(type, Convert.ToInt32(value, CultureInfo.InvariantCulture));
             if (type == typeof(string)) return TextOf(value);
-            if (type == typeof(bool) && value is string text) return text == "1" || Meta.Eq(text, "true") || Meta.Eq(text, "yes");
+            if (type == typeof(bool) && value is string text) return text == "1" || Meta.EqualsIgnoreCase(text, "true") || Meta.EqualsIgnoreCase(text, "yes");
             if (type.IsPrimitive || type == typeof(DateTime)) return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
             throw new InvalidCastException("Cannot convert " + value.GetType().Name + " to " + type.Name);
         }
@@ -161,12 +161,12 @@ namespace PdInterop
         {
             string reason;
             if (!CanCreateObject(Kind, out reason, ParentCol, Pos)) throw new InvalidOperationException(reason);
-            return (string.IsNullOrEmpty(ParentCol) ? CompositionFor(Meta.Get(Kind)) : Coll(ParentCol)).New(Pos, Kind, Init);
+            return (string.IsNullOrEmpty(ParentCol) ? CompositionFor(Meta.ByKind(Kind)) : Coll(ParentCol)).New(Pos, Kind, Init);
         }
 
         public bool CanCreateObject(int Kind, out string Reason, string ParentCol = "", int Pos = -1)
         {
-            var c = Meta.Get(Kind);
+            var c = Meta.ByKind(Kind);
             var col = c == null || c.Abstract ? null : string.IsNullOrEmpty(ParentCol) ? CompositionFor(c) : Coll(ParentCol);
             var ok = col != null && (col.IsComposition ? c.IsA(col.Definition.Content) : CompositionFor(c) != null);
             Reason = ok ? "" : Class.Name + " cannot hold a " + (c?.Name ?? "class of kind " + Kind);
@@ -181,7 +181,7 @@ namespace PdInterop
             if (Class.Attr("Code") != null) AttributeValues["Code"] = n;
         }
 
-        public bool IsKindOf(int Kind) => Meta.Get(Kind) is MClass c && Class.IsA(c);
+        public bool IsKindOf(int Kind) => Meta.ByKind(Kind) is MClass c && Class.IsA(c);
         public bool IsShortcut() => this is C.Shortcut;
         public bool IsDeleted() => deleted;
         public bool IsDeleting() => deleting;
