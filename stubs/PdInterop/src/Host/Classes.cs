@@ -58,7 +58,7 @@ namespace PdInterop
         public C.BaseObject AttachModel(C.BaseObject model, string modelFilename = "")
         {
             var m = (PdObject)model;
-            var t = Col("TargetModels").Items.FirstOrDefault(x => Meta.EqualsIgnoreCase(x.ReadAttribute<string>("TargetModelID"), m.ObjectID)) ?? Col("TargetModels").New(-1, 0, true);
+            var t = MemberCollection("TargetModels").Items.FirstOrDefault(x => Meta.EqualsIgnoreCase(x.ReadAttribute<string>("TargetModelID"), m.ObjectID)) ?? MemberCollection("TargetModels").New(-1, 0, true);
             t.Name = t.Code = m.Name;
             t.Put("TargetModelID", m.ObjectID);
             t.Put("TargetModelClassID", m.Class.ClassId);
@@ -72,7 +72,7 @@ namespace PdInterop
         {
             var m = (PdObject)model;
             AttachModel(m);
-            var s = Col("Sections").New(-1, Meta.ByName("PdCommon.ReportSection").Kind, true);
+            var s = MemberCollection("Sections").New(-1, Meta.ByName("PdCommon.ReportSection").Kind, true);
             s.Name = m.Name;
             s.Put("ModelID", m.ObjectID);
             s.Put("ItemModuleID", Meta.Modules.First(x => x[3] == m.Class.FullName)[1]);

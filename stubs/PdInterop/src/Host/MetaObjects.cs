@@ -61,7 +61,7 @@ namespace PdInterop
         public string GetListOfValues(C.BaseObject Instance) => Definition.ListOfValues ?? string.Join("\n",
             ((PdObject)Instance).MetaClassItems().SelectMany(m => m.Categories.OfType<C.StereotypeTargetItem>()).Select(s => s.Name).Distinct());
 
-        public object ConvertTextToVariant(string TextValue) => To(TextValue, ClrType(Definition.TypeLetter));
+        public object ConvertTextToVariant(string TextValue) => ConvertTo(TextValue, ClrType(Definition.TypeLetter));
     }
 
     sealed class PdCommon_MetaCollection : PdObject, C.MetaCollection

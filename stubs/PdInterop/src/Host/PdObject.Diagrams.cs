@@ -22,7 +22,7 @@ namespace PdInterop
             var o = (PdObject)obj;
             var s = SymbolOf(o);
             if (s != null) return s;
-            s = Col("Symbols").New(-1, (SymbolClass(o.Class) ?? throw new InvalidOperationException("No symbol for " + o.Class.Name)).Kind, false);
+            s = MemberCollection("Symbols").New(-1, (SymbolClass(o.Class) ?? throw new InvalidOperationException("No symbol for " + o.Class.Name)).Kind, false);
             s.Put("Object", o);
             if (o.Object1 is PdObject a && o.Object2 is PdObject b)
                 Link(s, (PdObject)AttachObject(a), (PdObject)AttachObject(b));
@@ -33,7 +33,7 @@ namespace PdInterop
         public C.BaseObject AttachLinkObject(C.BaseObject Link, C.BaseObject Sym1 = null, C.BaseObject Sym2 = null)
         {
             var o = (PdObject)Link;
-            var s = SymbolOf(o) ?? Col("Symbols").New(-1, (SymbolClass(o.Class) ?? throw new InvalidOperationException("No symbol for " + o.Class.Name)).Kind, false);
+            var s = SymbolOf(o) ?? MemberCollection("Symbols").New(-1, (SymbolClass(o.Class) ?? throw new InvalidOperationException("No symbol for " + o.Class.Name)).Kind, false);
             s.Put("Object", o);
             this.Link(s, (PdObject)(Sym1 ?? AttachObject(o.Object1)), (PdObject)(Sym2 ?? AttachObject(o.Object2)));
             return s;
@@ -57,11 +57,11 @@ namespace PdInterop
 
         public bool AutoLayout()
         {
-            var nodes = Col("Symbols").Items.Where(s => s.SourceSymbol == null).ToList();
+            var nodes = MemberCollection("Symbols").Items.Where(s => s.SourceSymbol == null).ToList();
             var cols = (int)Math.Ceiling(Math.Sqrt(nodes.Count));
             for (int i = 0; i < nodes.Count; i++)
                 nodes[i].rect = new Rect { Left = i % cols * (W + Gap), Right = i % cols * (W + Gap) + W, Top = -i / cols * (H + Gap), Bottom = -i / cols * (H + Gap) - H };
-            foreach (var s in Col("Symbols").Items.Where(s => s.SourceSymbol is PdObject && s.DestinationSymbol is PdObject))
+            foreach (var s in MemberCollection("Symbols").Items.Where(s => s.SourceSymbol is PdObject && s.DestinationSymbol is PdObject))
                 Link(s, (PdObject)s.SourceSymbol, (PdObject)s.DestinationSymbol);
             return true;
         }
@@ -79,7 +79,7 @@ namespace PdInterop
         {
             var s = (PdObject)Symbol;
             if (UpdateCustomSymbol && s.AttributeValues.ContainsKey("Rect")) return true;
-            var used = Used(s);
+            var used = UsedRectangle(s);
             var x = used.Right == used.Left ? 0 : used.Right + Gap;
             s.rect = new Rect { Left = x, Right = x + W, Top = 0, Bottom = -H };
             return true;
@@ -93,9 +93,9 @@ namespace PdInterop
             return true;
         }
 
-        public C.ARect GetUsedRectangle() => Used(null);
+        public C.ARect GetUsedRectangle() => UsedRectangle(null);
 
-        C.ARect Used(PdObject except)
+        C.ARect UsedRectangle(PdObject except)
         {
             var r = Tree().Skip(1).Where(s => s != except && s.AttributeValues.ContainsKey("Rect")).Select(s => s.rect).ToList();
             return r.Count == 0 ? new Rect() : new Rect { Left = r.Min(x => x.Left), Right = r.Max(x => x.Right), Top = r.Max(x => x.Top), Bottom = r.Min(x => x.Bottom) };
@@ -118,9 +118,9 @@ namespace PdInterop
             set { var r = rect; int w = Width, h = Height; rect = new Rect { Left = value.X - w / 2, Right = value.X - w / 2 + w, Top = value.Y + h / 2, Bottom = value.Y + h / 2 - h }; }
         }
 
-        public C.ObjectCol SubSymbols => Col();
-        public C.ObjectCol InputLinkSymbols => Col();
-        public C.ObjectCol OutputLinkSymbols => Col();
+        public C.ObjectCol SubSymbols => MemberCollection();
+        public C.ObjectCol InputLinkSymbols => MemberCollection();
+        public C.ObjectCol OutputLinkSymbols => MemberCollection();
         public C.BaseObject Object { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public string Text { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public bool ManuallyResized { get => ReadAttribute<bool>(); set => WriteAttribute(value); }

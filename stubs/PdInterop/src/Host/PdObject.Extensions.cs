@@ -26,7 +26,7 @@ namespace PdInterop
             (Root?.CollectionsByName.TryGetValue("ExtendedModelDefinitions", out var x) == true ? x.Items : new List<PdObject>()).SelectMany(m => m.Tree())
             .Where(o => o is C.MetaClassTargetItem && Meta.ByKind(o.ReadAttribute<int>("MetaClassKind")) is MClass k && (cls ?? Class).IsA(k));
 
-        PdObject XDef(string q, bool coll = false)
+        PdObject ExtensionDefinition(string q, bool coll = false)
         {
             var i = q.LastIndexOf('.'); // extension codes may hold dots ("SolutionManager7.1.ID")
             string xem = i < 0 ? null : q.Substring(0, i), n = q.Substring(i + 1);
@@ -36,27 +36,27 @@ namespace PdInterop
 
         static string QualifiedNameOf(PdObject def) => ((PdObject)def.Target)?.Code + "." + def.Name;
 
-        public bool HasExtendedAttribute(string QualifiedMemberName, int AvailabilityMode = 0) => XDef(QualifiedMemberName) != null;
+        public bool HasExtendedAttribute(string QualifiedMemberName, int AvailabilityMode = 0) => ExtensionDefinition(QualifiedMemberName) != null;
 
         public object GetExtendedAttribute(string QualifiedMemberName, int AvailabilityMode = 0)
         {
-            var d = XDef(QualifiedMemberName);
+            var d = ExtensionDefinition(QualifiedMemberName);
             var key = d != null ? QualifiedNameOf(d) : QualifiedMemberName;
             if (AttributeValues.TryGetValue(key, out var v)) return v;
             if (d == null) throw NoMember(QualifiedMemberName);
-            return Default(XType(d));
+            return Default(ExtendedAttributeType(d));
         }
 
         public void SetExtendedAttribute(string QualifiedMemberName, object Value)
         {
-            var d = XDef(QualifiedMemberName);
-            Put(d != null ? QualifiedNameOf(d) : QualifiedMemberName, d == null || Value == null ? Value : To(Value, XType(d)));
+            var d = ExtensionDefinition(QualifiedMemberName);
+            Put(d != null ? QualifiedNameOf(d) : QualifiedMemberName, d == null || Value == null ? Value : ConvertTo(Value, ExtendedAttributeType(d)));
         }
 
         public string GetExtendedAttributeText(string QualifiedMemberName) => TextOf(GetExtendedAttribute(QualifiedMemberName));
         public void SetExtendedAttributeText(string QualifiedMemberName, string Text) => SetExtendedAttribute(QualifiedMemberName, Text);
 
-        static System.Type XType(PdObject d) => (C.ExtendedAttributeDataType)((C.ExtendedAttributeTargetItem)d).DataType switch
+        static System.Type ExtendedAttributeType(PdObject d) => (C.ExtendedAttributeDataType)((C.ExtendedAttributeTargetItem)d).DataType switch
         {
             C.ExtendedAttributeDataType.EAT_BOOL => typeof(bool),
             C.ExtendedAttributeDataType.EAT_NUMERIC => typeof(int),
@@ -76,23 +76,23 @@ namespace PdInterop
             }
         }
 
-        public C.ObjectCol ExtendedCollections => XColls(false);
-        public C.ObjectCol ExtendedCompositions => XColls(true);
+        public C.ObjectCol ExtendedCollections => ExtendedCollectionObjects(false);
+        public C.ObjectCol ExtendedCompositions => ExtendedCollectionObjects(true);
 
         /// <summary>The extended collections (or compositions) of this object, one object per definition that applies.</summary>
-        PdCollection XColls(bool comp)
+        PdCollection ExtendedCollectionObjects(bool comp)
         {
             foreach (var d in MetaExtensions().Where(e => comp ? e is C.ExtendedCompositionTargetItem : e is C.ExtendedCollectionTargetItem))
-                XColl(QualifiedNameOf(d), true);
-            return Col(comp ? "ExtendedCompositions" : "ExtendedCollections");
+                ExtendedCollectionContent(QualifiedNameOf(d), true);
+            return MemberCollection(comp ? "ExtendedCompositions" : "ExtendedCollections");
         }
 
-        PdCollection XColl(string q, bool create)
+        PdCollection ExtendedCollectionContent(string q, bool create)
         {
-            var d = XDef(q, true);
+            var d = ExtensionDefinition(q, true);
             var key = d != null ? QualifiedNameOf(d) : q;
             var comp = d is C.ExtendedCompositionTargetItem;
-            var col = Col(comp ? "ExtendedCompositions" : "ExtendedCollections");
+            var col = MemberCollection(comp ? "ExtendedCompositions" : "ExtendedCollections");
             var x = col.Items.FirstOrDefault(o => Meta.EqualsIgnoreCase(o.ReadAttribute<string>("Qualified"), key));
             if (x == null && (d != null || create))
             {
@@ -100,15 +100,15 @@ namespace PdInterop
                 x.AttributeValues["Qualified"] = key;
                 x.Name = x.Code = d?.Name ?? q;
             }
-            return x?.Col("Content");
+            return x?.MemberCollection("Content");
         }
 
-        public C.ObjectCol Content => Col();
-        public C.ObjectBag GetExtendedCollection(string QualifiedName, bool Create = false) => XColl(QualifiedName, Create);
+        public C.ObjectCol Content => MemberCollection();
+        public C.ObjectBag GetExtendedCollection(string QualifiedName, bool Create = false) => ExtendedCollectionContent(QualifiedName, Create);
         public C.ObjectBag GetCalculatedCollection(string QualifiedName) => new PdCollection(this, null, QualifiedName);
         public C.ObjectBag GetMetaExtensions(int Flags = 0) => Snapshot(MetaExtensions());
 
-        public C.ObjectBag GetCollectionByName(string Name) => HasCollection(Name) ? Coll(Name) : XDef(Name, true) is PdObject d ? XColl(QualifiedNameOf(d), false) : null;
+        public C.ObjectBag GetCollectionByName(string Name) => HasCollection(Name) ? Coll(Name) : ExtensionDefinition(Name, true) is PdObject d ? ExtendedCollectionContent(QualifiedNameOf(d), false) : null;
 
         public C.ObjectBag GetMetaExtensionsForInstance(C.BaseObject Instance, int MetaExtensionClassKind) =>
             Snapshot(((PdObject)Instance).MetaExtensions().Where(e => e.IsKindOf(MetaExtensionClassKind)));
@@ -126,18 +126,18 @@ namespace PdInterop
         // target items: a definition adds its metaclass items, a metaclass item or stereotype adds extensions
         public C.BaseObject AddMetaExtension(int ClassKind, int MetaExtensionClassKind)
         {
-            var profile = Categories.Cast<PdObject>().FirstOrDefault(c => c.Name == "Profile") ?? Col("Categories").New(-1, Meta.ByName("PdCommon.TargetCategory").Kind, false);
+            var profile = Categories.Cast<PdObject>().FirstOrDefault(c => c.Name == "Profile") ?? MemberCollection("Categories").New(-1, Meta.ByName("PdCommon.TargetCategory").Kind, false);
             profile.Name = "Profile";
             var mc = profile.Categories.Cast<PdObject>().FirstOrDefault(c => c is C.MetaClassTargetItem && c.ReadAttribute<int>("MetaClassKind") == ClassKind);
             if (mc == null)
             {
-                mc = profile.Col("Categories").New(-1, Meta.ByName("PdCommon.MetaClassTargetItem").Kind, false);
+                mc = profile.MemberCollection("Categories").New(-1, Meta.ByName("PdCommon.MetaClassTargetItem").Kind, false);
                 mc.AttributeValues["MetaClassKind"] = ClassKind;
                 mc.Name = Meta.ByKind(ClassKind)?.Name ?? "";
             }
             return mc.AddMetaExtension(MetaExtensionClassKind);
         }
 
-        public C.BaseObject AddMetaExtension(int MetaExtensionClassKind) => Col("Categories").New(-1, MetaExtensionClassKind, true);
+        public C.BaseObject AddMetaExtension(int MetaExtensionClassKind) => MemberCollection("Categories").New(-1, MetaExtensionClassKind, true);
     }
 }

@@ -24,8 +24,8 @@ namespace PdInterop
         public string DisplayName { get => AttributeValues.ContainsKey("DisplayName") ? ReadAttribute<string>() : Name; set => WriteAttribute(value); }
         public string Label { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public string Stereotype { get => ReadAttribute<string>(); set => WriteAttribute(value); }
-        public C.ObjectCol Symbols => Col();
-        public C.ObjectCol InputLinks => Col();
+        public C.ObjectCol Symbols => MemberCollection();
+        public C.ObjectCol InputLinks => MemberCollection();
         public C.BaseObject Object1 { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject Object2 { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
 
@@ -72,29 +72,29 @@ namespace PdInterop
         PdObject Options(string cls)
         {
             var c = Meta.ByName(Root.Class.Library + "." + cls) ?? Meta.ByName("PdCommon." + cls) ?? Meta.ByName("PdCommon.Base" + cls);
-            var col = Col("Options");
+            var col = MemberCollection("Options");
             return col.Items.FirstOrDefault(o => o.Class == c) ?? col.New(-1, c.Kind, false);
         }
         public C.BaseObject GetPackageOptions() => Options("PackageOptions");
         public C.BaseObject GetModelOptions() => Root.Options("ModelOptions");
 
         // BaseFolder, BaseModel
-        public C.BaseDiagram DefaultDiagram { get => ReadAttribute<C.BaseDiagram>() ?? AllDiagrams.Item0() as C.BaseDiagram; set => WriteAttribute(value); }
-        public C.ObjectCol Packages => Col();
-        public C.ObjectCol Children => Col();
-        public C.ObjectCol CompositeObjects => Col();
-        public C.ObjectCol ChildShortcuts => Col();
-        public C.ObjectCol ExtendedObjects => Col();
-        public C.ObjectCol AllDiagrams => Col();
-        public C.ObjectCol ExtendedModelDefinitions => Col();
-        public C.ObjectCol AllExtendedModelDefinitions => Col();
+        public C.BaseDiagram DefaultDiagram { get => ReadAttribute<C.BaseDiagram>() ?? AllDiagrams.FirstItem() as C.BaseDiagram; set => WriteAttribute(value); }
+        public C.ObjectCol Packages => MemberCollection();
+        public C.ObjectCol Children => MemberCollection();
+        public C.ObjectCol CompositeObjects => MemberCollection();
+        public C.ObjectCol ChildShortcuts => MemberCollection();
+        public C.ObjectCol ExtendedObjects => MemberCollection();
+        public C.ObjectCol AllDiagrams => MemberCollection();
+        public C.ObjectCol ExtendedModelDefinitions => MemberCollection();
+        public C.ObjectCol AllExtendedModelDefinitions => MemberCollection();
         public string filename => Root.ModelFile ?? "";
         public string Filename => filename;
         public void GetCollectionByKind(int kind, out C.ObjectBag Collection, bool CompositionOnly = true) => Collection = Meta.ByKind(kind) is MClass c ? CompositionFor(c) : null;
-        public C.BaseObject CreateSelection() => Col("Selections").New(-1, 0, true);
+        public C.BaseObject CreateSelection() => MemberCollection("Selections").New(-1, 0, true);
         public C.BaseObject CreateReport(string name = "", string LanguageNameOrFilename = "", string TemplateNameOrFilename = "")
         {
-            var r = Col("Reports").New(-1, 0, true);
+            var r = MemberCollection("Reports").New(-1, 0, true);
             if (name.Length > 0) r.Name = name;
             return r;
         }
@@ -113,16 +113,16 @@ namespace PdInterop
         public string GetExternalURI(C.NamedObject Obj) => ((PdObject)Obj).ReadAttribute<string>("ExternalURI:" + ObjectID);
         public void SetExternalURI(C.NamedObject Obj, string URI) => ((PdObject)Obj).Put("ExternalURI:" + ObjectID, URI);
         public C.BaseObject Classifier { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
-        public C.ObjectCol SourceClassifiers => Col();
+        public C.ObjectCol SourceClassifiers => MemberCollection();
         public C.BaseObject Feature { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
-        public C.BaseObject SourceFeature => SourceFeatures.Item0();
-        public C.ObjectCol SourceFeatures => Col();
+        public C.BaseObject SourceFeature => SourceFeatures.FirstItem();
+        public C.ObjectCol SourceFeatures => MemberCollection();
         public C.BaseObject TargetObject { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject TargetModelDefinition => (TargetObject as PdObject)?.Root;
         public string TargetModelFileName { get => ReadAttribute<string>(); set => WriteAttribute(value); }
 
         // target items and extended model definitions
-        public C.ObjectCol Categories => Col();
+        public C.ObjectCol Categories => MemberCollection();
         public C.BaseObject Target => Owners().FirstOrDefault(o => o is C.GenerationTargetDefinition);
         public bool UseAsMetaClass { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public string Condition { get => ReadAttribute<string>(); set => WriteAttribute(value); }
@@ -146,10 +146,10 @@ namespace PdInterop
         public C.BaseObject GetCheckModelControler(bool Create = false) => Options("CheckModelControler");
         public string CharacterCase { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public string ValidCharacters { get => ReadAttribute<string>(); set => WriteAttribute(value); }
-        public C.ObjectCol Checks => Col();
+        public C.ObjectCol Checks => MemberCollection();
         public short Execution { get => ReadAttribute<short>(); set => WriteAttribute(value); }
         public short Severity { get => ReadAttribute<short>(); set => WriteAttribute(value); }
-        public C.ObjectCol Objects => Col();
+        public C.ObjectCol Objects => MemberCollection();
         public bool Modified => false;
 
         /// <summary>Checks the enabled checks of the controler against the model: an error per object without name or code.</summary>
@@ -171,23 +171,23 @@ namespace PdInterop
 
         // PdPDM
         public C.BaseObject DBMS { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
-        public C.ObjectCol Tables => Col();
-        public C.ObjectCol Views => Col();
-        public C.ObjectCol BaseTables => Col();
-        public C.ObjectCol References => Col();
-        public C.ObjectCol Users => Col();
-        public C.ObjectCol PhysicalDiagrams => Col();
-        public C.ObjectCol MultidimensionalDiagrams => Col();
-        public C.ObjectCol Dimensions => Col();
-        public C.ObjectCol Facts => Col();
-        public C.ObjectCol CubeDimensionAssociations => Col();
-        public C.ObjectCol DataSources => Col();
+        public C.ObjectCol Tables => MemberCollection();
+        public C.ObjectCol Views => MemberCollection();
+        public C.ObjectCol BaseTables => MemberCollection();
+        public C.ObjectCol References => MemberCollection();
+        public C.ObjectCol Users => MemberCollection();
+        public C.ObjectCol PhysicalDiagrams => MemberCollection();
+        public C.ObjectCol MultidimensionalDiagrams => MemberCollection();
+        public C.ObjectCol Dimensions => MemberCollection();
+        public C.ObjectCol Facts => MemberCollection();
+        public C.ObjectCol CubeDimensionAssociations => MemberCollection();
+        public C.ObjectCol DataSources => MemberCollection();
         public bool UseParentNamespace { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public string Family { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public string ConvertDataTypeToConceptual(string DataType) => DataType;
-        public C.ObjectCol Columns => Col();
-        public C.ObjectCol Indexes => Col();
-        public C.ObjectCol Keys => Col();
+        public C.ObjectCol Columns => MemberCollection();
+        public C.ObjectCol Indexes => MemberCollection();
+        public C.ObjectCol Keys => MemberCollection();
         public int DimensionalType { get => ReadAttribute<int>(); set => WriteAttribute(value); }
         public C.BaseObject Owner { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public string QualifiedCode => Owner is PdObject u ? u.Code + "." + Code : Code;
@@ -196,10 +196,10 @@ namespace PdInterop
         public double RowGrowthRate { get => ReadAttribute<double>(); set => WriteAttribute(value); }
         public string Type { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.BaseObject PrimaryKey => Keys.Cast<PdObject>().FirstOrDefault(k => k.Primary);
-        public C.ObjectCol InReferences => Col();
-        public C.ObjectCol OutReferences => Col();
-        public C.ObjectCol InViewReferences => Col();
-        public C.ObjectCol OutViewReferences => Col();
+        public C.ObjectCol InReferences => MemberCollection();
+        public C.ObjectCol OutReferences => MemberCollection();
+        public C.ObjectCol InViewReferences => MemberCollection();
+        public C.ObjectCol OutViewReferences => MemberCollection();
         public string SQLQuery { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public string DataType { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public string ConceptualDataType { get => ReadAttribute<string>(); set => WriteAttribute(value); }
@@ -208,45 +208,45 @@ namespace PdInterop
         public bool Primary { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public bool Mandatory { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public bool ForeignKey => Root.ModelObjects.Any(o => o is PdPDM.ReferenceJoin && o.Refers("ChildTableColumn", this));
-        public C.ObjectCol ChildViewReferenceJoins => Col();
-        public C.ObjectCol ParentViewReferenceJoins => Col();
-        public C.ObjectCol IndexColumns => Col();
+        public C.ObjectCol ChildViewReferenceJoins => MemberCollection();
+        public C.ObjectCol ParentViewReferenceJoins => MemberCollection();
+        public C.ObjectCol IndexColumns => MemberCollection();
         public bool Unique { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public C.BaseObject Column { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject ParentTable { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject ChildTable { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public string Cardinality { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public string JoinExpression { get => ReadAttribute<string>(); set => WriteAttribute(value); }
-        public C.ObjectCol Joins => Col();
-        public C.ObjectCol Associations => Col();
-        public C.ObjectCol TargetMaps => Col();
+        public C.ObjectCol Joins => MemberCollection();
+        public C.ObjectCol Associations => MemberCollection();
+        public C.ObjectCol TargetMaps => MemberCollection();
         public C.BaseObject ParentTableColumn { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject ChildTableColumn { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject Column1 { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject Column2 { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public string MappedTo { get => ReadAttribute<string>(); set => WriteAttribute(value); }
-        public C.ObjectCol SourceMaps => Col();
-        public C.BaseObject DefaultMapping => SourceMaps.Item0();
-        public C.ObjectCol Attributes => Col();
-        public C.ObjectCol Measures => Col();
-        public C.ObjectCol DimensionHierarchies => Col();
+        public C.ObjectCol SourceMaps => MemberCollection();
+        public C.BaseObject DefaultMapping => SourceMaps.FirstItem();
+        public C.ObjectCol Attributes => MemberCollection();
+        public C.ObjectCol Measures => MemberCollection();
+        public C.ObjectCol DimensionHierarchies => MemberCollection();
         public bool Formula { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public string FormulaExpression { get => ReadAttribute<string>(); set => WriteAttribute(value); }
-        public C.ObjectCol DetailAttributes => Col();
+        public C.ObjectCol DetailAttributes => MemberCollection();
         public string AggregateFunction { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public C.BaseObject BaseMeasure { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public bool IsHidden { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
-        public C.ObjectCol Restrictions => Col();
+        public C.ObjectCol Restrictions => MemberCollection();
         public C.BaseObject Cube { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public PdPDM.BaseObject Dimension { get => ReadAttribute<PdPDM.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject Reference { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public string Criteria { get => ReadAttribute<string>(); set => WriteAttribute(value); }
-        public C.ObjectCol AttributeMaps => Col();
-        public C.ObjectCol DimensionSources => Col();
-        public C.ObjectCol FactSources => Col();
+        public C.ObjectCol AttributeMaps => MemberCollection();
+        public C.ObjectCol DimensionSources => MemberCollection();
+        public C.ObjectCol FactSources => MemberCollection();
         public bool NameCodeCaseSensitive { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public bool ReferenceAutoMigrateColumns { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
-        public C.ObjectCol CodeNamingConventions => Col();
+        public C.ObjectCol CodeNamingConventions => MemberCollection();
         public string DatabaseSynchronizationArchive { get => ReadAttribute<string>(); set => WriteAttribute(value); }
         public int DatabaseSynchronizationChoice { get => ReadAttribute<int>(); set => WriteAttribute(value); }
         public bool GenerateODBC { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
@@ -292,30 +292,30 @@ namespace PdInterop
         public bool ReversedScript { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
 
         // PdBPM
-        public C.ObjectCol BusinessProcessDiagrams => Col();
-        public C.ObjectCol OrganizationUnits => Col();
-        public C.ObjectCol Resources => Col();
-        public C.ObjectCol Files => Col();
-        public C.ObjectCol Processes => Col();
+        public C.ObjectCol BusinessProcessDiagrams => MemberCollection();
+        public C.ObjectCol OrganizationUnits => MemberCollection();
+        public C.ObjectCol Resources => MemberCollection();
+        public C.ObjectCol Files => MemberCollection();
+        public C.ObjectCol Processes => MemberCollection();
         public C.BaseObject ProcessLanguage { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public bool Composite { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public bool Reusable { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
         public int ImplementationMode { get => ReadAttribute<int>(); set => WriteAttribute(value); }
         public C.BaseObject Implementer { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject OrganizationUnit { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
-        public C.ObjectCol Flows => Col();
-        public C.ObjectCol Variables => Col();
-        public C.ObjectCol Implement => Col();
-        public C.ObjectCol InputFlows => Col();
-        public C.ObjectCol OutputFlows => Col();
-        public C.ObjectCol AttachedResourceFlows => Col();
+        public C.ObjectCol Flows => MemberCollection();
+        public C.ObjectCol Variables => MemberCollection();
+        public C.ObjectCol Implement => MemberCollection();
+        public C.ObjectCol InputFlows => MemberCollection();
+        public C.ObjectCol OutputFlows => MemberCollection();
+        public C.ObjectCol AttachedResourceFlows => MemberCollection();
         public bool IsGlobalTask() => ParentObject is PdBPM.Model || ParentObject is PdBPM.Package;
         public PdBPM.BaseObject Source { get => ReadAttribute<PdBPM.BaseObject>("Object1"); set => Put("Object1", value); }
         public PdBPM.BaseObject Destination { get => ReadAttribute<PdBPM.BaseObject>("Object2"); set => Put("Object2", value); }
         public C.BaseObject Event { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject Format { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
-        public C.ObjectCol ChildOrganizations => Col();
-        public C.ObjectCol FlowEventHandlers => Col();
+        public C.ObjectCol ChildOrganizations => MemberCollection();
+        public C.ObjectCol FlowEventHandlers => MemberCollection();
         public C.BaseObject Process { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public C.BaseObject Resource { get => ReadAttribute<C.BaseObject>(); set => WriteAttribute(value); }
         public bool ReadAccess { get => ReadAttribute<bool>(); set => WriteAttribute(value); }
@@ -326,8 +326,8 @@ namespace PdInterop
         public bool TriggerCanLinkObjectsEvent(C.BaseObject Object1, C.BaseObject Object2) => Object1 != null && Object2 != null;
     }
 
-    static class Cols
+    static class ObjectSetExtensions
     {
-        internal static PdObject Item0(this C.ObjectSet c) => c.Count > 0 ? (PdObject)c.Item(0) : null;
+        internal static PdObject FirstItem(this C.ObjectSet c) => c.Count > 0 ? (PdObject)c.Item(0) : null;
     }
 }

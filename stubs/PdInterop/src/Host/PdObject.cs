@@ -21,7 +21,7 @@ namespace PdInterop
         internal List<PdObject> ModelObjects;
         internal string ModelFile;
         bool deleted, deleting;
-        static readonly Dictionary<Type, PropertyInfo[]> props = new Dictionary<Type, PropertyInfo[]>();
+        static readonly Dictionary<Type, PropertyInfo[]> interfaceProperties = new Dictionary<Type, PropertyInfo[]>();
 
         internal static PdObject New(MClass c, PdObject root, C.ApplicationClass app, string id = null)
         {
@@ -37,7 +37,7 @@ namespace PdInterop
 
         internal T ReadAttribute<T>([CallerMemberName] string member = null) => AttributeValues.TryGetValue(member, out var value) && value is T t ? t : (T)Default(typeof(T));
         internal void WriteAttribute(object value, [CallerMemberName] string member = null) => Put(member, value);
-        internal PdCollection Col([CallerMemberName] string n = null) => Coll(n);
+        internal PdCollection MemberCollection([CallerMemberName] string n = null) => Coll(n);
         internal void Put(string n, object v)
         {
             if (v == null) AttributeValues.Remove(n);
@@ -60,18 +60,18 @@ namespace PdInterop
         public C.BaseObject Parent => ParentObject;
         public C.BaseObject Folder => Above<C.BaseFolder>();
 
-        PropertyInfo Prop(string n, bool coll = false)
+        PropertyInfo InterfaceProperty(string n, bool coll = false)
         {
             PropertyInfo[] ps;
-            lock (props)
-                if (!props.TryGetValue(GetType(), out ps))
-                    props[GetType()] = ps = GetType().GetInterfaces().SelectMany(i => i.GetProperties()).Where(p => p.GetIndexParameters().Length == 0).ToArray();
+            lock (interfaceProperties)
+                if (!interfaceProperties.TryGetValue(GetType(), out ps))
+                    interfaceProperties[GetType()] = ps = GetType().GetInterfaces().SelectMany(i => i.GetProperties()).Where(p => p.GetIndexParameters().Length == 0).ToArray();
             return ps.FirstOrDefault(p => Meta.EqualsIgnoreCase(p.Name, n) && typeof(C.ObjectSet).IsAssignableFrom(p.PropertyType) == coll);
         }
 
         public object GetAttribute(string Member)
         {
-            var p = Prop(Member);
+            var p = InterfaceProperty(Member);
             if (p != null) return p.GetValue(this, null);
             var a = Class.Attr(Member) ?? throw NoMember(Member);
             return AttributeValues.TryGetValue(a.Name, out var v) ? v : Default(ClrType(a.TypeLetter));
@@ -81,20 +81,20 @@ namespace PdInterop
         {
             string reason;
             if (!CanSetAttribute(Member, Value, out reason)) throw new ArgumentException(reason);
-            var p = Prop(Member);
-            if (p != null) p.SetValue(this, To(Value, p.PropertyType), null);
-            else Put(Class.Attr(Member).Name, To(Value, ClrType(Class.Attr(Member).TypeLetter)));
+            var p = InterfaceProperty(Member);
+            if (p != null) p.SetValue(this, ConvertTo(Value, p.PropertyType), null);
+            else Put(Class.Attr(Member).Name, ConvertTo(Value, ClrType(Class.Attr(Member).TypeLetter)));
         }
 
-        public bool HasAttribute(string Member) => Prop(Member) != null || Class.Attr(Member) != null;
+        public bool HasAttribute(string Member) => InterfaceProperty(Member) != null || Class.Attr(Member) != null;
 
         public bool CanSetAttribute(string Member, object Value, out string Reason)
         {
-            var p = Prop(Member);
+            var p = InterfaceProperty(Member);
             var t = p != null ? (p.CanWrite ? p.PropertyType : null) : Class.Attr(Member) is MAttr a ? ClrType(a.TypeLetter) : null;
             Reason = t == null ? Class.Name + " has no writable attribute " + Member : "";
             if (t != null && Value != null && !t.IsInstanceOfType(Value))
-                try { To(Value, t); }
+                try { ConvertTo(Value, t); }
                 catch (Exception e) when (e is FormatException || e is InvalidCastException || e is OverflowException) { Reason = e.Message; }
             return Reason.Length == 0;
         }
@@ -103,7 +103,7 @@ namespace PdInterop
 
         public void SetAttributeText(string Member, string Text)
         {
-            var p = Prop(Member);
+            var p = InterfaceProperty(Member);
             var t = p != null ? p.PropertyType : Class.Attr(Member) is MAttr a ? ClrType(a.TypeLetter) : throw NoMember(Member);
             SetAttribute(Member, t == typeof(bool) ? Text == "1" || Meta.EqualsIgnoreCase(Text, "true") || Meta.EqualsIgnoreCase(Text, "yes") : t.IsPrimitive ? Text : t == typeof(string) ? Text : throw new InvalidCastException(Member + " cannot be set from text"));
         }
@@ -117,7 +117,7 @@ namespace PdInterop
             'p' => typeof(C.APoint), 'r' => typeof(C.ARect), 'l' => typeof(C.PtList), _ => typeof(string)
         };
 
-        internal static object To(object value, Type type)
+        internal static object ConvertTo(object value, Type type)
         {
             if (value == null || type.IsInstanceOfType(value)) return value;
             if (type.IsEnum) return Enum.ToObject(type, Convert.ToInt32(value, CultureInfo.InvariantCulture));
@@ -129,13 +129,13 @@ namespace PdInterop
 
         // --- collections ---
         public C.ObjectBag GetCollection(string Member) => Coll(Member) ?? throw NoMember(Member);
-        public bool HasCollection(string Member) => Class.Coll(Member) != null || Prop(Member, true) != null;
+        public bool HasCollection(string Member) => Class.Coll(Member) != null || InterfaceProperty(Member, true) != null;
         public bool IsCollectionEmpty(string Member) => GetCollection(Member).Count == 0;
 
         internal PdCollection Coll(string member)
         {
             var definition = Class.Coll(member);
-            if (definition == null && Prop(member, true) == null && !CollectionsByName.ContainsKey(member)) return null;
+            if (definition == null && InterfaceProperty(member, true) == null && !CollectionsByName.ContainsKey(member)) return null;
             if (definition?.Calculation == null && definition?.Inverse == null)
                 return CollectionsByName.TryGetValue(member, out var c) ? c : CollectionsByName[definition?.Name ?? member] = new PdCollection(this, definition, definition?.Name ?? member);
             var calculated = new PdCollection(this, definition, definition.Name);
