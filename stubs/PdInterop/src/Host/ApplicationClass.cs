@@ -11,7 +11,7 @@ namespace PdCommon
 {
     public class ApplicationClass : Application
     {
-        internal readonly List<PdObject> Open = new List<PdObject>();
+        internal readonly List<PdObject> OpenModels = new List<PdObject>();
         readonly List<Action> undo = new List<Action>();
         int depth;
 
@@ -25,8 +25,8 @@ namespace PdCommon
         public InteractiveModeValue InteractiveMode { get; set; } = InteractiveModeValue.im_Batch;
         public int MainWindowHandle => 0;
         public BaseObject MetaModel => PdCommon_MetaModel.Instance;
-        public BaseObject ActiveDiagram => Open.LastOrDefault()?.DefaultDiagram;
-        public ObjectSet Models => PdObject.New(Meta.ByName("PdWSP.WorkspaceFolder"), null, this).Set(Open);
+        public BaseObject ActiveDiagram => OpenModels.LastOrDefault()?.DefaultDiagram;
+        public ObjectSet Models => PdObject.New(Meta.ByName("PdWSP.WorkspaceFolder"), null, this).Set(OpenModels);
         public BaseObject ActiveWorkspace => PdObject.New(Meta.ByName("PdWSP.WorkspaceFolder"), null, this);
 
         public void Output(string Text)
@@ -43,7 +43,7 @@ namespace PdCommon
 
         public void BeginTransaction()
         {
-            if (depth++ == 0) undo.AddRange(Open.SelectMany(m => m.ModelObjects.ToList()).Select(o => o.Memento()));
+            if (depth++ == 0) undo.AddRange(OpenModels.SelectMany(m => m.ModelObjects.ToList()).Select(o => o.Memento()));
         }
 
         public void EndTransaction()
@@ -54,9 +54,9 @@ namespace PdCommon
         public void CancelTransaction()
         {
             if (depth == 0) return;
-            var known = new HashSet<PdObject>(Open.SelectMany(m => m.ModelObjects));
+            var known = new HashSet<PdObject>(OpenModels.SelectMany(m => m.ModelObjects));
             undo.ForEach(u => u());
-            foreach (var o in known.Except(Open.SelectMany(m => m.ModelObjects))) o.Forget();
+            foreach (var o in known.Except(OpenModels.SelectMany(m => m.ModelObjects))) o.Forget();
             undo.Clear();
             depth = 0;
         }
@@ -71,7 +71,7 @@ namespace PdCommon
             var opts = args.Skip(1).Select(a => a.Split(new[] { '=' }, 2)).Where(a => a.Length == 2).ToDictionary(a => a[0], a => a[1], StringComparer.OrdinalIgnoreCase);
             var m = PdObject.New(cls, null, this);
             m.ModelFile = args[0].Length > 0 ? Path.GetFullPath(args[0]) : null;
-            m.Name = m.Code = opts.TryGetValue("NAME", out var n) ? n : args[0].Length > 0 ? Path.GetFileNameWithoutExtension(args[0]) : cls.Name + "_" + (Open.Count + 1);
+            m.Name = m.Code = opts.TryGetValue("NAME", out var n) ? n : args[0].Length > 0 ? Path.GetFileNameWithoutExtension(args[0]) : cls.Name + "_" + (OpenModels.Count + 1);
             var target = module[4].Split(':');
             var tv = opts.FirstOrDefault(kv => Meta.EqualsIgnoreCase(kv.Key, target[0]) || Meta.EqualsIgnoreCase(kv.Key, "TARGET") || Meta.EqualsIgnoreCase(kv.Key, "Language")).Value;
             if (target.Length == 2 && tv != null)
@@ -85,18 +85,18 @@ namespace PdCommon
             var diagram = opts.TryGetValue("Diagram", out var dg) ? dg : module[5];
             if (!Meta.EqualsIgnoreCase(diagram, "None") && (Meta.ByName(diagram) ?? Meta.ByName(cls.Library + "." + diagram)) is MClass dc)
                 m.DefaultDiagram = (BaseDiagram)m.CreateObject(dc.Kind);
-            Open.Add(m);
+            OpenModels.Add(m);
             return m;
         }
 
         public BaseObject OpenModel(string filename, OpenModelFlags flags = OpenModelFlags.omf_Default)
         {
             var path = Path.GetFullPath(filename);
-            var m = Open.FirstOrDefault(x => x.ModelFile != null && Meta.EqualsIgnoreCase(x.ModelFile, path)) ?? ModelXml.Load(this, path);
-            if (!Open.Contains(m)) Open.Add(m);
+            var m = OpenModels.FirstOrDefault(x => x.ModelFile != null && Meta.EqualsIgnoreCase(x.ModelFile, path)) ?? ModelXml.Load(this, path);
+            if (!OpenModels.Contains(m)) OpenModels.Add(m);
             return m;
         }
 
-        internal void Close(PdObject model) => Open.Remove(model);
+        internal void Close(PdObject model) => OpenModels.Remove(model);
     }
 }

@@ -43,7 +43,7 @@ namespace PdInterop
     /// <summary>The workspace: a folder whose children are the open models.</summary>
     sealed class PdWSP_WorkspaceFolder : PdObject, PdWSP.WorkspaceFolder
     {
-        C.ObjectBag PdWSP.WorkspaceFolder.Children => Set(App.Open.Select(m => Meta.Make<PdWSP_WorkspaceModel>(w => { w.Name = m.Name; w.Put("ModelObject", m); })));
+        C.ObjectBag PdWSP.WorkspaceFolder.Children => Set(App.OpenModels.Select(m => Meta.Make<PdWSP_WorkspaceModel>(w => { w.Name = m.Name; w.Put("ModelObject", m); })));
     }
 
     sealed class PdWSP_WorkspaceModel : PdObject, PdWSP.WorkspaceModel
@@ -80,7 +80,7 @@ namespace PdInterop
         }
 
         /// <summary>The open model of the target model with the id, or null.</summary>
-        public C.BaseObject GetTargetModel(string objectID) => App?.Open.FirstOrDefault(o => Meta.EqualsIgnoreCase(o.ObjectID, objectID));
+        public C.BaseObject GetTargetModel(string objectID) => App?.OpenModels.FirstOrDefault(o => Meta.EqualsIgnoreCase(o.ObjectID, objectID));
     }
 
     /// <summary>A report item. The stand-in has no book items, so an item's book is the model that its report, or the
@@ -133,7 +133,7 @@ namespace PdInterop
     /// <summary>A model that a multi-model report reports on; its model object is the model while it is open.</summary>
     sealed class PdCommon_TargetModel : PdObject, PdCommon.TargetModel
     {
-        public C.BaseObject TargetModelObject => ReadAttribute<PdObject>() is PdObject m && App.Open.Contains(m) ? m : null;
+        public C.BaseObject TargetModelObject => ReadAttribute<PdObject>() is PdObject m && App.OpenModels.Contains(m) ? m : null;
     }
 
     sealed class PdCommon_BaseObject : PdObject, PdCommon.BaseObject { }

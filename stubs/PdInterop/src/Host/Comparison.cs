@@ -64,11 +64,11 @@ namespace PdInterop
         }
 
         // a stereotype names a class of its own, before the metaclass and its parents
-        static IEnumerable<string> Names(PdObject o) => (o.AttributeValues.TryGetValue("Stereotype", out var st) && st is string s && s.Length > 0 ? new[] { s } : new string[0])
+        static IEnumerable<string> ClassNames(PdObject o) => (o.AttributeValues.TryGetValue("Stereotype", out var st) && st is string s && s.Length > 0 ? new[] { s } : new string[0])
             .Concat(o.Class.Lineage().Select(c => c.Name));
-        bool Comparable(PdObject o) => !IsObjectHidden(o) && (Names(o).Select(n => classes.TryGetValue(n, out var b) ? (bool?)b : null).FirstOrDefault(b => b != null)
+        bool Comparable(PdObject o) => !IsObjectHidden(o) && (ClassNames(o).Select(n => classes.TryGetValue(n, out var b) ? (bool?)b : null).FirstOrDefault(b => b != null)
             ?? (classes.TryGetValue("*", out var all) ? all : true));
-        bool Comparable(PdObject o, string member) => !Names(o).Any(n => properties.TryGetValue(n + "." + member, out var b) && !b);
+        bool Comparable(PdObject o, string member) => !ClassNames(o).Any(n => properties.TryGetValue(n + "." + member, out var b) && !b);
 
         void Match(PdObject s, PdObject t)
         {
@@ -76,7 +76,7 @@ namespace PdInterop
             foreach (var c in s.CollectionsByName.Values.Where(c => c.IsComposition))
                 foreach (var x in c.Items)
                 {
-                    var id = Names(x).Select(k => ids.TryGetValue(k, out var a) ? a : null).FirstOrDefault(a => a != null) ?? "Code";
+                    var id = ClassNames(x).Select(k => ids.TryGetValue(k, out var a) ? a : null).FirstOrDefault(a => a != null) ?? "Code";
                     var tc = t.Coll(c.Name)?.Items ?? new List<PdObject>();
                     var y = tc.FirstOrDefault(o => o.ObjectID == x.ObjectID && !map.ContainsValue(o))
                         ?? tc.FirstOrDefault(o => o.Class == x.Class && !map.ContainsValue(o) && x.IdValue(id) is object v && !Equals(v, "") && Equals(o.IdValue(id), v));
@@ -88,7 +88,7 @@ namespace PdInterop
         {
             Match(Source, Target);
             var r = new PdCollection(this, null, "ComparisonActions");
-            PdObject Act(int type, PdObject s, PdObject t, string p = "")
+            PdObject AddAction(int type, PdObject s, PdObject t, string p = "")
             {
                 var a = New(Meta.ByName("PdCommon.ComparisonAction"), this, App);
                 a.AttributeValues["ActionType"] = type;
@@ -105,17 +105,17 @@ namespace PdInterop
                 return a;
             }
             foreach (var s in Source.Tree().Skip(1).Where(s => !map.ContainsKey(s) && map.ContainsKey(s.ParentObject) && Comparable(s) && Comparable(s.ParentObject, s.ParentCollection.Name)))
-                Act(C.ComparisonActionType.pdCreated, s, null);
+                AddAction(C.ComparisonActionType.pdCreated, s, null);
             foreach (var t in Target.Tree().Skip(1).Where(t => !map.ContainsValue(t) && map.ContainsValue(t.ParentObject) && Comparable(t) && Comparable(t.ParentObject, t.ParentCollection.Name)))
-                Act(C.ComparisonActionType.pdDeleted, null, t);
+                AddAction(C.ComparisonActionType.pdDeleted, null, t);
             foreach (var kv in map.Where(kv => kv.Key != Source && Comparable(kv.Key)))
                 foreach (var k in kv.Key.AttributeValues.Keys.Union(kv.Value.AttributeValues.Keys, System.StringComparer.OrdinalIgnoreCase).Where(k => k != "ObjectID" && Comparable(kv.Key, k)).ToList())
-                    if (!Equals(Tr(kv.Key.AttributeValues.TryGetValue(k, out var v) ? v : null), kv.Value.AttributeValues.TryGetValue(k, out var w) ? w : null) && !(v is C.ARect || v is C.PtList || v is C.APoint))
-                        Act(C.ComparisonActionType.pdChanged, kv.Key, kv.Value, k);
+                    if (!Equals(ToTargetValue(kv.Key.AttributeValues.TryGetValue(k, out var v) ? v : null), kv.Value.AttributeValues.TryGetValue(k, out var w) ? w : null) && !(v is C.ARect || v is C.PtList || v is C.APoint))
+                        AddAction(C.ComparisonActionType.pdChanged, kv.Key, kv.Value, k);
             return r;
         }
 
-        object Tr(object v) => v is PdObject o && map.TryGetValue(o, out var t) ? t : v;
+        object ToTargetValue(object v) => v is PdObject o && map.TryGetValue(o, out var t) ? t : v;
 
         public bool ExecuteMerge(int Options = 0)
         {
@@ -140,15 +140,15 @@ namespace PdInterop
                         break;
                     default:
                         var k = a.ReadAttribute<string>("PropertyName");
-                        t.Put(k, Tr(s.AttributeValues.TryGetValue(k, out var v) ? v : null));
+                        t.Put(k, ToTargetValue(s.AttributeValues.TryGetValue(k, out var v) ? v : null));
                         break;
                 }
             }
             foreach (var c in copies)
             {
-                foreach (var k in c.AttributeValues.Keys.ToList()) c.AttributeValues[k] = Tr(c.AttributeValues[k]);
+                foreach (var k in c.AttributeValues.Keys.ToList()) c.AttributeValues[k] = ToTargetValue(c.AttributeValues[k]);
                 foreach (var col in c.CollectionsByName.Values.Where(x => !x.IsComposition))
-                    for (int i = 0; i < col.Items.Count; i++) col.Items[i] = (PdObject)Tr(col.Items[i]);
+                    for (int i = 0; i < col.Items.Count; i++) col.Items[i] = (PdObject)ToTargetValue(col.Items[i]);
             }
             return true;
         }

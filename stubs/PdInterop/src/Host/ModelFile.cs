@@ -12,7 +12,7 @@ namespace PdInterop
 {
     static class ModelXml
     {
-        static readonly CultureInfo Inv = CultureInfo.InvariantCulture;
+        static readonly CultureInfo Invariant = CultureInfo.InvariantCulture;
 
         internal static void Save(PdObject model, string path)
         {
@@ -32,11 +32,11 @@ namespace PdInterop
             var (t, s) = v switch
             {
                 string x => ("s", x),
-                int x => ("i", x.ToString(Inv)),
-                short x => ("h", x.ToString(Inv)),
+                int x => ("i", x.ToString(Invariant)),
+                short x => ("h", x.ToString(Invariant)),
                 bool x => ("b", x ? "1" : "0"),
-                double x => ("f", x.ToString("R", Inv)),
-                DateTime x => ("d", x.ToString("o", Inv)),
+                double x => ("f", x.ToString("R", Invariant)),
+                DateTime x => ("d", x.ToString("o", Invariant)),
                 C.APoint x => ("p", x.X + " " + x.Y),
                 C.ARect x => ("r", x.Left + " " + x.Top + " " + x.Right + " " + x.Bottom),
                 C.PtList x => ("l", string.Join(";", x.Cast<C.APoint>().Select(p => p.X + " " + p.Y))),
@@ -59,15 +59,15 @@ namespace PdInterop
                 foreach (var a in e.Elements("a"))
                 {
                     string n = (string)a.Attribute("n"), v = a.Value;
-                    var i = v.Split(' ', ';').Select(x => int.TryParse(x, NumberStyles.Integer, Inv, out var k) ? k : 0).ToArray();
+                    var i = v.Split(' ', ';').Select(x => int.TryParse(x, NumberStyles.Integer, Invariant, out var k) ? k : 0).ToArray();
                     switch ((string)a.Attribute("t"))
                     {
                         case "s": o.AttributeValues[n] = v; break;
                         case "i": o.AttributeValues[n] = i[0]; break;
                         case "h": o.AttributeValues[n] = (short)i[0]; break;
                         case "b": o.AttributeValues[n] = v == "1"; break;
-                        case "f": o.AttributeValues[n] = double.Parse(v, Inv); break;
-                        case "d": o.AttributeValues[n] = DateTime.Parse(v, Inv, DateTimeStyles.RoundtripKind); break;
+                        case "f": o.AttributeValues[n] = double.Parse(v, Invariant); break;
+                        case "d": o.AttributeValues[n] = DateTime.Parse(v, Invariant, DateTimeStyles.RoundtripKind); break;
                         case "p": o.AttributeValues[n] = new Point { X = i[0], Y = i[1] }; break;
                         case "r": o.AttributeValues[n] = new Rect { Left = i[0], Top = i[1], Right = i[2], Bottom = i[3] }; break;
                         case "l":
@@ -93,7 +93,7 @@ namespace PdInterop
             }
             var model = Read(XDocument.Load(path).Root, null, null);
             model.ModelFile = path;
-            app.Open.Add(model);
+            app.OpenModels.Add(model);
             refs.ForEach(r => r());
             return model;
         }
