@@ -26,12 +26,12 @@ namespace PdInterop
             (Root?.CollectionsByName.TryGetValue("ExtendedModelDefinitions", out var x) == true ? x.Items : new List<PdObject>()).SelectMany(m => m.Tree())
             .Where(o => o is C.MetaClassTargetItem && Meta.ByKind(o.ReadAttribute<int>("MetaClassKind")) is MClass k && (cls ?? Class).IsA(k));
 
-        PdObject ExtensionDefinition(string q, bool coll = false)
+        PdObject ExtensionDefinition(string qualifiedName, bool coll = false)
         {
-            var i = q.LastIndexOf('.'); // extension codes may hold dots ("SolutionManager7.1.ID")
-            string xem = i < 0 ? null : q.Substring(0, i), n = q.Substring(i + 1);
+            var i = qualifiedName.LastIndexOf('.'); // extension codes may hold dots ("SolutionManager7.1.ID")
+            string extensionCode = i < 0 ? null : qualifiedName.Substring(0, i), name = qualifiedName.Substring(i + 1);
             return MetaExtensions().FirstOrDefault(e => (coll ? e is C.ExtendedBaseCollectionTargetItem : e is C.ExtendedAttributeTargetItem)
-                && Meta.EqualsIgnoreCase(e.Name, n) && (xem == null || Meta.EqualsIgnoreCase(((PdObject)e.Target)?.Code, xem)));
+                && Meta.EqualsIgnoreCase(e.Name, name) && (extensionCode == null || Meta.EqualsIgnoreCase(((PdObject)e.Target)?.Code, extensionCode)));
         }
 
         static string QualifiedNameOf(PdObject def) => ((PdObject)def.Target)?.Code + "." + def.Name;
@@ -40,17 +40,17 @@ namespace PdInterop
 
         public object GetExtendedAttribute(string QualifiedMemberName, int AvailabilityMode = 0)
         {
-            var d = ExtensionDefinition(QualifiedMemberName);
-            var key = d != null ? QualifiedNameOf(d) : QualifiedMemberName;
+            var definition = ExtensionDefinition(QualifiedMemberName);
+            var key = definition != null ? QualifiedNameOf(definition) : QualifiedMemberName;
             if (AttributeValues.TryGetValue(key, out var v)) return v;
-            if (d == null) throw NoMember(QualifiedMemberName);
-            return Default(ExtendedAttributeType(d));
+            if (definition == null) throw NoMember(QualifiedMemberName);
+            return Default(ExtendedAttributeType(definition));
         }
 
         public void SetExtendedAttribute(string QualifiedMemberName, object Value)
         {
-            var d = ExtensionDefinition(QualifiedMemberName);
-            Put(d != null ? QualifiedNameOf(d) : QualifiedMemberName, d == null || Value == null ? Value : ConvertTo(Value, ExtendedAttributeType(d)));
+            var definition = ExtensionDefinition(QualifiedMemberName);
+            Put(definition != null ? QualifiedNameOf(definition) : QualifiedMemberName, definition == null || Value == null ? Value : ConvertTo(Value, ExtendedAttributeType(definition)));
         }
 
         public string GetExtendedAttributeText(string QualifiedMemberName) => TextOf(GetExtendedAttribute(QualifiedMemberName));
@@ -87,20 +87,20 @@ namespace PdInterop
             return MemberCollection(comp ? "ExtendedCompositions" : "ExtendedCollections");
         }
 
-        PdCollection ExtendedCollectionContent(string q, bool create)
+        PdCollection ExtendedCollectionContent(string qualifiedName, bool create)
         {
-            var d = ExtensionDefinition(q, true);
-            var key = d != null ? QualifiedNameOf(d) : q;
-            var comp = d is C.ExtendedCompositionTargetItem;
+            var definition = ExtensionDefinition(qualifiedName, true);
+            var key = definition != null ? QualifiedNameOf(definition) : qualifiedName;
+            var comp = definition is C.ExtendedCompositionTargetItem;
             var col = MemberCollection(comp ? "ExtendedCompositions" : "ExtendedCollections");
-            var x = col.Items.FirstOrDefault(o => Meta.EqualsIgnoreCase(o.ReadAttribute<string>("Qualified"), key));
-            if (x == null && (d != null || create))
+            var extendedCollection = col.Items.FirstOrDefault(o => Meta.EqualsIgnoreCase(o.ReadAttribute<string>("Qualified"), key));
+            if (extendedCollection == null && (definition != null || create))
             {
-                x = col.New(-1, 0, false);
-                x.AttributeValues["Qualified"] = key;
-                x.Name = x.Code = d?.Name ?? q;
+                extendedCollection = col.New(-1, 0, false);
+                extendedCollection.AttributeValues["Qualified"] = key;
+                extendedCollection.Name = extendedCollection.Code = definition?.Name ?? qualifiedName;
             }
-            return x?.MemberCollection("Content");
+            return extendedCollection?.MemberCollection("Content");
         }
 
         public C.ObjectCol Content => MemberCollection();

@@ -191,31 +191,31 @@ namespace PdInterop
         /// <summary>Captures the state of this object; the returned action puts it back (for cancelled transactions).</summary>
         internal Action Memento()
         {
-            var a = AttributeValues.ToList();
-            var cs = CollectionsByName.ToDictionary(kv => kv.Key, kv => kv.Value.Items.ToList());
-            var reg = ModelObjects?.ToList();
-            PdObject up = ParentObject, root = Root;
-            var upCol = ParentCollection;
-            var del = deleted;
+            var attributes = AttributeValues.ToList();
+            var collections = CollectionsByName.ToDictionary(kv => kv.Key, kv => kv.Value.Items.ToList());
+            var modelObjects = ModelObjects?.ToList();
+            PdObject parent = ParentObject, root = Root;
+            var parentCollection = ParentCollection;
+            var wasDeleted = deleted;
             return () =>
             {
                 AttributeValues.Clear();
-                foreach (var kv in a) AttributeValues[kv.Key] = kv.Value;
-                foreach (var k in CollectionsByName.Keys.Except(cs.Keys).ToList()) CollectionsByName.Remove(k);
-                foreach (var kv in cs)
+                foreach (var kv in attributes) AttributeValues[kv.Key] = kv.Value;
+                foreach (var k in CollectionsByName.Keys.Except(collections.Keys).ToList()) CollectionsByName.Remove(k);
+                foreach (var kv in collections)
                 {
                     CollectionsByName[kv.Key].Items.Clear();
                     CollectionsByName[kv.Key].Items.AddRange(kv.Value);
                 }
-                if (reg != null)
+                if (modelObjects != null)
                 {
                     ModelObjects.Clear();
-                    ModelObjects.AddRange(reg);
+                    ModelObjects.AddRange(modelObjects);
                 }
-                ParentObject = up;
+                ParentObject = parent;
                 Root = root;
-                ParentCollection = upCol;
-                deleted = del;
+                ParentCollection = parentCollection;
+                deleted = wasDeleted;
             };
         }
 
