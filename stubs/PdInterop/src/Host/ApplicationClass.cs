@@ -68,25 +68,25 @@ namespace PdCommon
             var cls = Meta.ByKind(modelkind) ?? throw new ArgumentException("Unknown model kind " + modelkind);
             var module = Meta.Modules.FirstOrDefault(m => m[2] == cls.Library) ?? throw new ArgumentException(cls.Name + " is not a model class");
             var args = (filename ?? "").Split('|');
-            var opts = args.Skip(1).Select(a => a.Split(new[] { '=' }, 2)).Where(a => a.Length == 2).ToDictionary(a => a[0], a => a[1], StringComparer.OrdinalIgnoreCase);
-            var m = PdObject.New(cls, null, this);
-            m.ModelFile = args[0].Length > 0 ? Path.GetFullPath(args[0]) : null;
-            m.Name = m.Code = opts.TryGetValue("NAME", out var n) ? n : args[0].Length > 0 ? Path.GetFileNameWithoutExtension(args[0]) : cls.Name + "_" + (OpenModels.Count + 1);
+            var options = args.Skip(1).Select(a => a.Split(new[] { '=' }, 2)).Where(a => a.Length == 2).ToDictionary(a => a[0], a => a[1], StringComparer.OrdinalIgnoreCase);
+            var model = PdObject.New(cls, null, this);
+            model.ModelFile = args[0].Length > 0 ? Path.GetFullPath(args[0]) : null;
+            model.Name = model.Code = options.TryGetValue("NAME", out var n) ? n : args[0].Length > 0 ? Path.GetFileNameWithoutExtension(args[0]) : cls.Name + "_" + (OpenModels.Count + 1);
             var target = module[4].Split(':');
-            var tv = opts.FirstOrDefault(kv => Meta.EqualsIgnoreCase(kv.Key, target[0]) || Meta.EqualsIgnoreCase(kv.Key, "TARGET") || Meta.EqualsIgnoreCase(kv.Key, "Language")).Value;
-            if (target.Length == 2 && tv != null)
+            var targetName = options.FirstOrDefault(kv => Meta.EqualsIgnoreCase(kv.Key, target[0]) || Meta.EqualsIgnoreCase(kv.Key, "TARGET") || Meta.EqualsIgnoreCase(kv.Key, "Language")).Value;
+            if (target.Length == 2 && targetName != null)
             {
-                var t = Meta.Targets.FirstOrDefault(x => x[0] == cls.Library && (Meta.EqualsIgnoreCase(x[1], tv) || Meta.EqualsIgnoreCase(x[2], tv)));
-                var d = m.Coll("Targets").New(-1, Meta.ByName(target[1]).Kind, false);
-                d.Name = t?[2] ?? tv;
-                d.Code = t?[1] ?? tv;
-                m.Put(target[0], d);
+                var knownTarget = Meta.Targets.FirstOrDefault(x => x[0] == cls.Library && (Meta.EqualsIgnoreCase(x[1], targetName) || Meta.EqualsIgnoreCase(x[2], targetName)));
+                var targetDefinition = model.Coll("Targets").New(-1, Meta.ByName(target[1]).Kind, false);
+                targetDefinition.Name = knownTarget?[2] ?? targetName;
+                targetDefinition.Code = knownTarget?[1] ?? targetName;
+                model.Put(target[0], targetDefinition);
             }
-            var diagram = opts.TryGetValue("Diagram", out var dg) ? dg : module[5];
-            if (!Meta.EqualsIgnoreCase(diagram, "None") && (Meta.ByName(diagram) ?? Meta.ByName(cls.Library + "." + diagram)) is MClass dc)
-                m.DefaultDiagram = (BaseDiagram)m.CreateObject(dc.Kind);
-            OpenModels.Add(m);
-            return m;
+            var diagram = options.TryGetValue("Diagram", out var diagramOption) ? diagramOption : module[5];
+            if (!Meta.EqualsIgnoreCase(diagram, "None") && (Meta.ByName(diagram) ?? Meta.ByName(cls.Library + "." + diagram)) is MClass diagramClass)
+                model.DefaultDiagram = (BaseDiagram)model.CreateObject(diagramClass.Kind);
+            OpenModels.Add(model);
+            return model;
         }
 
         public BaseObject OpenModel(string filename, OpenModelFlags flags = OpenModelFlags.omf_Default)

@@ -59,21 +59,21 @@ namespace PdInterop
                 foreach (var a in e.Elements("a"))
                 {
                     string n = (string)a.Attribute("n"), v = a.Value;
-                    var i = v.Split(' ', ';').Select(x => int.TryParse(x, NumberStyles.Integer, Invariant, out var k) ? k : 0).ToArray();
+                    var numbers = v.Split(' ', ';').Select(x => int.TryParse(x, NumberStyles.Integer, Invariant, out var k) ? k : 0).ToArray();
                     switch ((string)a.Attribute("t"))
                     {
                         case "s": o.AttributeValues[n] = v; break;
-                        case "i": o.AttributeValues[n] = i[0]; break;
-                        case "h": o.AttributeValues[n] = (short)i[0]; break;
+                        case "i": o.AttributeValues[n] = numbers[0]; break;
+                        case "h": o.AttributeValues[n] = (short)numbers[0]; break;
                         case "b": o.AttributeValues[n] = v == "1"; break;
                         case "f": o.AttributeValues[n] = double.Parse(v, Invariant); break;
                         case "d": o.AttributeValues[n] = DateTime.Parse(v, Invariant, DateTimeStyles.RoundtripKind); break;
-                        case "p": o.AttributeValues[n] = new Point { X = i[0], Y = i[1] }; break;
-                        case "r": o.AttributeValues[n] = new Rect { Left = i[0], Top = i[1], Right = i[2], Bottom = i[3] }; break;
+                        case "p": o.AttributeValues[n] = new Point { X = numbers[0], Y = numbers[1] }; break;
+                        case "r": o.AttributeValues[n] = new Rect { Left = numbers[0], Top = numbers[1], Right = numbers[2], Bottom = numbers[3] }; break;
                         case "l":
-                            var l = new Points();
-                            for (int k = 0; k + 1 < i.Length; k += 2) l.AddPoint(i[k], i[k + 1]);
-                            o.AttributeValues[n] = l;
+                            var points = new Points();
+                            for (int k = 0; k + 1 < numbers.Length; k += 2) points.AddPoint(numbers[k], numbers[k + 1]);
+                            o.AttributeValues[n] = points;
                             break;
                         case "o": refs.Add(() => o.Put(n, Find(v))); break;
                     }
@@ -86,10 +86,10 @@ namespace PdInterop
             }
             PdObject Find(string id)
             {
-                var h = id.LastIndexOf('#');
-                if (h < 0) return ids.TryGetValue(id, out var o) ? o : null;
-                var file = id.Substring(0, h);
-                return File.Exists(file) ? ((PdObject)app.OpenModel(file)).Root.ModelObjects.FirstOrDefault(x => x.ObjectID == id.Substring(h + 1)) : null;
+                var hash = id.LastIndexOf('#');
+                if (hash < 0) return ids.TryGetValue(id, out var o) ? o : null;
+                var file = id.Substring(0, hash);
+                return File.Exists(file) ? ((PdObject)app.OpenModel(file)).Root.ModelObjects.FirstOrDefault(x => x.ObjectID == id.Substring(hash + 1)) : null;
             }
             var model = Read(XDocument.Load(path).Root, null, null);
             model.ModelFile = path;

@@ -25,14 +25,14 @@ namespace PdInterop
 
         public C.BaseObject CreateShortcut(C.BaseObject NewPackage, string ParentCol = "")
         {
-            var f = (PdObject)NewPackage;
-            var col = string.IsNullOrEmpty(ParentCol) ? f.CompositionFor(Class) : f.Coll(ParentCol);
-            var s = New(Meta.ByName("PdCommon.Shortcut"), f.Root, f.App);
-            s.AttributeValues["Name"] = AttributeValues.TryGetValue("Name", out var n) ? n : "";
-            s.AttributeValues["Code"] = AttributeValues.TryGetValue("Code", out var c) ? c : "";
-            s.Put("TargetObject", this);
-            (col ?? throw new InvalidOperationException(f.Class.Name + " cannot hold a shortcut to a " + Class.Name)).Add(s);
-            return s;
+            var package = (PdObject)NewPackage;
+            var col = string.IsNullOrEmpty(ParentCol) ? package.CompositionFor(Class) : package.Coll(ParentCol);
+            var shortcut = New(Meta.ByName("PdCommon.Shortcut"), package.Root, package.App);
+            shortcut.AttributeValues["Name"] = AttributeValues.TryGetValue("Name", out var n) ? n : "";
+            shortcut.AttributeValues["Code"] = AttributeValues.TryGetValue("Code", out var c) ? c : "";
+            shortcut.Put("TargetObject", this);
+            (col ?? throw new InvalidOperationException(package.Class.Name + " cannot hold a shortcut to a " + Class.Name)).Add(shortcut);
+            return shortcut;
         }
 
         /// <summary>Writes the report: the model's named objects by class, in HTML or RTF.</summary>
