@@ -98,9 +98,9 @@ public unsafe struct ISExtBaseItem
 
 public unsafe struct ISObjTarget
 {
-    C.GenerationTargetDefinition T => (C.GenerationTargetDefinition)K.Of(ref this);
+    C.GenerationTargetDefinition Definition => (C.GenerationTargetDefinition)K.Of(ref this);
 
-    public string GetName() => T.Name;
+    public string GetName() => Definition.Name;
 
     /// <summary>The metaclass items of the definition (at any depth of its categories).</summary>
     public int GetItemCount() => MetaClasses.Count();
@@ -111,7 +111,7 @@ public unsafe struct ISObjTarget
     {
         get
         {
-            var t = T;
+            var t = Definition;
             return ISExtBaseItem.All(t.Categories).Where(c => ISExtBaseItem.KindOf(c) == ISExtBaseItem.MetaClass);
         }
     }

@@ -82,7 +82,7 @@ namespace PdKernel
         }
 
         /// <summary>The model object the object belongs to, or null for an object of no model (a shared extension file).</summary>
-        public static ISObjModel* SObjGetModel(ISRepObject* obj) => obj->GetModel()->O is PdCommon.BaseModel m && !ReferenceEquals(m, obj->O) ? K.Ptr<ISObjModel>(m) : null;
+        public static ISObjModel* SObjGetModel(ISRepObject* obj) => obj->GetModel()->HostObject is PdCommon.BaseModel m && !ReferenceEquals(m, obj->HostObject) ? K.Ptr<ISObjModel>(m) : null;
 
         /// <summary>The member definitions of every class with the dispatch id: index 0, 1, ... until null.</summary>
         public static ISRepClassMemberDef* SRep_GetMemberDef(int dispid, int index) =>

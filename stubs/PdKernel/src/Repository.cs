@@ -31,39 +31,39 @@ public unsafe struct ISRepSession
 
 public unsafe struct ISRepObject
 {
-    internal C.BaseObject O => (C.BaseObject)K.Of(ref this);
+    internal C.BaseObject HostObject => (C.BaseObject)K.Of(ref this);
 
-    public ISRepClassDef* GetClassDef() => K.Ptr<ISRepClassDef>(KClass.Of(O));
+    public ISRepClassDef* GetClassDef() => K.Ptr<ISRepClassDef>(KClass.Of(HostObject));
 
-    public ISRepObject* GetParent() => K.Ptr<ISRepObject>(O.Parent);
+    public ISRepObject* GetParent() => K.Ptr<ISRepObject>(HostObject.Parent);
 
-    public ISRepObject* GetModel() => K.Ptr<ISRepObject>(O is C.IdentifiedObject i ? i.Model ?? O : O);
+    public ISRepObject* GetModel() => K.Ptr<ISRepObject>(HostObject is C.IdentifiedObject i ? i.Model ?? HostObject : HostObject);
 
-    public ISRepSession* GetSession() => GetModel()->O is var d && (d is C.BaseModel || d is C.MultiModelReport) ? K.Ptr<ISRepSession>(d) : null;
+    public ISRepSession* GetSession() => GetModel()->HostObject is var d && (d is C.BaseModel || d is C.MultiModelReport) ? K.Ptr<ISRepSession>(d) : null;
 
-    public bool IsShortcut() => O.IsShortcut();
+    public bool IsShortcut() => HostObject.IsShortcut();
 
-    public string GetObjectID() => O.ObjectID;
+    public string GetObjectID() => HostObject.ObjectID;
 
     /// <summary>The copy a model keeps of a shortcut's target (its replica), or null.</summary>
-    public ISRepObject* GetLocalReplica() => O is C.Shortcut s && s.TargetObject is C.IdentifiedObject t && t.HasAttribute("Replica") ? K.Ptr<ISRepObject>(t.GetAttribute("Replica") as C.BaseObject) : null;
+    public ISRepObject* GetLocalReplica() => HostObject is C.Shortcut s && s.TargetObject is C.IdentifiedObject t && t.HasAttribute("Replica") ? K.Ptr<ISRepObject>(t.GetAttribute("Replica") as C.BaseObject) : null;
 
     /// <summary>The extension definitions (ISObjTarget) of a model.</summary>
-    public int GetTargetCount() => O is C.BaseModel m ? m.ExtendedModelDefinitions.Count : 0;
+    public int GetTargetCount() => HostObject is C.BaseModel m ? m.ExtendedModelDefinitions.Count : 0;
 
-    public ISObjTarget* GetTarget(int index) => K.Ptr<ISObjTarget>(((C.BaseModel)O).ExtendedModelDefinitions.Item(index));
+    public ISObjTarget* GetTarget(int index) => K.Ptr<ISObjTarget>(((C.BaseModel)HostObject).ExtendedModelDefinitions.Item(index));
 
     /// <summary>The object a shortcut stands for (null when it is no shortcut or its target is not loaded).</summary>
-    public ISRepObject* GetShortcutTarget() => O is C.Shortcut s ? K.Ptr<ISRepObject>(s.TargetObject) : null;
+    public ISRepObject* GetShortcutTarget() => HostObject is C.Shortcut s ? K.Ptr<ISRepObject>(s.TargetObject) : null;
 
     /// <summary>The object of the model (this object and all it holds) with the object id, or null.</summary>
-    public ISRepObject* FindObject(string objectId) => K.Ptr<ISRepObject>(Contents(O).FirstOrDefault(o => o.ObjectID == objectId));
+    public ISRepObject* FindObject(string objectId) => K.Ptr<ISRepObject>(Contents(HostObject).FirstOrDefault(o => o.ObjectID == objectId));
 
     /// <summary>The first object of the model that is of the class (or of a child class), or null.</summary>
     public ISRepObject* FindObjectOfClass(ISRepClassDef* cls)
     {
-        var c = cls->C;
-        return K.Ptr<ISRepObject>(Contents(O).FirstOrDefault(o => KClass.Of(o).IsA(c)));
+        var c = cls->Class;
+        return K.Ptr<ISRepObject>(Contents(HostObject).FirstOrDefault(o => KClass.Of(o).IsA(c)));
     }
 
     static System.Collections.Generic.IEnumerable<C.BaseObject> Contents(C.BaseObject o) =>
@@ -71,24 +71,24 @@ public unsafe struct ISRepObject
 
     /// <summary>The stereotype of the object when the model's extensions use it as a metaclass, or null.</summary>
     public ISExtMetaSttp* GetSttp() =>
-        K.Ptr<ISExtMetaSttp>(ISExtBaseItem.ItemsFor(O).Select(i => i.Parent).OfType<C.StereotypeTargetItem>().FirstOrDefault(s => s.UseAsMetaClass));
+        K.Ptr<ISExtMetaSttp>(ISExtBaseItem.ItemsFor(HostObject).Select(i => i.Parent).OfType<C.StereotypeTargetItem>().FirstOrDefault(s => s.UseAsMetaClass));
 
     /// <summary>The extension item (attribute, collection, method, ...) of the object's extensions with the name, or null.</summary>
     public ISExtBaseItem* FindExtension(string name) =>
-        K.Ptr<ISExtBaseItem>(ISExtBaseItem.ItemsFor(O).FirstOrDefault(i => ISExtBaseItem.KindOf(i) >= ISExtBaseItem.ExtendedAttribute && i.Name == name));
+        K.Ptr<ISExtBaseItem>(ISExtBaseItem.ItemsFor(HostObject).FirstOrDefault(i => ISExtBaseItem.KindOf(i) >= ISExtBaseItem.ExtendedAttribute && i.Name == name));
 
     public int GetAttribute(int dispid, SRepVariant* value)
     {
-        var m = KClass.Of(O).Find(dispid);
+        var m = KClass.Of(HostObject).Find(dispid);
         if (m == null || m.Kind != MemberKind.Attribute) return Native.E_INVALIDARG;
-        SRepVariant.Set(value, m.Type, !m.Own ? O.GetAttribute(m.Name) : K.Own(O).TryGetValue(m.Name, out var v) ? v : null);
+        SRepVariant.Set(value, m.Type, !m.Own ? HostObject.GetAttribute(m.Name) : K.Own(HostObject).TryGetValue(m.Name, out var v) ? v : null);
         return 0;
     }
 
     /// <summary>Writes the attribute and tells the sinks advised for it.</summary>
     public int SetAttribute(int dispid, SRepVariant* value)
     {
-        var o = O;
+        var o = HostObject;
         var m = KClass.Of(o).Find(dispid);
         if (m == null || m.Kind != MemberKind.Attribute || m.ReadOnly) return Native.E_INVALIDARG;
         if (m.Own) K.Own(o)[m.Name] = SRepVariant.Get(value);
@@ -99,13 +99,13 @@ public unsafe struct ISRepObject
 
     public int GetExtendedAttribute(ISExtBaseItem* attr, SRepVariant* value)
     {
-        SRepVariant.Set(value, attr->GetExaRepType(), O.GetExtendedAttribute(attr->QualifiedName));
+        SRepVariant.Set(value, attr->GetExaRepType(), HostObject.GetExtendedAttribute(attr->QualifiedName));
         return 0;
     }
 
     public int SetExtendedAttribute(ISExtBaseItem* attr, SRepVariant* value)
     {
-        var o = O;
+        var o = HostObject;
         o.SetExtendedAttribute(attr->QualifiedName, SRepVariant.Get(value));
         fixed (ISRepObject* self = &this) K.Fire(0, o, K.NotifyChanged, self, 0, K.AllAttributes);
         return 0;
@@ -113,19 +113,19 @@ public unsafe struct ISRepObject
 
     public ISRepClassCol* GetCollection(int dispid)
     {
-        var m = KClass.Of(O).Find(dispid);
-        return m == null || m.Kind != MemberKind.Collection ? null : K.Ptr<ISRepClassCol>(new RepCol(O, m));
+        var m = KClass.Of(HostObject).Find(dispid);
+        return m == null || m.Kind != MemberKind.Collection ? null : K.Ptr<ISRepClassCol>(new RepCol(HostObject, m));
     }
 
     /// <summary>Calls a method; args[0..count) in, out parameters written back; the result in *result.</summary>
     public int Invoke(int dispid, SRepVariant* args, int count, SRepVariant* result)
     {
-        var m = KClass.Of(O).Find(dispid);
+        var m = KClass.Of(HostObject).Find(dispid);
         if (m == null || m.Kind != MemberKind.Method) return Native.E_INVALIDARG;
         var ps = m.Method.GetParameters();
         var values = ps.Select((p, i) => i < count ? SRepVariant.Get(args + i) : p.HasDefaultValue ? p.DefaultValue : null).ToArray();
         object r;
-        try { r = m.Method.Invoke(O, values.Select((v, i) => Coerce(v, ps[i].ParameterType)).ToArray()); }
+        try { r = m.Method.Invoke(HostObject, values.Select((v, i) => Coerce(v, ps[i].ParameterType)).ToArray()); }
         catch (System.Reflection.TargetInvocationException e) { throw e.InnerException; }
         if (result != null) SRepVariant.Set(result, m.Type, r);
         return 0;
@@ -140,9 +140,9 @@ public unsafe struct ISRepObject
     /// <summary>Creates an object of the class in the collection (its default composition when colDispid is 0).</summary>
     public ISRepObject* CreateObject(int colDispid, ISRepClassDef* cls)
     {
-        var col = colDispid == 0 ? null : KClass.Of(O).Find(colDispid);
-        var o = O.CreateObject(cls->C.Kind, col?.Name ?? "");
-        fixed (ISRepObject* self = &this) K.Fire(colDispid, O, K.NotifyAdded, K.Ptr<ISRepObject>(o), colDispid, K.AllAttributes);
+        var col = colDispid == 0 ? null : KClass.Of(HostObject).Find(colDispid);
+        var o = HostObject.CreateObject(cls->Class.Kind, col?.Name ?? "");
+        fixed (ISRepObject* self = &this) K.Fire(colDispid, HostObject, K.NotifyAdded, K.Ptr<ISRepObject>(o), colDispid, K.AllAttributes);
         return K.Ptr<ISRepObject>(o);
     }
 
@@ -150,7 +150,7 @@ public unsafe struct ISRepObject
     /// An object already deleted (or being deleted) is left as it is, unnotified.</summary>
     public int Delete()
     {
-        var o = O;
+        var o = HostObject;
         if (o.IsDeleted() || o.IsDeleting()) return 0;
         var parent = o.Parent;
         var col = parent == null ? null : KClass.Of(parent).Lineage.SelectMany(c => c.Members).FirstOrDefault(m => m.Composition && parent.GetCollection(m.Name).Cast<C.BaseObject>().Contains(o));
@@ -164,38 +164,38 @@ public unsafe struct ISRepObject
     }
 
     /// <summary>Advises the sink of changes to the attribute dispid (Kernel.AllAttributes: any attribute; Kernel.ObjectDeletion: deletion).</summary>
-    public int Advise(ISNotificationSink* sink, int dispid) => K.Advise(sink, dispid, O, dispid == K.AllAttributes ? 0 : dispid);
+    public int Advise(ISNotificationSink* sink, int dispid) => K.Advise(sink, dispid, HostObject, dispid == K.AllAttributes ? 0 : dispid);
 
-    public int Unadvise(ISNotificationSink* sink, int dispid) => K.Unadvise(sink, 0, O, dispid == K.AllAttributes ? 0 : dispid);
+    public int Unadvise(ISNotificationSink* sink, int dispid) => K.Unadvise(sink, 0, HostObject, dispid == K.AllAttributes ? 0 : dispid);
 
-    public int Unadvise(ISNotificationSink* sink) => K.Unadvise(sink, 0, O);
+    public int Unadvise(ISNotificationSink* sink) => K.Unadvise(sink, 0, HostObject);
 }
 
 /// <summary>A collection of a kernel object, seen through one collection definition.</summary>
 sealed class RepCol
 {
     public readonly C.BaseObject Owner;
-    public readonly KMember Def;
-    public RepCol(C.BaseObject owner, KMember def) { Owner = owner; Def = def; }
-    public C.ObjectBag Bag => Owner.GetCollection(Def.Name);
+    public readonly KMember Definition;
+    public RepCol(C.BaseObject owner, KMember definition) { Owner = owner; Definition = definition; }
+    public C.ObjectBag Bag => Owner.GetCollection(Definition.Name);
 }
 
 public unsafe struct ISRepClassCol
 {
-    RepCol Col => (RepCol)K.Of(ref this);
+    RepCol Collection => (RepCol)K.Of(ref this);
 
-    public int GetCount() => Col.Bag.Count;
+    public int GetCount() => Collection.Bag.Count;
 
-    public ISRepObject* GetAt(int index) => K.Ptr<ISRepObject>(Col.Bag.Item(index));
+    public ISRepObject* GetAt(int index) => K.Ptr<ISRepObject>(Collection.Bag.Item(index));
 
-    public ISRepObject* GetOwner() => K.Ptr<ISRepObject>(Col.Owner);
+    public ISRepObject* GetOwner() => K.Ptr<ISRepObject>(Collection.Owner);
 
-    public ISRepClassColDef* GetColDef() => K.Ptr<ISRepClassColDef>(Col.Def);
+    public ISRepClassColDef* GetColDef() => K.Ptr<ISRepClassColDef>(Collection.Definition);
 
     /// <summary>A copy of the entries: a new list (a growing array of 32-bit object pointers) the caller owns.</summary>
     public SRepListObject* GetContents()
     {
-        var bag = Col.Bag;
+        var bag = Collection.Bag;
         var list = (GrowArrayHeader*)Arena.Alloc(sizeof(GrowArrayHeader));
         var data = (int*)Arena.Alloc(4L * Math.Max(1, bag.Count));
         for (int i = 0; i < bag.Count; i++) data[i] = (int)K.Ptr<ISRepObject>(bag.Item(i));
@@ -207,7 +207,7 @@ public unsafe struct ISRepClassCol
 
     public int IndexOf(ISRepObject* obj)
     {
-        var bag = Col.Bag;
+        var bag = Collection.Bag;
         for (int i = 0; i < bag.Count; i++)
             if (K.Ptr<ISRepObject>(bag.Item(i)) == obj) return i;
         return -1;
@@ -215,49 +215,49 @@ public unsafe struct ISRepClassCol
 
     public int Insert(int index, ISRepObject* obj)
     {
-        var c = Col;
-        if (c.Def.Calculated) return Native.E_FAIL;
-        c.Bag.Insert(index, obj->O);
-        K.Fire(c.Def.Dispid, c.Owner, K.NotifyAdded, obj, c.Def.Dispid);
+        var c = Collection;
+        if (c.Definition.Calculated) return Native.E_FAIL;
+        c.Bag.Insert(index, obj->HostObject);
+        K.Fire(c.Definition.Dispid, c.Owner, K.NotifyAdded, obj, c.Definition.Dispid);
         return 0;
     }
 
     public int RemoveAt(int index)
     {
-        var c = Col;
-        if (c.Def.Calculated) return Native.E_FAIL;
+        var c = Collection;
+        if (c.Definition.Calculated) return Native.E_FAIL;
         var o = c.Bag.Item(index);
         c.Bag.RemoveAt(index);
-        K.Fire(c.Def.Dispid, c.Owner, K.NotifyRemoved, K.Ptr<ISRepObject>(o), c.Def.Dispid);
+        K.Fire(c.Definition.Dispid, c.Owner, K.NotifyRemoved, K.Ptr<ISRepObject>(o), c.Definition.Dispid);
         return 0;
     }
 }
 
 public unsafe struct ISRepClassDef
 {
-    internal KClass C => (KClass)K.Of(ref this);
+    internal KClass Class => (KClass)K.Of(ref this);
 
-    public string GetPublicName() => C.Name;
+    public string GetPublicName() => Class.Name;
 
-    public ISRepTypeLib* GetTypeLib() => K.Ptr<ISRepTypeLib>(TypeLib.Of(C.Lib));
+    public ISRepTypeLib* GetTypeLib() => K.Ptr<ISRepTypeLib>(TypeLib.Of(Class.Lib));
 
-    public bool IsAbstract() => C.Abstract;
+    public bool IsAbstract() => Class.Abstract;
 
-    public bool IsKindOf(ISRepClassDef* cls) => C.IsA(cls->C);
+    public bool IsKindOf(ISRepClassDef* cls) => Class.IsA(cls->Class);
 
-    public int GetParentCount() => C.Parents.Count;
+    public int GetParentCount() => Class.Parents.Count;
 
-    public ISRepClassDef* GetParent(int index) => K.Ptr<ISRepClassDef>(C.Parents[index]);
+    public ISRepClassDef* GetParent(int index) => K.Ptr<ISRepClassDef>(Class.Parents[index]);
 
     /// <summary>The members the class declares itself (attributes, collections, methods).</summary>
-    public int GetMemberCount() => C.Members.Count;
+    public int GetMemberCount() => Class.Members.Count;
 
-    public ISRepClassMemberDef* GetMember(int index) => K.Ptr<ISRepClassMemberDef>(C.Members[index]);
+    public ISRepClassMemberDef* GetMember(int index) => K.Ptr<ISRepClassMemberDef>(Class.Members[index]);
 
     /// <summary>A member of the class or of a parent, by dispatch id or by public name; null when there is none.</summary>
-    public ISRepClassMemberDef* FindMember(int dispid) => K.Ptr<ISRepClassMemberDef>(C.Find(dispid));
+    public ISRepClassMemberDef* FindMember(int dispid) => K.Ptr<ISRepClassMemberDef>(Class.Find(dispid));
 
-    public ISRepClassMemberDef* FindMember(string name) => K.Ptr<ISRepClassMemberDef>(C.Find(name));
+    public ISRepClassMemberDef* FindMember(string name) => K.Ptr<ISRepClassMemberDef>(Class.Find(name));
 
     /// <summary>The metadata map of the class or of a member (dispid) under the id; the host keeps none.</summary>
     public SNotifyOnDeleteStringMap* GetMetadata(int dispidMember, string id) => null;
@@ -265,59 +265,59 @@ public unsafe struct ISRepClassDef
 
 public unsafe struct ISRepClassMemberDef
 {
-    internal KMember M => (KMember)K.Of(ref this);
+    internal KMember Member => (KMember)K.Of(ref this);
 
-    public int GetDispid() => M.Dispid;
+    public int GetDispid() => Member.Dispid;
 
-    public string GetPublicName() => M.Name;
+    public string GetPublicName() => Member.Name;
 
     /// <summary>1 attribute, 2 collection, 3 method.</summary>
-    public int GetMemberKind() => (int)M.Kind;
+    public int GetMemberKind() => (int)Member.Kind;
 
-    public ISRepClassDef* GetClassDef() => K.Ptr<ISRepClassDef>(M.Owner);
+    public ISRepClassDef* GetClassDef() => K.Ptr<ISRepClassDef>(Member.Owner);
 
     /// <summary>Calculated members are not stored: the kernel works them out from others.</summary>
-    public bool IsCalculated() => M.Calculated;
+    public bool IsCalculated() => Member.Calculated;
 }
 
 public unsafe struct ISRepClassAttrDef
 {
-    KMember M => (KMember)K.Of(ref this);
+    KMember Member => (KMember)K.Of(ref this);
 
-    public uint GetDataType() => M.Type;
+    public uint GetDataType() => Member.Type;
 
-    public bool IsReadOnly() => M.ReadOnly;
+    public bool IsReadOnly() => Member.ReadOnly;
 }
 
 public unsafe struct ISRepClassColDef
 {
-    KMember M => (KMember)K.Of(ref this);
+    KMember Member => (KMember)K.Of(ref this);
 
-    public ISRepClassDef* GetContentClass() => K.Ptr<ISRepClassDef>(M.Content);
+    public ISRepClassDef* GetContentClass() => K.Ptr<ISRepClassDef>(Member.Content);
 
-    public bool IsComposition() => M.Composition;
+    public bool IsComposition() => Member.Composition;
 }
 
 public unsafe struct ISRepClassMthdDef
 {
-    KMember M => (KMember)K.Of(ref this);
+    KMember Member => (KMember)K.Of(ref this);
 
-    public uint GetReturnType() => M.Type;
+    public uint GetReturnType() => Member.Type;
 
-    public int GetParmCount() => M.Parameters.Count;
+    public int GetParmCount() => Member.Parameters.Count;
 
-    public ISRepClassMthdParmDef* GetParm(int index) => K.Ptr<ISRepClassMthdParmDef>(M.Parameters[index]);
+    public ISRepClassMthdParmDef* GetParm(int index) => K.Ptr<ISRepClassMthdParmDef>(Member.Parameters[index]);
 }
 
 public unsafe struct ISRepClassMthdParmDef
 {
-    KMember M => (KMember)K.Of(ref this);
+    KMember Member => (KMember)K.Of(ref this);
 
-    public string GetName() => M.Name;
+    public string GetName() => Member.Name;
 
-    public uint GetDataType() => M.Type;
+    public uint GetDataType() => Member.Type;
 
-    public bool IsOut() => M.Out;
+    public bool IsOut() => Member.Out;
 }
 
 /// <summary>A type library of the kernel: one per metamodel library.</summary>
@@ -333,21 +333,21 @@ sealed class TypeLib
 
 public unsafe struct ISRepTypeLib
 {
-    TypeLib T => (TypeLib)K.Of(ref this);
+    TypeLib Library => (TypeLib)K.Of(ref this);
 
-    public string GetPublicName() => T.Name;
+    public string GetPublicName() => Library.Name;
 
-    public ISRepClassDef* FindClass(string name) => K.Ptr<ISRepClassDef>(KClass.ByName(T.Name + "." + name));
+    public ISRepClassDef* FindClass(string name) => K.Ptr<ISRepClassDef>(KClass.ByName(Library.Name + "." + name));
 
     public int GetClassCount()
     {
-        var lib = T.Name;
+        var lib = Library.Name;
         return KClass.All.Count(c => c.Lib == lib);
     }
 
     public ISRepClassDef* GetClass(int index)
     {
-        var lib = T.Name;
+        var lib = Library.Name;
         return K.Ptr<ISRepClassDef>(KClass.All.Where(c => c.Lib == lib).ElementAt(index));
     }
 }
