@@ -111,8 +111,7 @@ public unsafe struct ISObjTarget
     {
         get
         {
-            var t = Definition;
-            return ISExtBaseItem.All(t.Categories).Where(c => ISExtBaseItem.KindOf(c) == ISExtBaseItem.MetaClass);
+            return ISExtBaseItem.All(Definition.Categories).Where(c => ISExtBaseItem.KindOf(c) == ISExtBaseItem.MetaClass);
         }
     }
 }
