@@ -64,14 +64,14 @@ namespace PdKernel
                 for (string l; (l = r.ReadLine()) != null;)
                 {
                     if (l.StartsWith("#") || l.Trim().Length == 0) continue;
-                    var w = l.Split(' ');
-                    var d = ids[w[0]] = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+                    var words = l.Split(' ');
+                    var memberIds = ids[words[0]] = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
                     int id = 0;
-                    foreach (var m in w.Skip(1))
+                    foreach (var member in words.Skip(1))
                     {
-                        var eq = m.IndexOf('=');
-                        id = eq < 0 ? id + 1 : int.Parse(m.Substring(eq + 1));
-                        d[eq < 0 ? m : m.Substring(0, eq)] = id;
+                        var eq = member.IndexOf('=');
+                        id = eq < 0 ? id + 1 : int.Parse(member.Substring(eq + 1));
+                        memberIds[eq < 0 ? member : member.Substring(0, eq)] = id;
                     }
                 }
             var meta = (C.MetaModel)new C.ApplicationClass().MetaModel;

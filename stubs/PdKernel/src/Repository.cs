@@ -122,12 +122,12 @@ public unsafe struct ISRepObject
     {
         var m = KClass.Of(HostObject).Find(dispid);
         if (m == null || m.Kind != MemberKind.Method) return Native.E_INVALIDARG;
-        var ps = m.Method.GetParameters();
-        var values = ps.Select((p, i) => i < count ? SRepVariant.Get(args + i) : p.HasDefaultValue ? p.DefaultValue : null).ToArray();
-        object r;
-        try { r = m.Method.Invoke(HostObject, values.Select((v, i) => Coerce(v, ps[i].ParameterType)).ToArray()); }
+        var parameters = m.Method.GetParameters();
+        var values = parameters.Select((p, i) => i < count ? SRepVariant.Get(args + i) : p.HasDefaultValue ? p.DefaultValue : null).ToArray();
+        object returned;
+        try { returned = m.Method.Invoke(HostObject, values.Select((v, i) => Coerce(v, parameters[i].ParameterType)).ToArray()); }
         catch (System.Reflection.TargetInvocationException e) { throw e.InnerException; }
-        if (result != null) SRepVariant.Set(result, m.Type, r);
+        if (result != null) SRepVariant.Set(result, m.Type, returned);
         return 0;
     }
 
