@@ -42,10 +42,10 @@ namespace java.lang.@ref
 {
     public class WeakReference : java.lang.Object
     {
-        private readonly global::System.WeakReference r;
-        public WeakReference(object referent) { r = new global::System.WeakReference(referent); }
-        public object get() => r.Target;
-        public void clear() => r.Target = null;
+        private readonly global::System.WeakReference reference;
+        public WeakReference(object referent) { reference = new global::System.WeakReference(referent); }
+        public object get() => reference.Target;
+        public void clear() => reference.Target = null;
     }
 }
 
@@ -95,17 +95,17 @@ namespace java.util.concurrent
             }
             public void shutdown() { lock (queue) queue.CompleteAdding(); }
         }
-        private sealed class RunnableCallable : Callable { private readonly Runnable r; public RunnableCallable(Runnable x) { r = x; } public object call() { r.run(); return null; } }
+        private sealed class RunnableCallable : Callable { private readonly Runnable runnable; public RunnableCallable(Runnable runnable) { this.runnable = runnable; } public object call() { runnable.run(); return null; } }
 
         private sealed class Task : java.lang.Object, Future
         {
-            private readonly Callable c; private object result; private global::System.Exception error; private int state; // 0 new, 1 running, 2 done, 3 cancelled
+            private readonly Callable callable; private object result; private global::System.Exception error; private int state; // 0 new, 1 running, 2 done, 3 cancelled
             private global::System.Threading.Thread runner;
-            public Task(Callable callable) { c = callable; }
+            public Task(Callable callable) { this.callable = callable; }
             public void Run()
             {
                 lock (this) { if (state != 0) return; state = 1; runner = global::System.Threading.Thread.CurrentThread; }
-                try { result = c.call(); } catch (global::System.Threading.ThreadInterruptedException e) { error = e; } catch (global::System.Exception e) { error = e; }
+                try { result = callable.call(); } catch (global::System.Threading.ThreadInterruptedException e) { error = e; } catch (global::System.Exception e) { error = e; }
                 lock (this) { runner = null; if (state == 1) state = 2; global::System.Threading.Monitor.PulseAll(this); }
             }
             public bool cancel(bool mayInterrupt)

@@ -9,12 +9,12 @@ namespace java.math
 {
     public class BigInteger : Number, Comparable
     {
-        internal readonly BI v;
+        internal readonly BI value;
         public static readonly BigInteger ZERO = new BigInteger(BI.Zero), ONE = new BigInteger(BI.One), TEN = new BigInteger(new BI(10));
-        internal BigInteger(BI value) { v = value; }
+        internal BigInteger(BI value) { this.value = value; }
         public BigInteger(string s) : this(s, 10) { }
         // signum -1, 0 or 1 and the magnitude as big-endian unsigned bytes.
-        public BigInteger(int signum, byte[] magnitude) { var m = new BI(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(System.Linq.Enumerable.Reverse(magnitude), new byte[] { 0 }))); v = signum < 0 ? -m : m; }
+        public BigInteger(int signum, byte[] magnitude) { var m = new BI(System.Linq.Enumerable.ToArray(System.Linq.Enumerable.Concat(System.Linq.Enumerable.Reverse(magnitude), new byte[] { 0 }))); value = signum < 0 ? -m : m; }
         public BigInteger(string s, int radix)
         {
             if (string.IsNullOrEmpty(s)) throw new NumberFormatException("Zero length BigInteger");
@@ -22,34 +22,34 @@ namespace java.math
             if (i == s.Length) throw new NumberFormatException("Zero length BigInteger");
             BI r = BI.Zero;
             for (; i < s.Length; i++) { int d = Character.digit(s[i], radix); if (d < 0) throw new NumberFormatException("For input string: \"" + s + "\""); r = r * radix + d; }
-            v = neg ? -r : r;
+            value = neg ? -r : r;
         }
         public static BigInteger valueOf(long l) => new BigInteger(l);
-        public BigInteger add(BigInteger o) => new BigInteger(v + o.v);
-        public BigInteger multiply(BigInteger o) => new BigInteger(v * o.v);
-        public BigInteger divide(BigInteger o) => o.v.IsZero ? throw new ArithmeticException("BigInteger divide by zero") : new BigInteger(BI.Divide(v, o.v));
-        public BigInteger mod(BigInteger o) { var r = v % o.v; return new BigInteger(r.Sign < 0 ? r + o.v : r); }
-        public BigInteger remainder(BigInteger o) => new BigInteger(v % o.v);
-        public BigInteger abs() => new BigInteger(BI.Abs(v));
-        public int signum() => v.Sign;
-        public int bitLength() { var a = v.Sign < 0 ? -(v + 1) : v; int n = 0; while (!a.IsZero) { a >>= 1; n++; } return n; }
-        public byte[] toByteArray() { var b = v.ToByteArray(); Array.Reverse(b); return b; }
-        public override int intValue() => (int)(long)(v & ulong.MaxValue);
-        public override long longValue() => (long)(ulong)(v & ulong.MaxValue);
-        public override float floatValue() => (float)v;
-        public override double doubleValue() => (double)v;
+        public BigInteger add(BigInteger o) => new BigInteger(value + o.value);
+        public BigInteger multiply(BigInteger o) => new BigInteger(value * o.value);
+        public BigInteger divide(BigInteger o) => o.value.IsZero ? throw new ArithmeticException("BigInteger divide by zero") : new BigInteger(BI.Divide(value, o.value));
+        public BigInteger mod(BigInteger o) { var r = value % o.value; return new BigInteger(r.Sign < 0 ? r + o.value : r); }
+        public BigInteger remainder(BigInteger o) => new BigInteger(value % o.value);
+        public BigInteger abs() => new BigInteger(BI.Abs(value));
+        public int signum() => value.Sign;
+        public int bitLength() { var a = value.Sign < 0 ? -(value + 1) : value; int n = 0; while (!a.IsZero) { a >>= 1; n++; } return n; }
+        public byte[] toByteArray() { var b = value.ToByteArray(); Array.Reverse(b); return b; }
+        public override int intValue() => (int)(long)(value & ulong.MaxValue);
+        public override long longValue() => (long)(ulong)(value & ulong.MaxValue);
+        public override float floatValue() => (float)value;
+        public override double doubleValue() => (double)value;
         public string toString(int radix)
         {
-            if (radix == 10) return v.ToString(CultureInfo.InvariantCulture);
-            if (v.IsZero) return "0";
-            var a = BI.Abs(v); var sb = new global::System.Text.StringBuilder();
+            if (radix == 10) return value.ToString(CultureInfo.InvariantCulture);
+            if (value.IsZero) return "0";
+            var a = BI.Abs(value); var sb = new global::System.Text.StringBuilder();
             while (!a.IsZero) { int d = (int)(a % radix); sb.Insert(0, (char)(d < 10 ? '0' + d : 'a' + d - 10)); a /= radix; }
-            return (v.Sign < 0 ? "-" : "") + sb;
+            return (value.Sign < 0 ? "-" : "") + sb;
         }
         public override string toString() => toString(10);
-        public override bool equals(object o) => o is BigInteger b && b.v == v;
-        public override int hashCode() => v.GetHashCode();
-        public int compareTo(object o) => v.CompareTo(((BigInteger)o).v);
+        public override bool equals(object o) => o is BigInteger b && b.value == value;
+        public override int hashCode() => value.GetHashCode();
+        public int compareTo(object o) => value.CompareTo(((BigInteger)o).value);
         int IComparable.CompareTo(object o) => compareTo(o);
     }
 
@@ -59,8 +59,8 @@ namespace java.math
         public static readonly BigDecimal ZERO = new BigDecimal(BI.Zero, 0), ONE = new BigDecimal(BI.One, 0), TEN = new BigDecimal(new BI(10), 0);
         private readonly BI unscaled; private readonly int _scale;
         private BigDecimal(BI u, int s) { unscaled = u; _scale = s; }
-        public BigDecimal(BigInteger u) : this(u.v, 0) { }
-        public BigDecimal(BigInteger u, int scale) : this(u.v, scale) { }
+        public BigDecimal(BigInteger u) : this(u.value, 0) { }
+        public BigDecimal(BigInteger u, int scale) : this(u.value, scale) { }
         public BigDecimal(int i) : this(new BI(i), 0) { }
         public BigDecimal(long l) : this(new BI(l), 0) { }
         public BigDecimal(double d) : this(Exact(d)) { }

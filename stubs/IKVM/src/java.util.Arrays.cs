@@ -19,10 +19,10 @@ namespace java.util
         public static Enumeration enumeration(Collection c) { var i = c.iterator(); return new Enum(i); }
         private sealed class Enum : Enumeration
         {
-            private readonly Iterator i;
-            public Enum(Iterator it) { i = it; }
-            public bool hasMoreElements() => i.hasNext();
-            public object nextElement() => i.next();
+            private readonly Iterator iterator;
+            public Enum(Iterator it) { iterator = it; }
+            public bool hasMoreElements() => iterator.hasNext();
+            public object nextElement() => iterator.next();
         }
 
         private sealed class UnmodifiableList : AbstractList

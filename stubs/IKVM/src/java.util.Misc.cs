@@ -77,7 +77,7 @@ namespace java.util
         protected long time;
         protected TimeZone zone;
         // Field values kept as a local date-time of the zone; fields set out of range roll over (lenient).
-        private int[] f = new int[17];
+        private int[] fields = new int[17];
         protected Calendar() { zone = TimeZone.getDefault(); time = java.lang.System.currentTimeMillis(); Split(); }
         public static Calendar getInstance() => new GregorianCalendar();
         public static Calendar getInstance(TimeZone z) { var c = new GregorianCalendar(); c.setTimeZone(z); return c; }
@@ -85,29 +85,29 @@ namespace java.util
         private void Split()
         {
             var d = zone.ToLocal(time);
-            f[YEAR] = d.Year; f[MONTH] = d.Month - 1; f[DATE] = d.Day; f[HOUR_OF_DAY] = d.Hour; f[MINUTE] = d.Minute; f[SECOND] = d.Second; f[MILLISECOND] = d.Millisecond;
-            f[DAY_OF_WEEK] = (int)d.DayOfWeek + 1; f[DAY_OF_YEAR] = d.DayOfYear; f[AM_PM] = d.Hour / 12; f[HOUR] = d.Hour % 12; f[ERA] = 1;
-            f[ZONE_OFFSET] = zone.getRawOffset(); f[DST_OFFSET] = zone.getOffset(time) - zone.getRawOffset();
-            f[WEEK_OF_YEAR] = CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(d, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
+            fields[YEAR] = d.Year; fields[MONTH] = d.Month - 1; fields[DATE] = d.Day; fields[HOUR_OF_DAY] = d.Hour; fields[MINUTE] = d.Minute; fields[SECOND] = d.Second; fields[MILLISECOND] = d.Millisecond;
+            fields[DAY_OF_WEEK] = (int)d.DayOfWeek + 1; fields[DAY_OF_YEAR] = d.DayOfYear; fields[AM_PM] = d.Hour / 12; fields[HOUR] = d.Hour % 12; fields[ERA] = 1;
+            fields[ZONE_OFFSET] = zone.getRawOffset(); fields[DST_OFFSET] = zone.getOffset(time) - zone.getRawOffset();
+            fields[WEEK_OF_YEAR] = CultureInfo.InvariantCulture.Calendar.GetWeekOfYear(d, CalendarWeekRule.FirstDay, DayOfWeek.Sunday);
         }
         private void Join()
         {
-            var d = new DateTime(1, 1, 1).AddYears(f[YEAR] - 1).AddMonths(f[MONTH]).AddDays(f[DATE] - 1).AddHours(f[HOUR_OF_DAY]).AddMinutes(f[MINUTE]).AddSeconds(f[SECOND]).AddMilliseconds(f[MILLISECOND]);
+            var d = new DateTime(1, 1, 1).AddYears(fields[YEAR] - 1).AddMonths(fields[MONTH]).AddDays(fields[DATE] - 1).AddHours(fields[HOUR_OF_DAY]).AddMinutes(fields[MINUTE]).AddSeconds(fields[SECOND]).AddMilliseconds(fields[MILLISECOND]);
             time = zone.FromLocal(d);
             Split();
         }
-        public int get(int field) => f[field];
+        public int get(int field) => fields[field];
         public void set(int field, int value)
         {
-            if (field == HOUR) { f[HOUR_OF_DAY] = f[AM_PM] * 12 + value; }
-            else if (field == AM_PM) { f[HOUR_OF_DAY] = f[HOUR_OF_DAY] % 12 + 12 * value; }
-            else if (field == DAY_OF_YEAR) { f[MONTH] = 0; f[DATE] = value; }
-            else f[field] = value;
+            if (field == HOUR) { fields[HOUR_OF_DAY] = fields[AM_PM] * 12 + value; }
+            else if (field == AM_PM) { fields[HOUR_OF_DAY] = fields[HOUR_OF_DAY] % 12 + 12 * value; }
+            else if (field == DAY_OF_YEAR) { fields[MONTH] = 0; fields[DATE] = value; }
+            else fields[field] = value;
             Join();
         }
-        public void set(int year, int month, int date) { f[YEAR] = year; f[MONTH] = month; f[DATE] = date; Join(); }
-        public void set(int year, int month, int date, int hour, int minute) { f[HOUR_OF_DAY] = hour; f[MINUTE] = minute; set(year, month, date); }
-        public void set(int year, int month, int date, int hour, int minute, int second) { f[SECOND] = second; set(year, month, date, hour, minute); }
+        public void set(int year, int month, int date) { fields[YEAR] = year; fields[MONTH] = month; fields[DATE] = date; Join(); }
+        public void set(int year, int month, int date, int hour, int minute) { fields[HOUR_OF_DAY] = hour; fields[MINUTE] = minute; set(year, month, date); }
+        public void set(int year, int month, int date, int hour, int minute, int second) { fields[SECOND] = second; set(year, month, date, hour, minute); }
         public void add(int field, int amount)
         {
             var d = zone.ToLocal(time);
@@ -124,7 +124,7 @@ namespace java.util
             }
             time = zone.FromLocal(d); Split();
         }
-        public void clear() { f = new int[17]; f[YEAR] = 1970; f[DATE] = 1; Join(); }
+        public void clear() { fields = new int[17]; fields[YEAR] = 1970; fields[DATE] = 1; Join(); }
         public Date getTime() => new Date(time);
         public void setTime(Date d) { time = d.getTime(); Split(); }
         public long getTimeInMillis() => time;
@@ -135,7 +135,7 @@ namespace java.util
         int IComparable.CompareTo(object o) => compareTo(o);
         public override bool equals(object o) => o is Calendar c && c.time == time;
         public override int hashCode() => (int)time ^ (int)(time >> 32);
-        public virtual object clone() { var c = (Calendar)MemberwiseClone(); c.f = (int[])f.Clone(); return c; }
+        public virtual object clone() { var c = (Calendar)MemberwiseClone(); c.fields = (int[])fields.Clone(); return c; }
     }
 
     public class GregorianCalendar : Calendar
@@ -251,12 +251,12 @@ namespace java.util
 
     public class Random : java.lang.Object
     {
-        private readonly global::System.Random r;
-        public Random() { r = new global::System.Random(); }
-        public Random(long seed) { r = new global::System.Random((int)(seed ^ (seed >> 32))); }
-        public int nextInt() => r.Next(int.MinValue, int.MaxValue);
-        public int nextInt(int n) => n <= 0 ? throw new IllegalArgumentException("bound must be positive") : r.Next(n);
-        public virtual void nextBytes(byte[] b) => r.NextBytes(b);
+        private readonly global::System.Random random;
+        public Random() { random = new global::System.Random(); }
+        public Random(long seed) { random = new global::System.Random((int)(seed ^ (seed >> 32))); }
+        public int nextInt() => random.Next(int.MinValue, int.MaxValue);
+        public int nextInt(int n) => n <= 0 ? throw new IllegalArgumentException("bound must be positive") : random.Next(n);
+        public virtual void nextBytes(byte[] b) => random.NextBytes(b);
     }
 
     public class StringTokenizer : java.lang.Object, Enumeration

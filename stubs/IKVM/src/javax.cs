@@ -88,49 +88,49 @@ namespace javax.xml.stream
         // Writes through System.Xml.XmlWriter; writeStartDocument gives <?xml version="1.0"?> (with the encoding for byte streams).
         private sealed class Writer : XMLStreamWriter
         {
-            private readonly global::System.IO.TextWriter tw; private readonly global::System.Xml.XmlWriter x; private readonly string version, encoding;
-            public Writer(global::System.IO.TextWriter t, string v, string enc)
+            private readonly global::System.IO.TextWriter output; private readonly global::System.Xml.XmlWriter xml; private readonly string version, encoding;
+            public Writer(global::System.IO.TextWriter writer, string xmlVersion, string enc)
             {
-                tw = t; version = v; encoding = enc;
-                x = global::System.Xml.XmlWriter.Create(t, new global::System.Xml.XmlWriterSettings { OmitXmlDeclaration = true, ConformanceLevel = global::System.Xml.ConformanceLevel.Fragment, CloseOutput = true });
+                output = writer; version = xmlVersion; encoding = enc;
+                xml = global::System.Xml.XmlWriter.Create(writer, new global::System.Xml.XmlWriterSettings { OmitXmlDeclaration = true, ConformanceLevel = global::System.Xml.ConformanceLevel.Fragment, CloseOutput = true });
             }
-            public void writeStartDocument() { x.Flush(); tw.Write("<?xml version=\"" + version + "\"" + (encoding != null ? " encoding=\"" + encoding + "\"" : "") + "?>"); }
+            public void writeStartDocument() { xml.Flush(); output.Write("<?xml version=\"" + version + "\"" + (encoding != null ? " encoding=\"" + encoding + "\"" : "") + "?>"); }
             private int depth;
-            public void writeEndDocument() { while (depth > 0) writeEndElement(); x.Flush(); }
-            public void writeStartElement(string localName) { x.WriteStartElement(localName); depth++; }
-            public void writeEndElement() { if (depth == 0) throw new XMLStreamException("No element was found to write"); x.WriteEndElement(); depth--; }
-            public void writeAttribute(string localName, string value) => x.WriteAttributeString(localName, value);
-            public void writeCharacters(string text) => x.WriteString(text);
-            public void flush() => x.Flush();
-            public void close() => x.Flush();
+            public void writeEndDocument() { while (depth > 0) writeEndElement(); xml.Flush(); }
+            public void writeStartElement(string localName) { xml.WriteStartElement(localName); depth++; }
+            public void writeEndElement() { if (depth == 0) throw new XMLStreamException("No element was found to write"); xml.WriteEndElement(); depth--; }
+            public void writeAttribute(string localName, string value) => xml.WriteAttributeString(localName, value);
+            public void writeCharacters(string text) => xml.WriteString(text);
+            public void flush() => xml.Flush();
+            public void close() => xml.Flush();
         }
 
         private sealed class WriterAdapter : global::System.IO.TextWriter
         {
-            private readonly java.io.Writer w;
-            public WriterAdapter(java.io.Writer writer) { w = writer; }
+            private readonly java.io.Writer writer;
+            public WriterAdapter(java.io.Writer writer) { this.writer = writer; }
             public override global::System.Text.Encoding Encoding => global::System.Text.Encoding.Unicode;
-            public override void Write(char c) => w.write(c);
-            public override void Write(char[] b, int off, int len) => w.write(b, off, len);
-            public override void Write(string s) => w.write(s);
-            public override void Flush() => w.flush();
+            public override void Write(char c) => writer.write(c);
+            public override void Write(char[] b, int off, int len) => writer.write(b, off, len);
+            public override void Write(string s) => writer.write(s);
+            public override void Flush() => writer.flush();
         }
 
         private sealed class OutputAdapter : global::System.IO.Stream
         {
-            private readonly java.io.OutputStream o;
-            public OutputAdapter(java.io.OutputStream s) { o = s; }
+            private readonly java.io.OutputStream output;
+            public OutputAdapter(java.io.OutputStream stream) { output = stream; }
             public override bool CanRead => false;
             public override bool CanSeek => false;
             public override bool CanWrite => true;
             public override long Length => throw new NotSupportedException();
             public override long Position { get => throw new NotSupportedException(); set => throw new NotSupportedException(); }
-            public override void Flush() => o.flush();
+            public override void Flush() => output.flush();
             public override int Read(byte[] b, int off, int n) => throw new NotSupportedException();
             public override long Seek(long off, global::System.IO.SeekOrigin so) => throw new NotSupportedException();
             public override void SetLength(long v) => throw new NotSupportedException();
-            public override void Write(byte[] b, int off, int n) => o.write(b, off, n);
-            protected override void Dispose(bool disposing) { if (disposing) o.close(); base.Dispose(disposing); }
+            public override void Write(byte[] b, int off, int n) => output.write(b, off, n);
+            protected override void Dispose(bool disposing) { if (disposing) output.close(); base.Dispose(disposing); }
         }
     }
 }
