@@ -17,12 +17,12 @@ namespace com.ibm.icu.lang
     {
         // ICU's general category numbers, indexed by System.Globalization.UnicodeCategory.
         private static readonly int[] icuCategory = { 1, 2, 3, 4, 5, 6, 8, 7, 9, 10, 11, 12, 13, 14, 15, 16, 18, 17, 22, 19, 20, 21, 28, 29, 23, 24, 25, 26, 27, 0 };
-        private static string S(int ch) => ch >= 0xD800 && ch <= 0xDFFF ? ((char)ch).ToString() : char.ConvertFromUtf32(ch);
-        private static UnicodeCategory Category(int ch) => CharUnicodeInfo.GetUnicodeCategory(S(ch), 0);
+        private static string CodePointText(int ch) => ch >= 0xD800 && ch <= 0xDFFF ? ((char)ch).ToString() : char.ConvertFromUtf32(ch);
+        private static UnicodeCategory Category(int ch) => CharUnicodeInfo.GetUnicodeCategory(CodePointText(ch), 0);
 
         public static int getType(int ch) => icuCategory[(int)Category(ch)];
-        public static int toLowerCase(int ch) => char.ConvertToUtf32(S(ch).ToLowerInvariant(), 0);
-        public static int toUpperCase(int ch) => char.ConvertToUtf32(S(ch).ToUpperInvariant(), 0);
+        public static int toLowerCase(int ch) => char.ConvertToUtf32(CodePointText(ch).ToLowerInvariant(), 0);
+        public static int toUpperCase(int ch) => char.ConvertToUtf32(CodePointText(ch).ToUpperInvariant(), 0);
         public static string toLowerCase(java.util.Locale locale, string str) => str.ToLowerInvariant();
         public static string toUpperCase(java.util.Locale locale, string str) => str.ToUpperInvariant();
         public static string toUpperCase(string str) => str.ToUpperInvariant();
@@ -30,9 +30,9 @@ namespace com.ibm.icu.lang
         public static int getCodePoint(char lead, char trail) => char.ConvertToUtf32(lead, trail);
         public static bool isDefined(int ch) => Category(ch) != UnicodeCategory.OtherNotAssigned;
         public static bool isDigit(int ch) => Category(ch) == UnicodeCategory.DecimalDigitNumber;
-        public static bool isLetter(int ch) => char.IsLetter(S(ch), 0);
+        public static bool isLetter(int ch) => char.IsLetter(CodePointText(ch), 0);
         public static bool isLetterOrDigit(int ch) => isLetter(ch) || isDigit(ch);
-        public static bool isWhitespace(int ch) => char.IsWhiteSpace(S(ch), 0) && ch != 0xA0 && ch != 0x2007 && ch != 0x202F;
+        public static bool isWhitespace(int ch) => char.IsWhiteSpace(CodePointText(ch), 0) && ch != 0xA0 && ch != 0x2007 && ch != 0x202F;
         public static bool isPrintable(int ch) { var c = Category(ch); return c != UnicodeCategory.Control && c != UnicodeCategory.Format && c != UnicodeCategory.OtherNotAssigned && c != UnicodeCategory.Surrogate && c != UnicodeCategory.PrivateUse; }
         public static bool isUnicodeIdentifierStart(int ch) => isLetter(ch) || Category(ch) == UnicodeCategory.LetterNumber;
         public static bool isUnicodeIdentifierPart(int ch)
@@ -44,7 +44,7 @@ namespace com.ibm.icu.lang
                 default: return isUnicodeIdentifierStart(ch);
             }
         }
-        public static int digit(int ch) => isDigit(ch) ? CharUnicodeInfo.GetDecimalDigitValue(S(ch), 0) : -1;
+        public static int digit(int ch) => isDigit(ch) ? CharUnicodeInfo.GetDecimalDigitValue(CodePointText(ch), 0) : -1;
     }
 }
 

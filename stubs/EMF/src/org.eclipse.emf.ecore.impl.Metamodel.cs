@@ -80,14 +80,14 @@ namespace org.eclipse.emf.ecore.impl
             cachedVersion = version;
             return all = l;
         }
-        private static EList Of(IEnumerable<object> items) { var l = new BasicEList(); foreach (var o in items) l.add(o); return l; }
-        public virtual EList getEAllStructuralFeatures() => Of(All());
-        public virtual EList getEAttributes() => Of(getEStructuralFeatures().toArray().OfType<EAttribute>());
-        public virtual EList getEReferences() => Of(getEStructuralFeatures().toArray().OfType<EReference>());
-        public virtual EList getEAllAttributes() => Of(All().OfType<EAttribute>());
-        public virtual EList getEAllReferences() => Of(All().OfType<EReference>());
-        public virtual EList getEAllContainments() => Of(All().OfType<EReference>().Where(r => r.isContainment()));
-        public virtual EList getEAllOperations() => Of(getEAllSuperTypes().toArray().Cast<EClass>().SelectMany(c => c.getEOperations().toArray()).Concat(getEOperations().toArray()));
+        private static EList ListOf(IEnumerable<object> items) { var l = new BasicEList(); foreach (var o in items) l.add(o); return l; }
+        public virtual EList getEAllStructuralFeatures() => ListOf(All());
+        public virtual EList getEAttributes() => ListOf(getEStructuralFeatures().toArray().OfType<EAttribute>());
+        public virtual EList getEReferences() => ListOf(getEStructuralFeatures().toArray().OfType<EReference>());
+        public virtual EList getEAllAttributes() => ListOf(All().OfType<EAttribute>());
+        public virtual EList getEAllReferences() => ListOf(All().OfType<EReference>());
+        public virtual EList getEAllContainments() => ListOf(All().OfType<EReference>().Where(r => r.isContainment()));
+        public virtual EList getEAllOperations() => ListOf(getEAllSuperTypes().toArray().Cast<EClass>().SelectMany(c => c.getEOperations().toArray()).Concat(getEOperations().toArray()));
         public virtual EAttribute getEIDAttribute() => All().OfType<EAttribute>().FirstOrDefault(a => a.isID());
         public virtual int getFeatureCount() => All().Count;
         public virtual EStructuralFeature getEStructuralFeature(int featureID) { var a = All(); return featureID >= 0 && featureID < a.Count ? a[featureID] : null; }
