@@ -114,24 +114,9 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.columnStoreDatatypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				CalculatedMeasureImpl calculatedMeasureImpl = this;
-				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
-				int notifier = 1;
-				int featureID = CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE;
-				object @object = primitiveTypeNative;
-				object object2 = this.columnStoreDatatype;
-				int ifFalse;
 				// The last notification argument marks a set-state change. It is true only on the
 				// first explicit set, while the flag was still false.
-				if (oldColumnStoreDatatypeESet)
-				{
-					ifFalse = 0;
-				}
-				else
-				{
-					ifFalse = 1;
-				}
-				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(calculatedMeasureImpl2, notifier, featureID, @object, object2, ifFalse != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE, primitiveTypeNative, this.columnStoreDatatype, !oldColumnStoreDatatypeESet));
 			}
 		}
 
@@ -145,22 +130,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.datatypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				CalculatedMeasureImpl calculatedMeasureImpl = this;
-				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
-				int notifier = 1;
-				int featureID = CubePackage.CALCULATED_MEASURE__DATATYPE;
-				object @object = primitiveTypeSQL;
-				object object2 = this.datatype;
-				int ifFalse;
-				if (oldDatatypeESet)
-				{
-					ifFalse = 0;
-				}
-				else
-				{
-					ifFalse = 1;
-				}
-				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(calculatedMeasureImpl2, notifier, featureID, @object, object2, ifFalse != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__DATATYPE, primitiveTypeSQL, this.datatype, !oldDatatypeESet));
 			}
 		}
 
@@ -169,29 +139,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			// No range check is done, so any short, including a negative value or 0, is accepted.
 			// Setting 0 explicitly still marks the length as set, which unsetLength does not.
-			int num = newLength;
 			int oldLength = length;
-			this.length = (short)num;
+			this.length = newLength;
 			bool oldLengthESet = this.lengthESet;
 			this.lengthESet = true;
 			if (this.eNotificationRequired())
 			{
-				CalculatedMeasureImpl calculatedMeasureImpl = this;
-				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
-				int notifier = 1;
-				int featureID = CubePackage.CALCULATED_MEASURE__LENGTH;
-				int @object = oldLength;
-				short newValue = this.length;
-				int ifFalse;
-				if (oldLengthESet)
-				{
-					ifFalse = 0;
-				}
-				else
-				{
-					ifFalse = 1;
-				}
-				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(calculatedMeasureImpl2, notifier, featureID, (short)@object, newValue, ifFalse != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__LENGTH, (short)oldLength, this.length, !oldLengthESet));
 			}
 		}
 
@@ -199,36 +153,20 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual void setScale(short newScale)
 		{
 			// No range check is done on the scale, and it is not compared with the length.
-			int num = newScale;
 			int oldScale = scale;
-			this.scale = (short)num;
+			this.scale = newScale;
 			bool oldScaleESet = this.scaleESet;
 			this.scaleESet = true;
 			if (this.eNotificationRequired())
 			{
-				CalculatedMeasureImpl calculatedMeasureImpl = this;
-				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
-				int notifier = 1;
-				int featureID = CubePackage.CALCULATED_MEASURE__SCALE;
-				int @object = oldScale;
-				short newValue = this.scale;
-				int ifFalse;
-				if (oldScaleESet)
-				{
-					ifFalse = 0;
-				}
-				else
-				{
-					ifFalse = 1;
-				}
-				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(calculatedMeasureImpl2, notifier, featureID, (short)@object, newValue, ifFalse != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__SCALE, (short)oldScale, this.scale, !oldScaleESet));
 			}
 		}
 
 		[LineNumberTable(new byte[] { 159, 71, 99, 103, 103, 103, 103, 104, 125 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setCalculateBeforeAggregation(bool newCalculateBeforeAggregation)
 		{
-			int oldCalculateBeforeAggregation = Convert.ToInt32(this.calculateBeforeAggregation);
+			bool oldCalculateBeforeAggregation = this.calculateBeforeAggregation;
 			// The flag is set even when the value is unchanged. Setting false explicitly therefore
 			// differs from the unset state, although both hold false.
 			this.calculateBeforeAggregation = newCalculateBeforeAggregation;
@@ -236,22 +174,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.calculateBeforeAggregationESet = true;
 			if (this.eNotificationRequired())
 			{
-				CalculatedMeasureImpl calculatedMeasureImpl = this;
-				CalculatedMeasureImpl calculatedMeasureImpl2 = this;
-				int notifier = 1;
-				int featureID = CubePackage.CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION;
-				bool @object = oldCalculateBeforeAggregation != 0;
-				bool newValue = this.calculateBeforeAggregation;
-				int ifFalse;
-				if (oldCalculateBeforeAggregationESet)
-				{
-					ifFalse = 0;
-				}
-				else
-				{
-					ifFalse = 1;
-				}
-				calculatedMeasureImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(calculatedMeasureImpl2, notifier, featureID, @object, newValue, ifFalse != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION, oldCalculateBeforeAggregation, this.calculateBeforeAggregation, !oldCalculateBeforeAggregationESet));
 			}
 		}
 
@@ -330,18 +253,18 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			}
 		}
 
-		// Resets the flag to false and clears the set flag. The old boolean is kept as an int only
-		// so it can be reported in the notification.
+		// Resets the flag to false and clears the set flag. The old boolean is kept only so it can
+		// be reported in the notification.
 		[LineNumberTable(new byte[] { 160, 185, 103, 103, 103, 103, 104, 114 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetCalculateBeforeAggregation()
 		{
-			int oldValue = Convert.ToInt32(this.calculateBeforeAggregation);
+			bool oldCalculateBeforeAggregation = this.calculateBeforeAggregation;
 			bool oldCalculateBeforeAggregationESet = this.calculateBeforeAggregationESet;
 			this.calculateBeforeAggregation = false;
 			this.calculateBeforeAggregationESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION, oldValue != 0, false, oldCalculateBeforeAggregationESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__CALCULATE_BEFORE_AGGREGATION, oldCalculateBeforeAggregation, false, oldCalculateBeforeAggregationESet));
 			}
 		}
 
