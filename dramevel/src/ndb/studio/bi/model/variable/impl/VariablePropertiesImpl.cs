@@ -203,21 +203,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.columnStoreDatatypeESet = true;
             if (eNotificationRequired())
             {
-                VariablePropertiesImpl _this = this;
-                VariablePropertiesImpl _this2 = this;
-                int eventType = Notification.SET;
-                int featureID = VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE;
-                object newValue = this.columnStoreDatatype;
-                int isSetChange;
-                if (oldColumnStoreDatatypeESet == 0)
-                {
-                    isSetChange = 1;
-                }
-                else
-                {
-                    isSetChange = 0;
-                }
-                _this.eNotify(new ENotificationImpl(_this2, eventType, featureID, primitiveTypeNative, newValue, isSetChange != 0));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, primitiveTypeNative, this.columnStoreDatatype, oldColumnStoreDatatypeESet == 0));
             }
         }
 
@@ -231,21 +217,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.datatypeESet = true;
             if (eNotificationRequired())
             {
-                VariablePropertiesImpl _this = this;
-                VariablePropertiesImpl _this2 = this;
-                int eventType = Notification.SET;
-                int featureID = VariablePackage.VARIABLE_PROPERTIES__DATATYPE;
-                object newValue = this.datatype;
-                int isSetChange;
-                if (oldDatatypeESet == 0)
-                {
-                    isSetChange = 1;
-                }
-                else
-                {
-                    isSetChange = 0;
-                }
-                _this.eNotify(new ENotificationImpl(_this2, eventType, featureID, primitiveTypeSQL, newValue, isSetChange != 0));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, primitiveTypeSQL, this.datatype, oldDatatypeESet == 0));
             }
         }
 
@@ -253,58 +225,26 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // explicitly differs from unsetLength only in the set flag.
         public virtual void setLength(short newLength)
         {
-            int i = newLength;
             int oldLength = length;
-            this.length = (short)i;
+            this.length = newLength;
             int oldLengthESet = this.lengthESet ? 1 : 0;
             this.lengthESet = true;
             if (eNotificationRequired())
             {
-                VariablePropertiesImpl _this = this;
-                VariablePropertiesImpl _this2 = this;
-                int eventType = Notification.SET;
-                int featureID = VariablePackage.VARIABLE_PROPERTIES__LENGTH;
-                int j = oldLength;
-                int newValue = length;
-                int isSetChange;
-                if (oldLengthESet == 0)
-                {
-                    isSetChange = 1;
-                }
-                else
-                {
-                    isSetChange = 0;
-                }
-                _this.eNotify(new ENotificationImpl(_this2, eventType, featureID, (short)j, (short)newValue, isSetChange != 0));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__LENGTH, (short)oldLength, this.length, oldLengthESet == 0));
             }
         }
 
         // Same as setLength for scale; nothing checks scale against length.
         public virtual void setScale(short newScale)
         {
-            int i = newScale;
             int oldScale = scale;
-            this.scale = (short)i;
+            this.scale = newScale;
             int oldScaleESet = this.scaleESet ? 1 : 0;
             this.scaleESet = true;
             if (eNotificationRequired())
             {
-                VariablePropertiesImpl _this = this;
-                VariablePropertiesImpl _this2 = this;
-                int eventType = Notification.SET;
-                int featureID = VariablePackage.VARIABLE_PROPERTIES__SCALE;
-                int j = oldScale;
-                int newValue = scale;
-                int isSetChange;
-                if (oldScaleESet == 0)
-                {
-                    isSetChange = 1;
-                }
-                else
-                {
-                    isSetChange = 0;
-                }
-                _this.eNotify(new ENotificationImpl(_this2, eventType, featureID, (short)j, (short)newValue, isSetChange != 0));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SCALE, (short)oldScale, this.scale, oldScaleESet == 0));
             }
         }
 
@@ -419,32 +359,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.mandatoryESet = true;
             if (eNotificationRequired())
             {
-                VariablePropertiesImpl _this = this;
-                VariablePropertiesImpl _this2 = this;
-                int eventType = Notification.SET;
-                int featureID = VariablePackage.VARIABLE_PROPERTIES__MANDATORY;
-                int oldValue;
-                // The old value is converted back to bool for the notification. The final argument
-                // again means "was unset before".
-                if (oldMandatory == 0)
-                {
-                    oldValue = 0;
-                }
-                else
-                {
-                    oldValue = 1;
-                }
-                bool newValue = this.mandatory;
-                int isSetChange;
-                if (oldMandatoryESet == 0)
-                {
-                    isSetChange = 1;
-                }
-                else
-                {
-                    isSetChange = 0;
-                }
-                _this.eNotify(new ENotificationImpl(_this2, eventType, featureID, oldValue != 0, newValue, isSetChange != 0));
+                // The final argument again means "was unset before".
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__MANDATORY, oldMandatory != 0, this.mandatory, oldMandatoryESet == 0));
             }
         }
 
