@@ -37,45 +37,28 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		[LineNumberTable(new byte[] {159, 119, 99, 103, 103, 103, 103, 104, 124})]
 		public virtual void setDefaultView(bool newDefaultView)
 		{
-			int newDefaultView2 = newDefaultView ? 1 : 0;
-			int defaultView = this.defaultView ? 1 : 0;
-			this.defaultView = newDefaultView2 != 0;
-			int defaultViewESet = this.defaultViewESet ? 1 : 0;
+			bool oldDefaultView = this.defaultView;
+			this.defaultView = newDefaultView;
+			bool oldDefaultViewESet = this.defaultViewESet;
 			this.defaultViewESet = true;
 			if (eNotificationRequired())
 			{
-				var notifier = this;
-				var source = this;
-				int eventType = org.eclipse.emf.common.notify.Notification.SET;
-				int featureId = 3;
-				int oldValue = defaultView;
-				bool newValue = this.defaultView;
-				int isSetChange;
-				// isSetChange is true only on the first set after unset, so listeners learn the
+				// The last argument is true only on the first set after unset, so listeners learn the
 				// set state flipped as well as the value.
-				if (defaultViewESet != 0)
-				{
-					isSetChange = 0;
-				}
-				else
-				{
-					isSetChange = 1;
-				}
-
-				notifier.eNotify(new ENotificationImpl(source, eventType, featureId, oldValue != 0, newValue, isSetChange != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.COMPOSITE_VIEW__DEFAULT_VIEW, oldDefaultView, this.defaultView, !oldDefaultViewESet));
 			}
 		}
 
 		[LineNumberTable(new byte[] {57, 103, 103, 103, 103, 104, 113})]
 		public virtual void unsetDefaultView()
 		{
-			int defaultView = this.defaultView ? 1 : 0;
-			int defaultViewESet = this.defaultViewESet ? 1 : 0;
+			bool oldDefaultView = this.defaultView;
+			bool oldDefaultViewESet = this.defaultViewESet;
 			this.defaultView = false;
 			this.defaultViewESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CompositePackage.COMPOSITE_VIEW__DEFAULT_VIEW, defaultView != 0, false, defaultViewESet != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CompositePackage.COMPOSITE_VIEW__DEFAULT_VIEW, oldDefaultView, false, oldDefaultViewESet));
 			}
 		}
 
