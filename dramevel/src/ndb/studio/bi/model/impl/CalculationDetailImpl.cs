@@ -180,8 +180,7 @@ namespace dramevel.ndb.studio.bi.model.impl
 
 		public virtual void setFomulaNestingLevel(short fomulaNestingLevel)
 		{
-			int num = fomulaNestingLevel;
-			this.fomulaNestingLevel = (short)num;
+			this.fomulaNestingLevel = fomulaNestingLevel;
 		}
 
 		// Stores the given set itself, not a copy, and leaves allOperandSet unchanged.

@@ -170,10 +170,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// The old set-flag is captured before being overwritten. The notification's last
 			// argument is true only when this call moves the feature from unset to set, for
 			// example on the first set after construction or after an unset.
-			int oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet ? 1 : 0;
+			bool oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet;
 			this.columnStoreDatatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, columnStoreDatatype, oldColumnStoreDatatypeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, columnStoreDatatype, !oldColumnStoreDatatypeESet));
 		}
 		
 		[LineNumberTable(new byte[] {161, 64, 103, 113, 103, 103, 104, 124})]
@@ -183,10 +183,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL val = this.datatype;
 			// A null argument falls back to the CHAR default, and the feature still counts as set.
 			this.datatype = (newDatatype == null ? DATATYPE_EDEFAULT : newDatatype);
-			int oldDatatypeESet = this.datatypeESet ? 1 : 0;
+			bool oldDatatypeESet = this.datatypeESet;
 			this.datatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, datatype, oldDatatypeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, datatype, !oldDatatypeESet));
 		}
 		
 		[LineNumberTable(new byte[] {159, 1, 163, 103, 103, 103, 103, 104, 124})]
@@ -195,26 +195,24 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// Length is a short, so callers must narrow wider values themselves. No range check is
 			// made here.
-			int num1 = newLength;
 			int oldLength = length;
-			this.length = (short) num1;
-			int oldLengthESet = this.lengthESet ? 1 : 0;
+			this.length = newLength;
+			bool oldLengthESet = this.lengthESet;
 			this.lengthESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__LENGTH, (short) oldLength, this.length, oldLengthESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__LENGTH, (short) oldLength, this.length, !oldLengthESet));
 		}
 		
 		[LineNumberTable(new byte[] {158, 234, 163, 103, 103, 103, 103, 104, 124})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setScale(short newScale)
 		{
-			int num1 = newScale;
 			int oldScale = scale;
-			this.scale = (short) num1;
-			int oldScaleESet = this.scaleESet ? 1 : 0;
+			this.scale = newScale;
+			bool oldScaleESet = this.scaleESet;
 			this.scaleESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__SCALE, (short) oldScale, this.scale, oldScaleESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__SCALE, (short) oldScale, this.scale, !oldScaleESet));
 		}
 		
 		[LineNumberTable(new byte[] {160, 228, 103, 113, 103, 103, 104, 124})]
@@ -225,10 +223,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// A null argument falls back to SUM, but the set-flag still becomes true. As a result
 			// the attribute is reported as a measure.
 			this.aggregationType = (newAggregationType == null ? AGGREGATION_TYPE_EDEFAULT : newAggregationType);
-			int oldAggregationTypeESet = this.aggregationTypeESet ? 1 : 0;
+			bool oldAggregationTypeESet = this.aggregationTypeESet;
 			this.aggregationTypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, aggregationType, oldAggregationTypeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, aggregationType, !oldAggregationTypeESet));
 		}
 		
 		[LineNumberTable(503)]
@@ -245,12 +243,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// Setting false is different from unsetting. The value matches the default, but
 			// isSetKeepFlag then returns true and toString shows the value instead of "<unset>".
-			int oldKeepFlag = this.keepFlag ? 1 : 0;
+			bool oldKeepFlag = this.keepFlag;
 			this.keepFlag = newKeepFlag;
-			int oldKeepFlagESet = this.keepFlagESet ? 1 : 0;
+			bool oldKeepFlagESet = this.keepFlagESet;
 			this.keepFlagESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG, oldKeepFlag != 0, this.keepFlag, oldKeepFlagESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG, oldKeepFlag, this.keepFlag, !oldKeepFlagESet));
 		}
 		
 		[LineNumberTable(new byte[] {161, 243, 103, 103, 103, 103, 104, 125})]
@@ -259,10 +257,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			int oldOrder = this.order;
 			this.order = newOrder;
-			int oldOrderESet = this.orderESet ? 1 : 0;
+			bool oldOrderESet = this.orderESet;
 			this.orderESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__ORDER, oldOrder, this.order, oldOrderESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__ORDER, oldOrder, this.order, !oldOrderESet));
 		}
 		
 		[LineNumberTable(new byte[] {161, 32, 103, 103, 107, 103, 104, 117})]
@@ -273,11 +271,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// For unset the order is: capture the old value and flag, reset to the default, then
 			// clear the flag. The notification's last argument is true only if the feature had
 			// been set before, so a repeated unset reports no change of set-state.
-			int oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet ? 1 : 0;
+			bool oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet;
 			this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
 			this.columnStoreDatatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
 		}
 		
 		[LineNumberTable(new byte[] {161, 78, 103, 103, 107, 103, 104, 117})]
@@ -285,11 +283,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual void unsetDatatype()
 		{
 			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL val = this.datatype;
-			int oldDatatypeESet = this.datatypeESet ? 1 : 0;
+			bool oldDatatypeESet = this.datatypeESet;
 			this.datatype = DATATYPE_EDEFAULT;
 			this.datatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, DATATYPE_EDEFAULT, oldDatatypeESet));
 		}
 		
 		[LineNumberTable(new byte[] {161, 211, 103, 103, 103, 103, 104, 113})]
@@ -297,13 +295,13 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual void unsetLength()
 		{
 			int oldLength = length;
-			int oldLengthESet = this.lengthESet ? 1 : 0;
+			bool oldLengthESet = this.lengthESet;
 			// 0 is LENGTH_EDEFAULT, and the unset value must stay equal to the constructor's
 			// initial value.
 			this.length = 0;
 			this.lengthESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__LENGTH, (short) oldLength, 0, oldLengthESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__LENGTH, (short) oldLength, 0, oldLengthESet));
 		}
 		
 		[LineNumberTable(new byte[] {162, 47, 103, 103, 103, 103, 104, 113})]
@@ -311,12 +309,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual void unsetScale()
 		{
 			int oldScale = scale;
-			int oldScaleESet = this.scaleESet ? 1 : 0;
+			bool oldScaleESet = this.scaleESet;
 			// 0 is SCALE_EDEFAULT.
 			this.scale = 0;
 			this.scaleESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__SCALE, (short) oldScale, 0, oldScaleESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__SCALE, (short) oldScale, 0, oldScaleESet));
 		}
 		
 		[LineNumberTable(new byte[] {160, 242, 103, 103, 107, 103, 104, 117})]
@@ -324,24 +322,24 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual void unsetAggregationType()
 		{
 			dramevel.ndb.studio.bi.model.cube.AggregationType val = this.aggregationType;
-			int oldAggregationTypeESet = this.aggregationTypeESet ? 1 : 0;
+			bool oldAggregationTypeESet = this.aggregationTypeESet;
 			this.aggregationType = AGGREGATION_TYPE_EDEFAULT;
 			this.aggregationTypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet));
 		}
 		
 		[LineNumberTable(new byte[] {161, 165, 103, 103, 103, 103, 104, 113})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetKeepFlag()
 		{
-			int oldKeepFlag = this.keepFlag ? 1 : 0;
-			int oldKeepFlagESet = this.keepFlagESet ? 1 : 0;
+			bool oldKeepFlag = this.keepFlag;
+			bool oldKeepFlagESet = this.keepFlagESet;
 			// false is KEEP_FLAG_EDEFAULT.
 			this.keepFlag = false;
 			this.keepFlagESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG, oldKeepFlag != 0, false, oldKeepFlagESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG, oldKeepFlag, false, oldKeepFlagESet));
 		}
 		
 		[LineNumberTable(new byte[] {162, 1, 103, 103, 103, 103, 104, 114})]
@@ -349,12 +347,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		public virtual void unsetOrder()
 		{
 			int oldOrder = this.order;
-			int oldOrderESet = this.orderESet ? 1 : 0;
+			bool oldOrderESet = this.orderESet;
 			// 0 is ORDER_EDEFAULT.
 			this.order = 0;
 			this.orderESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__ORDER, oldOrder, 0, oldOrderESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__ORDER, oldOrder, 0, oldOrderESet));
 		}
 		
 		public virtual bool isSetColumnStoreDatatype()
