@@ -76,8 +76,6 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		[LineNumberTable(new byte[] {159, 110, 166, 142, 142})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve2 = resolve ? 1 : 0;
-			int coreType2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 				case CompositePackage.COMPOSITE_VIEW__DEFAULT_VIEW:
@@ -86,7 +84,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				}
 				default:
 				{
-					return base.eGet(featureID, resolve2 != 0, coreType2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 			}
 		}

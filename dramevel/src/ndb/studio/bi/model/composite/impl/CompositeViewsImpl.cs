@@ -66,8 +66,6 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		[LineNumberTable(new byte[] {159, 118, 166, 140, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve2 = resolve ? 1 : 0;
-			int coreType2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 				case CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW:
@@ -76,7 +74,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				}
 				default:
 				{
-					return base.eGet(featureID, resolve2 != 0, coreType2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 			}
 		}

@@ -121,8 +121,6 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		[LineNumberTable(new byte[] {159, 111, 166, 142, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve2 = resolve ? 1 : 0;
-			int coreType2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 				case CompositePackage.NODE__COMPOSITE_ATTRIBUTES:
@@ -131,7 +129,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				}
 				default:
 				{
-					return base.eGet(featureID, resolve2 != 0, coreType2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 			}
 		}

@@ -132,15 +132,13 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		[LineNumberTable(new byte[] {159, 97, 134, 152, 108, 147, 108, 142, 108, 142, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int coreType2 = coreType ? 1 : 0;
-			int resolve2 = resolve ? 1 : 0;
 			switch (featureID)
 			{
 				case CompositePackage.ROOT_COMPOSITE__MIXED:
 				{
 					// coreType asks for the raw EMF structure; otherwise callers get the
 					// feature-map wrapper or a java.util.Map view of the entries.
-					if (coreType2 != 0)
+					if (coreType)
 					{
 						return getMixed();
 					}
@@ -149,7 +147,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				}
 				case CompositePackage.ROOT_COMPOSITE__XMLNS_PREFIX_MAP:
 				{
-					if (coreType2 != 0)
+					if (coreType)
 					{
 						return getXMLNSPrefixMap();
 					}
@@ -158,7 +156,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				}
 				case CompositePackage.ROOT_COMPOSITE__XSI_SCHEMA_LOCATION:
 				{
-					if (coreType2 != 0)
+					if (coreType)
 					{
 						return getXSISchemaLocation();
 					}
@@ -171,7 +169,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				}
 				default:
 				{
-					return base.eGet(featureID, resolve2 != 0, coreType2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 			}
 		}

@@ -170,19 +170,17 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
         public override object eGet(int featureID, bool resolve, bool coreType) {
             // IDs 13 to 15 belong to this class; lower IDs are inherited from MeasureImpl and
             // handled by the base call.
-            int resolve_ = resolve ? 1 : 0;
-            int coreType_ = coreType ? 1 : 0;
             switch (featureID) {
             case CubePackage.RESTRICTED_MEASURE__RESTRICTION:
                 return getRestriction();
             case CubePackage.RESTRICTED_MEASURE__BASE_ATTRIBUTE:
-                if (resolve_ != 0) return getBaseAttribute();
+                if (resolve) return getBaseAttribute();
                 return basicGetBaseAttribute();
             case CubePackage.RESTRICTED_MEASURE__BASE_MEASURE:
-                if (resolve_ != 0) return getBaseMeasure();
+                if (resolve) return getBaseMeasure();
                 return basicGetBaseMeasure();
             }
-            return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+            return base.eGet(featureID, resolve, coreType);
         }
 
         [LineNumberTable(new byte[] {

@@ -75,13 +75,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             159, 118, 166, 140, 137})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override object eGet(int featureID, bool resolve, bool coreType) {
-            int resolve_ = resolve ? 1 : 0;
-            int coreType_ = coreType ? 1 : 0;
             switch (featureID) {
             case CubePackage.RESTRICTED_MEASURES__MEASURE:
                 return getMeasure();
             }
-            return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+            return base.eGet(featureID, resolve, coreType);
         }
 
         [LineNumberTable(new byte[] {

@@ -157,24 +157,22 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             159, 97, 134, 152, 108, 147, 108, 142, 108, 142, 137})]
         [MethodImpl(MethodImplOptions.NoInlining)]
         public override object eGet(int featureID, bool resolve, bool coreType) {
-            int coreType_ = coreType ? 1 : 0;
-            int resolve_ = resolve ? 1 : 0;
             switch (featureID) {
             case CubePackage.ROOT_CUBE__MIXED:
                 // When coreType is false the raw map or feature map is wrapped in a view such as a
                 // java.util.Map; reflective callers expecting a map rely on this.
-                if (coreType_ != 0) return getMixed();
+                if (coreType) return getMixed();
                 return ((org.eclipse.emf.ecore.util.FeatureMap.Internal)(object)getMixed()).getWrapper();
             case CubePackage.ROOT_CUBE__XMLNS_PREFIX_MAP:
-                if (coreType_ != 0) return getXMLNSPrefixMap();
+                if (coreType) return getXMLNSPrefixMap();
                 return getXMLNSPrefixMap().map();
             case CubePackage.ROOT_CUBE__XSI_SCHEMA_LOCATION:
-                if (coreType_ != 0) return getXSISchemaLocation();
+                if (coreType) return getXSISchemaLocation();
                 return getXSISchemaLocation().map();
             case CubePackage.ROOT_CUBE__CUBE:
                 return getCube();
             }
-            return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+            return base.eGet(featureID, resolve, coreType);
         }
 
         [LineNumberTable(new byte[] {

@@ -97,13 +97,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Null is mapped to the default, so type is never null. The explicit set flag still
 			// becomes true, which keeps an explicit MANUAL apart from the default.
 			type = ((newType != null) ? newType : TYPE_EDEFAULT);
-			int oldTypeESet = typeESet ? 1 : 0;
+			bool oldTypeESet = typeESet;
 			typeESet = true;
 			if (eNotificationRequired())
 			{
 				// The final argument is true only when the flag was previously false. It reports
 				// that this call moved the feature from unset to set.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__TYPE, oldType, type, (oldTypeESet != 0) ? false : true));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__TYPE, oldType, type, (oldTypeESet) ? false : true));
 			}
 		}
 
@@ -115,14 +115,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual void unsetType()
 		{
 			AttributeRelationshipType oldType = type;
-			int oldTypeESet = typeESet ? 1 : 0;
+			bool oldTypeESet = typeESet;
 			// The value goes back to the default and the flag is cleared. The event's final
 			// argument records whether the feature had been set before.
 			type = TYPE_EDEFAULT;
 			typeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__TYPE, oldType, TYPE_EDEFAULT, (oldTypeESet != 0) ? true : false));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.ATTRIBUTE_RELATIONSHIP__TYPE, oldType, TYPE_EDEFAULT, (oldTypeESet) ? true : false));
 			}
 		}
 

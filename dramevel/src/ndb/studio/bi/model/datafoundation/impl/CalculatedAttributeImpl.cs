@@ -260,8 +260,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// Generated flag conversion; the values are passed through to the base class
 			// unchanged.
-			int resolveFlag = resolve ? 1 : 0;
-			int coreTypeFlag = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			case DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION:
@@ -269,7 +267,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			case DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION:
 				return getDescriptionCalculation();
 			default:
-				return base.eGet(featureID, resolveFlag != 0, coreTypeFlag != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

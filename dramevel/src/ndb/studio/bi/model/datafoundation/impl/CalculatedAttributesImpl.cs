@@ -101,14 +101,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override Object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolveFlag = resolve ? 1 : 0;
-			int coreTypeFlag = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			case DatafoundationPackage.CALCULATED_ATTRIBUTES__CALCULATED_ATTRIBUTE:
 				return getCalculatedAttribute();
 			default:
-				return base.eGet(featureID, resolveFlag != 0, coreTypeFlag != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

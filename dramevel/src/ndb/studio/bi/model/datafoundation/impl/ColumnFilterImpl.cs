@@ -309,8 +309,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override Object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolveFlag = resolve ? 1 : 0;
-			int coreTypeFlag = coreType ? 1 : 0;
 			switch (featureID)
 			{
 			case DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER:
@@ -323,7 +321,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// The bool is boxed as java.lang.Boolean, which is the type eSet casts back from.
 				return java.lang.Boolean.valueOf(isForced());
 			default:
-				return base.eGet(featureID, resolveFlag != 0, coreTypeFlag != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

@@ -85,13 +85,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// Unsetting restores X_EDEFAULT (0) and clears the flag. The notification is sent even
 			// if X was already unset, in which case its set-state-change argument is false.
 			int oldX = this.x;
-			int oldXESet = this.xESet ? 1 : 0;
+			bool oldXESet = this.xESet;
 			this.x = 0;
 			this.xESet = false;
 			if (this.eNotificationRequired())
 			{
 				// Type 2 is an EMF UNSET. The reported new value is always the default 0.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.COORDINATES__X, oldX, 0, oldXESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.COORDINATES__X, oldX, 0, oldXESet));
 			}
 		}
 		
@@ -103,12 +103,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// Mirror of unsetX for feature 1.
 			int oldY = this.y;
-			int oldYESet = this.yESet ? 1 : 0;
+			bool oldYESet = this.yESet;
 			this.y = 0;
 			this.yESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.COORDINATES__Y, oldY, 0, oldYESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.COORDINATES__Y, oldY, 0, oldYESet));
 			}
 		}
 		

@@ -298,13 +298,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             this.defaultLanguage = newDefaultLanguage != null ? newDefaultLanguage : global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT;
             // The previous set-state is kept so the event can say whether this call is the first
             // time the feature was set.
-            int oldLanguageESet = this.defaultLanguageESet ? 1 : 0;
+            bool oldLanguageESet = this.defaultLanguageESet;
             this.defaultLanguageESet = true;
             if (!this.eNotificationRequired())
                 return;
             // The last argument is true when the feature was unset before, letting listeners tell
             // a first set from an ordinary change.
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE, language, defaultLanguage, oldLanguageESet == 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE, language, defaultLanguage, !oldLanguageESet));
         }
 
         // Marks hidden as explicitly set even when the value stays false, so isSetHidden can
@@ -313,13 +313,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setHidden(bool newHidden)
         {
-            int oldHidden = this.hidden ? 1 : 0;
+            bool oldHidden = this.hidden;
             this.hidden = newHidden;
-            int oldHiddenESet = this.hiddenESet ? 1 : 0;
+            bool oldHiddenESet = this.hiddenESet;
             this.hiddenESet = true;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__HIDDEN, oldHidden != 0, this.hidden, oldHiddenESet == 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__HIDDEN, oldHidden, this.hidden, !oldHiddenESet));
         }
 
         // As with language, a null visibility falls back to the default, REPORTING_ENABLED.
@@ -329,11 +329,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             global::dramevel.ndb.studio.bi.model.datafoundation.Visibility visibility = this.visibility;
             this.visibility = newVisibility != null ? newVisibility : global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT;
-            int oldVisibilityESet = this.visibilityESet ? 1 : 0;
+            bool oldVisibilityESet = this.visibilityESet;
             this.visibilityESet = true;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__VISIBILITY, visibility, this.visibility, oldVisibilityESet == 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__VISIBILITY, visibility, this.visibility, !oldVisibilityESet));
         }
 
         // Restores the default language and clears the set flag; event type 2 is UNSET and carries
@@ -343,12 +343,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         public virtual void unsetDefaultLanguage()
         {
             global::dramevel.ndb.studio.bi.model.datafoundation.Language language = this.defaultLanguage;
-            int oldLanguageESet = this.defaultLanguageESet ? 1 : 0;
+            bool oldLanguageESet = this.defaultLanguageESet;
             this.defaultLanguage = global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT;
             this.defaultLanguageESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE, language, DEFAULT_LANGUAGE_EDEFAULT, oldLanguageESet != 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE, language, DEFAULT_LANGUAGE_EDEFAULT, oldLanguageESet));
         }
 
         // Resets hidden to false and clears its set flag, notifying with the previous set-state.
@@ -356,13 +356,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void unsetHidden()
         {
-            int oldHidden = this.hidden ? 1 : 0;
-            int oldHiddenESet = this.hiddenESet ? 1 : 0;
+            bool oldHidden = this.hidden;
+            bool oldHiddenESet = this.hiddenESet;
             this.hidden = false;
             this.hiddenESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__HIDDEN, oldHidden != 0, false, oldHiddenESet != 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__HIDDEN, oldHidden, false, oldHiddenESet));
         }
 
         // Restores the default visibility and clears its set flag, so later defaulting treats the
@@ -372,12 +372,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         public virtual void unsetVisibility()
         {
             global::dramevel.ndb.studio.bi.model.datafoundation.Visibility visibility = this.visibility;
-            int oldVisibilityESet = this.visibilityESet ? 1 : 0;
+            bool oldVisibilityESet = this.visibilityESet;
             this.visibility = global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT;
             this.visibilityESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__VISIBILITY, visibility, VISIBILITY_EDEFAULT, oldVisibilityESet != 0));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__VISIBILITY, visibility, VISIBILITY_EDEFAULT, oldVisibilityESet));
         }
 
         public virtual bool isSetDefaultLanguage()

@@ -66,9 +66,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// Old value and old set-state are captured before writing so the notification can
 			// report both.
-			int oldShowCubeAttribute = this.showCubeAttribute ? 1 : 0;
+			bool oldShowCubeAttribute = this.showCubeAttribute;
 			this.showCubeAttribute = newShowCubeAttribute;
-			int oldShowCubeAttributeESet = this.showCubeAttributeESet ? 1 : 0;
+			bool oldShowCubeAttributeESet = this.showCubeAttributeESet;
 			// Any call marks the flag as set, even when the value does not change, such as false
 			// to false.
 			this.showCubeAttributeESet = true;
@@ -76,20 +76,20 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The last argument is true when this call is the first set, so listeners can see
 				// the set-state change.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE, oldShowCubeAttribute != 0, this.showCubeAttribute, oldShowCubeAttributeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE, oldShowCubeAttribute, this.showCubeAttribute, !oldShowCubeAttributeESet));
 			}
 		}
 		
 		[LineNumberTable(new byte[]{159, 90, 131, 103, 103, 103, 103, 104, 124})]
 		public virtual void setShowDimensionAttribute(bool newShowDimensionAttribute)
 		{
-			int oldShowDimensionAttribute = this.showDimensionAttribute ? 1 : 0;
+			bool oldShowDimensionAttribute = this.showDimensionAttribute;
 			this.showDimensionAttribute = newShowDimensionAttribute;
-			int oldShowDimensionAttributeESet = this.showDimensionAttributeESet ? 1 : 0;
+			bool oldShowDimensionAttributeESet = this.showDimensionAttributeESet;
 			this.showDimensionAttributeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_DIMENSION_ATTRIBUTE, oldShowDimensionAttribute != 0, this.showDimensionAttribute, oldShowDimensionAttributeESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_DIMENSION_ATTRIBUTE, oldShowDimensionAttribute, this.showDimensionAttribute, !oldShowDimensionAttributeESet));
 			}
 		}
 		
@@ -98,28 +98,28 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[]{160, 64, 103, 103, 103, 103, 104, 113})]
 		public virtual void unsetShowCubeAttribute()
 		{
-			int oldShowCubeAttribute = this.showCubeAttribute ? 1 : 0;
-			int oldShowCubeAttributeESet = this.showCubeAttributeESet ? 1 : 0;
+			bool oldShowCubeAttribute = this.showCubeAttribute;
+			bool oldShowCubeAttributeESet = this.showCubeAttributeESet;
 			this.showCubeAttribute = false;
 			this.showCubeAttributeESet = false;
 			if (this.eNotificationRequired())
 			{
 				// The notification reports the old value, false as the new value, and whether the
 				// flag had been set before.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE, oldShowCubeAttribute != 0, false, oldShowCubeAttributeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_CUBE_ATTRIBUTE, oldShowCubeAttribute, false, oldShowCubeAttributeESet));
 			}
 		}
 		
 		[LineNumberTable(new byte[]{160, 110, 103, 103, 103, 103, 104, 113})]
 		public virtual void unsetShowDimensionAttribute()
 		{
-			int oldShowDimensionAttribute = this.showDimensionAttribute ? 1 : 0;
-			int oldShowDimensionAttributeESet = this.showDimensionAttributeESet ? 1 : 0;
+			bool oldShowDimensionAttribute = this.showDimensionAttribute;
+			bool oldShowDimensionAttributeESet = this.showDimensionAttributeESet;
 			this.showDimensionAttribute = false;
 			this.showDimensionAttributeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_DIMENSION_ATTRIBUTE, oldShowDimensionAttribute != 0, false, oldShowDimensionAttributeESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.PROJECTION_DETAIL__SHOW_DIMENSION_ATTRIBUTE, oldShowDimensionAttribute, false, oldShowDimensionAttributeESet));
 			}
 		}
 		

@@ -170,26 +170,24 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// Flags only restate the booleans; they are converted back when delegating to the
 			// base.
-			int coreTypeFlag = coreType ? 1 : 0;
-			int resolveFlag = resolve ? 1 : 0;
 			switch (featureID)
 			{
 			case DatafoundationPackage.ROOT_DATA_FOUNDATION__MIXED:
 				// Core type wants the raw list; otherwise the caller gets the feature-map wrapper,
 				// and the two string maps are handed out as java.util.Map views.
-				if (coreTypeFlag != 0)
+				if (coreType)
 				{
 					return getMixed();
 				}
 				return ((FeatureMap.Internal)(object)getMixed()).getWrapper();
 			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XMLNS_PREFIX_MAP:
-				if (coreTypeFlag != 0)
+				if (coreType)
 				{
 					return getXMLNSPrefixMap();
 				}
 				return getXMLNSPrefixMap().map();
 			case DatafoundationPackage.ROOT_DATA_FOUNDATION__XSI_SCHEMA_LOCATION:
-				if (coreTypeFlag != 0)
+				if (coreType)
 				{
 					return getXSISchemaLocation();
 				}
@@ -197,7 +195,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			case DatafoundationPackage.ROOT_DATA_FOUNDATION__DATA_FOUNDATION:
 				return getDataFoundation();
 			default:
-				return base.eGet(featureID, resolveFlag != 0, coreTypeFlag != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

@@ -81,8 +81,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve_ = resolve ? 1 : 0;
-			int coreType_ = coreType ? 1 : 0;
 			switch (featureID)
 			{
 				case DatafoundationPackage.SHAPES__SHAPE:
@@ -92,7 +90,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 				default:
 					{
-						return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+						return base.eGet(featureID, resolve, coreType);
 					}
 
 			}

@@ -174,15 +174,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual void unsetCentralTable()
 		{
 			// Both old values are kept so the unset notification can report what was cleared.
-			int oldCentralTable = this.centralTable ? 1 : 0;
-			int oldCentralTableESet = this.centralTableESet ? 1 : 0;
+			bool oldCentralTable = this.centralTable;
+			bool oldCentralTableESet = this.centralTableESet;
 			// Returning to the default false and clearing the set marker together makes the flag
 			// count as unset again.
 			this.centralTable = false;
 			this.centralTableESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.TABLE_PROXY__CENTRAL_TABLE, oldCentralTable != 0, false, oldCentralTableESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.TABLE_PROXY__CENTRAL_TABLE, oldCentralTable, false, oldCentralTableESet));
 			}
 			
 		}
@@ -238,8 +238,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve_ = resolve ? 1 : 0;
-			int coreType_ = coreType ? 1 : 0;
 			switch (featureID)
 			{
 				case DatafoundationPackage.TABLE_PROXY__TABLE:
@@ -266,7 +264,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 
 				default:
 					{
-						return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+						return base.eGet(featureID, resolve, coreType);
 					}
 
 			}

@@ -202,8 +202,6 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		})]
 		public override global::System.Object eGet(int featureID, bool resolve, bool coreType)
 		{
-			bool bl = resolve;
-			bool bl2 = coreType;
 			switch (featureID)
 			{
 				case DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION_URI:
@@ -218,7 +216,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				}
 				default:
 				{
-					return base.eGet(featureID, bl, bl2);
+					return base.eGet(featureID, resolve, coreType);
 				}
 			}
 		}

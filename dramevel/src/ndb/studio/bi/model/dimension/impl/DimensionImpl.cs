@@ -352,11 +352,11 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		public virtual void unsetDimensionType()
 		{
 			global::dramevel.ndb.studio.bi.model.dimension.DimensionType dimensionType = this.dimensionType;
-			int oldDimensionTypeESet = dimensionTypeESet ? 1 : 0;
+			bool oldDimensionTypeESet = dimensionTypeESet;
 			this.dimensionType = DIMENSION_TYPE_EDEFAULT;
 			dimensionTypeESet = false;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DimensionPackage.DIMENSION__DIMENSION_TYPE, dimensionType, DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet != 0));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DimensionPackage.DIMENSION__DIMENSION_TYPE, dimensionType, DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
 		}
 		
 		public virtual bool isSetDimensionType()

@@ -246,8 +246,6 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             // The bool flags become ints here and bools again when passed on. Behaviour is
             // unchanged.
-            int _resolve = resolve ? 1 : 0;
-            int _coreType = coreType ? 1 : 0;
             switch (featureID)
             {
                 case DimensionPackage.LEVEL__DESCRIPTIONS:
@@ -255,7 +253,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
                 case DimensionPackage.LEVEL__ID:
                     return this.getId();
                 case DimensionPackage.LEVEL__LEVEL_ATTRIBUTE:
-                    if (_resolve != 0)
+                    if (resolve)
                         return this.getLevelAttribute();
                     return this.basicGetLevelAttribute();
                 case DimensionPackage.LEVEL__LEVEL_TYPE:
@@ -265,7 +263,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
                     // expects back.
                     return global::java.lang.Integer.valueOf(this.getOrder());
             }
-            return base.eGet(featureID, _resolve != 0, _coreType != 0);
+            return base.eGet(featureID, resolve, coreType);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -161,8 +161,6 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         [LineNumberTableAttribute(new byte[] {159, 92, 102, 146, 137, 137})]
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
-            int _resolve = resolve ? 1 : 0;
-            int _coreType = coreType ? 1 : 0;
             switch (featureID)
             {
                 case DimensionPackage.LEVELED_HIERARCHY__LEVELS:
@@ -170,7 +168,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
                 case DimensionPackage.LEVELED_HIERARCHY__NODE_STYLE:
                     return this.getNodeStyle();
             }
-            return base.eGet(featureID, _resolve != 0, _coreType != 0);
+            return base.eGet(featureID, resolve, coreType);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

@@ -197,20 +197,17 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// coreType true returns the raw EMF list or map object. False returns the feature-map
 			// wrapper or a map view instead.
-			int coreTypeValue = coreType ? 1 : 0;
-			coreType = resolve;
-			int resolveValue = coreType ? 1 : 0;
 			object result;
 			switch (featureID)
 			{
 			case DimensionPackage.ROOT_DIMENSION__MIXED:
-				result = ((coreTypeValue != 0) ? (object)this.getMixed() : ((FeatureMap.Internal)this.getMixed()).getWrapper());
+				result = (coreType ? (object)this.getMixed() : ((FeatureMap.Internal)this.getMixed()).getWrapper());
 				break;
 			case DimensionPackage.ROOT_DIMENSION__XMLNS_PREFIX_MAP:
-				result = ((coreTypeValue != 0) ? this.getXMLNSPrefixMap() : this.getXMLNSPrefixMap().map());
+				result = (coreType ? this.getXMLNSPrefixMap() : this.getXMLNSPrefixMap().map());
 				break;
 			case DimensionPackage.ROOT_DIMENSION__XSI_SCHEMA_LOCATION:
-				result = ((coreTypeValue != 0) ? this.getXSISchemaLocation() : this.getXSISchemaLocation().map());
+				result = (coreType ? this.getXSISchemaLocation() : this.getXSISchemaLocation().map());
 				break;
 			case DimensionPackage.ROOT_DIMENSION__DIMENSION:
 				// The dimension is always resolved here, whatever the resolve flag says. resolve
@@ -218,7 +215,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				result = this.getDimension();
 				break;
 			default:
-				result = base.eGet(featureID, resolveValue != 0, coreTypeValue != 0);
+				result = base.eGet(featureID, resolve, coreType);
 				break;
 			}
 			return result;

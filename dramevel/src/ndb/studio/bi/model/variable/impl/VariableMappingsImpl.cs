@@ -62,13 +62,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int a = resolve ? 1 : 0;
-			int b = coreType ? 1 : 0;
 			switch (featureID) {
 			case VariablePackage.VARIABLE_MAPPINGS__MAPPING:
 				return this.getMapping();
 			default:
-				return base.eGet(featureID, a != 0, b != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

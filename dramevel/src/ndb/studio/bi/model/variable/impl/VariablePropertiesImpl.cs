@@ -199,11 +199,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             // The earlier set state is captured before the flag is raised. The notification's
             // final argument says "was previously unset", which lets an undo restore the unset
             // state instead of just the old value.
-            int oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet ? 1 : 0;
+            bool oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet;
             this.columnStoreDatatypeESet = true;
             if (eNotificationRequired())
             {
-                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, primitiveTypeNative, this.columnStoreDatatype, oldColumnStoreDatatypeESet == 0));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, primitiveTypeNative, this.columnStoreDatatype, !oldColumnStoreDatatypeESet));
             }
         }
 
@@ -213,11 +213,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         {
             PrimitiveTypeSQL primitiveTypeSQL = this.datatype;
             this.datatype = ((newDatatype == null) ? DATATYPE_EDEFAULT : newDatatype);
-            int oldDatatypeESet = this.datatypeESet ? 1 : 0;
+            bool oldDatatypeESet = this.datatypeESet;
             this.datatypeESet = true;
             if (eNotificationRequired())
             {
-                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, primitiveTypeSQL, this.datatype, oldDatatypeESet == 0));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, primitiveTypeSQL, this.datatype, !oldDatatypeESet));
             }
         }
 
@@ -227,11 +227,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         {
             int oldLength = length;
             this.length = newLength;
-            int oldLengthESet = this.lengthESet ? 1 : 0;
+            bool oldLengthESet = this.lengthESet;
             this.lengthESet = true;
             if (eNotificationRequired())
             {
-                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__LENGTH, (short)oldLength, this.length, oldLengthESet == 0));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__LENGTH, (short)oldLength, this.length, !oldLengthESet));
             }
         }
 
@@ -240,11 +240,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         {
             int oldScale = scale;
             this.scale = newScale;
-            int oldScaleESet = this.scaleESet ? 1 : 0;
+            bool oldScaleESet = this.scaleESet;
             this.scaleESet = true;
             if (eNotificationRequired())
             {
-                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SCALE, (short)oldScale, this.scale, oldScaleESet == 0));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SCALE, (short)oldScale, this.scale, !oldScaleESet));
             }
         }
 
@@ -353,14 +353,14 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // the unset default false.
         public virtual void setMandatory(bool newMandatory)
         {
-            int oldMandatory = this.mandatory ? 1 : 0;
+            bool oldMandatory = this.mandatory;
             this.mandatory = newMandatory;
-            int oldMandatoryESet = this.mandatoryESet ? 1 : 0;
+            bool oldMandatoryESet = this.mandatoryESet;
             this.mandatoryESet = true;
             if (eNotificationRequired())
             {
                 // The final argument again means "was unset before".
-                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__MANDATORY, oldMandatory != 0, this.mandatory, oldMandatoryESet == 0));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__MANDATORY, oldMandatory, this.mandatory, !oldMandatoryESet));
             }
         }
 
@@ -369,24 +369,24 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         public virtual void unsetColumnStoreDatatype()
         {
             PrimitiveTypeNative primitiveTypeNative = this.columnStoreDatatype;
-            int oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet ? 1 : 0;
+            bool oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet;
             this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
             this.columnStoreDatatypeESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet != 0));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
             }
         }
 
         public virtual void unsetDatatype()
         {
             PrimitiveTypeSQL primitiveTypeSQL = this.datatype;
-            int oldDatatypeESet = this.datatypeESet ? 1 : 0;
+            bool oldDatatypeESet = this.datatypeESet;
             this.datatype = DATATYPE_EDEFAULT;
             this.datatypeESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet != 0));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet));
             }
         }
 
@@ -395,37 +395,37 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         public virtual void unsetLength()
         {
             int oldLength = length;
-            int oldLengthESet = this.lengthESet ? 1 : 0;
+            bool oldLengthESet = this.lengthESet;
             this.length = 0;
             this.lengthESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__LENGTH, (short)oldLength, 0, oldLengthESet != 0));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__LENGTH, (short)oldLength, 0, oldLengthESet));
             }
         }
 
         public virtual void unsetScale()
         {
             int oldScale = scale;
-            int oldScaleESet = this.scaleESet ? 1 : 0;
+            bool oldScaleESet = this.scaleESet;
             this.scale = 0;
             this.scaleESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__SCALE, (short)oldScale, 0, oldScaleESet != 0));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__SCALE, (short)oldScale, 0, oldScaleESet));
             }
         }
 
         // After this call mandatory reads false and isSetMandatory reads false.
         public virtual void unsetMandatory()
         {
-            int oldMandatory = this.mandatory ? 1 : 0;
-            int oldMandatoryESet = this.mandatoryESet ? 1 : 0;
+            bool oldMandatory = this.mandatory;
+            bool oldMandatoryESet = this.mandatoryESet;
             this.mandatory = false;
             this.mandatoryESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__MANDATORY, oldMandatory != 0, false, oldMandatoryESet != 0));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__MANDATORY, oldMandatory, false, oldMandatoryESet));
             }
         }
 
@@ -479,7 +479,6 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // matter only to the base class, since none of these features are proxies.
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
-            int resolve2 = resolve ? 1 : 0;
             if (featureID == VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE)
             {
                 return getColumnStoreDatatype();
@@ -514,7 +513,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             }
             if (featureID != VariablePackage.VARIABLE_PROPERTIES__MANDATORY)
             {
-                return base.eGet(featureID, resolve2 != 0, coreType);
+                return base.eGet(featureID, resolve, coreType);
             }
             return Boolean.valueOf(isMandatory());
         }
