@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 // The list is created on first access, so a node that never touches its filters
                 // holds no list. It is a containment list with feature ID 0: adding a Filter makes
                 // this node its container, and the filter leaves any container it had before.
-                this.filter = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<Filter>.Value, this, 0);
+                this.filter = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<Filter>.Value, this, dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__FILTER);
             }
             return this.filter;
         }
@@ -61,10 +61,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             // node reports false for the same value.
             this.logicalOperatorESet = true;
             if (this.eNotificationRequired()) {
-                // Event type 1 is EMF's SET and feature ID 1 is logicalOperator. The last argument
-                // is true only if the flag was down before this call, so listeners can tell a
-                // first assignment from a change.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 1, oldLogicalOperator, this.logicalOperator, !oldLogicalOperatorESet));
+                // The last argument is true only if the flag was down before this call, so
+                // listeners can tell a first assignment from a change.
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__LOGICAL_OPERATOR, oldLogicalOperator, this.logicalOperator, !oldLogicalOperatorESet));
             }
         }
         
@@ -79,9 +78,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             this.logicalOperator = LOGICAL_OPERATOR_EDEFAULT;
             this.logicalOperatorESet = false;
             if (this.eNotificationRequired()) {
-                // Event type 2 is EMF's UNSET. It is sent even if the feature was already unset;
-                // the last argument then reports false.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 2, 1, oldLogicalOperator, LOGICAL_OPERATOR_EDEFAULT, oldLogicalOperatorESet));
+                // The UNSET event is sent even if the feature was already unset; the last argument
+                // then reports false.
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__LOGICAL_OPERATOR, oldLogicalOperator, LOGICAL_OPERATOR_EDEFAULT, oldLogicalOperatorESet));
             }
         }
         
@@ -110,7 +109,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             // Feature 0 is the containment list of filters. When a contained Filter is moved
             // elsewhere, it is dropped here without firing a second inverse update.
             switch (featureID) {
-                case 0:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__FILTER:
                     // getFilter() is used rather than the field so that the list exists even if it
                     // was never accessed.
                     return ((org.eclipse.emf.ecore.util.InternalEList)(object)this.getFilter()).basicRemove(otherEnd, msgs);
@@ -126,9 +125,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             // number their own features from 2, so these values must stay in step with the package
             // literals.
             switch (featureID) {
-                case 0:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__FILTER:
                     return this.getFilter();
-                case 1:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__LOGICAL_OPERATOR:
                     return this.getLogicalOperator();
             }
             return base.eGet(featureID, resolve, coreType);
@@ -144,11 +143,11 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 // the given collection is added. Because the list is a containment list, each
                 // added Filter is taken from its previous container. Passing the node's own filter
                 // list would clear it before copying, leaving it empty.
-                case 0:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__FILTER:
                     ((java.util.List)(object)this.getFilter()).clear();
                     ((java.util.List)(object)this.getFilter()).addAll(((java.util.Collection)(object)((java.util.Collection)newValue)));
                     return;
-                case 1:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__LOGICAL_OPERATOR:
                     // Null falls through to setLogicalOperator, which stores AND and still marks
                     // the feature as set.
                     this.setLogicalOperator(((dramevel.ndb.studio.bi.model.privilege.LogicalOperator)(object)((dramevel.ndb.studio.bi.model.privilege.LogicalOperator)newValue)));
@@ -162,10 +161,10 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 160, 100, 144, 107, 131, 102, 131, 103})]
         public override void eUnset(int featureID) {
             switch (featureID) {
-                case 0:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__FILTER:
                     ((java.util.List)(object)this.getFilter()).clear();
                     return;
-                case 1:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__LOGICAL_OPERATOR:
                     // This goes through the unset path rather than the setter, so the set flag
                     // really drops to false.
                     this.unsetLogicalOperator();
@@ -179,7 +178,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 160, 118, 144, 153, 137})]
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-                case 0:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__FILTER:
                     // A missing list and an empty list both count as not set, so an empty filter
                     // list is not treated as explicit content.
                     if (((this.filter != null) 
@@ -187,7 +186,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                         return true;
                     }
                     return false;
-                case 1:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION_NODE__LOGICAL_OPERATOR:
                     // The answer comes from the explicit flag, not from comparing with AND,
                     // because an explicitly set AND must still count as set.
                     return this.isSetLogicalOperator();
@@ -273,9 +272,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             // the default and the "unset" state, and it can be stored directly.
             this.dimensionUri = newDimensionUri;
             if (this.eNotificationRequired()) {
-                // Event type 1 (SET) with feature ID 2. The constructor form without a wasSet flag
-                // is used because this feature does not track one.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 2, oldDimensionUri, this.dimensionUri));
+                // The constructor form without a wasSet flag is used because this feature does not
+                // track one.
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__DIMENSION_URI, oldDimensionUri, this.dimensionUri));
             }
         }
         
@@ -286,8 +285,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             string oldAttributeName = this.attributeName;
             this.attributeName = newAttributeName;
             if (this.eNotificationRequired()) {
-                // Feature ID 3, for attributeName.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 3, oldAttributeName, this.attributeName));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__ATTRIBUTE_NAME, oldAttributeName, this.attributeName));
             }
         }
         
@@ -298,8 +296,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             string oldOriginInformationModelUri = this.originInformationModelUri;
             this.originInformationModelUri = newOriginInformationModelUri;
             if (this.eNotificationRequired()) {
-                // Feature ID 4, for originInformationModelUri.
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 4, oldOriginInformationModelUri, this.originInformationModelUri));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__ORIGIN_INFORMATION_MODEL_URI, oldOriginInformationModelUri, this.originInformationModelUri));
             }
         }
         
@@ -323,11 +320,11 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
         public override object eGet(int featureID, bool resolve, bool coreType) {
             // Only IDs 2 to 4 are handled here; 0 and 1 fall through to the base node.
             switch (featureID) {
-                case 2:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__DIMENSION_URI:
                     return this.getDimensionUri();
-                case 3:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__ATTRIBUTE_NAME:
                     return this.getAttributeName();
-                case 4:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__ORIGIN_INFORMATION_MODEL_URI:
                     return this.getOriginInformationModelUri();
             }
             return base.eGet(featureID, resolve, coreType);
@@ -339,14 +336,14 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 131, 104})]
         public override void eSet(int featureID, object newValue) {
             switch (featureID) {
-                case 2:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__DIMENSION_URI:
                     // The cast accepts null, which clears the feature in the same way as eUnset.
                     this.setDimensionUri(((string)(object)((string)newValue)));
                     return;
-                case 3:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__ATTRIBUTE_NAME:
                     this.setAttributeName(((string)(object)((string)newValue)));
                     return;
-                case 4:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__ORIGIN_INFORMATION_MODEL_URI:
                     this.setOriginInformationModelUri(((string)(object)((string)newValue)));
                     return;
             }
@@ -359,15 +356,15 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 131, 103})]
         public override void eUnset(int featureID) {
             switch (featureID) {
-                case 2:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__DIMENSION_URI:
                     // Unset is done through the setter, so it fires a SET notification carrying
                     // null rather than an UNSET event.
                     this.setDimensionUri(DIMENSION_URI_EDEFAULT);
                     return;
-                case 3:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__ATTRIBUTE_NAME:
                     this.setAttributeName(ATTRIBUTE_NAME_EDEFAULT);
                     return;
-                case 4:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__ORIGIN_INFORMATION_MODEL_URI:
                     this.setOriginInformationModelUri(ORIGIN_INFORMATION_MODEL_URI_EDEFAULT);
                     return;
             }
@@ -380,42 +377,38 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 13})]
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-                case 2:
-                    int result;
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__DIMENSION_URI:
+                    bool dimensionUriSet;
                     // Set means "differs from the default". With a null default this reduces to a
                     // non-null check, so an empty string counts as set.
                     if ((((string)(object)DIMENSION_URI_EDEFAULT) == null)) {
-                        result = ((((string)(object)this.dimensionUri) == null) 
-                                    ? 0 : 1);
+                        dimensionUriSet = ((string)(object)this.dimensionUri) != null;
                     }
                     else {
                         // This branch is taken only if a default is non-null. It uses a value
                         // comparison so that an equal but separate string still counts as unset.
-                        result = (!java.lang.String.instancehelper_equals(((string)(object)DIMENSION_URI_EDEFAULT), (string)(object)this.dimensionUri)) ? 1 : 0;
+                        dimensionUriSet = !java.lang.String.instancehelper_equals(((string)(object)DIMENSION_URI_EDEFAULT), (string)(object)this.dimensionUri);
                     }
-                    return (result != 0);
-                case 3:
-                    int result1;
+                    return dimensionUriSet;
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__ATTRIBUTE_NAME:
+                    bool attributeNameSet;
                     if ((((string)(object)ATTRIBUTE_NAME_EDEFAULT) == null)) {
-                        result1 = ((((string)(object)this.attributeName) == null) 
-                                    ? 0 : 1);
+                        attributeNameSet = ((string)(object)this.attributeName) != null;
                     }
                     else {
-                        result1 = (!java.lang.String.instancehelper_equals(((string)(object)ATTRIBUTE_NAME_EDEFAULT), (string)(object)this.attributeName)) ? 1 : 0;
+                        attributeNameSet = !java.lang.String.instancehelper_equals(((string)(object)ATTRIBUTE_NAME_EDEFAULT), (string)(object)this.attributeName);
                     }
-                    return (result1 != 0);
-                case 4:
-                    int result2;
+                    return attributeNameSet;
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.RESTRICTION__ORIGIN_INFORMATION_MODEL_URI:
+                    bool originInformationModelUriSet;
                     if ((((string)(object)ORIGIN_INFORMATION_MODEL_URI_EDEFAULT) 
                                 == null)) {
-                        result2 = ((((string)(object)this.originInformationModelUri) 
-                                    == null) 
-                                    ? 0 : 1);
+                        originInformationModelUriSet = ((string)(object)this.originInformationModelUri) != null;
                     }
                     else {
-                        result2 = (!java.lang.String.instancehelper_equals(((string)(object)ORIGIN_INFORMATION_MODEL_URI_EDEFAULT), (string)(object)this.originInformationModelUri)) ? 1 : 0;
+                        originInformationModelUriSet = !java.lang.String.instancehelper_equals(((string)(object)ORIGIN_INFORMATION_MODEL_URI_EDEFAULT), (string)(object)this.originInformationModelUri);
                     }
-                    return (result2 != 0);
+                    return originInformationModelUriSet;
             }
             return base.eIsSet(featureID);
         }
@@ -473,7 +466,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             if ((this.mixed == null)) {
                 // The feature map is created lazily with feature ID 0. getAnalyticPrivilege and
                 // setAnalyticPrivilege both create it when they first touch it.
-                this.mixed = new org.eclipse.emf.ecore.util.BasicFeatureMap(this, 0);
+                this.mixed = new org.eclipse.emf.ecore.util.BasicFeatureMap(this, dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__MIXED);
             }
             return this.mixed;
         }
@@ -486,7 +479,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             if ((this.xMLNSPrefixMap == null)) {
                 // Entries are ecore string-to-string map entries, keyed by prefix. The map is
                 // owned by this object under feature ID 1.
-                this.xMLNSPrefixMap = new org.eclipse.emf.ecore.util.EcoreEMap(org.eclipse.emf.ecore.EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, ikvm.@internal.ClassLiteral<org.eclipse.emf.ecore.impl.EStringToStringMapEntryImpl>.Value, this, 1);
+                this.xMLNSPrefixMap = new org.eclipse.emf.ecore.util.EcoreEMap(org.eclipse.emf.ecore.EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, ikvm.@internal.ClassLiteral<org.eclipse.emf.ecore.impl.EStringToStringMapEntryImpl>.Value, this, dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XMLNS_PREFIX_MAP);
             }
             return this.xMLNSPrefixMap;
         }
@@ -498,7 +491,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
         public virtual org.eclipse.emf.common.util.EMap getXSISchemaLocation() {
             if ((this.xSISchemaLocation == null)) {
                 // Same kind of map as the prefix map, owned under feature ID 2.
-                this.xSISchemaLocation = new org.eclipse.emf.ecore.util.EcoreEMap(org.eclipse.emf.ecore.EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, ikvm.@internal.ClassLiteral<org.eclipse.emf.ecore.impl.EStringToStringMapEntryImpl>.Value, this, 2);
+                this.xSISchemaLocation = new org.eclipse.emf.ecore.util.EcoreEMap(org.eclipse.emf.ecore.EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, ikvm.@internal.ClassLiteral<org.eclipse.emf.ecore.impl.EStringToStringMapEntryImpl>.Value, this, dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XSI_SCHEMA_LOCATION);
             }
             return this.xSISchemaLocation;
         }
@@ -540,13 +533,13 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
             // IDs 0 to 2 are the map-backed features; 3 is the analytic privilege, which lives
             // inside map 0.
             switch (featureID) {
-                case 0:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__MIXED:
                     return ((org.eclipse.emf.ecore.util.InternalEList)(object)((org.eclipse.emf.ecore.util.InternalEList)(object)this.getMixed())).basicRemove(otherEnd, msgs);
-                case 1:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XMLNS_PREFIX_MAP:
                     return ((org.eclipse.emf.ecore.util.InternalEList)(object)((org.eclipse.emf.ecore.util.InternalEList)(object)this.getXMLNSPrefixMap())).basicRemove(otherEnd, msgs);
-                case 2:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XSI_SCHEMA_LOCATION:
                     return ((org.eclipse.emf.ecore.util.InternalEList)(object)((org.eclipse.emf.ecore.util.InternalEList)(object)this.getXSISchemaLocation())).basicRemove(otherEnd, msgs);
-                case 3:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__ANALYTIC_PRIVILEGE:
                     // When the contained privilege is detached from the other end, it is handled
                     // through basicSetAnalyticPrivilege with null and the existing notification
                     // chain.
@@ -561,7 +554,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 108, 142, 137})]
         public override object eGet(int featureID, bool resolve, bool coreType) {
             switch (featureID) {
-                case 0:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__MIXED:
                     // When coreType is true, the internal EMF structures are returned. Otherwise
                     // callers get the feature-map wrapper or a plain java.util.Map view of the
                     // same data.
@@ -569,21 +562,21 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                         return this.getMixed();
                     }
                     return ((org.eclipse.emf.ecore.util.FeatureMap.Internal)(object)this.getMixed()).getWrapper();
-                case 1:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XMLNS_PREFIX_MAP:
                     if (coreType) {
                         return this.getXMLNSPrefixMap();
                     }
                     else {
                         return this.getXMLNSPrefixMap().map();
                     }
-                case 2:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XSI_SCHEMA_LOCATION:
                     if (coreType) {
                         return this.getXSISchemaLocation();
                     }
                     else {
                         return this.getXSISchemaLocation().map();
                     }
-                case 3:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__ANALYTIC_PRIVILEGE:
                     return this.getAnalyticPrivilege();
             }
             return base.eGet(featureID, resolve, coreType);
@@ -595,16 +588,16 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 131, 108, 131, 104})]
         public override void eSet(int featureID, object newValue) {
             switch (featureID) {
-                case 0:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__MIXED:
                     ((org.eclipse.emf.ecore.EStructuralFeature.Setting)(object)((org.eclipse.emf.ecore.util.FeatureMap.Internal)(object)this.getMixed())).@set(newValue);
                     return;
-                case 1:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XMLNS_PREFIX_MAP:
                     ((org.eclipse.emf.ecore.EStructuralFeature.Setting)(object)this.getXMLNSPrefixMap()).@set(newValue);
                     return;
-                case 2:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XSI_SCHEMA_LOCATION:
                     ((org.eclipse.emf.ecore.EStructuralFeature.Setting)(object)this.getXSISchemaLocation()).@set(newValue);
                     return;
-                case 3:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__ANALYTIC_PRIVILEGE:
                     // A null value is passed through to the feature map as is.
                     this.setAnalyticPrivilege(((dramevel.ndb.studio.bi.model.privilege.AnalyticPrivilege)(object)((dramevel.ndb.studio.bi.model.privilege.AnalyticPrivilege)newValue)));
                     return;
@@ -618,16 +611,16 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 131, 103, 131, 103})]
         public override void eUnset(int featureID) {
             switch (featureID) {
-                case 0:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__MIXED:
                     ((java.util.List)(object)((java.util.List)(object)this.getMixed())).clear();
                     return;
-                case 1:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XMLNS_PREFIX_MAP:
                     ((java.util.List)(object)((java.util.List)(object)this.getXMLNSPrefixMap())).clear();
                     return;
-                case 2:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XSI_SCHEMA_LOCATION:
                     ((java.util.List)(object)((java.util.List)(object)this.getXSISchemaLocation())).clear();
                     return;
-                case 3:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__ANALYTIC_PRIVILEGE:
                     // Unsetting the privilege stores null in the feature map instead of removing
                     // the whole map.
                     this.setAnalyticPrivilege(((dramevel.ndb.studio.bi.model.privilege.AnalyticPrivilege)(object)((dramevel.ndb.studio.bi.model.privilege.AnalyticPrivilege)null)));
@@ -641,7 +634,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                 160, 139, 152, 153, 153, 153, 140})]
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-                case 0:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__MIXED:
                     // An absent map and an empty map both count as not set, and the map is not
                     // created just to answer this question.
                     if (((this.mixed != null) 
@@ -649,19 +642,19 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl {
                         return true;
                     }
                     return false;
-                case 1:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XMLNS_PREFIX_MAP:
                     if (((this.xMLNSPrefixMap != null) 
                                 && (!((java.util.List)(object)((java.util.List)(object)this.xMLNSPrefixMap)).isEmpty()))) {
                         return true;
                     }
                     return false;
-                case 2:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__XSI_SCHEMA_LOCATION:
                     if (((this.xSISchemaLocation != null) 
                                 && (!((java.util.List)(object)((java.util.List)(object)this.xSISchemaLocation)).isEmpty()))) {
                         return true;
                     }
                     return false;
-                case 3:
+                case dramevel.ndb.studio.bi.model.privilege.PrivilegePackage.ROOT_PRIVILEGE__ANALYTIC_PRIVILEGE:
                     // This goes through the getter, which creates the mixed map when it is
                     // missing. Even an unset query can therefore allocate it.
                     if ((this.getAnalyticPrivilege() != null)) {
