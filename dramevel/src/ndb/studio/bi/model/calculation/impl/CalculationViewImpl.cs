@@ -107,17 +107,17 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setDefaultView(bool newDefaultView)
 		{
-			// The old flags are kept as ints and turned back to bool for the notification; the
-			// last argument tells listeners whether the feature was unset before the call.
-			int oldDefaultView = (defaultView ? 1 : 0);
+			// The last notification argument tells listeners whether the feature was unset before
+			// the call.
+			bool oldDefaultView = defaultView;
 			defaultView = newDefaultView;
-			int oldDefaultViewESet = (defaultViewESet ? 1 : 0);
+			bool oldDefaultViewESet = defaultViewESet;
 			// Any explicit set, even to false, marks the feature set, so isSetDefaultView and the
 			// defaultView part of toString treat a set false differently from the default.
 			defaultViewESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.SET, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW, oldDefaultView != 0, defaultView, oldDefaultViewESet == 0));
+				eNotify(new ENotificationImpl(this, Notification.SET, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW, oldDefaultView, defaultView, !oldDefaultViewESet));
 			}
 		}
 
@@ -128,15 +128,15 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetDefaultView()
 		{
-			int oldDefaultView = (defaultView ? 1 : 0);
-			int oldDefaultViewESet = (defaultViewESet ? 1 : 0);
+			bool oldDefaultView = defaultView;
+			bool oldDefaultViewESet = defaultViewESet;
 			defaultView = false;
 			defaultViewESet = false;
 			if (eNotificationRequired())
 			{
 				// Event type 2 is UNSET; the new value is the false default and the last argument
 				// reports whether it had been set before.
-				eNotify(new ENotificationImpl(this, Notification.UNSET, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW, oldDefaultView != 0, false, oldDefaultViewESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW, oldDefaultView, false, oldDefaultViewESet));
 			}
 		}
 

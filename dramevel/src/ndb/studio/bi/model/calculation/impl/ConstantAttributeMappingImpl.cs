@@ -152,12 +152,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int coreTypeValue = (coreType ? 1 : 0);
 			return featureID switch
 			{
 				1 => java.lang.Boolean.valueOf(isNull()), 
 				2 => getValue(), 
-				_ => base.eGet(featureID, resolve, coreTypeValue != 0), 
+				_ => base.eGet(featureID, resolve, coreType), 
 			};
 		}
 

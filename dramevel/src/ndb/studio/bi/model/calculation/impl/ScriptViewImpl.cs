@@ -181,18 +181,18 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				}
 				return false;
 			case CalculationPackage.SCRIPT_VIEW__DEFINITION:
-				int isSet;
+				bool isSet;
 				// The null-default branch avoids calling equals on a null default; with the
 				// current null default any non-null definition, even an empty one, counts as set.
 				if (DEFINITION_EDEFAULT != null)
 				{
-					isSet = ((!java.lang.String.instancehelper_equals(DEFINITION_EDEFAULT, definition)) ? 1 : 0);
+					isSet = !java.lang.String.instancehelper_equals(DEFINITION_EDEFAULT, definition);
 				}
 				else
 				{
-					isSet = ((definition == null) ? 0 : 1);
+					isSet = definition != null;
 				}
-				return isSet != 0;
+				return isSet;
 			default:
 				return base.eIsSet(featureID);
 			}

@@ -818,7 +818,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			case CubePackage.MEASURE_GROUP__LAYOUT:
 				return getLayout();
 			default:
-				return base.eGet(featureID, resolve, (coreType ? 1 : 0) != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

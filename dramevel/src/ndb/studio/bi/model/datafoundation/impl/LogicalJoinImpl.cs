@@ -518,24 +518,24 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
         public override bool eIsSet(int featureID) {
             switch (featureID) {
                 case DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES:
-                    return ((this.attributes != null ? 1 : 0) == 0 ? false : true);
+                    return this.attributes != null;
                 case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES:
-                    return ((this.associatedAttributeNames != null ? 1 : 0) == 0 ? false : true);
+                    return this.associatedAttributeNames != null;
                 case DatafoundationPackage.LOGICAL_JOIN__PROPERTIES:
-                    return ((this.properties != null ? 1 : 0) == 0 ? false : true);
+                    return this.properties != null;
                 case DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES:
-                    return ((this.temporalJoinProperties != null ? 1 : 0) == 0 ? false : true);
+                    return this.temporalJoinProperties != null;
                 case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES:
                     // This reads the field directly rather than calling the getter. That way
                     // eIsSet never triggers the lazy creation in getAssociatedAttributeFeatures,
                     // and it reports false until a child has actually been attached.
-                    return ((this.associatedAttributeFeatures != null ? 1 : 0) == 0 ? false : true);
+                    return this.associatedAttributeFeatures != null;
                 case DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_OBJECT_URI:
                     // With a null default, the URI counts as set whenever it is non-null. A
                     // non-null default would instead be compared by string value.
-                    return ((ASSOCIATED_OBJECT_URI_EDEFAULT == null) ? ((this.associatedObjectUri != null ? 1 : 0) != 0) : (!global::java.lang.String.instancehelper_equals(ASSOCIATED_OBJECT_URI_EDEFAULT, this.associatedObjectUri) ? true : false));
+                    return (ASSOCIATED_OBJECT_URI_EDEFAULT == null) ? this.associatedObjectUri != null : !global::java.lang.String.instancehelper_equals(ASSOCIATED_OBJECT_URI_EDEFAULT, this.associatedObjectUri);
                 case DatafoundationPackage.LOGICAL_JOIN__LANGUAGE_ATTRIBUTE_NAME:
-                    return ((LANGUAGE_ATTRIBUTE_NAME_EDEFAULT == null) ? ((this.languageAttributeName != null ? 1 : 0) != 0) : (!global::java.lang.String.instancehelper_equals(LANGUAGE_ATTRIBUTE_NAME_EDEFAULT, this.languageAttributeName) ? true : false));
+                    return (LANGUAGE_ATTRIBUTE_NAME_EDEFAULT == null) ? this.languageAttributeName != null : !global::java.lang.String.instancehelper_equals(LANGUAGE_ATTRIBUTE_NAME_EDEFAULT, this.languageAttributeName);
                 default:
                     return base.eIsSet(featureID);
             }

@@ -465,11 +465,11 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	{
 		float oldRankingWeight = this.rankingWeight;
 		this.rankingWeight = newRankingWeight;
-		int oldRankingWeightESet = (this.rankingWeightESet ? 1 : 0);
+		bool oldRankingWeightESet = this.rankingWeightESet;
 		this.rankingWeightESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT, oldRankingWeight, this.rankingWeight, (oldRankingWeightESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT, oldRankingWeight, this.rankingWeight, !oldRankingWeightESet));
 		}
 	}
 
@@ -482,13 +482,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setFreestyleSearch(bool newFreestyleSearch)
 	{
-		int oldFreestyleSearch = (this.freestyleSearch ? 1 : 0);
+		bool oldFreestyleSearch = this.freestyleSearch;
 		this.freestyleSearch = newFreestyleSearch;
-		int oldFreestyleSearchESet = (this.freestyleSearchESet ? 1 : 0);
+		bool oldFreestyleSearchESet = this.freestyleSearchESet;
 		this.freestyleSearchESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH, oldFreestyleSearch != 0, this.freestyleSearch, (oldFreestyleSearchESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH, oldFreestyleSearch, this.freestyleSearch, !oldFreestyleSearchESet));
 		}
 	}
 
@@ -503,11 +503,11 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	{
 		float oldFuzzinessThreshold = this.fuzzinessThreshold;
 		this.fuzzinessThreshold = newFuzzinessThreshold;
-		int oldFuzzinessThresholdESet = (this.fuzzinessThresholdESet ? 1 : 0);
+		bool oldFuzzinessThresholdESet = this.fuzzinessThresholdESet;
 		this.fuzzinessThresholdESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD, oldFuzzinessThreshold, this.fuzzinessThreshold, (oldFuzzinessThresholdESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD, oldFuzzinessThreshold, this.fuzzinessThreshold, !oldFuzzinessThresholdESet));
 		}
 	}
 
@@ -520,13 +520,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setAttributeSearch(bool newAttributeSearch)
 	{
-		int oldAttributeSearch = (this.attributeSearch ? 1 : 0);
+		bool oldAttributeSearch = this.attributeSearch;
 		this.attributeSearch = newAttributeSearch;
-		int oldAttributeSearchESet = (this.attributeSearchESet ? 1 : 0);
+		bool oldAttributeSearchESet = this.attributeSearchESet;
 		this.attributeSearchESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH, oldAttributeSearch != 0, this.attributeSearch, (oldAttributeSearchESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH, oldAttributeSearch, this.attributeSearch, !oldAttributeSearchESet));
 		}
 	}
 
@@ -539,13 +539,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setInteractiveNavigation(bool newInteractiveNavigation)
 	{
-		int oldInteractiveNavigation = (this.interactiveNavigation ? 1 : 0);
+		bool oldInteractiveNavigation = this.interactiveNavigation;
 		this.interactiveNavigation = newInteractiveNavigation;
-		int oldInteractiveNavigationESet = (this.interactiveNavigationESet ? 1 : 0);
+		bool oldInteractiveNavigationESet = this.interactiveNavigationESet;
 		this.interactiveNavigationESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION, oldInteractiveNavigation != 0, this.interactiveNavigation, (oldInteractiveNavigationESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION, oldInteractiveNavigation, this.interactiveNavigation, !oldInteractiveNavigationESet));
 		}
 	}
 
@@ -558,13 +558,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setValueHelp(bool newValueHelp)
 	{
-		int oldValueHelp = (this.valueHelp ? 1 : 0);
+		bool oldValueHelp = this.valueHelp;
 		this.valueHelp = newValueHelp;
-		int oldValueHelpESet = (this.valueHelpESet ? 1 : 0);
+		bool oldValueHelpESet = this.valueHelpESet;
 		this.valueHelpESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP, oldValueHelp != 0, this.valueHelp, (oldValueHelpESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP, oldValueHelp, this.valueHelp, !oldValueHelpESet));
 		}
 	}
 
@@ -577,13 +577,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setSearchResponse(bool newSearchResponse)
 	{
-		int oldSearchResponse = (this.searchResponse ? 1 : 0);
+		bool oldSearchResponse = this.searchResponse;
 		this.searchResponse = newSearchResponse;
-		int oldSearchResponseESet = (this.searchResponseESet ? 1 : 0);
+		bool oldSearchResponseESet = this.searchResponseESet;
 		this.searchResponseESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE, oldSearchResponse != 0, this.searchResponse, (oldSearchResponseESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE, oldSearchResponse, this.searchResponse, !oldSearchResponseESet));
 		}
 	}
 
@@ -596,13 +596,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void setExternalIdentifier(bool newExternalIdentifier)
 	{
-		int oldExternalIdentifier = (this.externalIdentifier ? 1 : 0);
+		bool oldExternalIdentifier = this.externalIdentifier;
 		this.externalIdentifier = newExternalIdentifier;
-		int oldExternalIdentifierESet = (this.externalIdentifierESet ? 1 : 0);
+		bool oldExternalIdentifierESet = this.externalIdentifierESet;
 		this.externalIdentifierESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER, oldExternalIdentifier != 0, this.externalIdentifier, (oldExternalIdentifierESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER, oldExternalIdentifier, this.externalIdentifier, !oldExternalIdentifierESet));
 		}
 	}
 
@@ -617,11 +617,11 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	{
 		int oldDefaultFuzziness = this.defaultFuzziness;
 		this.defaultFuzziness = newDefaultFuzziness;
-		int oldDefaultFuzzinessESet = (this.defaultFuzzinessESet ? 1 : 0);
+		bool oldDefaultFuzzinessESet = this.defaultFuzzinessESet;
 		this.defaultFuzzinessESet = true;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS, oldDefaultFuzziness, this.defaultFuzziness, (oldDefaultFuzzinessESet == 0) ? true : false));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS, oldDefaultFuzziness, this.defaultFuzziness, !oldDefaultFuzzinessESet));
 		}
 	}
 
@@ -652,12 +652,12 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	public virtual void unsetRankingWeight()
 	{
 		float oldRankingWeight = this.rankingWeight;
-		int oldRankingWeightESet = (this.rankingWeightESet ? 1 : 0);
+		bool oldRankingWeightESet = this.rankingWeightESet;
 		this.rankingWeight = 0.5f;
 		this.rankingWeightESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT, oldRankingWeight, 0.5f, oldRankingWeightESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT, oldRankingWeight, 0.5f, oldRankingWeightESet));
 		}
 	}
 
@@ -670,13 +670,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetFreestyleSearch()
 	{
-		int oldFreestyleSearch = (this.freestyleSearch ? 1 : 0);
-		int oldFreestyleSearchESet = (this.freestyleSearchESet ? 1 : 0);
+		bool oldFreestyleSearch = this.freestyleSearch;
+		bool oldFreestyleSearchESet = this.freestyleSearchESet;
 		this.freestyleSearch = false;
 		this.freestyleSearchESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH, oldFreestyleSearch != 0, false, oldFreestyleSearchESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH, oldFreestyleSearch, false, oldFreestyleSearchESet));
 		}
 	}
 
@@ -690,12 +690,12 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	public virtual void unsetFuzzinessThreshold()
 	{
 		float oldFuzzinessThreshold = this.fuzzinessThreshold;
-		int oldFuzzinessThresholdESet = (this.fuzzinessThresholdESet ? 1 : 0);
+		bool oldFuzzinessThresholdESet = this.fuzzinessThresholdESet;
 		this.fuzzinessThreshold = (0f);
 		this.fuzzinessThresholdESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD, oldFuzzinessThreshold, 0f, oldFuzzinessThresholdESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD, oldFuzzinessThreshold, 0f, oldFuzzinessThresholdESet));
 		}
 	}
 
@@ -708,13 +708,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetAttributeSearch()
 	{
-		int oldAttributeSearch = (this.attributeSearch ? 1 : 0);
-		int oldAttributeSearchESet = (this.attributeSearchESet ? 1 : 0);
+		bool oldAttributeSearch = this.attributeSearch;
+		bool oldAttributeSearchESet = this.attributeSearchESet;
 		this.attributeSearch = false;
 		this.attributeSearchESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH, oldAttributeSearch != 0, false, oldAttributeSearchESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH, oldAttributeSearch, false, oldAttributeSearchESet));
 		}
 	}
 
@@ -727,13 +727,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetInteractiveNavigation()
 	{
-		int oldInteractiveNavigation = (this.interactiveNavigation ? 1 : 0);
-		int oldInteractiveNavigationESet = (this.interactiveNavigationESet ? 1 : 0);
+		bool oldInteractiveNavigation = this.interactiveNavigation;
+		bool oldInteractiveNavigationESet = this.interactiveNavigationESet;
 		this.interactiveNavigation = false;
 		this.interactiveNavigationESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION, oldInteractiveNavigation != 0, false, oldInteractiveNavigationESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION, oldInteractiveNavigation, false, oldInteractiveNavigationESet));
 		}
 	}
 
@@ -746,13 +746,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetValueHelp()
 	{
-		int oldValueHelp = (this.valueHelp ? 1 : 0);
-		int oldValueHelpESet = (this.valueHelpESet ? 1 : 0);
+		bool oldValueHelp = this.valueHelp;
+		bool oldValueHelpESet = this.valueHelpESet;
 		this.valueHelp = false;
 		this.valueHelpESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP, oldValueHelp != 0, false, oldValueHelpESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP, oldValueHelp, false, oldValueHelpESet));
 		}
 	}
 
@@ -765,13 +765,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetSearchResponse()
 	{
-		int oldSearchResponse = (this.searchResponse ? 1 : 0);
-		int oldSearchResponseESet = (this.searchResponseESet ? 1 : 0);
+		bool oldSearchResponse = this.searchResponse;
+		bool oldSearchResponseESet = this.searchResponseESet;
 		this.searchResponse = false;
 		this.searchResponseESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE, oldSearchResponse != 0, false, oldSearchResponseESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE, oldSearchResponse, false, oldSearchResponseESet));
 		}
 	}
 
@@ -784,13 +784,13 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	[MethodImpl(MethodImplOptions.NoInlining)]
 	public virtual void unsetExternalIdentifier()
 	{
-		int oldExternalIdentifier = (this.externalIdentifier ? 1 : 0);
-		int oldExternalIdentifierESet = (this.externalIdentifierESet ? 1 : 0);
+		bool oldExternalIdentifier = this.externalIdentifier;
+		bool oldExternalIdentifierESet = this.externalIdentifierESet;
 		this.externalIdentifier = false;
 		this.externalIdentifierESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER, oldExternalIdentifier != 0, false, oldExternalIdentifierESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER, oldExternalIdentifier, false, oldExternalIdentifierESet));
 		}
 	}
 
@@ -804,12 +804,12 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 	public virtual void unsetDefaultFuzziness()
 	{
 		int oldDefaultFuzziness = this.defaultFuzziness;
-		int oldDefaultFuzzinessESet = (this.defaultFuzzinessESet ? 1 : 0);
+		bool oldDefaultFuzzinessESet = this.defaultFuzzinessESet;
 		this.defaultFuzziness = 0;
 		this.defaultFuzzinessESet = false;
 		if (eNotificationRequired())
 		{
-			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS, oldDefaultFuzziness, 0, oldDefaultFuzzinessESet != 0));
+			eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS, oldDefaultFuzziness, 0, oldDefaultFuzzinessESet));
 		}
 	}
 
@@ -1076,16 +1076,16 @@ public class SearchableAttributePropertiesImpl : EObjectImpl, org.eclipse.emf.co
 			return isSetDefaultFuzziness();
 		case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__USED_SYNONYM_LIST:
 		{
-			int isSet;
+			bool isSet;
 			if (USED_SYNONYM_LIST_EDEFAULT == null)
 			{
-				isSet = ((usedSynonymList != null) ? 1 : 0);
+				isSet = usedSynonymList != null;
 			}
 			else
 			{
-				isSet = (java.lang.String.instancehelper_equals(USED_SYNONYM_LIST_EDEFAULT, usedSynonymList) ? 0 : 1);
+				isSet = !java.lang.String.instancehelper_equals(USED_SYNONYM_LIST_EDEFAULT, usedSynonymList);
 			}
-			return isSet != 0;
+			return isSet;
 		}
 		default:
 			return base.eIsSet(featureID);
