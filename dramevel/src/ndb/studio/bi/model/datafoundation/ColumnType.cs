@@ -38,14 +38,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
         {
             // Returns a fresh copy so a caller editing the array cannot change the enum's own
             // order or contents.
-            ColumnType[] columnTypeArray1 = columnTypeArray;
-            ColumnType[] columnTypeArray2 = columnTypeArray1;
-            int srcPos = 0;
-            int length;
-            ColumnType[] columnTypeArray3 = new ColumnType[length = columnTypeArray2.Length];
-            ColumnType[] columnTypeArray4 = columnTypeArray3;
-            ByteCodeHelper.arraycopy_fast(columnTypeArray1, srcPos, columnTypeArray3, 0, length);
-            return columnTypeArray4;
+            ColumnType[] source = columnTypeArray;
+            int length = source.Length;
+            ColumnType[] copy = new ColumnType[length];
+            ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+            return copy;
         }
 
         [System.Serializable]

@@ -172,14 +172,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 		{
 			// The array is copied on every call so a caller who writes into the result cannot
 			// change enumValues, which valueOf and ordinal order depend on.
-			dramevel.ndb.studio.bi.model.datafoundation.ColumnViewPrefix[] array = enumValues;
-			dramevel.ndb.studio.bi.model.datafoundation.ColumnViewPrefix[] array2 = array;
-			int srcOffset = 0;
-			int length;
-			dramevel.ndb.studio.bi.model.datafoundation.ColumnViewPrefix[] array3 = new dramevel.ndb.studio.bi.model.datafoundation.ColumnViewPrefix[length = array2.Length];
-			dramevel.ndb.studio.bi.model.datafoundation.ColumnViewPrefix[] array4 = array3;
-			global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(array, srcOffset, array4, 0, length);
-			return array3;
+			dramevel.ndb.studio.bi.model.datafoundation.ColumnViewPrefix[] source = enumValues;
+			int length = source.Length;
+			dramevel.ndb.studio.bi.model.datafoundation.ColumnViewPrefix[] copy = new dramevel.ndb.studio.bi.model.datafoundation.ColumnViewPrefix[length];
+			global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+			return copy;
 		}
 
 		[LineNumberTable(1)]

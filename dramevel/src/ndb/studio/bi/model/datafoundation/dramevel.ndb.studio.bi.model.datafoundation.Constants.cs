@@ -96,7 +96,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
         private Constants(string publicEnumName, int enumOrdinal, int newValue, string newName, string newLiteral)
             : base(publicEnumName, enumOrdinal)
         {
-            Constants enumConstants = this;
             value = newValue;
             name = newName;
             literal = newLiteral;
@@ -199,14 +198,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
         [Modifiers(Modifiers.Final | Modifiers.Synthetic | Modifiers.Static | Modifiers.Public)]
         public static Constants[] values()
         {
-            Constants[] constantsArray1 = enumValues;
-            Constants[] constantsArray2 = constantsArray1;
-            int num1 = 0;
-            int length;
-            Constants[] constantsArray3 = new Constants[length = constantsArray2.Length];
-            Constants[] constantsArray4 = constantsArray3;
-            IKVM.Runtime.ByteCodeHelper.arraycopy_fast(constantsArray1, num1, constantsArray3, 0, length);
-            return constantsArray4;
+            Constants[] source = enumValues;
+            int length = source.Length;
+            Constants[] copy = new Constants[length];
+            IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+            return copy;
         }
 
         // Expects the Java constant name, such as "CROSS_CLIENT", and throws for an unknown name

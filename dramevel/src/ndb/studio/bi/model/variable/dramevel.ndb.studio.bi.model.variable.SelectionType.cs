@@ -91,7 +91,6 @@ namespace dramevel.ndb.studio.bi.model.variable {
         private SelectionType(string publicEnumName, int enumOrdinal, int newValue, string newName, string newLiteral)
             : base(publicEnumName, enumOrdinal)
         {
-            SelectionType selectionType = this;
             value = newValue;
             name = newName;
             literal = newLiteral;
@@ -196,14 +195,11 @@ namespace dramevel.ndb.studio.bi.model.variable {
         [Modifiers(Modifiers.Final | Modifiers.Synthetic | Modifiers.Static | Modifiers.Public)]
         public static SelectionType[] values()
         {
-            SelectionType[] selectionTypeArray1 = enumValues;
-            SelectionType[] selectionTypeArray2 = selectionTypeArray1;
-            int num1 = 0;
-            int length;
-            SelectionType[] selectionTypeArray3 = new SelectionType[length = selectionTypeArray2.Length];
-            SelectionType[] selectionTypeArray4 = selectionTypeArray3;
-            IKVM.Runtime.ByteCodeHelper.arraycopy_fast(selectionTypeArray1, num1, selectionTypeArray3, 0, length);
-            return selectionTypeArray4;
+            SelectionType[] source = enumValues;
+            int length = source.Length;
+            SelectionType[] copy = new SelectionType[length];
+            IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+            return copy;
         }
 
         // Expects the Java constant name, such as "SINGLE_VALUE", not the literal "SingleValue",
