@@ -44,127 +44,120 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		// notification is off, msgs comes back unchanged, which may be null.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetTitle(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences newTitle, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = msgs;
-			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences uiAreaAttributeReferences = this.title;
+			object chain = msgs;
+			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences oldTitle = this.title;
 			this.title = newTitle;
 			if (this.eNotificationRequired()) {
-				// The 1 is the notification event type passed with every change in this class; the
-				// 0 is the title feature ID, matching eGet and eSet.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__TITLE, uiAreaAttributeReferences, newTitle);
+				// Every change in this class is sent as a SET; the feature ID matches eGet and eSet.
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__TITLE, oldTitle, newTitle);
 				// Starts a new chain from this notification so a caller that passed null still
 				// gets something to dispatch.
-				if (@object == null)
-					@object = eNotificationImpl;
+				if (chain == null)
+					chain = eNotificationImpl;
 				else
-					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
+					((global::org.eclipse.emf.common.notify.NotificationChain) chain).add(eNotificationImpl);
 			}
-			object object2 = @object;
 			// Guards the cast back to NotificationChain; a non-chain object here raises
 			// IncompatibleClassChangeError instead of an invalid cast.
-			if (!(object2 is global::org.eclipse.emf.common.notify.NotificationChain) && object2 != null)
+			if (!(chain is global::org.eclipse.emf.common.notify.NotificationChain) && chain != null)
 				throw new global::java.lang.IncompatibleClassChangeError();
 			else
-				return (global::org.eclipse.emf.common.notify.NotificationChain) object2;
+				return (global::org.eclipse.emf.common.notify.NotificationChain) chain;
 		}
 		
 		// Same contract as basicSetTitle for feature ID 1.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetSummary(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences newSummary, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = msgs;
-			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences uiAreaAttributeReferences = this.summary;
+			object chain = msgs;
+			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences oldSummary = this.summary;
 			this.summary = newSummary;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__SUMMARY, uiAreaAttributeReferences, newSummary);
-				if (@object == null)
-					@object = eNotificationImpl;
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__SUMMARY, oldSummary, newSummary);
+				if (chain == null)
+					chain = eNotificationImpl;
 				else
-					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
+					((global::org.eclipse.emf.common.notify.NotificationChain) chain).add(eNotificationImpl);
 			}
-			object object2 = @object;
-			if (!(object2 is global::org.eclipse.emf.common.notify.NotificationChain) && object2 != null)
+			if (!(chain is global::org.eclipse.emf.common.notify.NotificationChain) && chain != null)
 				throw new global::java.lang.IncompatibleClassChangeError();
 			else
-				return (global::org.eclipse.emf.common.notify.NotificationChain) object2;
+				return (global::org.eclipse.emf.common.notify.NotificationChain) chain;
 		}
 		
 		// Same contract as basicSetTitle for feature ID 2.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetDetails(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences newDetails, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = msgs;
-			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences uiAreaAttributeReferences = this.details;
+			object chain = msgs;
+			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences oldDetails = this.details;
 			this.details = newDetails;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__DETAILS, uiAreaAttributeReferences, newDetails);
-				if (@object == null)
-					@object = eNotificationImpl;
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__DETAILS, oldDetails, newDetails);
+				if (chain == null)
+					chain = eNotificationImpl;
 				else
-					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
+					((global::org.eclipse.emf.common.notify.NotificationChain) chain).add(eNotificationImpl);
 			}
-			object object2 = @object;
-			if (!(object2 is global::org.eclipse.emf.common.notify.NotificationChain) && object2 != null)
+			if (!(chain is global::org.eclipse.emf.common.notify.NotificationChain) && chain != null)
 				throw new global::java.lang.IncompatibleClassChangeError();
 			else
-				return (global::org.eclipse.emf.common.notify.NotificationChain) object2;
+				return (global::org.eclipse.emf.common.notify.NotificationChain) chain;
 		}
 		
 		// Same contract as basicSetTitle for feature ID 3, on a single reference.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetDetailImage(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference newDetailImage, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = msgs;
-			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference uiAreaAttributeReference = this.detailImage;
+			object chain = msgs;
+			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference oldDetailImage = this.detailImage;
 			this.detailImage = newDetailImage;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__DETAIL_IMAGE, uiAreaAttributeReference, newDetailImage);
-				if (@object == null)
-					@object = eNotificationImpl;
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__DETAIL_IMAGE, oldDetailImage, newDetailImage);
+				if (chain == null)
+					chain = eNotificationImpl;
 				else
-					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
+					((global::org.eclipse.emf.common.notify.NotificationChain) chain).add(eNotificationImpl);
 			}
-			object object2 = @object;
-			if (!(object2 is global::org.eclipse.emf.common.notify.NotificationChain) && object2 != null)
+			if (!(chain is global::org.eclipse.emf.common.notify.NotificationChain) && chain != null)
 				throw new global::java.lang.IncompatibleClassChangeError();
 			else
-				return (global::org.eclipse.emf.common.notify.NotificationChain) object2;
+				return (global::org.eclipse.emf.common.notify.NotificationChain) chain;
 		}
 		
 		// Same contract as basicSetTitle for feature ID 4.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetThumbnail(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference newThumbnail, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = msgs;
-			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference uiAreaAttributeReference = this.thumbnail;
+			object chain = msgs;
+			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference oldThumbnail = this.thumbnail;
 			this.thumbnail = newThumbnail;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__THUMBNAIL, uiAreaAttributeReference, newThumbnail);
-				if (@object == null)
-					@object = eNotificationImpl;
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__THUMBNAIL, oldThumbnail, newThumbnail);
+				if (chain == null)
+					chain = eNotificationImpl;
 				else
-					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
+					((global::org.eclipse.emf.common.notify.NotificationChain) chain).add(eNotificationImpl);
 			}
-			object object2 = @object;
-			if (!(object2 is global::org.eclipse.emf.common.notify.NotificationChain) && object2 != null)
+			if (!(chain is global::org.eclipse.emf.common.notify.NotificationChain) && chain != null)
 				throw new global::java.lang.IncompatibleClassChangeError();
 			else
-				return (global::org.eclipse.emf.common.notify.NotificationChain) object2;
+				return (global::org.eclipse.emf.common.notify.NotificationChain) chain;
 		}
 		
 		// Same contract as basicSetTitle for feature ID 5.
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetIcon(global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference newIcon, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object @object = msgs;
-			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference uiAreaAttributeReference = this.icon;
+			object chain = msgs;
+			global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference oldIcon = this.icon;
 			this.icon = newIcon;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__ICON, uiAreaAttributeReference, newIcon);
-				if (@object == null)
-					@object = eNotificationImpl;
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREAS__ICON, oldIcon, newIcon);
+				if (chain == null)
+					chain = eNotificationImpl;
 				else
-					((global::org.eclipse.emf.common.notify.NotificationChain) @object).add(eNotificationImpl);
+					((global::org.eclipse.emf.common.notify.NotificationChain) chain).add(eNotificationImpl);
 			}
-			object object2 = @object;
-			if (!(object2 is global::org.eclipse.emf.common.notify.NotificationChain) && object2 != null)
+			if (!(chain is global::org.eclipse.emf.common.notify.NotificationChain) && chain != null)
 				throw new global::java.lang.IncompatibleClassChangeError();
 			else
-				return (global::org.eclipse.emf.common.notify.NotificationChain) object2;
+				return (global::org.eclipse.emf.common.notify.NotificationChain) chain;
 		}
 		
 		public virtual global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences getTitle()
