@@ -24,20 +24,18 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		[LineNumberTable(new byte[] {159, 123, 131, 103, 103, 104, 107, 153})]
 		public virtual NotificationChain basicSetCompositeAttributes(CompositeAttributes newCompositeAttributes, NotificationChain msgs)
 		{
-			CompositeAttributes compositeAttributes = this.compositeAttributes;
+			CompositeAttributes oldCompositeAttributes = this.compositeAttributes;
 			this.compositeAttributes = newCompositeAttributes;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.NODE__COMPOSITE_ATTRIBUTES, compositeAttributes, newCompositeAttributes);
-				var matchValue = msgs;
-				if (matchValue == null)
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.NODE__COMPOSITE_ATTRIBUTES, oldCompositeAttributes, newCompositeAttributes);
+				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
 				}
 				else
 				{
-					var msgs2 = (NotificationChain)matchValue;
-					msgs2.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
 

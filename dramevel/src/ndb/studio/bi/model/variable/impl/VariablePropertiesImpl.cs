@@ -81,68 +81,64 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // added to msgs instead of sent, so the caller can dispatch everything at once.
         public virtual NotificationChain basicSetValueDomain(ValueDomain newValueDomain, NotificationChain msgs)
         {
-            NotificationChain notification = msgs;
-            ValueDomain valueDomain = this.valueDomain;
+            ValueDomain oldValueDomain = this.valueDomain;
             this.valueDomain = newValueDomain;
             if (eNotificationRequired())
             {
-                // Event type 1 is SET and 4 is the value-domain feature ID; old and new values let
-                // listeners undo or diff the change.
-                ENotificationImpl notification2 = new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN, valueDomain, newValueDomain);
+                // Old and new values let listeners undo or diff the change.
+                ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN, oldValueDomain, newValueDomain);
                 // With no existing chain, the new notification becomes the chain itself, because a
                 // single ENotificationImpl is also a NotificationChain.
-                if (notification == null)
+                if (msgs == null)
                 {
-                    notification = notification2;
+                    msgs = notification;
                 }
                 else
                 {
-                    notification.add(notification2);
+                    msgs.add(notification);
                 }
             }
-            return notification;
+            return msgs;
         }
 
         // Same pattern as basicSetValueDomain, for feature 5.
         public virtual NotificationChain basicSetSelection(Selection newSelection, NotificationChain msgs)
         {
-            NotificationChain notification = msgs;
-            Selection selection = this.selection;
+            Selection oldSelection = this.selection;
             this.selection = newSelection;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification2 = new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SELECTION, selection, newSelection);
-                if (notification == null)
+                ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__SELECTION, oldSelection, newSelection);
+                if (msgs == null)
                 {
-                    notification = notification2;
+                    msgs = notification;
                 }
                 else
                 {
-                    notification.add(notification2);
+                    msgs.add(notification);
                 }
             }
-            return notification;
+            return msgs;
         }
 
         // Same pattern as basicSetValueDomain, for feature 6.
         public virtual NotificationChain basicSetDerivationRule(DerivationRule newDerivationRule, NotificationChain msgs)
         {
-            NotificationChain notification = msgs;
-            DerivationRule derivationRule = this.derivationRule;
+            DerivationRule oldDerivationRule = this.derivationRule;
             this.derivationRule = newDerivationRule;
             if (eNotificationRequired())
             {
-                ENotificationImpl notification2 = new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE, derivationRule, newDerivationRule);
-                if (notification == null)
+                ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE, oldDerivationRule, newDerivationRule);
+                if (msgs == null)
                 {
-                    notification = notification2;
+                    msgs = notification;
                 }
                 else
                 {
-                    notification.add(notification2);
+                    msgs.add(notification);
                 }
             }
-            return notification;
+            return msgs;
         }
 
         public virtual PrimitiveTypeNative getColumnStoreDatatype()
