@@ -87,8 +87,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// The rename works on the formula text, and the result goes through setFormula so
 			// listeners see the change like any other edit.
-			string text = dramevel.ndb.studio.bi.model.datafoundation.impl.CalculationImpl.hlpRenameOperand(getFormula(), oldOperandName, newOperandName);
-			setFormula(text);
+			string renamedFormula = dramevel.ndb.studio.bi.model.datafoundation.impl.CalculationImpl.hlpRenameOperand(getFormula(), oldOperandName, newOperandName);
+			setFormula(renamedFormula);
 		}
 		
 		

@@ -581,8 +581,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 			}
 			case 6:
 			{
-				IDimension dimension2 = (IDimension)theEObject;
-				result = this.caseIDimension(dimension2);
+				IDimension idimension = (IDimension)theEObject;
+				result = this.caseIDimension(idimension);
 				if (result == null)
 				{
 					result = this.defaultCase(theEObject);

@@ -412,26 +412,26 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
                     listWithModelIDEsOfAllSecuredViews.set(j, refactoredUri);
             }
 
-            string s1;
+            string uri;
             for (Iterator it = getRestriction().iterator(); it.hasNext();)
             {
                 Restriction restriction = (Restriction) it.next();
-                s1 = restriction.getDimensionUri();
+                uri = restriction.getDimensionUri();
                 // This is the same choice as in getRequiredResourcesAsSet: the dimension URI is
                 // used first, otherwise the origin URI.
-                if (s1 != null && !"".Equals(s1))
+                if (uri != null && !"".Equals(uri))
                 {
-                    string s2 = refactoringParameterization.getRefactoredUri(s1);
-                    if (s2 != null)
-                        restriction.setDimensionUri(s2);
+                    string refactoredUri = refactoringParameterization.getRefactoredUri(uri);
+                    if (refactoredUri != null)
+                        restriction.setDimensionUri(refactoredUri);
                 }
                 else
                 {
                     // Unlike the dimension branch, the origin URI is passed on without an empty
                     // check, so it may be null or empty here.
-                    s1 = refactoringParameterization.getRefactoredUri(restriction.getOriginInformationModelUri());
-                    if (s1 != null)
-                        restriction.setOriginInformationModelUri(s1);
+                    uri = refactoringParameterization.getRefactoredUri(restriction.getOriginInformationModelUri());
+                    if (uri != null)
+                        restriction.setOriginInformationModelUri(uri);
                 }
             }
         }

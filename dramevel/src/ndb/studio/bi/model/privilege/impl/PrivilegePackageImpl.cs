@@ -206,7 +206,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			// An instance already in the registry is reused so metadata is never duplicated. The
 			// flag is set before the dependent packages below are touched, so a package that calls
 			// back into init() during its own setup gets the early return and cannot recurse.
-			PrivilegePackageImpl privilegePackageImpl = (PrivilegePackageImpl)((!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelPrivilege.ecore") is PrivilegePackageImpl obj)) ? new PrivilegePackageImpl() : ((object)obj));
+			PrivilegePackageImpl privilegePackageImpl = (PrivilegePackageImpl)((!(org.eclipse.emf.ecore.EPackage.Registry.INSTANCE.get("http://www.sap.com/ndb/BiModelPrivilege.ecore") is PrivilegePackageImpl registeredPackage)) ? new PrivilegePackageImpl() : ((object)registeredPackage));
 			isInited = true;
 			dramevel.ndb.studio.sql.model.datatypes.DatatypesPackage.eINSTANCE.eClass();
 			dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.eINSTANCE.eClass();
