@@ -61,17 +61,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] {107, 103, 113, 103, 103, 104, 124})]
 		public virtual void setCardinality(dramevel.ndb.studio.model.@base.Cardinality newCardinality)
 		{
-			dramevel.ndb.studio.model.@base.Cardinality fTEMP_cardinality = cardinality;
+			dramevel.ndb.studio.model.@base.Cardinality oldCardinality = cardinality;
 			// A null argument stores the default instead, yet the feature still counts as set; the
 			// old value is captured first so the notification can carry it.
 			cardinality = ((newCardinality != null) ? newCardinality : JoinPropertiesImpl.CARDINALITY_EDEFAULT);
-			bool bl = cardinalityESet;
+			bool oldCardinalityESet = cardinalityESet;
 			cardinalityESet = true;
 			// The last notification argument is true only when this call changed the feature from
 			// unset to set, so listeners can tell a first set from an overwrite.
 			if (eNotificationRequired())
 			{
-                this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY, fTEMP_cardinality, cardinality, !bl));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY, oldCardinality, cardinality, !oldCardinalityESet));
 			}
 		}
 
@@ -80,13 +80,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void setJoinOperator(JoinOperator newJoinOperator)
 		{
-			JoinOperator fTEMP_joinOperator = joinOperator;
+			JoinOperator oldJoinOperator = joinOperator;
 			joinOperator = ((newJoinOperator != null) ? newJoinOperator : JoinPropertiesImpl.JOIN_OPERATOR_EDEFAULT);
-			bool bl = joinOperatorESet;
+			bool oldJoinOperatorESet = joinOperatorESet;
 			joinOperatorESet = true;
 			if (eNotificationRequired())
 			{
-                this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR, fTEMP_joinOperator, joinOperator, !bl));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR, oldJoinOperator, joinOperator, !oldJoinOperatorESet));
 			}
 		}
 
@@ -95,13 +95,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void setJoinType(dramevel.ndb.studio.model.@base.JoinType newJoinType)
 		{
-			dramevel.ndb.studio.model.@base.JoinType fTEMP_joinType = joinType;
+			dramevel.ndb.studio.model.@base.JoinType oldJoinType = joinType;
 			joinType = ((newJoinType != null) ? newJoinType : JoinPropertiesImpl.JOIN_TYPE_EDEFAULT);
-			bool bl = joinTypeESet;
+			bool oldJoinTypeESet = joinTypeESet;
 			joinTypeESet = true;
 			if (eNotificationRequired())
 			{
-                this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE, fTEMP_joinType, joinType, !bl));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE, oldJoinType, joinType, !oldJoinTypeESet));
 			}
 		}
 
@@ -112,15 +112,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void unsetCardinality()
 		{
-			dramevel.ndb.studio.model.@base.Cardinality fTEMP_cardinality = cardinality;
-			bool bl = cardinalityESet;
+			dramevel.ndb.studio.model.@base.Cardinality oldCardinality = cardinality;
+			bool oldCardinalityESet = cardinalityESet;
 			// Old value and old flag must be read before they are overwritten, since both go into
 			// the notification.
 			cardinality = JoinPropertiesImpl.CARDINALITY_EDEFAULT;
 			cardinalityESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY, fTEMP_cardinality, CARDINALITY_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__CARDINALITY, oldCardinality, CARDINALITY_EDEFAULT, oldCardinalityESet));
 			}
 		}
 
@@ -129,13 +129,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void unsetJoinOperator()
 		{
-			JoinOperator fTEMP_joinOperator = joinOperator;
-			bool bl = joinOperatorESet;
+			JoinOperator oldJoinOperator = joinOperator;
+			bool oldJoinOperatorESet = joinOperatorESet;
 			joinOperator = JoinPropertiesImpl.JOIN_OPERATOR_EDEFAULT;
 			joinOperatorESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR, fTEMP_joinOperator, JOIN_OPERATOR_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_OPERATOR, oldJoinOperator, JOIN_OPERATOR_EDEFAULT, oldJoinOperatorESet));
 			}
 		}
 
@@ -144,13 +144,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void unsetJoinType()
 		{
-			dramevel.ndb.studio.model.@base.JoinType fTEMP_joinType = joinType;
-			bool bl = joinTypeESet;
+			dramevel.ndb.studio.model.@base.JoinType oldJoinType = joinType;
+			bool oldJoinTypeESet = joinTypeESet;
 			joinType = JoinPropertiesImpl.JOIN_TYPE_EDEFAULT;
 			joinTypeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE, fTEMP_joinType, JOIN_TYPE_EDEFAULT, bl));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.JOIN_PROPERTIES__JOIN_TYPE, oldJoinType, JOIN_TYPE_EDEFAULT, oldJoinTypeESet));
 			}
 		}
 
