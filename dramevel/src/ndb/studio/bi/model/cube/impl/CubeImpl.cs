@@ -42,7 +42,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			privateMeasureGroup = newPrivateMeasureGroup;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, 1, CubePackage.CUBE__PRIVATE_MEASURE_GROUP, old, newPrivateMeasureGroup);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, CubePackage.CUBE__PRIVATE_MEASURE_GROUP, old, newPrivateMeasureGroup);
 				if (msgs == null) msgs = notification; else msgs.add(notification);
 			}
 			return msgs;
@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, 1, CubePackage.CUBE__PRIVATE_MEASURE_GROUP, newPrivateMeasureGroup, newPrivateMeasureGroup));
+				eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.CUBE__PRIVATE_MEASURE_GROUP, newPrivateMeasureGroup, newPrivateMeasureGroup));
 			}
 		}
 
@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			bool oldESet = deploymentTypeESet;
 			deploymentTypeESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, CubePackage.CUBE__DEPLOYMENT_TYPE, old, deploymentType, !oldESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.CUBE__DEPLOYMENT_TYPE, old, deploymentType, !oldESet));
 		}
 
 		public virtual void unsetDeploymentType()
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			deploymentType = DEPLOYMENT_TYPE_EDEFAULT;
 			deploymentTypeESet = false;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 2, CubePackage.CUBE__DEPLOYMENT_TYPE, old, DEPLOYMENT_TYPE_EDEFAULT, oldESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, CubePackage.CUBE__DEPLOYMENT_TYPE, old, DEPLOYMENT_TYPE_EDEFAULT, oldESet));
 		}
 
 		public virtual bool isSetDeploymentType()
