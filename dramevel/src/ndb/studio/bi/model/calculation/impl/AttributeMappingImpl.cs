@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				// The notification carries both old and new values; listeners are only told when
 				// eNotificationRequired reports that someone is listening, so plain assignments
 				// stay cheap.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 1, oldSource, source));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.ATTRIBUTE_MAPPING__SOURCE, oldSource, source));
 			}
 		}
 

@@ -68,7 +68,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// Event type 1 is a plain set; feature ID 8 must stay in step with the switch
 				// cases below.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 8, oldDefinition, definition));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CalculationPackage.SCRIPT_VIEW__DEFINITION, oldDefinition, definition));
 			}
 		}
 

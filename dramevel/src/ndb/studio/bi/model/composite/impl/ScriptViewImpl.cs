@@ -69,7 +69,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				// Feature 5 is the script parts. When no chain is passed in, the notification
 				// itself becomes the chain returned to the caller, who then dispatches it.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 5, scriptParts, newScriptParts);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS, scriptParts, newScriptParts);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				// Feature 6 is the function. The notification is queued on the chain rather than
 				// sent, so setFunction can dispatch it together with the inverse updates.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 6, function, newFunction);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__FUNCTION, function, newFunction);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			if (eNotificationRequired())
 			{
 				// Feature 7 is the table, queued the same way as the other two references.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, 1, 7, table, newTable);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__TABLE, table, newTable);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			this.definition = newDefinition;
 			if (eNotificationRequired())
 			{
-				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 4, oldDefinition, definition));
+				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__DEFINITION, oldDefinition, definition));
 			}
 		}
 		
@@ -217,7 +217,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			}
 			else if (eNotificationRequired())
 			{
-				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 5, newScriptParts, newScriptParts));
+				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS, newScriptParts, newScriptParts));
 			}
 		}
 		
@@ -248,7 +248,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			}
 			else if (eNotificationRequired())
 			{
-				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 6, newFunction, newFunction));
+				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__FUNCTION, newFunction, newFunction));
 			}
 		}
 		
@@ -279,7 +279,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			}
 			else if (eNotificationRequired())
 			{
-				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, 1, 7, newTable, newTable));
+				this.eNotify((Notification)(object)new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__TABLE, newTable, newTable));
 			}
 		}
 		

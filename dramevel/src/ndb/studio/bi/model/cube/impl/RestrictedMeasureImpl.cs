@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute oldBaseAttribute = this.baseAttribute;
             this.baseAttribute = newBaseAttribute;
             if (eNotificationRequired())
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 14, oldBaseAttribute, this.baseAttribute));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, dramevel.ndb.studio.bi.model.cube.CubePackage.RESTRICTED_MEASURE__BASE_ATTRIBUTE, oldBaseAttribute, this.baseAttribute));
         }
 
         // Assigns the base measure; the fixed currency, unit, conversion, measure type and
@@ -142,7 +142,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             dramevel.ndb.studio.bi.model.cube.BaseMeasure oldBaseMeasure = this.baseMeasure;
             this.baseMeasure = newBaseMeasure;
             if (eNotificationRequired())
-                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 15, oldBaseMeasure, this.baseMeasure));
+                this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, dramevel.ndb.studio.bi.model.cube.CubePackage.RESTRICTED_MEASURE__BASE_MEASURE, oldBaseMeasure, this.baseMeasure));
         }
 
         [LineNumberTable(90)]

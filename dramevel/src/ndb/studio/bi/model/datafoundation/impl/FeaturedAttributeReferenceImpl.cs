@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					// Only fires when the proxy actually resolved to a different object, so
 					// listeners see the swap from proxy to real variable as a plain set
 					// notification.
-					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 9, 2, internalEObject, localVariable));
+					eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.RESOLVE, DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__LOCAL_VARIABLE, internalEObject, localVariable));
 				}
 			}
 			return localVariable;
@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The local variable is a plain reference, so setting it notifies but never
 				// changes containment of the old or new variable.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, localVariable, this.localVariable));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__LOCAL_VARIABLE, localVariable, this.localVariable));
 			}
 		}
 
@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			attributeName = newAttributeName;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 3, oldAttributeName, attributeName));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__ATTRIBUTE_NAME, oldAttributeName, attributeName));
 			}
 		}
 
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			hiddenESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 4, oldHidden, hidden, !oldHiddenESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__HIDDEN, oldHidden, hidden, !oldHiddenESet));
 			}
 		}
 
@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			hiddenESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, 2, 4, oldHidden, HIDDEN_EDEFAULT, oldHiddenESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__HIDDEN, oldHidden, HIDDEN_EDEFAULT, oldHiddenESet));
 			}
 		}
 

@@ -63,7 +63,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			hierarchyTableName = newHierarchyTableName;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, 6, oldHierarchyTableName, newHierarchyTableName);
+				ENotificationImpl notification = new ENotificationImpl(this, Notification.SET, DimensionPackage.EXTERNAL_HIERARCHY__HIERARCHY_TABLE_NAME, oldHierarchyTableName, newHierarchyTableName);
 				if (msgs == null)
 				{
 					msgs = notification;
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.SET, 6, newHierarchyTableName, newHierarchyTableName));
+				eNotify(new ENotificationImpl(this, Notification.SET, DimensionPackage.EXTERNAL_HIERARCHY__HIERARCHY_TABLE_NAME, newHierarchyTableName, newHierarchyTableName));
 			}
 		}
 

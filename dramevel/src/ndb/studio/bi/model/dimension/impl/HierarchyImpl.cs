@@ -270,7 +270,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			aggregateAllNodesESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.SET, 3, oldAggregateAllNodes, aggregateAllNodes, !oldAggregateAllNodesESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, DimensionPackage.HIERARCHY__AGGREGATE_ALL_NODES, oldAggregateAllNodes, aggregateAllNodes, !oldAggregateAllNodesESet));
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			defaultMember = newDefaultMember;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.SET, 4, oldDefaultMember, defaultMember));
+				eNotify(new ENotificationImpl(this, Notification.SET, DimensionPackage.HIERARCHY__DEFAULT_MEMBER, oldDefaultMember, defaultMember));
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			withRootNodeESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.SET, 5, oldWithRootNode, withRootNode, !oldWithRootNodeESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, DimensionPackage.HIERARCHY__WITH_ROOT_NODE, oldWithRootNode, withRootNode, !oldWithRootNodeESet));
 			}
 		}
 
@@ -322,7 +322,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			aggregateAllNodesESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.UNSET, 3, oldAggregateAllNodes, AGGREGATE_ALL_NODES_EDEFAULT, oldAggregateAllNodesESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DimensionPackage.HIERARCHY__AGGREGATE_ALL_NODES, oldAggregateAllNodes, AGGREGATE_ALL_NODES_EDEFAULT, oldAggregateAllNodesESet));
 			}
 		}
 
@@ -340,7 +340,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			withRootNodeESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.UNSET, 5, oldWithRootNode, WITH_ROOT_NODE_EDEFAULT, oldWithRootNodeESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DimensionPackage.HIERARCHY__WITH_ROOT_NODE, oldWithRootNode, WITH_ROOT_NODE_EDEFAULT, oldWithRootNodeESet));
 			}
 		}
 

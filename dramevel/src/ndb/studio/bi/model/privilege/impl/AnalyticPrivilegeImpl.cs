@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			{
 				// Feature ID 8 is the Secured Models feature; eGet, eSet, eUnset, eIsSet and
 				// eInverseRemove use the same ID.
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 8, oldSecuredModels, newSecuredModels);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, PrivilegePackage.ANALYTIC_PRIVILEGE__SECURED_MODELS, oldSecuredModels, newSecuredModels);
 				// With no chain passed in, this notification starts a new chain; otherwise it is
 				// appended so the caller dispatches everything together.
 				if (msgs == null)
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 				if (msgs != null) msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 8, newSecuredModels, newSecuredModels));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, PrivilegePackage.ANALYTIC_PRIVILEGE__SECURED_MODELS, newSecuredModels, newSecuredModels));
 		}
 
 		/// <summary> <!-- begin-user-doc -->

@@ -105,7 +105,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			string oldAttributeName = attributeName;
 			attributeName = newAttributeName;
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 1, oldAttributeName, attributeName));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, PrivilegePackage.ATTRIBUTE_FILTER__ATTRIBUTE_NAME, oldAttributeName, attributeName));
 		}
 		
 		static AttributeFilterImpl()

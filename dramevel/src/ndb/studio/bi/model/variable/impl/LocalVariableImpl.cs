@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			variableProperties = newVariableProperties;
 			if (eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 2, oldVariableProperties, newVariableProperties);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, VariablePackage.LOCAL_VARIABLE__VARIABLE_PROPERTIES, oldVariableProperties, newVariableProperties);
 				if (msgs == null)
 					msgs = notification;
 				else
@@ -107,7 +107,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 2, newVariableProperties, newVariableProperties));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, VariablePackage.LOCAL_VARIABLE__VARIABLE_PROPERTIES, newVariableProperties, newVariableProperties));
 		}
 
 		/// <summary>
@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			bool oldParameterSet = parameterESet;
 			parameterESet = true;
 			if (eNotificationRequired())
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 3, oldParameter, parameter, !oldParameterSet));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, VariablePackage.LOCAL_VARIABLE__PARAMETER, oldParameter, parameter, !oldParameterSet));
         }
 
 		/// <summary>
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			parameter = PARAMETER_EDEFAULT;
 			parameterESet = false;
             if (eNotificationRequired())
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, 3, oldParameter, PARAMETER_EDEFAULT, oldParameterSet));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, VariablePackage.LOCAL_VARIABLE__PARAMETER, oldParameter, PARAMETER_EDEFAULT, oldParameterSet));
         }
 
 		/// <summary>

@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			bool oldMultiLineSet = this.multiLineESet;
 			this.multiLineESet = true;
 			if (eNotificationRequired())
-                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 0, oldMultiLine, this.multiLine, !oldMultiLineSet));
+                eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, VariablePackage.SELECTION__MULTI_LINE, oldMultiLine, this.multiLine, !oldMultiLineSet));
         }
 
 		/// <summary>
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			bool oldTypeSet = typeESet;
 			typeESet = true;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, oldType, type, !oldTypeSet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, VariablePackage.SELECTION__TYPE, oldType, type, !oldTypeSet));
 		}
 
 		/// <summary>
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			this.multiLine = MULTI_LINE_EDEFAULT;
 			this.multiLineESet = false;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, 0, oldMultiLine, MULTI_LINE_EDEFAULT, oldMultiLineSet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, VariablePackage.SELECTION__MULTI_LINE, oldMultiLine, MULTI_LINE_EDEFAULT, oldMultiLineSet));
 		}
 
 		/// <summary>
@@ -141,7 +141,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			type = TYPE_EDEFAULT;
 			typeESet = false;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, 1, oldType, TYPE_EDEFAULT, oldTypeSet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, VariablePackage.SELECTION__TYPE, oldType, TYPE_EDEFAULT, oldTypeSet));
 		}
 
 		/// <summary>
