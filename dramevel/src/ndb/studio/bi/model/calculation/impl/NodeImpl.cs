@@ -37,12 +37,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual NotificationChain basicSetViewAttributes(ViewAttributes newViewAttributes, NotificationChain msgs)
 		{
-			ViewAttributes viewAttributes = this.viewAttributes;
+			ViewAttributes oldViewAttributes = this.viewAttributes;
 			this.viewAttributes = newViewAttributes;
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CalculationPackage.NODE__VIEW_ATTRIBUTES, viewAttributes, newViewAttributes);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CalculationPackage.NODE__VIEW_ATTRIBUTES, oldViewAttributes, newViewAttributes);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -81,12 +81,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		}), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual NotificationChain basicSetCalculatedViewAttributes(CalculatedViewAttributes newCalculatedViewAttributes, NotificationChain msgs)
 		{
-			CalculatedViewAttributes calculatedViewAttributes = this.calculatedViewAttributes;
+			CalculatedViewAttributes oldCalculatedViewAttributes = this.calculatedViewAttributes;
 			this.calculatedViewAttributes = newCalculatedViewAttributes;
 			NotificationChain result;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES, calculatedViewAttributes, newCalculatedViewAttributes);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES, oldCalculatedViewAttributes, newCalculatedViewAttributes);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;

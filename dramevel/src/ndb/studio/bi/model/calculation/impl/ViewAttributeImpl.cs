@@ -95,10 +95,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// id has no set-flag. Whether it is set is judged by comparing against ID_EDEFAULT
 			// (null) in eIsSet, so a set to null counts as unset.
-			string val = id;
+			string oldId = id;
 			id = newId;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__ID, val, id));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__ID, oldId, id));
 		}
 		
 		[LineNumberTable(new byte[] {160, 207, 104, 146})]
@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			// A null argument is stored as the default (ALPHANUM), so the field never holds null
 			// after a set. It is still marked as explicitly set.
-			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative val = this.columnStoreDatatype;
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative oldColumnStoreDatatype = this.columnStoreDatatype;
 			this.columnStoreDatatype = (newColumnStoreDatatype == null ? COLUMN_STORE_DATATYPE_EDEFAULT : newColumnStoreDatatype);
 			// The old set-flag is captured before being overwritten. The notification's last
 			// argument is true only when this call moves the feature from unset to set, for
@@ -173,20 +173,20 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			bool oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet;
 			this.columnStoreDatatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, columnStoreDatatype, !oldColumnStoreDatatypeESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, oldColumnStoreDatatype, columnStoreDatatype, !oldColumnStoreDatatypeESet));
 		}
 		
 		[LineNumberTable(new byte[] {161, 64, 103, 113, 103, 103, 104, 124})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setDatatype(dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL newDatatype)
 		{
-			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL val = this.datatype;
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL oldDatatype = this.datatype;
 			// A null argument falls back to the CHAR default, and the feature still counts as set.
 			this.datatype = (newDatatype == null ? DATATYPE_EDEFAULT : newDatatype);
 			bool oldDatatypeESet = this.datatypeESet;
 			this.datatypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, datatype, !oldDatatypeESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, oldDatatype, datatype, !oldDatatypeESet));
 		}
 		
 		[LineNumberTable(new byte[] {159, 1, 163, 103, 103, 103, 103, 104, 124})]
@@ -219,14 +219,14 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setAggregationType(dramevel.ndb.studio.bi.model.cube.AggregationType newAggregationType)
 		{
-			dramevel.ndb.studio.bi.model.cube.AggregationType val = this.aggregationType;
+			dramevel.ndb.studio.bi.model.cube.AggregationType oldAggregationType = this.aggregationType;
 			// A null argument falls back to SUM, but the set-flag still becomes true. As a result
 			// the attribute is reported as a measure.
 			this.aggregationType = (newAggregationType == null ? AGGREGATION_TYPE_EDEFAULT : newAggregationType);
 			bool oldAggregationTypeESet = this.aggregationTypeESet;
 			this.aggregationTypeESet = true;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, aggregationType, !oldAggregationTypeESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, oldAggregationType, aggregationType, !oldAggregationTypeESet));
 		}
 		
 		[LineNumberTable(503)]
@@ -267,7 +267,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetColumnStoreDatatype()
 		{
-			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative val = this.columnStoreDatatype;
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative oldColumnStoreDatatype = this.columnStoreDatatype;
 			// For unset the order is: capture the old value and flag, reset to the default, then
 			// clear the flag. The notification's last argument is true only if the feature had
 			// been set before, so a repeated unset reports no change of set-state.
@@ -275,19 +275,19 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
 			this.columnStoreDatatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, val, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE, oldColumnStoreDatatype, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
 		}
 		
 		[LineNumberTable(new byte[] {161, 78, 103, 103, 107, 103, 104, 117})]
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetDatatype()
 		{
-			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL val = this.datatype;
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL oldDatatype = this.datatype;
 			bool oldDatatypeESet = this.datatypeESet;
 			this.datatype = DATATYPE_EDEFAULT;
 			this.datatypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, val, DATATYPE_EDEFAULT, oldDatatypeESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__DATATYPE, oldDatatype, DATATYPE_EDEFAULT, oldDatatypeESet));
 		}
 		
 		[LineNumberTable(new byte[] {161, 211, 103, 103, 103, 103, 104, 113})]
@@ -321,12 +321,12 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetAggregationType()
 		{
-			dramevel.ndb.studio.bi.model.cube.AggregationType val = this.aggregationType;
+			dramevel.ndb.studio.bi.model.cube.AggregationType oldAggregationType = this.aggregationType;
 			bool oldAggregationTypeESet = this.aggregationTypeESet;
 			this.aggregationType = AGGREGATION_TYPE_EDEFAULT;
 			this.aggregationTypeESet = false;
 			if (this.eNotificationRequired())
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, val, AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.UNSET, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE, oldAggregationType, AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet));
 		}
 		
 		[LineNumberTable(new byte[] {161, 165, 103, 103, 103, 103, 104, 113})]

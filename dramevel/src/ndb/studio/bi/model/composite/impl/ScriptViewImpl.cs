@@ -63,13 +63,13 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			// Called from setScriptParts and eInverseRemove. It writes the field without touching
 			// the opposite end, which the caller already handled.
-			ScriptParts scriptParts = this.scriptParts;
+			ScriptParts oldScriptParts = this.scriptParts;
 			this.scriptParts = newScriptParts;
 			if (eNotificationRequired())
 			{
 				// Feature 5 is the script parts. When no chain is passed in, the notification
 				// itself becomes the chain returned to the caller, who then dispatches it.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS, scriptParts, newScriptParts);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS, oldScriptParts, newScriptParts);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -97,13 +97,13 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			// Called from setFunction and eInverseRemove. It changes the field only, and any
 			// notification is added to msgs.
-			QualifiedSQLObjectName function = this.function;
+			QualifiedSQLObjectName oldFunction = this.function;
 			this.function = newFunction;
 			if (eNotificationRequired())
 			{
 				// Feature 6 is the function. The notification is queued on the chain rather than
 				// sent, so setFunction can dispatch it together with the inverse updates.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__FUNCTION, function, newFunction);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__FUNCTION, oldFunction, newFunction);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -129,12 +129,12 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			// Called from setTable and eInverseRemove. It changes the field only, and any
 			// notification is added to msgs.
-			QualifiedColumnObjectName table = this.table;
+			QualifiedColumnObjectName oldTable = this.table;
 			this.table = newTable;
 			if (eNotificationRequired())
 			{
 				// Feature 7 is the table, queued the same way as the other two references.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__TABLE, table, newTable);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl((InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCRIPT_VIEW__TABLE, oldTable, newTable);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;

@@ -30,14 +30,14 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
       // With a null chain, the new notification becomes the chain itself. Otherwise it is appended
       // to the chain and dispatched later by the caller.
       org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs;
-      dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping measureMapping = this.measureMapping;
+      dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping oldMeasureMapping = this.measureMapping;
       this.measureMapping = newMeasureMapping;
       if (this.eNotificationRequired())
       {
         // The event type 1 and feature 13 are used here and in the same-value branch of
         // setMeasureMapping, and they must match. Feature 13 also selects this field in eGet,
         // eSet, eUnset and eIsSet.
-        org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.BASE_MEASURE__MEASURE_MAPPING, measureMapping, newMeasureMapping);
+        org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.BASE_MEASURE__MEASURE_MAPPING, oldMeasureMapping, newMeasureMapping);
         if (notificationChain == null)
           notificationChain = notification;
         else

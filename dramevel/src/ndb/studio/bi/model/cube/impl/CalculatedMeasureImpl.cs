@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 161, 10, 103, 113, 103, 103, 104, 125 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setColumnStoreDatatype(dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative newColumnStoreDatatype)
 		{
-			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative primitiveTypeNative = this.columnStoreDatatype;
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative oldColumnStoreDatatype = this.columnStoreDatatype;
 			// Null is never stored. It is replaced by the ALPHANUM default, and the value still
 			// counts as explicitly set afterwards.
 			this.columnStoreDatatype = ((newColumnStoreDatatype != null) ? newColumnStoreDatatype : CalculatedMeasureImpl.COLUMN_STORE_DATATYPE_EDEFAULT);
@@ -116,21 +116,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				// The last notification argument marks a set-state change. It is true only on the
 				// first explicit set, while the flag was still false.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE, primitiveTypeNative, this.columnStoreDatatype, !oldColumnStoreDatatypeESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE, oldColumnStoreDatatype, this.columnStoreDatatype, !oldColumnStoreDatatypeESet));
 			}
 		}
 
 		[LineNumberTable(new byte[] { 161, 56, 103, 113, 103, 103, 104, 125 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setDatatype(dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL newDatatype)
 		{
-			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL primitiveTypeSQL = this.datatype;
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL oldDatatype = this.datatype;
 			// Null falls back to the CHAR default and is still recorded as explicitly set.
 			this.datatype = ((newDatatype != null) ? newDatatype : CalculatedMeasureImpl.DATATYPE_EDEFAULT);
 			bool oldDatatypeESet = this.datatypeESet;
 			this.datatypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__DATATYPE, primitiveTypeSQL, this.datatype, !oldDatatypeESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__DATATYPE, oldDatatype, this.datatype, !oldDatatypeESet));
 			}
 		}
 
@@ -181,13 +181,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 160, 217, 103, 113, 104, 118 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setCalculatedMeasureType(CalculatedMeasureType newCalculatedMeasureType)
 		{
-			CalculatedMeasureType calculatedMeasureType = this.calculatedMeasureType;
+			CalculatedMeasureType oldCalculatedMeasureType = this.calculatedMeasureType;
 			// Null is replaced by REGULAR. Because eIsSet compares against REGULAR, this makes the
 			// value read as unset again.
 			this.calculatedMeasureType = ((newCalculatedMeasureType != null) ? newCalculatedMeasureType : CalculatedMeasureImpl.CALCULATED_MEASURE_TYPE_EDEFAULT);
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__CALCULATED_MEASURE_TYPE, calculatedMeasureType, this.calculatedMeasureType));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.CALCULATED_MEASURE__CALCULATED_MEASURE_TYPE, oldCalculatedMeasureType, this.calculatedMeasureType));
 			}
 		}
 
@@ -197,7 +197,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 161, 24, 103, 103, 107, 103, 104, 118 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetColumnStoreDatatype()
 		{
-			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative primitiveTypeNative = this.columnStoreDatatype;
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeNative oldColumnStoreDatatype = this.columnStoreDatatype;
 			// The old set flag must be read before it is cleared, because it is passed as the
 			// set-state change argument of the notification.
 			bool oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet;
@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			this.columnStoreDatatypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE, oldColumnStoreDatatype, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
 			}
 		}
 
@@ -214,13 +214,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		[LineNumberTable(new byte[] { 161, 70, 103, 103, 107, 103, 104, 118 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetDatatype()
 		{
-			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL primitiveTypeSQL = this.datatype;
+			dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL oldDatatype = this.datatype;
 			bool oldDatatypeESet = this.datatypeESet;
 			this.datatype = CalculatedMeasureImpl.DATATYPE_EDEFAULT;
 			this.datatypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__DATATYPE, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet));
+				base.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, CubePackage.CALCULATED_MEASURE__DATATYPE, oldDatatype, DATATYPE_EDEFAULT, oldDatatypeESet));
 			}
 		}
 

@@ -50,12 +50,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual NotificationChain basicSetUnitCurrencyAttribute(QualifiedAttributeReference newUnitCurrencyAttribute, NotificationChain msgs)
 		{
 			NotificationChain notificationChain = msgs;
-			QualifiedAttributeReference qualifiedAttributeReference = this.unitCurrencyAttribute;
+			QualifiedAttributeReference oldUnitCurrencyAttribute = this.unitCurrencyAttribute;
 			this.unitCurrencyAttribute = newUnitCurrencyAttribute;
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
-				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, qualifiedAttributeReference, newUnitCurrencyAttribute);
+				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, oldUnitCurrencyAttribute, newUnitCurrencyAttribute);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -77,12 +77,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual NotificationChain basicSetCurrencyConversion(CurrencyConversion newCurrencyConversion, NotificationChain msgs)
 		{
 			NotificationChain notificationChain = msgs;
-			CurrencyConversion currencyConversion = this.currencyConversion;
+			CurrencyConversion oldCurrencyConversion = this.currencyConversion;
 			this.currencyConversion = newCurrencyConversion;
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
-				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__CURRENCY_CONVERSION, currencyConversion, newCurrencyConversion);
+				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__CURRENCY_CONVERSION, oldCurrencyConversion, newCurrencyConversion);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -104,12 +104,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		public virtual NotificationChain basicSetUnitConversion(UnitConversion newUnitConversion, NotificationChain msgs)
 		{
 			NotificationChain notificationChain = msgs;
-			UnitConversion unitConversion = this.unitConversion;
+			UnitConversion oldUnitConversion = this.unitConversion;
 			this.unitConversion = newUnitConversion;
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
-				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__UNIT_CONVERSION, unitConversion, newUnitConversion);
+				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__UNIT_CONVERSION, oldUnitConversion, newUnitConversion);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -304,13 +304,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual void setAggregationType(AggregationType newAggregationType)
 		{
-			AggregationType aggregationType = this.aggregationType;
+			AggregationType oldAggregationType = this.aggregationType;
 			this.aggregationType = ((newAggregationType != null) ? newAggregationType : MeasureImpl.AGGREGATION_TYPE_EDEFAULT);
 			bool oldAggregationTypeESet = this.aggregationTypeESet;
 			this.aggregationTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__AGGREGATION_TYPE, aggregationType, this.aggregationType, !oldAggregationTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__AGGREGATION_TYPE, oldAggregationType, this.aggregationType, !oldAggregationTypeESet));
 			}
 		}
 
@@ -321,13 +321,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual void setMeasureType(MeasureType newMeasureType)
 		{
-			MeasureType measureType = this.measureType;
+			MeasureType oldMeasureType = this.measureType;
 			this.measureType = ((newMeasureType != null) ? newMeasureType : MeasureImpl.MEASURE_TYPE_EDEFAULT);
 			bool oldMeasureTypeESet = this.measureTypeESet;
 			this.measureTypeESet = true;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__MEASURE_TYPE, measureType, this.measureType, !oldMeasureTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__MEASURE_TYPE, oldMeasureType, this.measureType, !oldMeasureTypeESet));
 			}
 		}
 
@@ -338,13 +338,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual void unsetAggregationType()
 		{
-			AggregationType aggregationType = this.aggregationType;
+			AggregationType oldAggregationType = this.aggregationType;
 			bool oldAggregationTypeESet = this.aggregationTypeESet;
 			this.aggregationType = MeasureImpl.AGGREGATION_TYPE_EDEFAULT;
 			this.aggregationTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, Notification.UNSET, CubePackage.MEASURE__AGGREGATION_TYPE, aggregationType, MeasureImpl.AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, CubePackage.MEASURE__AGGREGATION_TYPE, oldAggregationType, MeasureImpl.AGGREGATION_TYPE_EDEFAULT, oldAggregationTypeESet));
 			}
 		}
 
@@ -355,13 +355,13 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual void unsetMeasureType()
 		{
-			MeasureType measureType = this.measureType;
+			MeasureType oldMeasureType = this.measureType;
 			bool oldMeasureTypeESet = this.measureTypeESet;
 			this.measureType = MeasureImpl.MEASURE_TYPE_EDEFAULT;
 			this.measureTypeESet = false;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new ENotificationImpl(this, Notification.UNSET, CubePackage.MEASURE__MEASURE_TYPE, measureType, MeasureImpl.MEASURE_TYPE_EDEFAULT, oldMeasureTypeESet));
+				this.eNotify(new ENotificationImpl(this, Notification.UNSET, CubePackage.MEASURE__MEASURE_TYPE, oldMeasureType, MeasureImpl.MEASURE_TYPE_EDEFAULT, oldMeasureTypeESet));
 			}
 		}
 

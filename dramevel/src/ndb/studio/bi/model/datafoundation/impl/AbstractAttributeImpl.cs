@@ -81,11 +81,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetSearchProperties(dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties newSearchProperties, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties searchableAttributeProperties = searchProperties;
+			dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties oldSearchProperties = searchProperties;
 			searchProperties = newSearchProperties;
 			if (eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES, searchableAttributeProperties, newSearchProperties);
+				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES, oldSearchProperties, newSearchProperties);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -109,11 +109,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetCurrencyConversion(dramevel.ndb.studio.bi.model.conversion.CurrencyConversion newCurrencyConversion, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			dramevel.ndb.studio.bi.model.conversion.CurrencyConversion currencyConversion = this.currencyConversion;
+			dramevel.ndb.studio.bi.model.conversion.CurrencyConversion oldCurrencyConversion = this.currencyConversion;
 			this.currencyConversion = newCurrencyConversion;
 			if (eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION, currencyConversion, newCurrencyConversion);
+				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION, oldCurrencyConversion, newCurrencyConversion);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -137,11 +137,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetUnitConversion(dramevel.ndb.studio.bi.model.conversion.UnitConversion newUnitConversion, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			dramevel.ndb.studio.bi.model.conversion.UnitConversion unitConversion = this.unitConversion;
+			dramevel.ndb.studio.bi.model.conversion.UnitConversion oldUnitConversion = this.unitConversion;
 			this.unitConversion = newUnitConversion;
 			if (eNotificationRequired())
 			{
-				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION, unitConversion, newUnitConversion);
+				org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION, oldUnitConversion, newUnitConversion);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;
@@ -262,11 +262,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual void setLocalVariable(dramevel.ndb.studio.bi.model.variable.LocalVariable newLocalVariable)
 		{
-			dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable = this.localVariable;
+			dramevel.ndb.studio.bi.model.variable.LocalVariable oldLocalVariable = this.localVariable;
 			this.localVariable = newLocalVariable;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__LOCAL_VARIABLE, localVariable, this.localVariable));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.ABSTRACT_ATTRIBUTE__LOCAL_VARIABLE, oldLocalVariable, this.localVariable));
 			}
 		}
 

@@ -53,11 +53,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			NotificationChain notificationChain = msgs;
 			// The old value must be captured before the field is overwritten, because the
 			// notification reports both old and new.
-			Calculation calculation = keyCalculation;
+			Calculation oldKeyCalculation = keyCalculation;
 			this.keyCalculation = newKeyCalculation;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, calculation, newKeyCalculation);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, oldKeyCalculation, newKeyCalculation);
 				// A null chain means this is the first notification of the operation, so the
 				// notification itself becomes the chain the caller dispatches.
 				if (notificationChain == null)
@@ -87,11 +87,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual NotificationChain basicSetDescriptionCalculation(Calculation newDescriptionCalculation, NotificationChain msgs)
 		{
 			NotificationChain notificationChain = msgs;
-			Calculation calculation = descriptionCalculation;
+			Calculation oldDescriptionCalculation = descriptionCalculation;
 			this.descriptionCalculation = newDescriptionCalculation;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, calculation, newDescriptionCalculation);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, oldDescriptionCalculation, newDescriptionCalculation);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;

@@ -61,12 +61,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual NotificationChain basicSetValueFilter(ValueFilter newValueFilter, NotificationChain msgs)
 		{
 			NotificationChain notificationChain = msgs;
-			ValueFilter valueFilter = this.valueFilter;
+			ValueFilter oldValueFilter = this.valueFilter;
 			this.valueFilter = newValueFilter;
 			if (eNotificationRequired())
 			{
 				// ValueFilter is feature 0 here, so its containment inverse ID is -1.
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, valueFilter, newValueFilter);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, oldValueFilter, newValueFilter);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;

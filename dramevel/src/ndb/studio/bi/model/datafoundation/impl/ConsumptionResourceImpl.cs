@@ -40,11 +40,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual NotificationChain basicSetSqlObject(QualifiedColumnObjectName newSqlObject, NotificationChain msgs)
 		{
 			NotificationChain notificationChain = msgs;
-			QualifiedColumnObjectName qualifiedColumnObjectName = this.sqlObject;
+			QualifiedColumnObjectName oldSqlObject = this.sqlObject;
 			this.sqlObject = newSqlObject;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, qualifiedColumnObjectName, newSqlObject);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, oldSqlObject, newSqlObject);
 				if (notificationChain == null)
 				{
 					notificationChain = eNotificationImpl;
@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setUsage(ConsumptionUsage newUsage)
 		{
-			ConsumptionUsage consumptionUsage = this.usage;
+			ConsumptionUsage oldUsage = this.usage;
 			// A null usage is stored as the default, never as null, yet it still marks usage as
 			// set.
 			this.usage = ((newUsage != null) ? newUsage : USAGE_EDEFAULT);
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// The last argument tells listeners whether the feature was unset before this
 				// call.
-				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE, consumptionUsage, this.usage, !oldUsageESet));
+				eNotify(new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE, oldUsage, this.usage, !oldUsageESet));
 			}
 		}
 
@@ -121,7 +121,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetUsage()
 		{
-			ConsumptionUsage consumptionUsage = this.usage;
+			ConsumptionUsage oldUsage = this.usage;
 			bool oldUsageESet = this.usageESet;
 			this.usage = USAGE_EDEFAULT;
 			this.usageESet = false;
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Notification type 2 is an unset; listeners get the old value and whether it had
 				// been set.
-				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE, consumptionUsage, USAGE_EDEFAULT, oldUsageESet));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, DatafoundationPackage.CONSUMPTION_RESOURCE__USAGE, oldUsage, USAGE_EDEFAULT, oldUsageESet));
 			}
 		}
 

@@ -71,13 +71,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[LineNumberTable(new byte[] { 96, 103, 103, 104, 117 })]
 		public virtual void setLocalVariable(global::dramevel.ndb.studio.bi.model.variable.LocalVariable newLocalVariable)
 		{
-			global::dramevel.ndb.studio.bi.model.variable.LocalVariable localVariable = this.localVariable;
+			global::dramevel.ndb.studio.bi.model.variable.LocalVariable oldLocalVariable = this.localVariable;
 			this.localVariable = newLocalVariable;
 			if (eNotificationRequired())
 			{
 				// The local variable is a plain reference, so setting it notifies but never
 				// changes containment of the old or new variable.
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__LOCAL_VARIABLE, localVariable, this.localVariable));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl((global::org.eclipse.emf.ecore.InternalEObject)(object)this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__LOCAL_VARIABLE, oldLocalVariable, this.localVariable));
 			}
 		}
 

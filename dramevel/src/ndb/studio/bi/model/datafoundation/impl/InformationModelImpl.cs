@@ -294,7 +294,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setDefaultLanguage(global::dramevel.ndb.studio.bi.model.datafoundation.Language newDefaultLanguage)
         {
-            global::dramevel.ndb.studio.bi.model.datafoundation.Language language = this.defaultLanguage;
+            global::dramevel.ndb.studio.bi.model.datafoundation.Language oldDefaultLanguage = this.defaultLanguage;
             this.defaultLanguage = newDefaultLanguage != null ? newDefaultLanguage : global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT;
             // The previous set-state is kept so the event can say whether this call is the first
             // time the feature was set.
@@ -304,7 +304,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                 return;
             // The last argument is true when the feature was unset before, letting listeners tell
             // a first set from an ordinary change.
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE, language, defaultLanguage, !oldLanguageESet));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE, oldDefaultLanguage, defaultLanguage, !oldLanguageESet));
         }
 
         // Marks hidden as explicitly set even when the value stays false, so isSetHidden can
@@ -327,13 +327,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void setVisibility(global::dramevel.ndb.studio.bi.model.datafoundation.Visibility newVisibility)
         {
-            global::dramevel.ndb.studio.bi.model.datafoundation.Visibility visibility = this.visibility;
+            global::dramevel.ndb.studio.bi.model.datafoundation.Visibility oldVisibility = this.visibility;
             this.visibility = newVisibility != null ? newVisibility : global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT;
             bool oldVisibilityESet = this.visibilityESet;
             this.visibilityESet = true;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__VISIBILITY, visibility, this.visibility, !oldVisibilityESet));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.INFORMATION_MODEL__VISIBILITY, oldVisibility, this.visibility, !oldVisibilityESet));
         }
 
         // Restores the default language and clears the set flag; event type 2 is UNSET and carries
@@ -342,13 +342,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void unsetDefaultLanguage()
         {
-            global::dramevel.ndb.studio.bi.model.datafoundation.Language language = this.defaultLanguage;
+            global::dramevel.ndb.studio.bi.model.datafoundation.Language oldDefaultLanguage = this.defaultLanguage;
             bool oldLanguageESet = this.defaultLanguageESet;
             this.defaultLanguage = global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.DEFAULT_LANGUAGE_EDEFAULT;
             this.defaultLanguageESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE, language, DEFAULT_LANGUAGE_EDEFAULT, oldLanguageESet));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__DEFAULT_LANGUAGE, oldDefaultLanguage, DEFAULT_LANGUAGE_EDEFAULT, oldLanguageESet));
         }
 
         // Resets hidden to false and clears its set flag, notifying with the previous set-state.
@@ -371,13 +371,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual void unsetVisibility()
         {
-            global::dramevel.ndb.studio.bi.model.datafoundation.Visibility visibility = this.visibility;
+            global::dramevel.ndb.studio.bi.model.datafoundation.Visibility oldVisibility = this.visibility;
             bool oldVisibilityESet = this.visibilityESet;
             this.visibility = global::dramevel.ndb.studio.bi.model.datafoundation.impl.InformationModelImpl.VISIBILITY_EDEFAULT;
             this.visibilityESet = false;
             if (!this.eNotificationRequired())
                 return;
-            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__VISIBILITY, visibility, VISIBILITY_EDEFAULT, oldVisibilityESet));
+            this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DatafoundationPackage.INFORMATION_MODEL__VISIBILITY, oldVisibility, VISIBILITY_EDEFAULT, oldVisibilityESet));
         }
 
         public virtual bool isSetDefaultLanguage()

@@ -70,11 +70,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// The old value is captured before assignment so the notification can report both. No
 			// inverse bookkeeping happens here; callers such as setUpperLeftCorner and
 			// eInverseRemove handle that and dispatch the returned chain.
-			Coordinates coordinates = this.upperLeftCorner;
+			Coordinates oldUpperLeftCorner = this.upperLeftCorner;
 			this.upperLeftCorner = newUpperLeftCorner;
 			if (this.eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER, coordinates, newUpperLeftCorner);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER, oldUpperLeftCorner, newUpperLeftCorner);
 				// With no chain passed in, the single notification becomes the chain; otherwise it
 				// is appended so the caller dispatches everything at once.
 				if (msgs == null)
@@ -103,11 +103,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual NotificationChain basicSetRectangleSize(RectangleSize newRectangleSize, NotificationChain msgs)
 		{
-			RectangleSize rectangleSize = this.rectangleSize;
+			RectangleSize oldRectangleSize = this.rectangleSize;
 			this.rectangleSize = newRectangleSize;
 			if (this.eNotificationRequired())
 			{
-				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__RECTANGLE_SIZE, rectangleSize, newRectangleSize);
+				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.SHAPE__RECTANGLE_SIZE, oldRectangleSize, newRectangleSize);
 				if (msgs == null)
 				{
 					msgs = eNotificationImpl;

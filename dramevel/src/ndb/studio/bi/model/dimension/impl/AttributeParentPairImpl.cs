@@ -162,10 +162,10 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			// Notifies even when the new value equals the old one, so listeners may see no-op SET
 			// events.
-			global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = attribute;
+			global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute oldAttribute = attribute;
 			attribute = newAttribute;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.ATTRIBUTE_PARENT_PAIR__ATTRIBUTE, abstractAttribute, attribute));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.ATTRIBUTE_PARENT_PAIR__ATTRIBUTE, oldAttribute, attribute));
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 71, 117, 108, 114, 105, 104, 182 })]
@@ -190,10 +190,10 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 97, 103, 103, 104, 117 })]
 		public virtual void setParentAttribute(global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute newParentAttribute)
 		{
-			global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute = parentAttribute;
+			global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute oldParentAttribute = parentAttribute;
 			parentAttribute = newParentAttribute;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE, abstractAttribute, parentAttribute));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE, oldParentAttribute, parentAttribute));
 		}
 	}
 }

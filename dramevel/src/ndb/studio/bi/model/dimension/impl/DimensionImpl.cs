@@ -22,11 +22,11 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 103, 131, 103, 103, 104, 108, 153 })]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetHierarchies(global::dramevel.ndb.studio.bi.model.dimension.Hierarchies newHierarchies, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			global::dramevel.ndb.studio.bi.model.dimension.Hierarchies hierarchies = this.hierarchies;
+			global::dramevel.ndb.studio.bi.model.dimension.Hierarchies oldHierarchies = this.hierarchies;
 			this.hierarchies = newHierarchies;
 			if (eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DIMENSION__HIERARCHIES, hierarchies, newHierarchies);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DIMENSION__HIERARCHIES, oldHierarchies, newHierarchies);
 				if (msgs == null)
 					msgs = eNotificationImpl;
 				else
@@ -338,25 +338,25 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 127, 103, 113, 103, 103, 104, 125 })]
 		public virtual void setDimensionType(global::dramevel.ndb.studio.bi.model.dimension.DimensionType newDimensionType)
 		{
-			global::dramevel.ndb.studio.bi.model.dimension.DimensionType dimensionType = this.dimensionType;
+			global::dramevel.ndb.studio.bi.model.dimension.DimensionType oldDimensionType = this.dimensionType;
 			// A null argument stores the UNKNOWN default rather than null, and still marks the
 			// feature as set.
 			this.dimensionType = newDimensionType != null ? newDimensionType : DIMENSION_TYPE_EDEFAULT;
 			bool oldDimensionTypeESet = dimensionTypeESet;
 			dimensionTypeESet = true;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DIMENSION__DIMENSION_TYPE, dimensionType, this.dimensionType, !oldDimensionTypeESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DIMENSION__DIMENSION_TYPE, oldDimensionType, this.dimensionType, !oldDimensionTypeESet));
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 160, 166, 103, 103, 107, 103, 104, 118 })]
 		public virtual void unsetDimensionType()
 		{
-			global::dramevel.ndb.studio.bi.model.dimension.DimensionType dimensionType = this.dimensionType;
+			global::dramevel.ndb.studio.bi.model.dimension.DimensionType oldDimensionType = this.dimensionType;
 			bool oldDimensionTypeESet = dimensionTypeESet;
 			this.dimensionType = DIMENSION_TYPE_EDEFAULT;
 			dimensionTypeESet = false;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DimensionPackage.DIMENSION__DIMENSION_TYPE, dimensionType, DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, DimensionPackage.DIMENSION__DIMENSION_TYPE, oldDimensionType, DIMENSION_TYPE_EDEFAULT, oldDimensionTypeESet));
 		}
 		
 		public virtual bool isSetDimensionType()

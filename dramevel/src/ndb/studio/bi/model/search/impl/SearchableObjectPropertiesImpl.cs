@@ -69,11 +69,11 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		public virtual NotificationChain basicSetUiAreas(UiAreas newUiAreas, NotificationChain msgs)
 		{
 			object chain = msgs;
-			UiAreas uiAreas = this.uiAreas;
+			UiAreas oldUiAreas = this.uiAreas;
 			this.uiAreas = newUiAreas;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS, uiAreas, newUiAreas);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS, oldUiAreas, newUiAreas);
 				if ((NotificationChain)chain == null)
 				{
 					object notificationObject = notification;

@@ -69,11 +69,11 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		public virtual NotificationChain basicSetAttributeReference(AttributeReferenceOrdered newAttributeReference, NotificationChain msgs)
 		{
 			object chain = msgs;
-			AttributeReferenceOrdered attributeReference = this.attributeReference;
+			AttributeReferenceOrdered oldAttributeReference = this.attributeReference;
 			this.attributeReference = newAttributeReference;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREA_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE, attributeReference, newAttributeReference);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREA_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE, oldAttributeReference, newAttributeReference);
 				if ((NotificationChain)chain == null)
 				{
 					object notificationObject = notification;

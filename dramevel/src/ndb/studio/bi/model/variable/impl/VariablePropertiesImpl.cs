@@ -190,7 +190,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // when the value does not change, so isSetColumnStoreDatatype turns true after any call.
         public virtual void setColumnStoreDatatype(PrimitiveTypeNative newColumnStoreDatatype)
         {
-            PrimitiveTypeNative primitiveTypeNative = this.columnStoreDatatype;
+            PrimitiveTypeNative oldColumnStoreDatatype = this.columnStoreDatatype;
             this.columnStoreDatatype = ((newColumnStoreDatatype == null) ? COLUMN_STORE_DATATYPE_EDEFAULT : newColumnStoreDatatype);
             // The earlier set state is captured before the flag is raised. The notification's
             // final argument says "was previously unset", which lets an undo restore the unset
@@ -199,7 +199,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
             this.columnStoreDatatypeESet = true;
             if (eNotificationRequired())
             {
-                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, primitiveTypeNative, this.columnStoreDatatype, !oldColumnStoreDatatypeESet));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, oldColumnStoreDatatype, this.columnStoreDatatype, !oldColumnStoreDatatypeESet));
             }
         }
 
@@ -207,13 +207,13 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // becomes true.
         public virtual void setDatatype(PrimitiveTypeSQL newDatatype)
         {
-            PrimitiveTypeSQL primitiveTypeSQL = this.datatype;
+            PrimitiveTypeSQL oldDatatype = this.datatype;
             this.datatype = ((newDatatype == null) ? DATATYPE_EDEFAULT : newDatatype);
             bool oldDatatypeESet = this.datatypeESet;
             this.datatypeESet = true;
             if (eNotificationRequired())
             {
-                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, primitiveTypeSQL, this.datatype, !oldDatatypeESet));
+                this.eNotify(new ENotificationImpl(this, Notification.SET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, oldDatatype, this.datatype, !oldDatatypeESet));
             }
         }
 
@@ -364,25 +364,25 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
         // records whether the feature was set, so the change can be undone.
         public virtual void unsetColumnStoreDatatype()
         {
-            PrimitiveTypeNative primitiveTypeNative = this.columnStoreDatatype;
+            PrimitiveTypeNative oldColumnStoreDatatype = this.columnStoreDatatype;
             bool oldColumnStoreDatatypeESet = this.columnStoreDatatypeESet;
             this.columnStoreDatatype = COLUMN_STORE_DATATYPE_EDEFAULT;
             this.columnStoreDatatypeESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, primitiveTypeNative, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__COLUMN_STORE_DATATYPE, oldColumnStoreDatatype, COLUMN_STORE_DATATYPE_EDEFAULT, oldColumnStoreDatatypeESet));
             }
         }
 
         public virtual void unsetDatatype()
         {
-            PrimitiveTypeSQL primitiveTypeSQL = this.datatype;
+            PrimitiveTypeSQL oldDatatype = this.datatype;
             bool oldDatatypeESet = this.datatypeESet;
             this.datatype = DATATYPE_EDEFAULT;
             this.datatypeESet = false;
             if (eNotificationRequired())
             {
-                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, primitiveTypeSQL, DATATYPE_EDEFAULT, oldDatatypeESet));
+                eNotify(new ENotificationImpl(this, Notification.UNSET, VariablePackage.VARIABLE_PROPERTIES__DATATYPE, oldDatatype, DATATYPE_EDEFAULT, oldDatatypeESet));
             }
         }
 
