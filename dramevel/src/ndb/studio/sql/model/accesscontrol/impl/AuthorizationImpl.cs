@@ -577,9 +577,6 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
  159, 6, 102, 156, 99, 105, 137, 99, 105, 137, 99, 105, 137, 137, 99, 105, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolveRaw = resolve ? 1 : 0;
-			
-			int coreTypeRaw = coreType ? 1 : 0;
 			
 			// Feature IDs are 0 user list, 1 role list, 2 privilege list, 3 principal names and 4
 			// structured privilege list. They must match the numbers used in the notifications
@@ -589,7 +586,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				case AccesscontrolPackage.AUTHORIZATION__USER_LIST:	{
 						// When resolve is false the stored reference is returned as is, so it may
 						// still be a proxy.
-						if (resolveRaw != 0)
+						if (resolve)
 						{
 							return getUserList();
 						}
@@ -598,7 +595,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					}
 				
 				case AccesscontrolPackage.AUTHORIZATION__ROLE_LIST:	{
-						if (resolveRaw != 0)
+						if (resolve)
 						{
 							return getRoleList();
 						}
@@ -607,7 +604,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					}
 				
 				case AccesscontrolPackage.AUTHORIZATION__PRIVILEGE_LIST:	{
-						if (resolveRaw != 0)
+						if (resolve)
 						{
 							return getPrivilegeList();
 						}
@@ -621,7 +618,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					}
 				
 				case AccesscontrolPackage.AUTHORIZATION__STRUCTURED_PRIVILEGE_LIST:	{
-						if (resolveRaw != 0)
+						if (resolve)
 						{
 							return getStructuredPrivilegeList();
 						}
@@ -630,7 +627,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					}
 				
 				default:	{
-						return base.eGet(featureID, resolveRaw != 0, coreTypeRaw != 0);
+						return base.eGet(featureID, resolve, coreType);
 					}
 				
 			}

@@ -42,8 +42,6 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 118, 70, 143, 137 })]
 		public override object eGet(int featureID, bool resolve, bool coreType) {
-			int resolveValue = resolve ? 1 : 0;
-			int coreTypeValue = coreType ? 1 : 0;
 			switch (featureID) {
 				case AccesscontrolPackage.CUSTOM_PRIVILEGE__ACTION: 
 				{
@@ -52,7 +50,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 
 				default: 
 				{
-					return base.eGet(featureID, resolveValue != 0, coreTypeValue != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 
 			}

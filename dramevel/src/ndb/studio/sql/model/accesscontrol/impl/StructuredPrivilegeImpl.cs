@@ -227,8 +227,6 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] { 159, 73, 166, 147, 137, 137 })]
 		public override object eGet(int featureID, bool resolve, bool coreType) {
-			int resolveValue = resolve ? 1 : 0;
-			int coreTypeValue = coreType ? 1 : 0;
 			switch (featureID) {
 				case AccesscontrolPackage.STRUCTURED_PRIVILEGE__TYPE: 
 				{
@@ -242,7 +240,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 
 				default: 
 				{
-					return base.eGet(featureID, resolveValue != 0, coreTypeValue != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 
 			}

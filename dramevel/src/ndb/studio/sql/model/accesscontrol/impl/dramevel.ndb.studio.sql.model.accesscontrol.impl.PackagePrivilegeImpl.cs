@@ -183,15 +183,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             // The flags go to the base call unchanged. Feature 14 is the only one handled here;
             // all others are resolved by the parent.
-            int resolve2 = resolve ? 1 : 0;
-            int coreType2 = coreType ? 1 : 0;
             switch (featureID)
             {
                 case AccesscontrolPackage.PACKAGE_PRIVILEGE__ACTION:
                     return this.getAction();
                 default:
                     {
-                        return base.eGet(featureID, resolve2 != 0, coreType2 != 0);
+                        return base.eGet(featureID, resolve, coreType);
                     }
             }
         }

@@ -72,14 +72,12 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 118, 166, 143, 137 })]
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
-            int resolve_ = (resolve ? 1 : 0);
-            int coreType_ = (coreType ? 1 : 0);
             switch (featureID)
             {
                 case DatatypesPackage.PREDEFINED_SQL_DATA_TYPE__PRIMITIVE_SQL_TYPE:
                     return getPrimitiveSQLType();
             }
-            return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+            return base.eGet(featureID, resolve, coreType);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

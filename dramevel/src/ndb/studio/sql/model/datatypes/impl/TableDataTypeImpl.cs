@@ -311,18 +311,16 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         /// </summary>
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
-            int resolve_m0 = resolve ? 1 : 0;
-            int coreType_m1 = coreType ? 1 : 0;
             switch (featureID)
             {
                 case DatatypesPackage.TABLE_DATA_TYPE__COLUMNS:
                     return this.getColumns();
                 case DatatypesPackage.TABLE_DATA_TYPE__SCHEMA:
-                    if (resolve_m0 != 0)
+                    if (resolve)
                         return this.getSchema();
                     return this.basicGetSchema();
                 default:
-                    return base.eGet(featureID, resolve_m0 != 0, coreType_m1 != 0);
+                    return base.eGet(featureID, resolve, coreType);
             }
         }
 

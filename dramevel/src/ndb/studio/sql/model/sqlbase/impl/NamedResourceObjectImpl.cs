@@ -107,8 +107,6 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
         [IKVM.Attributes.LineNumberTable(new byte[] { 159, 103, 70, 146, 142, 137 })]
         public override object eGet(int featureID, bool resolve, bool coreType)
         {
-            int resolve_ = (resolve ? 1 : 0);
-            int coreType_ = (coreType ? 1 : 0);
             switch (featureID)
             {
                 // Booleans are boxed as java.lang.Boolean, which eSet casts back on the way in.
@@ -117,7 +115,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
                 case SqlBasePackage.NAMED_RESOURCE_OBJECT__OWNER:
                     return getOwner();
             }
-            return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+            return base.eGet(featureID, resolve, coreType);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable(new byte[] { 122, 146, 113, 131, 108, 131, 104 })]

@@ -180,10 +180,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 	[LineNumberTable(new byte[] { 159, 93, 102, 151, 137, 137, 137 }), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	public override object eGet(int featureID, bool resolve, bool coreType)
 	{
-		// Flags are turned into ints and back before going to the base class; the three owned
-		// lists ignore them.
-		int resolveFlag = (resolve ? 1 : 0);
-		int coreTypeFlag = (coreType ? 1 : 0);
+		// The flags go to the base class unchanged; the three owned lists ignore them.
 		switch (featureID)
 		{
 			case TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS:
@@ -203,7 +200,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 
 			default:
 			{
-				return base.eGet(featureID, resolveFlag != 0, coreTypeFlag != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 	}

@@ -325,8 +325,6 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	[LineNumberTable(new byte[] { 159, 63, 102, 148, 137, 99, 105, 137, 137 }), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 	public override object eGet(int featureID, bool resolve, bool coreType)
 	{
-		int resolveFlag = (resolve ? 1 : 0);
-		int coreTypeFlag = (coreType ? 1 : 0);
 		switch (featureID)
 		{
 			case TablesPackage.__Fields.CATALOG__SCHEMAS:
@@ -337,7 +335,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 			case TablesPackage.__Fields.CATALOG__AUTHORIZATION:
 			{
 				// Proxy resolution happens only when the caller asks for it.
-				if (resolveFlag != 0)
+				if (resolve)
 				{
 					return this.getAuthorization();
 				}
@@ -352,7 +350,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 
 			default:
 			{
-				return base.eGet(featureID, resolveFlag != 0, coreTypeFlag != 0);
+				return base.eGet(featureID, resolve, coreType);
 			}
 		}
 	}

@@ -88,8 +88,6 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		/// </summary>
 		public  override System.Object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int _resolve = resolve?1:0;
-			int _coreType = coreType?1:0;
 			switch (featureID)
 			{
 				
@@ -99,7 +97,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				}
 			}
 			// Feature IDs other than 9 belong to the base class and are passed on unchanged.
-			return base.eGet(featureID, _resolve != 0, _coreType != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 		
 		/// <summary>

@@ -337,8 +337,6 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int i = (resolve?1:0);
-			int i2 = (coreType?1:0);
 			switch (featureID)
 			{
 				case TablesPackage.__Fields.COLUMN__NULLABLE:
@@ -348,13 +346,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// With resolve false the raw reference is returned, which may still be an
 				// unresolved proxy.
 				case TablesPackage.__Fields.COLUMN__COLUMN_BASED_OBJECT:
-					if (i != 0)
+					if (resolve)
 					{
 						return getColumnBasedObject();
 					}
 					return basicGetColumnBasedObject();
 				case TablesPackage.__Fields.COLUMN__ORIGINAL_COLUMN:
-					if (i != 0)
+					if (resolve)
 					{
 						return getOriginalColumn();
 					}
@@ -362,7 +360,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				case TablesPackage.__Fields.COLUMN__POSITION:
 					return java.lang.Integer.valueOf(getPosition());
 				default:
-					return base.eGet(featureID, i != 0, i2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

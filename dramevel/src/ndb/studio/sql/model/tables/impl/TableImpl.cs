@@ -513,8 +513,6 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		/// </summary>
 		public  override System.Object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int _resolve = resolve?1:0;
-			int _coreType = coreType?1:0;
 			switch (featureID)
 			{
 				
@@ -522,7 +520,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				{
 					// With resolve false, the stored value is returned as is, which may be an
 					// unresolved proxy.
-					if (_resolve != 0)
+					if (resolve)
 						return getOriginalTable();
 					return basicGetOriginalTable();
 				}
@@ -534,7 +532,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				
 				case TablesPackage.__Fields.TABLE__SCHEMA:
 				{
-					if (_resolve != 0)
+					if (resolve)
 						return getSchema();
 					return basicGetSchema();
 				}
@@ -549,7 +547,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					return Integer.valueOf(getNoLoggingRetentionPeriod());
 				}
 			}
-			return base.eGet(featureID, _resolve != 0, _coreType != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 		
 		/// <summary>

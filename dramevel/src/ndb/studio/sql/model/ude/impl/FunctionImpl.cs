@@ -263,8 +263,6 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 159, 113, 102, 143, 137})]
         public override object eGet(int featureID, bool resolve, bool coreType) {
-            int a = resolve ? 1 : 0;
-            int b = coreType ? 1 : 0;
             switch (featureID) {
                 case 15:
                 {
@@ -272,7 +270,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 }
                 default:
                 {
-                    return base.eGet(featureID, a != 0, b != 0);
+                    return base.eGet(featureID, resolve, coreType);
                 }
             }
         }
