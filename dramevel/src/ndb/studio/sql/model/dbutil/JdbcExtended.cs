@@ -207,12 +207,12 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 						table.getColumns().add(column);
 						int keyPosition = resultSet.getInt(11);
 						string isPrimaryKey = resultSet.getString(12);
-						int primaryKeyFlag = 0;
+						bool primaryKeyFlag = false;
 						if (isPrimaryKey != null)
 						{
-							primaryKeyFlag = (global::java.lang.String.instancehelper_equalsIgnoreCase(isPrimaryKey, "TRUE") ? 1 : 0);
+							primaryKeyFlag = global::java.lang.String.instancehelper_equalsIgnoreCase(isPrimaryKey, "TRUE");
 						}
-						if (primaryKeyFlag != 0)
+						if (primaryKeyFlag)
 						{
 							// An empty map means this is the first key column of the current
 							// table. The existing primary key is reused, so a table that already

@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setPasswordActive(bool newPasswordActive)
 		{
-			int oldPasswordActive = (passwordActive ? 1 : 0);
+			bool oldPasswordActive = passwordActive;
 			passwordActive = newPasswordActive;
 			// The notification carries the old and new values and is sent even when they are
 			// equal.
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature id 23 must match the id that eGet, eSet, eUnset and eIsSet use for this
 				// flag.
-				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__PASSWORD_ACTIVE, ((oldPasswordActive != 0) ? true : false), passwordActive));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__PASSWORD_ACTIVE, oldPasswordActive, passwordActive));
 			}
 		}
 
@@ -134,12 +134,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setKerberosActive(bool newKerberosActive)
 		{
-			int oldKerberosActive = (kerberosActive ? 1 : 0);
+			bool oldKerberosActive = kerberosActive;
 			kerberosActive = newKerberosActive;
 			if (eNotificationRequired())
 			{
 				// Feature id 24 is the Kerberos flag in every reflective switch.
-				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__KERBEROS_ACTIVE, ((oldKerberosActive != 0) ? true : false), kerberosActive));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__KERBEROS_ACTIVE, oldKerberosActive, kerberosActive));
 			}
 		}
 
@@ -147,12 +147,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setSamlActive(bool newSamlActive)
 		{
-			int oldSamlActive = (samlActive ? 1 : 0);
+			bool oldSamlActive = samlActive;
 			samlActive = newSamlActive;
 			if (eNotificationRequired())
 			{
 				// Feature id 25 is the SAML flag in every reflective switch.
-				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__SAML_ACTIVE, ((oldSamlActive != 0) ? true : false), samlActive));
+				eNotify(new ENotificationImpl(this, Notification.SET, AccesscontrolPackage.AUTHENTICATED_USER__SAML_ACTIVE, oldSamlActive, samlActive));
 			}
 		}
 

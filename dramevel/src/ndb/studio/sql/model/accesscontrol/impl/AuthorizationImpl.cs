@@ -122,7 +122,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			
 			// The catalog layout is checked on every call, which costs one extra query before the
 			// search runs.
-			int isNewUsrMgt = (hasNewUserMgt(connection)) ? 1 : 0;
+			bool isNewUsrMgt = hasNewUserMgt(connection);
 			
 			java.sql.PreparedStatement pstmt = connection.prepareStatement(SQL_GET_PRINCIPAL_NAMES);
 			
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// With the newer user management, every principal is marked AUTHENTICATED and the
 				// mode column is ignored. Otherwise an unrecognised or null mode leaves the mode
 				// at its default.
-				if (isNewUsrMgt != 0)
+				if (isNewUsrMgt)
 				{
 					fpPrincipal.setMode(PrincipalMode.AUTHENTICATED);
 				}

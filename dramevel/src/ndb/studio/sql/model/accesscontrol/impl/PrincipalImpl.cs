@@ -605,7 +605,6 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		/// </summary>
 		public virtual DeployResult deploy(Connection connection, bool alterIfExists)
 		{
-			int intAlterIfExists = alterIfExists ? 1 : 0;
 			DeployResultImpl deployResult = new DeployResultImpl();
 			if (this.getOriginalPrincipal() == null)
 			{
@@ -647,7 +646,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					for (Iterator iter = this.getAssignedRoles().getRoles().iterator(); iter.hasNext();)
 					{
 						GrantedRole grantedRole = (GrantedRole) iter.next();
-						rolesResult = grantedRole.deploy(connection, intAlterIfExists != 0);
+						rolesResult = grantedRole.deploy(connection, alterIfExists);
 						if (rolesResult.getResultCode() == DeployResultCode.SUCCESS)
 						{
 							deployResult.getAddedSQLObjects().addAll(rolesResult.getAddedSQLObjects());
@@ -666,7 +665,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					for (Iterator iter = this.getGrantedPrivileges().getPrivileges().iterator(); iter.hasNext();)
 					{
 						Privilege privilege = (Privilege) iter.next();
-						privilegesResult = privilege.deploy(connection, intAlterIfExists != 0);
+						privilegesResult = privilege.deploy(connection, alterIfExists);
 						if (privilegesResult.getResultCode() == DeployResultCode.SUCCESS)
 						{
 							deployResult.getAddedSQLObjects().addAll(privilegesResult.getAddedSQLObjects());
@@ -681,7 +680,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			else
 			{
-				if (intAlterIfExists != 0)
+				if (alterIfExists)
 				{
 					return this.deployModifications(connection);
 				}

@@ -142,12 +142,12 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
                     int decimal_digits = columnsResult.getInt("DECIMAL_DIGITS");
                     // NULLABLE is read as a boolean, so the driver's int code is turned into true
                     // or false by getBoolean.
-                    int nullable = columnsResult.getBoolean("NULLABLE") ? 1 : 0;
+                    bool nullable = columnsResult.getBoolean("NULLABLE");
                     string defaultValue = columnsResult.getString("COLUMN_DEF");
                     dramevel.ndb.studio.sql.model.tables.Column col = global::dramevel.ndb.studio.sql.model.tables.TablesFactory.eINSTANCE.createColumn();
                     col.setColumnBasedObject(this);
                     col.setName(colName);
-                    col.setNullable(nullable != 0);
+                    col.setNullable(nullable);
                     col.setDefaultValue(defaultValue);
                     // The column type comes from TYPE_NAME together with COLUMN_SIZE and
                     // DECIMAL_DIGITS; ORDINAL_POSITION is read but not used, so list order follows

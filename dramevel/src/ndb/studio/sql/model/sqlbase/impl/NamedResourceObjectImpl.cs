@@ -48,15 +48,14 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
         {
             // The old value is captured before assignment so the notification can carry both old
             // and new states.
-            int newActivated_ = newActivated ? 1 : 0;
-            int oldActivated_ = activated ? 1 : 0;
-            activated = newActivated_ != 0;
+            bool oldActivated = activated;
+            activated = newActivated;
             // Listeners are only told when someone is subscribed; the field is updated either way.
             if (eNotificationRequired())
             {
                 // Event type 1 is a set, and 7 is the feature ID that eGet and eSet use for
                 // activated.
-                eNotify(new ENotificationImpl(this, Notification.SET, SqlBasePackage.NAMED_RESOURCE_OBJECT__ACTIVATED, oldActivated_ != 0, activated));
+                eNotify(new ENotificationImpl(this, Notification.SET, SqlBasePackage.NAMED_RESOURCE_OBJECT__ACTIVATED, oldActivated, activated));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

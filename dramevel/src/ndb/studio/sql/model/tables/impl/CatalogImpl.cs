@@ -112,7 +112,6 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	{
 		// Shared worker for name and owner searches. The result list is cleared and refilled on
 		// each call, so earlier returned results are replaced by the new ones.
-		int triggersFlag = (withTriggers ? 1 : 0);
 		if (this.catalogObjects == null)
 		{
 			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.FoundCatalogObject>.Value, this, 2);
@@ -128,7 +127,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		string sql = this.getStatementForNameOrOwner(objectName, owner);
 		// Formatting runs on both statements; for the owner query it only collapses the doubled
 		// quotes.
-		global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(java.text.MessageFormat.format(sql, new object[]{(triggersFlag == 0 ? "" : SQL_GET_CATALOG_OBJECT_TRIGGERS)}));
+		global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(java.text.MessageFormat.format(sql, new object[]{(withTriggers ? SQL_GET_CATALOG_OBJECT_TRIGGERS : "")}));
 		if (owner != null)
 		{
 			// The owner fills all three placeholders in the owner query, followed by the limit at

@@ -156,14 +156,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			// The old value is captured before the assignment so that the notification carries
 			// both old and new values.
-			int i = (newNullable?1:0);
-			int i2 = (nullable?1:0);
-			nullable = i != 0;
+			bool oldNullable = nullable;
+			nullable = newNullable;
 			if (eNotificationRequired())
 			{
 				// Type 1 is an EMF SET notification for feature 12. The feature ids 12 to 16 used
 				// here must match those in eGet, eSet, eUnset and eIsSet.
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.COLUMN__NULLABLE, i2 != 0, nullable));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.COLUMN__NULLABLE, oldNullable, nullable));
 			}
 		}
 

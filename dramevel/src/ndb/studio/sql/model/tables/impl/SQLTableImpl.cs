@@ -828,13 +828,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					string typeName = resultSet.getString("TYPE_NAME");
 					int columnSize = resultSet.getInt("COLUMN_SIZE");
 					int decimalDigits = resultSet.getInt("DECIMAL_DIGITS");
-					int nullable = resultSet.getBoolean("NULLABLE") ? 1 : 0;
+					bool nullable = resultSet.getBoolean("NULLABLE");
 					string remarks = resultSet.getString("REMARKS");
 					string defaultValue = resultSet.getString("COLUMN_DEF");
 					Column column = TablesFactory.eINSTANCE.createColumn();
 					column.setColumnBasedObject(this);
 					column.setName(name);
-					column.setNullable(nullable != 0);
+					column.setNullable(nullable);
 					column.setDefaultValue(defaultValue);
 					column.setPosition(position);
 					SQLDataType datatypeSQL = SQLCoreModelPlugin.createSQLDataType(PrimitiveTypeSQL.getByName(typeName), columnSize, decimalDigits);
@@ -906,7 +906,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				{
 					name = resultSet.getString("INDEX_NAME");
 					string columnName = resultSet.getString("COLUMN_NAME");
-					int nonUnique = resultSet.getBoolean("NON_UNIQUE") ? 1 : 0;
+					bool nonUnique = resultSet.getBoolean("NON_UNIQUE");
 					int position = resultSet.getInt("ORDINAL_POSITION");
 					string ascOrDesc = resultSet.getString("ASC_OR_DESC");
 					object index = (SQLIndex)hashtable.get(name);
@@ -921,7 +921,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 						SQLIndexImpl sQLIndexImpl = (SQLIndexImpl)index;
 						int unique;
 						// NON_UNIQUE is inverted into the unique flag.
-						if (nonUnique != 0)
+						if (nonUnique)
 						{
 							unique = 0;
 						}

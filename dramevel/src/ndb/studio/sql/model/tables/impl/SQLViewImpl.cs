@@ -65,14 +65,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					string type_name = rs.getString("TYPE_NAME");
 					int col_size = rs.getInt("COLUMN_SIZE");
 					int dec_dig = rs.getInt("DECIMAL_DIGITS");
-					// The NULLABLE value is read as a boolean and carried through 1 or 0 into
-					// setNullable.
-					int is_nullable = rs.getBoolean("NULLABLE")?1:0;
+					// The NULLABLE value is read as a boolean and passed to setNullable.
+					bool is_nullable = rs.getBoolean("NULLABLE");
 					string col_default = rs.getString("COLUMN_DEF");
 					dramevel.ndb.studio.sql.model.tables.Column column = dramevel.ndb.studio.sql.model.tables.TablesFactory.eINSTANCE.createColumn();
 					column.setColumnBasedObject(this);
 					column.setName(column_name);
-					column.setNullable(is_nullable != 0);
+					column.setNullable(is_nullable);
 					column.setDefaultValue(col_default);
 					dramevel.ndb.studio.sql.model.datatypes.SQLDataType type_sql = dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.createSQLDataType(dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.getByName(type_name), col_size, dec_dig);
 					column.setDatatypeSQL(type_sql);

@@ -355,18 +355,15 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
         [global::IKVM.Attributes.LineNumberTableAttribute(195)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public override global::dramevel.ndb.studio.sql.model.interfaces.DeployResult deploy(global::java.sql.Connection connection, bool alterIfExists, bool forceDrop) {
-            int a = alterIfExists ? 1 : 0;
-            int b = forceDrop ? 1 : 0;
-            return this.internalDeploy(connection, a != 0, b != 0, false);
+            return this.internalDeploy(connection, alterIfExists, forceDrop, false);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTableAttribute(204)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
         public override global::dramevel.ndb.studio.sql.model.interfaces.DeployResult deploy(global::java.sql.Connection connection, bool alterIfExists) {
-            int a = alterIfExists ? 1 : 0;
             // forceDrop is false here, so an existing function is replaced rather than dropped.
-            return this.internalDeploy(connection, a != 0, false, false);
+            return this.internalDeploy(connection, alterIfExists, false, false);
         }
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
