@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.common
 			private static readonly CMD_LINE_ARG_SHOW_NEW_FEATURE[] enumValues;
 			[LineNumberTable(46)]
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			private CMD_LINE_ARG_SHOW_NEW_FEATURE(string p0, int p1) : base(p0, p1)
+			private CMD_LINE_ARG_SHOW_NEW_FEATURE(string name, int ordinal) : base(name, ordinal)
 			{
 			}
 

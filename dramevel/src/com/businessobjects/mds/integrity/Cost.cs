@@ -52,9 +52,9 @@ namespace com.businessobjects.mds.integrity {
 		/// Enum.valueOf.
 		/// </summary>
 		[LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-		public static Cost valueOf(string str)
+		public static Cost valueOf(string name)
 		{
-			return (Cost)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<Cost>.Value, str);
+			return (Cost)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<Cost>.Value, name);
 		}
 	}
 }

@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.common.operation
 			public static readonly EVENT_TYPE DONE = new EVENT_TYPE("DONE", 1);
 			private static readonly EVENT_TYPE[] VALUES = new EVENT_TYPE[] {ABOUT_TO_RUN, DONE};
 
-			private EVENT_TYPE(string str, int i) : base(str, i)
+			private EVENT_TYPE(string name, int ordinal) : base(name, ordinal)
 			{
 				GC.KeepAlive(this);
 			}
@@ -65,9 +65,9 @@ namespace dramevel.ndb.studio.common.operation
 			/// <summary>
 			/// Matches the constant's name exactly, as given to the constructor, e.g. "DONE".
 			/// </summary>
-			public static EVENT_TYPE valueOf(string str)
+			public static EVENT_TYPE valueOf(string name)
 			{
-				return (EVENT_TYPE)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<EVENT_TYPE>.Value, str);
+				return (EVENT_TYPE)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<EVENT_TYPE>.Value, name);
 			}
 		}
 	}

@@ -51,12 +51,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         [Modifiers(Modifiers.Private | Modifiers.Final)]
         private string literal;
 
-        // str and n are the Java enum name and ordinal passed to the base class. value, name and
-        // literal are the EMF view, and nothing here checks that they agree with str and n.
+        // enumName and ordinal are the Java enum name and ordinal passed to the base class. value,
+        // name and literal are the EMF view, and nothing here checks that they agree with them.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 79, 106, 103, 104, 104 })]
-        private AuditEventState(string str, int n, int value, string name, string literal)
-            : base(str, n)
+        private AuditEventState(string enumName, int ordinal, int value, string name, string literal)
+            : base(enumName, ordinal)
         {
             this.value = value;
             this.name = name;
@@ -188,9 +188,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         // throws instead of returning null.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable((ushort)1)]
-        public static AuditEventState valueOf(string str)
+        public static AuditEventState valueOf(string name)
         {
-            return (AuditEventState)(object)java.lang.Enum.valueOf(ClassLiteral<AuditEventState>.Value, str);
+            return (AuditEventState)(object)java.lang.Enum.valueOf(ClassLiteral<AuditEventState>.Value, name);
         }
 
         // Member order here mirrors the ordinals 0..2 and must stay aligned with the Java

@@ -56,12 +56,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         [Modifiers(Modifiers.Private | Modifiers.Final)]
         private string literal;
 
-        // str and n go to java.lang.Enum as the name and the ordinal, while value, name and
-        // literal back getValue, getName and getLiteral.
+        // enumName and ordinal go to java.lang.Enum as the name and the ordinal, while value,
+        // name and literal back getValue, getName and getLiteral.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 133, 106, 103, 104, 104 })]
-        private AuditLevel(string str, int n, int value, string name, string literal)
-            : base(str, n)
+        private AuditLevel(string enumName, int ordinal, int value, string name, string literal)
+            : base(enumName, ordinal)
         {
             this.value = value;
             this.name = name;
@@ -195,9 +195,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         // unknown or null name, unlike getByName.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable((ushort)1)]
-        public static AuditLevel valueOf(string str)
+        public static AuditLevel valueOf(string name)
         {
-            return (AuditLevel)(object)java.lang.Enum.valueOf(ClassLiteral<AuditLevel>.Value, str);
+            return (AuditLevel)(object)java.lang.Enum.valueOf(ClassLiteral<AuditLevel>.Value, name);
         }
 
         // Members must stay in the same order as the ordinals of the Java constants, EMERGENCY = 0

@@ -16,13 +16,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 161, 69, 106, 103, 104, 104 })]
-        private ObjectAction(string a, int b, int c, string d, string e)
-            : base(a, b)
+        private ObjectAction(string enumName, int ordinal, int value, string name, string literal)
+            : base(enumName, ordinal)
         {
-            ObjectAction f = this;
-            value = c;
-            name = d;
-            literal = e;
+            this.value = value;
+            this.name = name;
+            this.literal = literal;
             GC.KeepAlive(this);
         }
 
@@ -137,9 +136,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         // which return null.
         [LineNumberTable((ushort)1)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static ObjectAction valueOf(string str)
+        public static ObjectAction valueOf(string name)
         {
-            return (ObjectAction)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<ObjectAction>.Value, str);
+            return (ObjectAction)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<ObjectAction>.Value, name);
         }
 
         [LineNumberTable(new byte[] { 159, 167, 230, 74, 245, 74, 251, 74, 251, 74, 251, 74, 251, 74, 251, 74, 251, 74, 251, 74, 251, 74, 253, 74, 253, 74, 255, 109, 160, 188, 73, 127, 33, 63, 2, 229, 73, 244, 158, 194 })]

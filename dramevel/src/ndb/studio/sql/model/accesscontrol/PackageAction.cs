@@ -16,13 +16,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 160, 189, 106, 103, 104, 104 })]
-        private PackageAction(string a, int b, int c, string d, string e)
-            : base(a, b)
+        private PackageAction(string enumName, int ordinal, int value, string name, string literal)
+            : base(enumName, ordinal)
         {
-            PackageAction f = this;
-            value = c;
-            name = d;
-            literal = e;
+            this.value = value;
+            this.name = name;
+            this.literal = literal;
             GC.KeepAlive(this);
         }
 
@@ -125,9 +124,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         // which return null.
         [LineNumberTable((ushort)1)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static PackageAction valueOf(string str)
+        public static PackageAction valueOf(string name)
         {
-            return (PackageAction)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<PackageAction>.Value, str);
+            return (PackageAction)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<PackageAction>.Value, name);
         }
 
         [LineNumberTable(new byte[] { 159, 167, 230, 72, 245, 74, 251, 74, 251, 74, 251, 74, 251, 74, 251, 74, 255, 63, 160, 113, 72, 112, 127, 1, 6, 229, 74, 244, 159, 64 })]

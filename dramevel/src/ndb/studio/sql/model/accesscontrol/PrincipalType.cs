@@ -16,15 +16,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
     {
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 116, 106, 103, 104, 104 })]
-        private PrincipalType(string a, int b, int c, string d, string e)
-            : base(a, b)
+        private PrincipalType(string enumName, int ordinal, int value, string name, string literal)
+            : base(enumName, ordinal)
         {
-            PrincipalType f = this;
             // The number is the same as the ordinal passed to the base class. The switch in
             // get(int) and the _VALUE constants depend on that, so they must change together.
-            value = c;
-            name = d;
-            literal = e;
+            this.value = value;
+            this.name = name;
+            this.literal = literal;
             GC.KeepAlive(this);
         }
 
@@ -117,10 +116,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 
         [LineNumberTable((ushort)1)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static PrincipalType valueOf(string str)
+        public static PrincipalType valueOf(string name)
         {
             // Unlike the lookups above, this throws on an unknown name instead of returning null.
-            return (PrincipalType)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<PrincipalType>.Value, str);
+            return (PrincipalType)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<PrincipalType>.Value, name);
         }
 
         [LineNumberTable(new byte[] { 159, 167, 230, 72, 245, 74, 255, 23, 102, 251, 72, 244, 159, 191 })]

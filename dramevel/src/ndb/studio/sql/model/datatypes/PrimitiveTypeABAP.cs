@@ -118,15 +118,15 @@ namespace dramevel.ndb.studio.sql.model.datatypes {
 
         
         // The first two parameters go to the enum base as the constant name and ordinal; the
-        // separate name and literal1 fill the fields read by getName and getLiteral.
+        // separate name and literal fill the fields read by getName and getLiteral.
         [IKVM.Attributes.LineNumberTable(new byte[] { 64, 106, 103, 104, 104 })]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private PrimitiveTypeABAP(string literal, int finalOrdinal, int value, string name, string literal1)
-          : base(literal, finalOrdinal)
+        private PrimitiveTypeABAP(string enumName, int ordinal, int value, string name, string literal)
+          : base(enumName, ordinal)
         {
             this.value = value;
             this.name = name;
-            this.literal = literal1;
+            this.literal = literal;
             GC.KeepAlive(this);
         }
 
@@ -162,11 +162,11 @@ namespace dramevel.ndb.studio.sql.model.datatypes {
         
         [global::IKVM.Attributes.LineNumberTable((ushort) 1)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static PrimitiveTypeABAP valueOf(string s)
+        public static PrimitiveTypeABAP valueOf(string name)
         {
             // Delegates to the enum base lookup by constant name; unlike get and getByName, a miss
             // is not reported as null by this method itself.
-            return (PrimitiveTypeABAP) java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<PrimitiveTypeABAP>.Value, s);
+            return (PrimitiveTypeABAP) java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<PrimitiveTypeABAP>.Value, name);
         }
     }
 }

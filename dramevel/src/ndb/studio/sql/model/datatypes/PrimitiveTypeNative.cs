@@ -633,9 +633,9 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 		// Resolves by the Java constant identifier through java.lang.Enum and throws on an unknown
 		// or null string, while get(string) returns null instead.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static PrimitiveTypeNative valueOf(string str)
+		public static PrimitiveTypeNative valueOf(string name)
 		{
-			return (PrimitiveTypeNative)java.lang.Enum.valueOf(ClassLiteral<PrimitiveTypeNative>.Value, str);
+			return (PrimitiveTypeNative)java.lang.Enum.valueOf(ClassLiteral<PrimitiveTypeNative>.Value, name);
 		}
 	}
 }

@@ -130,12 +130,12 @@ namespace dramevel.ndb.studio.sql.model.tables
             return null;
         }
 
-        // str and n are the Java enum name and ordinal. value, name and literal are the EMF view,
-        // and each call site passes the same number for n and value.
+        // enumName and ordinal are the Java enum name and ordinal. value, name and literal are the
+        // EMF view, and each call site passes the same number for ordinal and value.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] { 162, 81, 106, 103, 104, 104 })]
-        private ObjectType(string str, int n, int value, string name, string literal)
-            : base(str, n)
+        private ObjectType(string enumName, int ordinal, int value, string name, string literal)
+            : base(enumName, ordinal)
         {
             this.value = value;
             this.name = name;
@@ -316,9 +316,9 @@ namespace dramevel.ndb.studio.sql.model.tables
         // unknown or null name, unlike getByName, which returns null.
         [MethodImpl(MethodImplOptions.NoInlining)]
         [LineNumberTable((ushort)1)]
-        public static ObjectType valueOf(string str)
+        public static ObjectType valueOf(string name)
         {
-            return (ObjectType)(object)java.lang.Enum.valueOf(ClassLiteral<ObjectType>.Value, str);
+            return (ObjectType)(object)java.lang.Enum.valueOf(ClassLiteral<ObjectType>.Value, name);
         }
 
         // This list follows ordinal order (UNKNOWN, TABLE, VIEW, ...), not the field declaration

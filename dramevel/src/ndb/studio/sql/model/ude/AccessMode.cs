@@ -184,11 +184,11 @@ namespace dramevel.ndb.studio.sql.model.ude
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(1)]
-		public static AccessMode valueOf(string str)
+		public static AccessMode valueOf(string name)
 		{
 			// Matches the constant name such as "READ_WRITE", not the literal "ReadWrite"; an
 			// unknown name throws instead of returning null.
-			return (AccessMode)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<AccessMode>.Value, str);
+			return (AccessMode)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<AccessMode>.Value, name);
 		}
 
 		[Serializable]

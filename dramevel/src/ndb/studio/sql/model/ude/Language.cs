@@ -189,10 +189,10 @@ namespace dramevel.ndb.studio.sql.model.ude
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(1)]
-		public static Language valueOf(string str)
+		public static Language valueOf(string name)
 		{
 			// Unlike the lookups above, an unknown name throws rather than returning null.
-			return (Language)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<Language>.Value, str);
+			return (Language)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<Language>.Value, name);
 		}
 
 		[Serializable]

@@ -201,10 +201,10 @@ namespace dramevel.ndb.studio.sql.model.ude
 		}
 
 		[LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-		public static ParamType valueOf(string str)
+		public static ParamType valueOf(string name)
 		{
 			// Needs the constant name, such as "INOUT"; an unknown name throws.
-			return (ParamType)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<ParamType>.Value, str);
+			return (ParamType)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<ParamType>.Value, name);
 		}
 
 		[Serializable]
