@@ -347,8 +347,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         [LineNumberTable(new byte[] { 161, 76, 100, 98, 99, 98, 110, 98, 103, 104, 104, 98, 115, 98 })]
         public override bool equals(object obj)
         {
-            SamlIdentityProviderImpl _this = this;
-            if (_this == obj)
+            if (this == obj)
             {
                 return true;
             }
@@ -358,7 +357,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             }
             // Exact runtime type is required, so an instance of a subclass never equals an
             // instance of this class even with the same name.
-            if (_this.GetType() != obj.GetType())
+            if (GetType() != obj.GetType())
             {
                 return false;
             }

@@ -122,7 +122,6 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		[IKVM.Attributes.LineNumberTableAttribute(new byte[] { 163, 38, 104, 97, 167, 107, 107, 171, 101, 42, 134, 117, 117, 117, 118, 118, 118, 246, 71, 120, 119, 119, 120, 120, 119, 119, 119, 119, 119, 119, 119, 119, 119, 119, 119, 119, 119, 119, 120, 119, 119, 119, 120, 119, 119, 119, 119, 184, 122, 97, 102, 102, 97, 246, 60, 230, 69, 97, 102, 102, 97, 246, 60, 230, 69, 97, 102, 102, 97, 246, 60, 230, 70, 125, 120, 120, 120, 142, 125, 120, 120, 120, 120, 142, 125, 120, 120, 120, 142, 122, 97, 102, 102, 97, 246, 60, 230, 69, 97, 102, 103, 97, 246, 60, 230, 70, 108, 40, 134, 97, 102, 102, 97, 246, 60, 230, 70, 122, 97, 102, 102, 249, 61, 198, 97, 102, 102, 245, 61, 198, 97, 102, 102, 97, 246, 60, 230, 69, 97, 102, 102, 97, 246, 60, 230, 69, 97, 102, 102, 245, 61, 230, 69, 156, 156, 156, 122, 97, 102, 102, 97, 246, 60, 230, 69, 97, 102, 102, 249, 61, 198, 97, 102, 102, 97, 246, 60, 230, 69, 97, 102, 102, 249, 61, 198, 97, 102, 102, 245, 61, 230, 69, 122, 97, 102, 103, 97, 246, 60, 230, 70, 122, 97, 102, 103, 97, 246, 60, 230, 69, 97, 102, 103, 97, 246, 60, 230, 69, 97, 102, 103, 97, 246, 60, 230, 70, 157, 157, 157, 154, 122, 97, 102, 102, 97, 246, 60, 230, 69, 97, 102, 103, 249, 61, 230, 69, 122, 97, 102, 102, 245, 61, 198, 97, 102, 102, 97, 246, 60, 230, 69, 97, 102, 103, 97, 246, 60, 230, 69, 97, 102, 102, 245, 61, 230, 69, 122, 97, 102, 102, 97, 246, 60, 230, 70, 108, 40, 134, 97, 102, 102, 245, 61, 198, 97, 102, 102, 245, 61, 230, 69, 108, 40, 134, 97, 102, 102, 245, 61, 198, 97, 102, 102, 245, 61, 198, 97, 102, 102, 245, 61, 198, 97, 102, 102, 245, 61, 198, 97, 102, 102, 245, 61, 198, 97, 102, 103, 249, 61, 230, 69, 188, 119, 113, 113, 113, 113, 145, 119, 113, 113, 145, 119, 113, 113, 113, 113, 113, 145, 119, 113, 113, 145, 119, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 113, 145, 119, 113, 113, 113, 113, 113, 145, 119, 113, 177, 204, 102 })]
 		public virtual void initializePackageContents()
 		{
-			TablesPackageImpl _this = this;
 			// As with creation, a second run would add supertypes, operations and enum literals
 			// again, so repeat calls return at once.
 			if (isInitialized)
@@ -184,73 +183,73 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// The flags after the container class are transient, volatile, changeable,
 			// containment, resolveProxies, unsettable, unique, derived and ordered. An upper bound
 			// of -1 means unbounded.
-			initEReference(_this.getCatalog_Schemas(), _this.getSchema(), null, "schemas", null, 0, -1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
-			initEReference(_this.getCatalog_Authorization(), accesscontrolPackage.getAuthorization(), null, "authorization", null, 0, 1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
-			initEReference(_this.getCatalog_CatalogObjects(), _this.getFoundCatalogObject(), null, "catalogObjects", null, 0, -1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getCatalog_Schemas(), getSchema(), null, "schemas", null, 0, -1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getCatalog_Authorization(), accesscontrolPackage.getAuthorization(), null, "authorization", null, 0, 1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getCatalog_CatalogObjects(), getFoundCatalogObject(), null, "catalogObjects", null, 0, -1, ikvm.@internal.ClassLiteral<Catalog>.Value, false, false, true, false, true, false, true, false, true);
 			// The two getCatalogObjects operations differ only in their parameter lists.
 			// Parameters must be added in the order of the Java method signature, or operation
 			// lookup will not match.
-			org.eclipse.emf.ecore.EOperation _getCatalogObjects_EObject_String_int__java = addEOperation(catalogEClass, _this.getFoundCatalogObject(), "getCatalogObjects", 0, -1, true, true);
+			org.eclipse.emf.ecore.EOperation _getCatalogObjects_EObject_String_int__java = addEOperation(catalogEClass, getFoundCatalogObject(), "getCatalogObjects", 0, -1, true, true);
 			addEParameter(_getCatalogObjects_EObject_String_int__java, basePackage.getConnection(), "connection", 0, 1, true, true);
 			addEParameter(_getCatalogObjects_EObject_String_int__java, ecorePackage.getEString(), "objectName", 0, 1, true, true);
 			addEParameter(_getCatalogObjects_EObject_String_int__java, ecorePackage.getEInt(), "maxObjects", 0, 1, true, true);
 			// Marks the operation as declared to throw the SQLException type from the interfaces
 			// package.
 			addEException(_getCatalogObjects_EObject_String_int__java, interfacesPackage.getSQLException());
-			org.eclipse.emf.ecore.EOperation _getCatalogObjects_EObject_String_int_boolean__java = addEOperation(catalogEClass, _this.getFoundCatalogObject(), "getCatalogObjects", 0, -1, true, true);
+			org.eclipse.emf.ecore.EOperation _getCatalogObjects_EObject_String_int_boolean__java = addEOperation(catalogEClass, getFoundCatalogObject(), "getCatalogObjects", 0, -1, true, true);
 			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, basePackage.getConnection(), "connection", 0, 1, true, true);
 			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, ecorePackage.getEString(), "objectName", 0, 1, true, true);
 			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, ecorePackage.getEInt(), "maxObjects", 0, 1, true, true);
 			addEParameter(_getCatalogObjects_EObject_String_int_boolean__java, ecorePackage.getEBoolean(), "withTriggers", 0, 1, true, true);
 			addEException(_getCatalogObjects_EObject_String_int_boolean__java, interfacesPackage.getSQLException());
-			org.eclipse.emf.ecore.EOperation _getCatalogObjectsForUser_EObject_String_int__java = addEOperation(catalogEClass, _this.getFoundCatalogObject(), "getCatalogObjectsForUser", 0, -1, true, true);
+			org.eclipse.emf.ecore.EOperation _getCatalogObjectsForUser_EObject_String_int__java = addEOperation(catalogEClass, getFoundCatalogObject(), "getCatalogObjectsForUser", 0, -1, true, true);
 			addEParameter(_getCatalogObjectsForUser_EObject_String_int__java, basePackage.getConnection(), "connection", 0, 1, true, true);
 			addEParameter(_getCatalogObjectsForUser_EObject_String_int__java, ecorePackage.getEString(), "ownerName", 0, 1, true, true);
 			addEParameter(_getCatalogObjectsForUser_EObject_String_int__java, ecorePackage.getEInt(), "maxObjects", 0, 1, true, true);
 			addEException(_getCatalogObjectsForUser_EObject_String_int__java, interfacesPackage.getSQLException());
 			initEClass(schemaEClass, ikvm.@internal.ClassLiteral<Schema>.Value, "Schema", false, false, true);
 			// Schema's tables and indices are transient, so they are not saved with the schema.
-			initEReference(_this.getSchema_Tables(), _this.getTable(), null, "tables", null, 0, -1, ikvm.@internal.ClassLiteral<Schema>.Value, true, false, true, false, true, false, true, false, true);
-			initEReference(_this.getSchema_Indices(), constraintsPackage.getSQLIndex(), null, "indices", null, 0, -1, ikvm.@internal.ClassLiteral<Schema>.Value, true, false, true, false, true, false, true, false, true);
+			initEReference(getSchema_Tables(), getTable(), null, "tables", null, 0, -1, ikvm.@internal.ClassLiteral<Schema>.Value, true, false, true, false, true, false, true, false, true);
+			initEReference(getSchema_Indices(), constraintsPackage.getSQLIndex(), null, "indices", null, 0, -1, ikvm.@internal.ClassLiteral<Schema>.Value, true, false, true, false, true, false, true, false, true);
 			// ColumnBasedObject is abstract, so only its subclasses can be created.
 			initEClass(columnBasedObjectEClass, ikvm.@internal.ClassLiteral<ColumnBasedObject>.Value, "ColumnBasedObject", true, false, true);
 			// Columns are contained by their owner: a column belongs to at most one column-based
 			// object, and moving it to another removes it from the first.
-			initEReference(_this.getColumnBasedObject_Columns(), _this.getColumn(), null, "columns", null, 0, -1, ikvm.@internal.ClassLiteral<ColumnBasedObject>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(getColumnBasedObject_Columns(), getColumn(), null, "columns", null, 0, -1, ikvm.@internal.ClassLiteral<ColumnBasedObject>.Value, false, false, true, true, true, false, true, false, true);
 			initEClass(columnEClass, ikvm.@internal.ClassLiteral<Column>.Value, "Column", false, false, true);
 			// Nullable defaults to true when it is not set.
-			initEAttribute(_this.getColumn_Nullable(), ecorePackage.getEBoolean(), "nullable", "true", 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getColumn_DefaultValue(), ecorePackage.getEString(), "defaultValue", null, 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getColumn_Nullable(), ecorePackage.getEBoolean(), "nullable", "true", 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getColumn_DefaultValue(), ecorePackage.getEString(), "defaultValue", null, 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
 			// The back reference to the owner has a lower bound of 1 and is transient, so it is
 			// not written out separately.
-			initEReference(_this.getColumn_ColumnBasedObject(), _this.getColumnBasedObject(), null, "columnBasedObject", null, 1, 1, ikvm.@internal.ClassLiteral<Column>.Value, true, false, true, false, true, false, true, false, true);
+			initEReference(getColumn_ColumnBasedObject(), getColumnBasedObject(), null, "columnBasedObject", null, 1, 1, ikvm.@internal.ClassLiteral<Column>.Value, true, false, true, false, true, false, true, false, true);
 			// The original column cannot be changed through the generic feature API and is a plain
 			// reference, not a containment.
-			initEReference(_this.getColumn_OriginalColumn(), _this.getColumn(), null, "originalColumn", null, 1, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, false, false, true, false, true, false, true);
-			initEAttribute(_this.getColumn_Position(), ecorePackage.getEInt(), "position", null, 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
+			initEReference(getColumn_OriginalColumn(), getColumn(), null, "originalColumn", null, 1, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, false, false, true, false, true, false, true);
+			initEAttribute(getColumn_Position(), ecorePackage.getEInt(), "position", null, 0, 1, ikvm.@internal.ClassLiteral<Column>.Value, false, false, true, false, false, true, false, true);
 			addEOperation(columnEClass, ecorePackage.getEBoolean(), "isForeignKeyPart", 0, 1, true, true);
 			addEOperation(columnEClass, ecorePackage.getEBoolean(), "isUniqueConstraintPart", 0, 1, true, true);
 			addEOperation(columnEClass, ecorePackage.getEBoolean(), "isPrimaryKeyPart", 0, 1, true, true);
 			// Table, DerivedTable and BaseTable are abstract, so concrete objects are always
 			// SQLTable, SQLView or types outside this package.
 			initEClass(tableEClass, ikvm.@internal.ClassLiteral<Table>.Value, "Table", true, false, true);
-			initEReference(_this.getTable_OriginalTable(), _this.getTable(), null, "originalTable", null, 0, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, false, false, true, false, true, false, true);
+			initEReference(getTable_OriginalTable(), getTable(), null, "originalTable", null, 0, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, false, false, true, false, true, false, true);
 			// tableType and loggingType are required, with a lower bound of 1.
-			initEAttribute(_this.getTable_TableType(), _this.getTableType(), "tableType", "", 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getTable_TableType(), getTableType(), "tableType", "", 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
 			// Table's schema reference is marked as containment with exactly one value.
-			initEReference(_this.getTable_Schema(), _this.getSchema(), null, "schema", null, 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, true, true, false, true, false, true);
-			initEAttribute(_this.getTable_LoggingType(), _this.getLoggingType(), "loggingType", "", 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getTable_NoLoggingRetentionPeriod(), ecorePackage.getEInt(), "noLoggingRetentionPeriod", null, 0, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
+			initEReference(getTable_Schema(), getSchema(), null, "schema", null, 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, true, true, false, true, false, true);
+			initEAttribute(getTable_LoggingType(), getLoggingType(), "loggingType", "", 1, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getTable_NoLoggingRetentionPeriod(), ecorePackage.getEInt(), "noLoggingRetentionPeriod", null, 0, 1, ikvm.@internal.ClassLiteral<Table>.Value, false, false, true, false, false, true, false, true);
 			initEClass(derivedTableEClass, ikvm.@internal.ClassLiteral<DerivedTable>.Value, "DerivedTable", true, false, true);
 			// The query expression is contained and does not resolve proxies. Unlike the other
 			// references here, it must be a loaded object rather than a proxy.
-			initEReference(_this.getDerivedTable_QueryExpression(), expressionsPackage.getQueryExpression(), null, "queryExpression", null, 0, 1, ikvm.@internal.ClassLiteral<DerivedTable>.Value, false, false, true, true, false, false, true, false, true);
+			initEReference(getDerivedTable_QueryExpression(), expressionsPackage.getQueryExpression(), null, "queryExpression", null, 0, 1, ikvm.@internal.ClassLiteral<DerivedTable>.Value, false, false, true, true, false, false, true, false, true);
 			initEClass(baseTableEClass, ikvm.@internal.ClassLiteral<BaseTable>.Value, "BaseTable", true, false, true);
 			// Constraints, referencing foreign keys and indices are each contained lists owned by
 			// the base table.
-			initEReference(_this.getBaseTable_Constraints(), constraintsPackage.getTableConstraint(), null, "constraints", null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
-			initEReference(_this.getBaseTable_ReferencingForeignKeys(), constraintsPackage.getForeignKey(), null, "referencingForeignKeys", null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
-			initEReference(_this.getBaseTable_Indices(), constraintsPackage.getSQLIndex(), null, "indices", null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(getBaseTable_Constraints(), constraintsPackage.getTableConstraint(), null, "constraints", null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(getBaseTable_ReferencingForeignKeys(), constraintsPackage.getForeignKey(), null, "referencingForeignKeys", null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(getBaseTable_Indices(), constraintsPackage.getSQLIndex(), null, "indices", null, 0, -1, ikvm.@internal.ClassLiteral<BaseTable>.Value, false, false, true, true, true, false, true, false, true);
 			// The unique-constraint and foreign-key operations return the List type from SqlBase
 			// rather than a many-valued result. Their multiplicity is therefore 0 to 1.
 			addEOperation(baseTableEClass, sqlBasePackage.getList(), "getUniqueConstraints", 0, 1, true, true);
@@ -258,32 +257,32 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			addEOperation(baseTableEClass, sqlBasePackage.getList(), "getForeignKeys", 0, 1, true, true);
 			initEClass(sqlTableEClass, ikvm.@internal.ClassLiteral<SQLTable>.Value, "SQLTable", false, false, true);
 			initEClass(sqlViewEClass, ikvm.@internal.ClassLiteral<SQLView>.Value, "SQLView", false, false, true);
-			initEReference(_this.getSQLView_BaseTables(), _this.getBaseTable(), null, "baseTables", null, 0, -1, ikvm.@internal.ClassLiteral<SQLView>.Value, false, false, true, true, true, false, true, false, true);
+			initEReference(getSQLView_BaseTables(), getBaseTable(), null, "baseTables", null, 0, -1, ikvm.@internal.ClassLiteral<SQLView>.Value, false, false, true, true, true, false, true, false, true);
 			// readonly is typed as an XML string with the default "FALSE", not as a boolean.
 			// Callers compare text.
-			initEAttribute(_this.getSQLView_Readonly(), xMLTypePackage.getString(), "readonly", "FALSE", 0, 1, ikvm.@internal.ClassLiteral<SQLView>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getSQLView_Readonly(), xMLTypePackage.getString(), "readonly", "FALSE", 0, 1, ikvm.@internal.ClassLiteral<SQLView>.Value, false, false, true, false, false, true, false, true);
 			initEClass(synonymEClass, ikvm.@internal.ClassLiteral<Synonym>.Value, "Synonym", false, false, true);
 			// A synonym's type is required, while its schema and target object are optional.
-			initEAttribute(_this.getSynonym_Type(), _this.getSynonymType(), "type", null, 1, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, false, true, false, true);
-			initEReference(_this.getSynonym_Schema(), _this.getSchema(), null, "schema", null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, true, false, true, false, true);
+			initEAttribute(getSynonym_Type(), getSynonymType(), "type", null, 1, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, false, true, false, true);
+			initEReference(getSynonym_Schema(), getSchema(), null, "schema", null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, true, false, true, false, true);
 			// The synonym's target is a plain SQLObject reference that cannot be changed through
 			// the generic API. It is not contained.
-			initEReference(_this.getSynonym_Object(), sqlBasePackage.getSQLObject(), null, "object", null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, false, false, true, false, true, false, true);
-			initEAttribute(_this.getSynonym_Public(), ecorePackage.getEBoolean(), "public", null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, false, true, false, true);
+			initEReference(getSynonym_Object(), sqlBasePackage.getSQLObject(), null, "object", null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, false, false, true, false, true, false, true);
+			initEAttribute(getSynonym_Public(), ecorePackage.getEBoolean(), "public", null, 0, 1, ikvm.@internal.ClassLiteral<Synonym>.Value, false, false, true, false, false, true, false, true);
 			initEClass(sequenceEClass, ikvm.@internal.ClassLiteral<Sequence>.Value, "Sequence", false, false, true);
-			initEReference(_this.getSequence_Schema(), _this.getSchema(), null, "schema", null, 0, 1, ikvm.@internal.ClassLiteral<Sequence>.Value, false, false, true, false, true, false, true, false, true);
+			initEReference(getSequence_Schema(), getSchema(), null, "schema", null, 0, 1, ikvm.@internal.ClassLiteral<Sequence>.Value, false, false, true, false, true, false, true, false, true);
 			initEClass(columnParametersEClass, ikvm.@internal.ClassLiteral<ColumnParameters>.Value, "ColumnParameters", false, false, true);
-			initEAttribute(_this.getColumnParameters_Compression(), _this.getCompressionType(), "compression", null, 0, 1, ikvm.@internal.ClassLiteral<ColumnParameters>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getColumnParameters_InvertedIndex(), _this.getInvertedIndexType(), "invertedIndex", null, 0, 1, ikvm.@internal.ClassLiteral<ColumnParameters>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getColumnParameters_Compression(), getCompressionType(), "compression", null, 0, 1, ikvm.@internal.ClassLiteral<ColumnParameters>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getColumnParameters_InvertedIndex(), getInvertedIndexType(), "invertedIndex", null, 0, 1, ikvm.@internal.ClassLiteral<ColumnParameters>.Value, false, false, true, false, false, true, false, true);
 			initEClass(foundCatalogObjectEClass, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, "FoundCatalogObject", false, false, true);
 			// type, schemaName, name and comment are required on a found object. columnNames is an
 			// unbounded list of strings.
-			initEAttribute(_this.getFoundCatalogObject_Type(), _this.getObjectType(), "type", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getFoundCatalogObject_SchemaName(), ecorePackage.getEString(), "schemaName", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getFoundCatalogObject_Name(), ecorePackage.getEString(), "name", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getFoundCatalogObject_ColumnNames(), ecorePackage.getEString(), "columnNames", null, 0, -1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getFoundCatalogObject_Comment(), ecorePackage.getEString(), "comment", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
-			initEAttribute(_this.getFoundCatalogObject_Readonly(), xMLTypePackage.getString(), "readonly", "FALSE", 0, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getFoundCatalogObject_Type(), getObjectType(), "type", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getFoundCatalogObject_SchemaName(), ecorePackage.getEString(), "schemaName", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getFoundCatalogObject_Name(), ecorePackage.getEString(), "name", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getFoundCatalogObject_ColumnNames(), ecorePackage.getEString(), "columnNames", null, 0, -1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getFoundCatalogObject_Comment(), ecorePackage.getEString(), "comment", null, 1, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
+			initEAttribute(getFoundCatalogObject_Readonly(), xMLTypePackage.getString(), "readonly", "FALSE", 0, 1, ikvm.@internal.ClassLiteral<FoundCatalogObject>.Value, false, false, true, false, false, true, false, true);
 			addEOperation(foundCatalogObjectEClass, ecorePackage.getEString(), "getDisplayString", 0, 1, true, true);
 			// Literals are added in the order given, and that order is the order of each enum's
 			// literal list.

@@ -252,8 +252,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 		[LineNumberTable(new byte[] { 6, 232, 95, 236, 34, 103, 138 }), MethodImpl(MethodImplOptions.NoInlining)]
 		public UdeAdapterFactory()
 		{
-			UdeAdapterFactory factory = this;
-			factory.modelSwitch = new UdeAdapterSwitch(factory);
+			this.modelSwitch = new UdeAdapterSwitch(this);
 			// Only the first factory assigns the package, so a value already set is kept rather
 			// than overwritten.
 			if (UdeAdapterFactory.modelPackage == null)
