@@ -117,14 +117,11 @@ namespace dramevel.ndb.studio.common
 			public static CMD_LINE_ARG[] values()
 			{
 				// Returns a copy so callers cannot reorder or overwrite the shared array.
-				CMD_LINE_ARG[] sourceValues = CMD_LINE_ARG.enumValues;
-				CMD_LINE_ARG[] array = sourceValues;
-				int offset = 0;
-				int length;
-				CMD_LINE_ARG[] copy = new CMD_LINE_ARG[length = array.Length];
-				CMD_LINE_ARG[] result = copy;
-				ByteCodeHelper.arraycopy_fast(sourceValues, offset, copy, 0, length);
-				return result;
+				CMD_LINE_ARG[] source = CMD_LINE_ARG.enumValues;
+				int length = source.Length;
+				CMD_LINE_ARG[] copy = new CMD_LINE_ARG[length];
+				ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+				return copy;
 			}
 			public string option()
 			{
@@ -201,14 +198,11 @@ namespace dramevel.ndb.studio.common
 			[LineNumberTable(1)]
 			public static CMD_LINE_ARG_SHOW_NEW_FEATURE[] values()
 			{
-				CMD_LINE_ARG_SHOW_NEW_FEATURE[] sourceValues = CMD_LINE_ARG_SHOW_NEW_FEATURE.enumValues;
-				CMD_LINE_ARG_SHOW_NEW_FEATURE[] array = sourceValues;
-				int offset = 0;
-				int length;
-				CMD_LINE_ARG_SHOW_NEW_FEATURE[] copy = new CMD_LINE_ARG_SHOW_NEW_FEATURE[length = array.Length];
-				CMD_LINE_ARG_SHOW_NEW_FEATURE[] result = copy;
-				ByteCodeHelper.arraycopy_fast(sourceValues, offset, copy, 0, length);
-				return result;
+				CMD_LINE_ARG_SHOW_NEW_FEATURE[] source = CMD_LINE_ARG_SHOW_NEW_FEATURE.enumValues;
+				int length = source.Length;
+				CMD_LINE_ARG_SHOW_NEW_FEATURE[] copy = new CMD_LINE_ARG_SHOW_NEW_FEATURE[length];
+				ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+				return copy;
 			}
 
 			[LineNumberTable(1)]

@@ -56,9 +56,9 @@ namespace dramevel.ndb.studio.common
 			}
 
 			[LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]
-			public static CommonPlugin.MODE valueOf(string str)
+			public static CommonPlugin.MODE valueOf(string name)
 			{
-				return (CommonPlugin.MODE)Enum.valueOf(ClassLiteral<CommonPlugin.MODE>.Value, str);
+				return (CommonPlugin.MODE)Enum.valueOf(ClassLiteral<CommonPlugin.MODE>.Value, name);
 			}
 
 			[HideFromJava, System.Serializable]

@@ -38,18 +38,18 @@ namespace dramevel.ndb.studio.common
 			public static dramevel.ndb.studio.common.IErrorConstants.ERROR[] values()
 			{
 				// Returns a copy so callers cannot reorder or replace the shared array.
-				dramevel.ndb.studio.common.IErrorConstants.ERROR[] array = dramevel.ndb.studio.common.IErrorConstants.ERROR.allValues;
-				dramevel.ndb.studio.common.IErrorConstants.ERROR[] array2 = new dramevel.ndb.studio.common.IErrorConstants.ERROR[array.Length];
-				java.lang.System.arraycopy(array, 0, array2, 0, array.Length);
-				return array2;
+				dramevel.ndb.studio.common.IErrorConstants.ERROR[] source = dramevel.ndb.studio.common.IErrorConstants.ERROR.allValues;
+				dramevel.ndb.studio.common.IErrorConstants.ERROR[] copy = new dramevel.ndb.studio.common.IErrorConstants.ERROR[source.Length];
+				java.lang.System.arraycopy(source, 0, copy, 0, source.Length);
+				return copy;
 			}
 			[global::IKVM.Attributes.LineNumber(1)]
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public static dramevel.ndb.studio.common.IErrorConstants.ERROR valueOf(string str)
+			public static dramevel.ndb.studio.common.IErrorConstants.ERROR valueOf(string name)
 			{
 				// Throws IllegalArgumentException for a name that is not one of the three
 				// constants.
-				return (dramevel.ndb.studio.common.IErrorConstants.ERROR)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.common.IErrorConstants.ERROR>.Value, str);
+				return (dramevel.ndb.studio.common.IErrorConstants.ERROR)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.common.IErrorConstants.ERROR>.Value, name);
 			}
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{

@@ -62,18 +62,16 @@ namespace dramevel.ndb.studio.common.operation
 			/// </summary>
 			public static global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY[] values()
 			{
-				global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY[] array = global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY.valueArray;
-				int num = 0;
-				global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY[] array3;
-				global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY[] array2 = array3 = new global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY[array.Length];
-				global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(array, num, array3, 0, array3.Length);
-				return array2;
+				global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY[] source = global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY.valueArray;
+				global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY[] copy = new global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY[source.Length];
+				global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, copy.Length);
+				return copy;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-			public static global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY valueOf(global::System.String str)
+			public static global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY valueOf(global::System.String name)
 			{
-				return (global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY>.Value, str);
+				return (global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.common.operation.IOperation.CATEGORY>.Value, name);
 			}
 		}
 	}

@@ -237,12 +237,10 @@ namespace dramevel.ndb.studio.common.operation
 
 			public static global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT[] values()
 			{
-				global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT[] array = global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT.valueArray;
-				int num = 0;
-				global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT[] array3;
-				global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT[] array2 = array3 = new global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT[array.Length];
-				global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(array, num, array3, 0, array3.Length);
-				return array2;
+				global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT[] source = global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT.valueArray;
+				global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT[] copy = new global::dramevel.ndb.studio.common.operation.OperationPublisher.EVENT[source.Length];
+				global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, copy.Length);
+				return copy;
 			}
 
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

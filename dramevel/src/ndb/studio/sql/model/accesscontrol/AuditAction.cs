@@ -495,8 +495,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol {
 		// getByName for a lookup that returns null instead.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable((ushort)1)]
-		public static global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction valueOf(string str) {
-			return (global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction)(object)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction>.Value, str);
+		public static global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction valueOf(string name) {
+			return (global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction)(object)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction>.Value, name);
 		}
 		
 		// These members follow the ordinals 0 to 34, not the action values. For example,

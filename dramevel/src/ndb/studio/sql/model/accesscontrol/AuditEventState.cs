@@ -176,12 +176,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         [LineNumberTable((ushort)1)]
         public static AuditEventState[] values()
         {
-            AuditEventState[] objArray1 = enumValues;
-            int srcPos = 0;
-            int num = objArray1.Length;
-            AuditEventState[] objArray3 = new AuditEventState[num];
-            ByteCodeHelper.arraycopy_fast(objArray1, srcPos, objArray3, 0, num);
-            return objArray3;
+            AuditEventState[] source = enumValues;
+            int length = source.Length;
+            AuditEventState[] copy = new AuditEventState[length];
+            ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+            return copy;
         }
 
         // Unlike getByName, this goes through java.lang.Enum.valueOf. An unknown or null name

@@ -183,12 +183,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         [LineNumberTable((ushort)1)]
         public static AuditLevel[] values()
         {
-            AuditLevel[] objArray1 = enumValues;
-            int srcPos = 0;
-            int num = objArray1.Length;
-            AuditLevel[] objArray3 = new AuditLevel[num];
-            ByteCodeHelper.arraycopy_fast(objArray1, srcPos, objArray3, 0, num);
-            return objArray3;
+            AuditLevel[] source = enumValues;
+            int length = source.Length;
+            AuditLevel[] copy = new AuditLevel[length];
+            ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+            return copy;
         }
 
         // Resolves by the Java enum name through java.lang.Enum.valueOf, which throws on an

@@ -166,9 +166,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         // null throws NullPointerException.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(1)]
-        public static dramevel.ndb.studio.sql.model.accesscontrol.PackageType valueOf(string str)
+        public static dramevel.ndb.studio.sql.model.accesscontrol.PackageType valueOf(string name)
         {
-            return (dramevel.ndb.studio.sql.model.accesscontrol.PackageType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.PackageType>.Value, str);
+            return (dramevel.ndb.studio.sql.model.accesscontrol.PackageType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.PackageType>.Value, name);
         }
 
         [global::System.Serializable]

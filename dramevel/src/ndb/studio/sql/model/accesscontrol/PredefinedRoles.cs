@@ -204,9 +204,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(1), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles valueOf(string str)
+		public static global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles valueOf(string name)
 		{
-			return (global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles>.Value, str);
+			return (global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles>.Value, name);
 		}
 		
 		// Plain .NET mirror of the constants. The numbers must match the *_VALUE fields.

@@ -189,9 +189,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining), global::IKVM.Attributes.LineNumberTableAttribute(1)]
-		public static global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers valueOf(string str)
+		public static global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers valueOf(string name)
 		{
-			return (global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers>.Value, str);
+			return (global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers>.Value, name);
 		}
 
 		// .NET mirror of the users. The numbers must match the *_VALUE fields.

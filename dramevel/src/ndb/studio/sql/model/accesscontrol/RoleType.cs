@@ -162,9 +162,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(1), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType valueOf(string str)
+		public static global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType valueOf(string name)
 		{
-			return (global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType>.Value, str);
+			return (global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType>.Value, name);
 		}
 		
 		// .NET mirror. The numbers must match INTERNAL_VALUE and GLOBAL_VALUE.

@@ -252,9 +252,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 		}
 		
 		[global::IKVM.Attributes.LineNumberTableAttribute(1), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction valueOf(string str)
+		public static global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction valueOf(string name)
 		{
-			return (global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction>.Value, str);
+			return (global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction>.Value, name);
 		}
 		
 		// .NET mirror of the privileges. The numbers must match the *_VALUE fields.

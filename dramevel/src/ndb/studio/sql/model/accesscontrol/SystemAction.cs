@@ -483,9 +483,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         // and null throws NullPointerException.
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(1)]
-        public static dramevel.ndb.studio.sql.model.accesscontrol.SystemAction valueOf(string str)
+        public static dramevel.ndb.studio.sql.model.accesscontrol.SystemAction valueOf(string name)
         {
-            return (dramevel.ndb.studio.sql.model.accesscontrol.SystemAction)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.SystemAction>.Value, str);
+            return (dramevel.ndb.studio.sql.model.accesscontrol.SystemAction)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.SystemAction>.Value, name);
         }
 
         // Numeric mirror of the entries for .NET callers. Each member must carry the same number

@@ -163,12 +163,9 @@ namespace dramevel.ndb.studio.sql.model.constraints
 		[LineNumberTable(1)]
 		public static IncrementType[] values()
 		{
-			IncrementType[] array = enumConstants;
 			// Each caller gets a copy, so changing the returned array never affects the shared
 			// constants.
-			IncrementType[] array2 = (IncrementType[])array.Clone();
-			IncrementType[] result = array2;
-			return result;
+			return (IncrementType[])enumConstants.Clone();
 		}
 
 		[LineNumberTable(1)]

@@ -150,11 +150,11 @@ namespace dramevel.ndb.studio.sql.model.datatypes {
             // always has length 0.
             PrimitiveTypeABAP[] values = constants;
             
-            int num;
+            int length = values.Length;
             
-            PrimitiveTypeABAP[] result = new PrimitiveTypeABAP[num = values.Length];
+            PrimitiveTypeABAP[] result = new PrimitiveTypeABAP[length];
             
-            Array.Copy(values, 0, result, 0, num);
+            Array.Copy(values, 0, result, 0, length);
             
             return result;
         }

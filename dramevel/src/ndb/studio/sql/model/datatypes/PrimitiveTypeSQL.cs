@@ -600,8 +600,8 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 		// and, unlike get and getByName, throws for an unknown name instead of returning null.
 		[global::IKVM.Attributes.LineNumberTable(1)]
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public static global::dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL valueOf(string str) {
-			return (global::dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL>.Value, str);
+		public static global::dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL valueOf(string name) {
+			return (global::dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL>.Value, name);
 		}
 		
 		// .NET mirror of the constants. Its member order must stay aligned with the ordinals given

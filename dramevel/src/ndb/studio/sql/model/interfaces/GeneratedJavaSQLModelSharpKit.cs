@@ -194,11 +194,11 @@ namespace dramevel.ndb.studio.sql.model.interfaces
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.LineNumberTable((ushort)1)]
-        public static dramevel.ndb.studio.sql.model.interfaces.DeployResultCode valueOf(string str)
+        public static dramevel.ndb.studio.sql.model.interfaces.DeployResultCode valueOf(string name)
         {
             // This is the standard enum lookup by constant name; it throws for an unknown name,
             // unlike getByName.
-            return (dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.interfaces.DeployResultCode>.Value, str);
+            return (dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)(object)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.interfaces.DeployResultCode>.Value, name);
         }
 
         // The order here matches the ordinals 0 to 3 given in the static constructor.

@@ -166,8 +166,8 @@ namespace dramevel.ndb.studio.sql.model.tables {
         [global::IKVM.Attributes.LineNumberTable(1)]
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Public)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        public static global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType valueOf(string str) {
-            return (global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType>.Value, str);
+        public static global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType valueOf(string name) {
+            return (global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType>.Value, name);
         }
         
         // The numbers here must match the *_VALUE constants for .NET callers to map correctly.

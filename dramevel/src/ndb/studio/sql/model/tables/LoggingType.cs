@@ -158,11 +158,11 @@ namespace dramevel.ndb.studio.sql.model.tables
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTable(1)]
-		public static dramevel.ndb.studio.sql.model.tables.LoggingType valueOf(string str)
+		public static dramevel.ndb.studio.sql.model.tables.LoggingType valueOf(string name)
 		{
 			// Looks up by Java constant name ("LOGGING", "NOLOGGING") and throws for unknown names
 			// instead of returning null.
-			return (global::dramevel.ndb.studio.sql.model.tables.LoggingType)(global::java.lang.Object)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.LoggingType>.Value, str);
+			return (global::dramevel.ndb.studio.sql.model.tables.LoggingType)(global::java.lang.Object)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.LoggingType>.Value, name);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

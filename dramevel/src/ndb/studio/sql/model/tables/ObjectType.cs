@@ -304,12 +304,11 @@ namespace dramevel.ndb.studio.sql.model.tables
         [LineNumberTable((ushort)1)]
         public static ObjectType[] values()
         {
-            ObjectType[] objArray1 = enumValues;
-            int srcPos = 0;
-            int num = objArray1.Length;
-            ObjectType[] objArray3 = new ObjectType[num];
-            ByteCodeHelper.arraycopy_fast(objArray1, srcPos, objArray3, 0, num);
-            return objArray3;
+            ObjectType[] source = enumValues;
+            int length = source.Length;
+            ObjectType[] copy = new ObjectType[length];
+            ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+            return copy;
         }
 
         // Resolves by the Java enum name through java.lang.Enum.valueOf, which throws on an

@@ -164,8 +164,8 @@ namespace dramevel.ndb.studio.sql.model.tables {
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.LineNumberTable(1)]
-        public static global::dramevel.ndb.studio.sql.model.tables.SessionType valueOf(string str) {
-            return (global::dramevel.ndb.studio.sql.model.tables.SessionType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.SessionType>.Value, str);
+        public static global::dramevel.ndb.studio.sql.model.tables.SessionType valueOf(string name) {
+            return (global::dramevel.ndb.studio.sql.model.tables.SessionType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.SessionType>.Value, name);
         }
         
         // Numbers must stay equal to the *_VALUE constants.

@@ -207,8 +207,8 @@ namespace dramevel.ndb.studio.sql.model.tables {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static)]
         [global::IKVM.Attributes.LineNumberTable(1)]
-        public static global::dramevel.ndb.studio.sql.model.tables.SynonymType valueOf(string str) {
-            return (global::dramevel.ndb.studio.sql.model.tables.SynonymType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.SynonymType>.Value, str);
+        public static global::dramevel.ndb.studio.sql.model.tables.SynonymType valueOf(string name) {
+            return (global::dramevel.ndb.studio.sql.model.tables.SynonymType)global::java.lang.Enum.valueOf(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.SynonymType>.Value, name);
         }
         
         // These numbers must match the *_VALUE constants above.

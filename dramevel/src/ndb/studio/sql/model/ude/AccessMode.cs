@@ -176,10 +176,10 @@ namespace dramevel.ndb.studio.sql.model.ude
 		{
 			// A fresh copy is returned, so callers that change the array leave the shared one
 			// untouched.
-			AccessMode[] array = AccessMode.enumValues;
-			AccessMode[] destinationArray = new AccessMode[array.Length];
-			Array.Copy(array, 0, destinationArray, 0, array.Length);
-			return destinationArray;
+			AccessMode[] source = AccessMode.enumValues;
+			AccessMode[] copy = new AccessMode[source.Length];
+			Array.Copy(source, 0, copy, 0, source.Length);
+			return copy;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

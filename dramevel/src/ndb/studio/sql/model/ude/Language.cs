@@ -181,10 +181,10 @@ namespace dramevel.ndb.studio.sql.model.ude
 		public static Language[] values()
 		{
 			// Copies the array so the cached one cannot be changed through the result.
-			Language[] array = Language.enumValues;
-			Language[] destinationArray = new Language[array.Length];
-			Array.Copy(array, 0, destinationArray, 0, array.Length);
-			return destinationArray;
+			Language[] source = Language.enumValues;
+			Language[] copy = new Language[source.Length];
+			Array.Copy(source, 0, copy, 0, source.Length);
+			return copy;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -194,10 +194,10 @@ namespace dramevel.ndb.studio.sql.model.ude
 		public static ParamType[] values()
 		{
 			// A defensive copy, so the shared array stays as built by the static initializer.
-			ParamType[] array = ParamType.enumValues;
-			ParamType[] destinationArray = new ParamType[array.Length];
-			Array.Copy(array, 0, destinationArray, 0, array.Length);
-			return destinationArray;
+			ParamType[] source = ParamType.enumValues;
+			ParamType[] copy = new ParamType[source.Length];
+			Array.Copy(source, 0, copy, 0, source.Length);
+			return copy;
 		}
 
 		[LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]

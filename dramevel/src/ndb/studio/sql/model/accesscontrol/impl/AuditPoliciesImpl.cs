@@ -89,9 +89,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				};
 			}
 			
-			public static AuditPoliciesImpl.COLUMNS valueOf(string str)
+			public static AuditPoliciesImpl.COLUMNS valueOf(string name)
 			{
-				return (AuditPoliciesImpl.COLUMNS)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<AuditPoliciesImpl.COLUMNS>.Value, str);
+				return (AuditPoliciesImpl.COLUMNS)java.lang.Enum.valueOf(ikvm.@internal.ClassLiteral<AuditPoliciesImpl.COLUMNS>.Value, name);
 			}
 		}
 		
