@@ -324,11 +324,11 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // Null is stored as the default NO_OP, so resultCode is never null and the identity
             // comparisons in merge and eIsSet stay valid.
             this.resultCode = newResultCode != null ? newResultCode : dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT;
-            // The notification carries feature ID 1, while eGet, eSet and eUnset use feature ID 0
-            // for the result code.
+            // The notification is a SET for feature ID 0, the ID eGet, eSet and eUnset use for the
+            // result code.
             if (this.eNotificationRequired())
             {
-                this.eNotify((org.eclipse.emf.common.notify.Notification)(object)new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 0, oldResultCode, this.resultCode));
+                this.eNotify((org.eclipse.emf.common.notify.Notification)(object)new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__RESULT_CODE, oldResultCode, this.resultCode));
             }
         }
 

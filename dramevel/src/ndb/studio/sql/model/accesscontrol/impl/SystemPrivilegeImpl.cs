@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
                 @object = (dramevel.ndb.studio.model.@base.INamedObject) eResolveProxy(oldObject);
                 if (@object != oldObject) {
                     if (eNotificationRequired()) {
-                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 13, oldObject, @object));
+                        eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, AccesscontrolPackage.FLAT_PRIVILEGE__OBJECT, oldObject, @object));
                     }
                 }
             }
@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             dramevel.ndb.studio.model.@base.INamedObject oldObject = @object;
             @object = newObject;
             if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 13, oldObject, @object));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.FLAT_PRIVILEGE__OBJECT, oldObject, @object));
             }
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
@@ -51,7 +51,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             159, 116, 166, 143, 99, 105, 137})] public override object eGet(int featureID, bool resolve, bool coreType) {
             switch (featureID) {
-            case 13: {
+            case AccesscontrolPackage.FLAT_PRIVILEGE__OBJECT: {
                 if (resolve) {
                     return getObject();
                 }
@@ -63,7 +63,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             73, 143, 108, 131, 104})] public override void eSet(int featureID, object newValue) {
             switch (featureID) {
-            case 13: {
+            case AccesscontrolPackage.FLAT_PRIVILEGE__OBJECT: {
                 setObject((dramevel.ndb.studio.model.@base.INamedObject) newValue);
                 break;
             }
@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             88, 143, 103, 131, 103})] public override void eUnset(int featureID) {
             switch (featureID) {
-            case 13: {
+            case AccesscontrolPackage.FLAT_PRIVILEGE__OBJECT: {
                 // Unsetting the object stores null, which makes eIsSet report false for feature
                 // 13.
                 setObject(null);
@@ -93,7 +93,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             103, 143, 140})] public override bool eIsSet(int featureID) {
             switch (featureID) {
-            case 13: {
+            case AccesscontrolPackage.FLAT_PRIVILEGE__OBJECT: {
                 return @object != null;
             }
             }
@@ -183,7 +183,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
             SystemAction oldAction = action;
             action = (newAction != null) ? newAction : ACTION_EDEFAULT;
             if (eNotificationRequired()) {
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 14, oldAction, action));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, AccesscontrolPackage.SYSTEM_PRIVILEGE__ACTION, oldAction, action));
             }
         }
         // ACTION_EDEFAULT must be assigned before any instance exists, because the constructor
@@ -336,7 +336,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             159, 79, 70, 143, 137})] public override object eGet(int featureID, bool resolve, bool coreType) {
             switch (featureID) {
-            case 14: {
+            case AccesscontrolPackage.SYSTEM_PRIVILEGE__ACTION: {
                 return getAction();
             }
             }
@@ -345,7 +345,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             160, 152, 143, 108, 131, 104})] public override void eSet(int featureID, object newValue) {
             switch (featureID) {
-            case 14: {
+            case AccesscontrolPackage.SYSTEM_PRIVILEGE__ACTION: {
                 setAction((SystemAction) newValue);
                 break;
             }
@@ -359,7 +359,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             160, 167, 143, 107, 131, 103})] public override void eUnset(int featureID) {
             switch (featureID) {
-            case 14: {
+            case AccesscontrolPackage.SYSTEM_PRIVILEGE__ACTION: {
                 // Unsetting resets the action to UNKNOWN, which makes getDropDDL return null
                 // afterwards.
                 setAction(ACTION_EDEFAULT);
@@ -375,7 +375,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[] {
             160, 182, 143, 145})] public override bool eIsSet(int featureID) {
             switch (featureID) {
-            case 14: {
+            case AccesscontrolPackage.SYSTEM_PRIVILEGE__ACTION: {
                 // The action counts as set only when it differs from UNKNOWN, so an explicit
                 // UNKNOWN reads as unset.
                 return action != ACTION_EDEFAULT;

@@ -146,7 +146,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// Listeners get a SET notification for feature 17 carrying the old and new value, and
 			// only when at least one listener is attached.
 			if (eNotificationRequired())
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification_Fields.SET, 17, oldReadonly, @readonly));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.SQL_VIEW__READONLY, oldReadonly, @readonly));
 		}
 		
 		

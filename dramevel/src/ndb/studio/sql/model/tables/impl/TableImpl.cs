@@ -178,7 +178,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					if (msgs != null)
 						msgs.dispatch();
 					if (eNotificationRequired())
-						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, 12, oldSchema, schema));
+						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.TABLE__SCHEMA, oldSchema, schema));
 				}
 			}
 			return schema;
@@ -196,7 +196,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			schema = newSchema;
 			if (eNotificationRequired())
 			{
-				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 12, oldSchema, newSchema);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.TABLE__SCHEMA, oldSchema, newSchema);
 				if (msgs == null)
 					msgs = notification;
 				else
@@ -220,7 +220,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				if (originalTable != oldOriginalTable)
 				{
 					if (eNotificationRequired())
-						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, 10, oldOriginalTable, originalTable));
+						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TablesPackage.__Fields.TABLE__ORIGINAL_TABLE, oldOriginalTable, originalTable));
 				}
 			}
 			return originalTable;
@@ -282,7 +282,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// the same applies to the logging type below.
 			tableType = newTableType == null?TABLE_TYPE_EDEFAULT:newTableType;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 11, oldTableType, tableType));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.TABLE__TABLE_TYPE, oldTableType, tableType));
 		}
 		
 		/// <summary>
@@ -305,7 +305,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 12, newSchema, newSchema));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.TABLE__SCHEMA, newSchema, newSchema));
 		}
 		
 		/// <summary>
@@ -317,7 +317,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			dramevel.ndb.studio.sql.model.tables.LoggingType oldLoggingType = loggingType;
 			loggingType = newLoggingType == null?LOGGING_TYPE_EDEFAULT:newLoggingType;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 13, oldLoggingType, loggingType));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.TABLE__LOGGING_TYPE, oldLoggingType, loggingType));
 		}
 		
 		/// <summary>
@@ -331,7 +331,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// default is 0.
 			noLoggingRetentionPeriod = newNoLoggingRetentionPeriod;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, 14, oldNoLoggingRetentionPeriod, noLoggingRetentionPeriod));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TablesPackage.__Fields.TABLE__NO_LOGGING_RETENTION_PERIOD, oldNoLoggingRetentionPeriod, noLoggingRetentionPeriod));
 		}
 		
 		/// <summary>

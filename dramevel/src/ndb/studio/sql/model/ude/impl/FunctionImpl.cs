@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 53, 143, 149})]
         public override global::org.eclipse.emf.common.notify.NotificationChain eInverseRemove(global::org.eclipse.emf.ecore.InternalEObject otherEnd, int featureID, global::org.eclipse.emf.common.notify.NotificationChain msgs) {
             switch (featureID) {
-                case 15:
+                case UdePackage.FUNCTION__PARAMETERS:
                 {
                     // This removes a parameter from the containment list when its container
                     // reference is being moved elsewhere. All other feature ids are handled by the
@@ -264,7 +264,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 159, 113, 102, 143, 137})]
         public override object eGet(int featureID, bool resolve, bool coreType) {
             switch (featureID) {
-                case 15:
+                case UdePackage.FUNCTION__PARAMETERS:
                 {
                     return this.getParameters();
                 }
@@ -280,7 +280,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 82, 143, 107, 114, 129, 104})]
         public override void eSet(int featureID, object newValue) {
             switch (featureID) {
-                case 15:
+                case UdePackage.FUNCTION__PARAMETERS:
                 {
                     this.getParameters().clear();
                     this.getParameters().addAll(((global::java.util.Collection)newValue));
@@ -299,7 +299,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 98, 143, 107, 131, 103})]
         public override void eUnset(int featureID) {
             switch (featureID) {
-                case 15:
+                case UdePackage.FUNCTION__PARAMETERS:
                 {
                     this.getParameters().clear();
                     return;
@@ -317,7 +317,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
                 113, 143, 153})]
         public override bool eIsSet(int featureID) {
             switch (featureID) {
-                case 15:
+                case UdePackage.FUNCTION__PARAMETERS:
                 {
                     // An empty list or a list never created both count as unset. Checking the
                     // field directly avoids creating the list just to answer this question.

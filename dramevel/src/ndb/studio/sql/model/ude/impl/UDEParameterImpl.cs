@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				// Feature 9 is the type; a SET notification is appended to the caller's chain, or
 				// becomes the chain when none was passed.
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, type, newType);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, UdePackage.UDE_PARAMETER__TYPE, type, newType);
 				if (chain == null)
 				{
 					chain = notification;
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				// Feature 10 is the type reference, chained the same way as the type in
 				// basicSetType.
-				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, typeReference, newTypeReference);
+				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, UdePackage.UDE_PARAMETER__TYPE_REFERENCE, typeReference, newTypeReference);
 				if (chain == null)
 				{
 					chain = notification;
@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 					{
 						// Listeners get a RESOLVE notification (kind 9), not a SET, since the
 						// value changed only by resolution.
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 9, oldType, this.type));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, UdePackage.UDE_PARAMETER__TYPE, oldType, this.type));
 					}
 				}
 			}
@@ -192,7 +192,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 					}
 					if (eNotificationRequired())
 					{
-						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 9, 10, oldTypeReference, this.typeReference));
+						eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, UdePackage.UDE_PARAMETER__TYPE_REFERENCE, oldTypeReference, this.typeReference));
 					}
 				}
 			}
@@ -247,7 +247,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			{
 				// Setting the same value still sends a SET notification with old equal to new, so
 				// listeners see the touch.
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 9, newType, newType));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, UdePackage.UDE_PARAMETER__TYPE, newType, newType));
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
@@ -295,7 +295,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			}
 			else if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 10, newTypeReference, newTypeReference));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, UdePackage.UDE_PARAMETER__TYPE_REFERENCE, newTypeReference, newTypeReference));
 			}
 		}
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
@@ -314,7 +314,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			this.paramType = ((newParamType == null) ? PARAM_TYPE_EDEFAULT : newParamType);
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, 1, 11, paramType, this.paramType));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, UdePackage.UDE_PARAMETER__PARAM_TYPE, paramType, this.paramType));
 			}
 		}
 		[LineNumberTable(new byte[]
@@ -363,9 +363,9 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			// the other side has already let go.
 			switch (featureID)
 			{
-			case 9:
+			case UdePackage.UDE_PARAMETER__TYPE:
 				return basicSetType(null, msgs);
-			case 10:
+			case UdePackage.UDE_PARAMETER__TYPE_REFERENCE:
 				return basicSetTypeReference(null, msgs);
 			default:
 				return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -390,19 +390,19 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 			switch (featureID)
 			{
 			// With resolve false the raw value comes back, which may be an unresolved proxy.
-			case 9:
+			case UdePackage.UDE_PARAMETER__TYPE:
 				if (!resolve)
 				{
 					return basicGetType();
 				}
 				return getType();
-			case 10:
+			case UdePackage.UDE_PARAMETER__TYPE_REFERENCE:
 				if (!resolve)
 				{
 					return basicGetTypeReference();
 				}
 				return getTypeReference();
-			case 11:
+			case UdePackage.UDE_PARAMETER__PARAM_TYPE:
 				return getParamType();
 			default:
 				return base.eGet(featureID, resolve, coreType);
@@ -425,13 +425,13 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case UdePackage.UDE_PARAMETER__TYPE:
 				setType((dramevel.ndb.studio.sql.model.datatypes.SQLDataType)newValue);
 				break;
-			case 10:
+			case UdePackage.UDE_PARAMETER__TYPE_REFERENCE:
 				setTypeReference((dramevel.ndb.studio.repository.model.resource.SimpleQualifiedName)newValue);
 				break;
-			case 11:
+			case UdePackage.UDE_PARAMETER__PARAM_TYPE:
 				setParamType((ParamType)newValue);
 				break;
 			default:
@@ -456,13 +456,13 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case UdePackage.UDE_PARAMETER__TYPE:
 				setType(null);
 				break;
-			case 10:
+			case UdePackage.UDE_PARAMETER__TYPE_REFERENCE:
 				setTypeReference(null);
 				break;
-			case 11:
+			case UdePackage.UDE_PARAMETER__PARAM_TYPE:
 				// Unsetting the direction returns it to IN, so eIsSet reports false afterwards.
 				setParamType(UDEParameterImpl.PARAM_TYPE_EDEFAULT);
 				break;
@@ -484,11 +484,11 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		{
 			switch (featureID)
 			{
-			case 9:
+			case UdePackage.UDE_PARAMETER__TYPE:
 				return this.type != null;
-			case 10:
+			case UdePackage.UDE_PARAMETER__TYPE_REFERENCE:
 				return this.typeReference != null;
-			case 11:
+			case UdePackage.UDE_PARAMETER__PARAM_TYPE:
 				// Reference comparison works because ParamType values compare as single instances;
 				// an explicit IN counts as not set.
 				return this.paramType != UDEParameterImpl.PARAM_TYPE_EDEFAULT;
