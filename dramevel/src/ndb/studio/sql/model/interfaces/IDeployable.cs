@@ -11,14 +11,14 @@ namespace dramevel.ndb.studio.sql.model.interfaces
         global::System.String getCreateDDL();
 
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        global::dramevel.ndb.studio.sql.model.interfaces.DeployResult deploy(global::java.sql.Connection c, global::System.Boolean b);
+        global::dramevel.ndb.studio.sql.model.interfaces.DeployResult deploy(global::java.sql.Connection connection, global::System.Boolean alterIfExists);
 
-        // Overload with a second boolean flag; its meaning lies in the implementations.
+        // Overload with a second boolean flag, forceDrop; what it does lies in the implementations.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        global::dramevel.ndb.studio.sql.model.interfaces.DeployResult deploy(global::java.sql.Connection c, global::System.Boolean b1, global::System.Boolean b2);
+        global::dramevel.ndb.studio.sql.model.interfaces.DeployResult deploy(global::java.sql.Connection connection, global::System.Boolean alterIfExists, global::System.Boolean forceDrop);
 
         // Returns a DeployResult in the same shape as deploy.
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.sql.SQLException" })]
-        global::dramevel.ndb.studio.sql.model.interfaces.DeployResult simulateDeploy(global::java.sql.Connection c, global::System.Boolean b);
+        global::dramevel.ndb.studio.sql.model.interfaces.DeployResult simulateDeploy(global::java.sql.Connection connection, global::System.Boolean alterIfExists);
     }
 }

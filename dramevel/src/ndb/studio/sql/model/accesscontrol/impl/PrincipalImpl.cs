@@ -442,7 +442,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		/// <!-- end-user-doc -->
 		/// @generated NOT
 		/// </summary>
-		private FlatPrivilege createObjectPrivilege(Connection c, ResultSet resultSet, string objectType) // throws SQLException
+		private FlatPrivilege createObjectPrivilege(Connection connection, ResultSet resultSet, string objectType) // throws SQLException
 		{
 			ObjectPrivilege privilege = AccesscontrolFactory.eINSTANCE.createObjectPrivilege();
 			if ("TABLE".Equals(objectType))
@@ -463,7 +463,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				ResultSet rs = null;
 				try
 				{
-					ps = c.prepareStatement(SQL_GET_VIEWS);
+					ps = connection.prepareStatement(SQL_GET_VIEWS);
 					ps.setString(1, objectName);
 					ps.setString(2, schemaName);
 					rs = ps.executeQuery();

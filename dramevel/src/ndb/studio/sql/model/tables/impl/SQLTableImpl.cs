@@ -73,18 +73,18 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			"java.sql.SQLException"
 		})]
-		public virtual dramevel.ndb.studio.sql.model.interfaces.DeployResult __ne7061ecc7157e3ccccaa9916(Connection c, bool b)
+		public virtual dramevel.ndb.studio.sql.model.interfaces.DeployResult __ne7061ecc7157e3ccccaa9916(Connection connection, bool alterIfExists)
 		{
-			return this.deploy(c, b);
+			return this.deploy(connection, alterIfExists);
 		}
 
 		[NameSig("deploy", "(Ljava.sql.Connection;ZZ)Ldramevel.ndb.studio.sql.model.interfaces.DeployResult;"), Modifiers(Modifiers.Public | Modifiers.Bridge | Modifiers.Synthetic), EditorBrowsable(EditorBrowsableState.Never), Throws(new string[]
 		{
 			"java.sql.SQLException"
 		})]
-		public virtual dramevel.ndb.studio.sql.model.interfaces.DeployResult __ne7061ecc7157e3ccccaa9916(Connection c, bool b1, bool b2)
+		public virtual dramevel.ndb.studio.sql.model.interfaces.DeployResult __ne7061ecc7157e3ccccaa9916(Connection connection, bool alterIfExists, bool forceDrop)
 		{
-			return this.deploy(c, b1, b2);
+			return this.deploy(connection, alterIfExists, forceDrop);
 		}
 
 		[Throws(new string[]
@@ -189,9 +189,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			"java.sql.SQLException"
 		})]
-		public virtual dramevel.ndb.studio.sql.model.interfaces.DeployResult __n1881aa08a33be7eb96d548f1(Connection c)
+		public virtual dramevel.ndb.studio.sql.model.interfaces.DeployResult __n1881aa08a33be7eb96d548f1(Connection connection)
 		{
-			return this.deployModifications(c);
+			return this.deployModifications(connection);
 		}
 
 		[HideFromJava]
