@@ -58,18 +58,18 @@ namespace com.businessobjects.mds.integrity {
         }
 
         [LineNumberTable(53), MethodImpl(MethodImplOptions.NoInlining)]
-        private static bool isEmpty(string a)
+        private static bool isEmpty(string value)
         {
-            if (a != null && a.Length != 0)
+            if (value != null && value.Length != 0)
             {
                 return false;
             }
             return true;
         }
 
-        private static  string getNotNull(string a)
+        private static  string getNotNull(string value)
         {
-            return a != null ? a : "";
+            return value != null ? value : "";
         }
 
         public virtual bool hasDependencies()

@@ -6,7 +6,7 @@ namespace com.ibm.icu.text
 {
 	public interface RBNFPostProcessor
 	{
-		void init(RuleBasedNumberFormat ruleBasedNumberFormat, string string2);
+		void init(RuleBasedNumberFormat ruleBasedNumberFormat, string rules);
 
 		/// <summary>
 		/// process edits the StringBuffer in place and returns nothing.

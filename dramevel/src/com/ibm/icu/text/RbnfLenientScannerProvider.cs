@@ -8,7 +8,7 @@ namespace com.ibm.icu.text
 		/// <summary>
 		/// Returns a scanner for the given locale and string.
 		/// </summary>
-		RbnfLenientScanner get(ULocale uLocale, string string3);
+		RbnfLenientScanner get(ULocale uLocale, string extras);
 	}
 
 }

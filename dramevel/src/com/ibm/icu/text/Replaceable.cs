@@ -6,21 +6,21 @@ namespace com.ibm.icu.text
 	{
 		int length();
 
-		char charAt(int i);
+		char charAt(int offset);
 
-		void getChars(int i1, int i2, char[] charr, int i3);
+		void getChars(int srcStart, int srcLimit, char[] dst, int dstStart);
 
 		/// <summary>
 		/// char32At returns an int so that a full code point fits, while charAt returns a single
 		/// UTF-16 unit.
 		/// </summary>
-		int char32At(int i);
+		int char32At(int offset);
 
-		void replace(int i1, int i2, string string3);
+		void replace(int start, int limit, string text);
 
-		void copy(int i1, int i2, int i3);
+		void copy(int start, int limit, int dest);
 
-		void replace(int i1, int i2, char[] charr, int i3, int i4);
+		void replace(int start, int limit, char[] chars, int charsStart, int charsLen);
 
 		bool hasMetaData();
 	}

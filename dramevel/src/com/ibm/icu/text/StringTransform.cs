@@ -10,7 +10,7 @@ namespace com.ibm.icu.text
 	public interface StringTransform : Transform
 	{
 		// Narrows Transform to string in and string out, as the Java signature declares.
-		string transform(string string2);
+		string transform(string source);
 	}
 
 }

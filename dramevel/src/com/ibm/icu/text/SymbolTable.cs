@@ -16,11 +16,11 @@ namespace com.ibm.icu.text
 			public const char SYMBOL_REF = '$';
 		}
 
-		string parseReference(string string2, global::java.text.ParsePosition parsePosition, int i);
+		string parseReference(string text, global::java.text.ParsePosition parsePosition, int limit);
 
-		char[] lookup(string string2);
+		char[] lookup(string name);
 
-		UnicodeMatcher lookupMatcher(int i);
+		UnicodeMatcher lookupMatcher(int ch);
 	}
 
 }

@@ -13,15 +13,15 @@ namespace com.businessobjects.dsl.commons.monitor
 			public const int UNKNOWN = -1;
 		}
 
-		void beginTask(string @string, int i);
+		void beginTask(string name, int totalWork);
 
 		bool isCanceled();
 
-		void setCanceled(bool b);
+		void setCanceled(bool value);
 
-		void subTask(string @string);
+		void subTask(string name);
 
-		void worked(int i);
+		void worked(int work);
 	}
 
 }

@@ -16,7 +16,7 @@ namespace com.ibm.icu.impl.duration
 
 		DateFormatter withTimeZone(global::java.util.TimeZone tz);
 
-		string format(long l);
+		string format(long date);
 
 		string format(global::java.util.Date d);
 	}

@@ -13,9 +13,9 @@ namespace com.ibm.icu.impl.duration
 		/// The three entry points differ only in their reference point: two explicit values, the
 		/// current time, or a Date.
 		/// </summary>
-		string formatDurationFrom(long l1, long l2);
+		string formatDurationFrom(long duration, long referenceDate);
 
-		string formatDurationFromNow(long l);
+		string formatDurationFromNow(long duration);
 
 		string formatDurationFromNowTo(global::java.util.Date d);
 

@@ -23,7 +23,7 @@ namespace com.ibm.icu.impl.duration
 
 		DurationFormatterFactory setFallback(DateFormatter df);
 
-		DurationFormatterFactory setFallbackLimit(long l);
+		DurationFormatterFactory setFallbackLimit(long fallbackLimit);
 
 		DurationFormatterFactory setTimeZone(global::java.util.TimeZone tz);
 	}

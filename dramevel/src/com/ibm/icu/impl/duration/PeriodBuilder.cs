@@ -17,9 +17,9 @@ namespace com.ibm.icu.impl.duration
 		/// create takes one long. createWithReferenceDate takes a second long as the reference
 		/// point.
 		/// </summary>
-		Period createWithReferenceDate(long l1, long l2);
+		Period createWithReferenceDate(long duration, long referenceDate);
 
-		Period create(long l);
+		Period create(long duration);
 	}
 
 }

@@ -21,23 +21,23 @@ namespace com.ibm.icu.impl.duration
 
 		PeriodBuilderFactory setAvailableUnitRange(TimeUnit tu1, TimeUnit tu2);
 
-		PeriodBuilderFactory setUnitIsAvailable(TimeUnit tu, bool b);
+		PeriodBuilderFactory setUnitIsAvailable(TimeUnit tu, bool available);
 
-		PeriodBuilderFactory setMaxLimit(float f);
+		PeriodBuilderFactory setMaxLimit(float maxLimit);
 
-		PeriodBuilderFactory setMinLimit(float f);
+		PeriodBuilderFactory setMinLimit(float minLimit);
 
-		PeriodBuilderFactory setAllowZero(bool b);
+		PeriodBuilderFactory setAllowZero(bool allow);
 
-		PeriodBuilderFactory setWeeksAloneOnly(bool b);
+		PeriodBuilderFactory setWeeksAloneOnly(bool aloneOnly);
 
-		PeriodBuilderFactory setAllowMilliseconds(bool b);
+		PeriodBuilderFactory setAllowMilliseconds(bool allow);
 
 		PeriodBuilder getFixedUnitBuilder(TimeUnit tu);
 
 		PeriodBuilder getOneOrTwoUnitBuilder();
 
-		PeriodBuilder getMultiUnitBuilder(int i);
+		PeriodBuilder getMultiUnitBuilder(int unitCount);
 	}
 
 }

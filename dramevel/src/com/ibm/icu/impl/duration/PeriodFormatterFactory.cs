@@ -12,19 +12,19 @@ namespace com.ibm.icu.impl.duration
 		/// Setters return the factory so calls can be chained. getFormatter applies the settings
 		/// made so far.
 		/// </summary>
-		PeriodFormatterFactory setDisplayPastFuture(bool b);
+		PeriodFormatterFactory setDisplayPastFuture(bool display);
 
 		PeriodFormatter getFormatter();
 
 		PeriodFormatterFactory setLocale(string str);
 
-		PeriodFormatterFactory setDisplayLimit(bool b);
+		PeriodFormatterFactory setDisplayLimit(bool display);
 
-		PeriodFormatterFactory setSeparatorVariant(int i);
+		PeriodFormatterFactory setSeparatorVariant(int variant);
 
-		PeriodFormatterFactory setUnitVariant(int i);
+		PeriodFormatterFactory setUnitVariant(int variant);
 
-		PeriodFormatterFactory setCountVariant(int i);
+		PeriodFormatterFactory setCountVariant(int variant);
 	}
 
 }

@@ -7,27 +7,27 @@ namespace com.ibm.icu.impl.duration.impl
 		/// <summary>
 		/// Every read names its field first. The method names mirror those of RecordWriter.
 		/// </summary>
-		string[] stringArray(string string2);
+		string[] stringArray(string name);
 
-		string @string(string string2);
+		string @string(string name);
 
-		bool @bool(string string2);
+		bool @bool(string name);
 
-		bool[] boolArray(string string2);
+		bool[] boolArray(string name);
 
-		char character(string string2);
+		char character(string name);
 
-		char[] characterArray(string string2);
+		char[] characterArray(string name);
 
 		bool close();
 
-		bool open(string string2);
+		bool open(string title);
 
-		byte namedIndex(string string2, string[] stringArr);
+		byte namedIndex(string name, string[] names);
 
-		byte[] namedIndexArray(string string2, string[] stringArr);
+		byte[] namedIndexArray(string name, string[] names);
 
-		string[][] stringTable(string string2);
+		string[][] stringTable(string name);
 	}
 
 }

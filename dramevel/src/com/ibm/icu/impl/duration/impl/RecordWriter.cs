@@ -10,25 +10,25 @@ namespace com.ibm.icu.impl.duration.impl
 		/// </summary>
 		bool close();
 
-		bool open(string string2);
+		bool open(string title);
 
-		void namedIndex(string string2, string[] stringArr, int i);
+		void namedIndex(string name, string[] names, int value);
 
-		void namedIndexArray(string string2, string[] stringArr, byte[] bArr);
+		void namedIndexArray(string name, string[] names, byte[] values);
 
-		void stringArray(string string2, string[] stringArr);
+		void stringArray(string name, string[] values);
 
-		void stringTable(string string2, string[][] stringArrArr);
+		void stringTable(string name, string[][] values);
 
-		void @string(string string2, string string3);
+		void @string(string name, string value);
 
-		void @bool(string string2, bool b);
+		void @bool(string name, bool value);
 
-		void boolArray(string string2, bool[] zArr);
+		void boolArray(string name, bool[] values);
 
-		void character(string string2, char c);
+		void character(string name, char value);
 
-		void characterArray(string string2, char[] cArr);
+		void characterArray(string name, char[] values);
 	}
 
 }
