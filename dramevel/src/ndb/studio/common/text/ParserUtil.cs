@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.common.text
 			int upper = 0;
 			int lower = 0;
 			int digit = 0;
-			int flag = 0;
+			bool specialCharactersMatch = false;
 			int noo_of_rule = 0;
 			int count = 0;
 
@@ -330,10 +330,10 @@ namespace dramevel.ndb.studio.common.text
 			// password has none.
 			if ( passwordlayout_char.Count == 0 && password_char_list.Count != 0 || (passwordlayout_char.Count != 0 && password_char_list.Count != 0) || passwordlayout_char.Count == 0 && password_char_list.Count == 0)
 			{
-				flag = 1;
+				specialCharactersMatch = true;
 			}
 			
-			if(noo_of_rule == count && flag == 1)
+			if(noo_of_rule == count && specialCharactersMatch)
 			{
 				return true;
 			} 
