@@ -27,8 +27,7 @@ namespace dramevel.ndb.studio.common.status {
         [LineNumberTable(29), MethodImpl(MethodImplOptions.NoInlining)]
         public virtual IStatus getStatus(int severity, string message) {
             string symbolicName = this.plugin.getBundle().getSymbolicName();
-            Status status1 = new Status(severity, symbolicName, severity, message, null);
-            return status1;
+            return new Status(severity, symbolicName, severity, message, null);
         }
 
         [LineNumberTable(new byte[] { 
@@ -50,8 +49,7 @@ namespace dramevel.ndb.studio.common.status {
                     message = java.lang.Throwable.instancehelper_getMessage(t);
             }
             string symbolicName = this.plugin.getBundle().getSymbolicName();
-            Status status1 = new Status(severity, symbolicName, code, message, t);
-            return status1;
+            return new Status(severity, symbolicName, code, message, t);
         }
 
         [LineNumberTable(25), MethodImpl(MethodImplOptions.NoInlining)]
@@ -76,16 +74,14 @@ namespace dramevel.ndb.studio.common.status {
                     message = java.lang.Throwable.instancehelper_getMessage(t);
             }
             string symbolicName = this.plugin.getBundle().getSymbolicName();
-            MultiStatus status1 = new MultiStatus(symbolicName, 0, statusArray, message, t);
-            return status1;
+            return new MultiStatus(symbolicName, 0, statusArray, message, t);
         }
 
         [LineNumberTable(70), MethodImpl(MethodImplOptions.NoInlining)]
         public virtual IStatus getMultiStatus(string message) {
             string symbolicName = this.plugin.getBundle().getSymbolicName();
             // Starts empty with code 1 and no throwable. Callers add children afterwards.
-            MultiStatus status1 = new MultiStatus(symbolicName, 1, message, null);
-            return status1;
+            return new MultiStatus(symbolicName, 1, message, null);
         }
 
         [LineNumberTable(new byte[] { 30, 0x63, 130 }), MethodImpl(MethodImplOptions.NoInlining)]
