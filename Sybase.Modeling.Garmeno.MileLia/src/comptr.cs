@@ -111,9 +111,8 @@ unsafe internal class ManagedMthdComPtr : ManagedMthdPtr, IManagedComPtr
     /// </summary>
     public override ISExtMetaMthd* Detach()
     {
-        ISExtMetaMthd* ret0 = m_ptr;
-        ISExtMetaMthd* ret = ret0;
-        if (ret0 != null)
+        ISExtMetaMthd* ret = m_ptr;
+        if (ret != null)
         {
             m_ptr = null;
         }

@@ -84,9 +84,8 @@ unsafe internal class ManagedControllerEventSinkComPtr : ManagedControllerEventS
 
     public override PdControllerEventSink* Detach()
     {
-        PdControllerEventSink* ret0 = m_ptr;
-        PdControllerEventSink* ret = ret0;
-        if (ret0 != null)
+        PdControllerEventSink* ret = m_ptr;
+        if (ret != null)
         {
             m_ptr = null;
         }
