@@ -160,20 +160,20 @@ internal unsafe partial class Module1
     return hasValue != 0;
   }
 
-  internal static ObjectPointerPair* InitPointerPair(ObjectPointerPair* a, ISRepObject** t1, ISRepObject** t2)
+  internal static ObjectPointerPair* InitPointerPair(ObjectPointerPair* a, ISRepObject** first, ISRepObject** second)
   {
-    *(int*) a = *(int*) t1;
-    *(int*) ((nint) a + 4) = *(int*) t2;
+    *(int*) a = *(int*) first;
+    *(int*) ((nint) a + 4) = *(int*) second;
     return a;
   }
 
-  internal static IUnknown** AllocatePointerArray(int _N)
+  internal static IUnknown** AllocatePointerArray(int count)
   {
     // A negative count is clamped to zero; each pointer takes 4 bytes, so 10 entries need 40
     // bytes.
-    if (_N < 0)
-      _N = 0;
-    return (IUnknown**) Module1.malloc((uint) (_N << 2));
+    if (count < 0)
+      count = 0;
+    return (IUnknown**) Module1.malloc((uint) (count << 2));
   }
 
   internal static aug* GetAugAddress(aug* a)
@@ -205,13 +205,13 @@ internal unsafe partial class Module1
       // The old buffer is freed after gmu, then the pointer at offset 12 is reset from offset 4
       // when that is positive, otherwise from the first field, which is then zeroed.
       Module1.free(*(int*) ((nint) a + 12));
-      nint num1 = *(int*) ((nint) a + 4);
-      nint num2;
-      if (num1 > 0)
-        num2 = num1;
+      nint growBy = *(int*) ((nint) a + 4);
+      nint resetValue;
+      if (growBy > 0)
+        resetValue = growBy;
       else
-        num2 = *(int*) a;
-      *(int*) ((nint) a + 12) = (int) num2;
+        resetValue = *(int*) a;
+      *(int*) ((nint) a + 12) = (int) resetValue;
       *(int*) a = 0;
     }
   }
@@ -349,7 +349,7 @@ internal unsafe partial class Module1
     return a;
   }
 
-  internal static void FreeBuffer(void* _P, int __unnamed001)
+  internal static void FreeBuffer(void* _P, int count)
   {
     Module1.free(_P);
   }
@@ -1126,22 +1126,22 @@ internal unsafe partial class Module1
   }
 
   /// <summary>
-  /// Builds an entry from a key and a copied table; the table is copied, so the source t2 stays
+  /// Builds an entry from a key and a copied table; the table is copied, so the source table stays
   /// owned by the caller.
   /// </summary>
-  internal static ColDefEntry* InitColDefEntry(ColDefEntry* a, int* t1, ColDefTable* t2)
+  internal static ColDefEntry* InitColDefEntry(ColDefEntry* a, int* key, ColDefTable* source)
   {
-    *(int*) a = *t1;
+    *(int*) a = *key;
     ColDefTable* table = (ColDefTable*) ((nint) a + 4);
-    Module1.gwv((__STableDumb*) table, (__STableDumb*) t2);
+    Module1.gwv((__STableDumb*) table, (__STableDumb*) source);
     return a;
   }
 
-  internal static AttrDefEntry* InitAttrDefEntry(AttrDefEntry* a, int* t1, AttrDefTable* t2)
+  internal static AttrDefEntry* InitAttrDefEntry(AttrDefEntry* a, int* key, AttrDefTable* source)
   {
-    *(int*) a = *t1;
+    *(int*) a = *key;
     AttrDefTable* table = (AttrDefTable*) ((nint) a + 4);
-    Module1.gwv((__STableDumb*) table, (__STableDumb*) t2);
+    Module1.gwv((__STableDumb*) table, (__STableDumb*) source);
     return a;
   }
 
@@ -1316,8 +1316,8 @@ internal unsafe partial class Module1
     // The GCHandle keeps the controller reachable from native code until FreeControllerHandle
     // runs; the pointer is narrowed to 32 bits, so this layout assumes a 32-bit process.
     IntPtr handle = (IntPtr) GCHandle.Alloc(t);
-    void* voidPtr1 = handle.ToPointer();
-    *(int*) a = (int) voidPtr1;
+    void* handlePtr = handle.ToPointer();
+    *(int*) a = (int) handlePtr;
     return a;
   }
 
@@ -1355,8 +1355,8 @@ internal unsafe partial class Module1
     // Same pinning rule as the controller handle: the set stays reachable until
     // FreeStringMapHandle frees the handle and clears the slot.
     IntPtr handle = (IntPtr) GCHandle.Alloc(t);
-    void* voidPtr1 = handle.ToPointer();
-    *(int*) a = (int) voidPtr1;
+    void* handlePtr = handle.ToPointer();
+    *(int*) a = (int) handlePtr;
     return a;
   }
 

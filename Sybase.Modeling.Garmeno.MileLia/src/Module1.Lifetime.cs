@@ -1162,10 +1162,10 @@ internal partial class Module1
         return table;
     }
 
-    internal static unsafe WcEntry* Construct(WcEntry* entry, uint* t1, SString* t2)
+    internal static unsafe WcEntry* Construct(WcEntry* entry, uint* key, SString* value)
     {
-        *(int*)entry = *(int*)t1;
-        gxh((SString*)((byte*)entry + 4), t2);
+        *(int*)entry = *(int*)key;
+        gxh((SString*)((byte*)entry + 4), value);
         return entry;
     }
 

@@ -682,10 +682,10 @@ internal partial class Module1
     return (int)pv;
   }
 
-  internal static unsafe MthdDefPair* MakeMthdDefPair(MthdDefPair* self, int* t1, ISRepClassMthdDef** t2)
+  internal static unsafe MthdDefPair* MakeMthdDefPair(MthdDefPair* self, int* first, ISRepClassMthdDef** second)
   {
-    *(int*)self = *t1;
-    *(int*)((nint)self + 4) = *(int*)t2;
+    *(int*)self = *first;
+    *(int*)((nint)self + 4) = *(int*)second;
     return self;
   }
 
@@ -1063,10 +1063,10 @@ internal partial class Module1
     return self;
   }
 
-  internal static unsafe MthdDefEntry* MakeMthdDefEntry(MthdDefEntry* self, int* t1, int* t2)
+  internal static unsafe MthdDefEntry* MakeMthdDefEntry(MthdDefEntry* self, int* first, int* second)
   {
-    *(int*)self = *t1;
-    *(int*)((nint)self + 4) = *t2;
+    *(int*)self = *first;
+    *(int*)((nint)self + 4) = *second;
     return self;
   }
 
