@@ -90,8 +90,7 @@ namespace Sybase.Modeling.Windows
             // without a session form a group keyed by null.
             var elementGroups = elements.Select(element =>
             {
-                var contentProvider = this;
-                return contentProvider.GetObject(element);
+                return GetObject(element);
             }).GroupBy(obj => obj.GetSession(false));
 
             foreach (var elementGroup in elementGroups)
@@ -127,16 +126,14 @@ namespace Sybase.Modeling.Windows
 
         public virtual System.Windows.Media.ImageSource GetImage(object element)
         {
-            var contentProvider = this;
-            object modelObject = contentProvider.GetObject(element);
+            object modelObject = GetObject(element);
 
             return ImageToImageSourceConverter.Convert(UIUtils.GetImage(modelObject));
         }
 
         public virtual string GetText(object element)
         {
-            var contentProvider = this;
-            object modelObject = contentProvider.GetObject(element);
+            object modelObject = GetObject(element);
 
             return UIUtils.GetDisplayName(modelObject);
         }

@@ -22,10 +22,9 @@ namespace Sybase.Modeling.Garmeno.Internal
                 // delegate, so the remove accessor can find the same handler again.
                 InnerObject.CollectionChanged += this.GetHandlerForInnerObjectEvent(value, () =>
                 {
-                    IModelResourceCollection instance = this;
                     // The handler holds the proxy weakly; if it has been collected, a new proxy is
                     // made from the original sender.
-                    return CreateWeakEventHandler<IModelResourceCollection>(instance,
+                    return CreateWeakEventHandler<IModelResourceCollection>(this,
                         (originalSender) => ProxyFactory.CreateProxy((IModelResourceCollection)originalSender),
                         (d, originalSender, e) =>
                             {

@@ -117,8 +117,7 @@ namespace Sybase.MileLia.Shell.UI.ShellView
             SelectionChangedEventHandler handler = selectionChanged;
             if (handler != null)
             {
-                ISelectionProvider selectionProvider = this;
-                handler(this, new SelectionChangedEventArgs(selectionProvider.GetCurrentSelection()));
+                handler(this, new SelectionChangedEventArgs(((ISelectionProvider)this).GetCurrentSelection()));
             }
         }
 
