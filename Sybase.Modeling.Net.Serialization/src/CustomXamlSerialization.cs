@@ -93,16 +93,14 @@ namespace Sybase.Modeling.Net.Serialization {
         public override Int32 AttributeCount {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                Int32 retVal = reader.AttributeCount;
-                return retVal;
+                return reader.AttributeCount;
             }
         }
 
         public override String BaseURI {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                String retVal = reader.BaseURI;
-                return retVal;
+                return reader.BaseURI;
             }
         }
 
@@ -114,145 +112,124 @@ namespace Sybase.Modeling.Net.Serialization {
         public override Int32 Depth {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                Int32 retVal = reader.Depth;
-                return retVal;
+                return reader.Depth;
             }
         }
 
         public override Boolean EOF {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                Boolean retVal = reader.EOF;
-                return retVal;
+                return reader.EOF;
             }
         }
 
         public override String GetAttribute(Int32 i) {
             if (reader == null) { throw new InvalidOperationException(); }
-            String retVal = reader.GetAttribute(i);
-            return retVal;
+            return reader.GetAttribute(i);
         }
 
         public override String GetAttribute(String name, String namespaceURI) {
             if (reader == null) { throw new InvalidOperationException(); }
-            String retVal = reader.GetAttribute(name, namespaceURI);
-            return retVal;
+            return reader.GetAttribute(name, namespaceURI);
         }
 
         public override String GetAttribute(String name) {
             if (reader == null) { throw new InvalidOperationException(); }
-            String retVal = reader.GetAttribute(name);
-            return retVal;
+            return reader.GetAttribute(name);
         }
 
         public override Boolean HasValue {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                Boolean retVal = reader.HasValue;
-                return retVal;
+                return reader.HasValue;
             }
         }
 
         public override Boolean IsEmptyElement {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                Boolean retVal = reader.IsEmptyElement;
-                return retVal;
+                return reader.IsEmptyElement;
             }
         }
 
         public override String LocalName {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                String retVal = reader.LocalName;
-                return retVal;
+                return reader.LocalName;
             }
         }
 
         public override String LookupNamespace(String prefix) {
             if (reader == null) { throw new InvalidOperationException(); }
-            String retVal = reader.LookupNamespace(prefix);
-            return retVal;
+            return reader.LookupNamespace(prefix);
         }
 
         public override Boolean MoveToAttribute(String name, String ns) {
             if (reader == null) { throw new InvalidOperationException(); }
-            Boolean retVal = reader.MoveToAttribute(name, ns);
-            return retVal;
+            return reader.MoveToAttribute(name, ns);
         }
 
         public override Boolean MoveToAttribute(String name) {
             if (reader == null) { throw new InvalidOperationException(); }
-            Boolean retVal = reader.MoveToAttribute(name);
-            return retVal;
+            return reader.MoveToAttribute(name);
         }
 
         public override Boolean MoveToElement() {
             if (reader == null) { throw new InvalidOperationException(); }
-            Boolean retVal = reader.MoveToElement();
-            return retVal;
+            return reader.MoveToElement();
         }
 
         public override Boolean MoveToFirstAttribute() {
             if (reader == null) { throw new InvalidOperationException(); }
-            Boolean retVal = reader.MoveToFirstAttribute();
-            return retVal;
+            return reader.MoveToFirstAttribute();
         }
 
         public override Boolean MoveToNextAttribute() {
             if (reader == null) { throw new InvalidOperationException(); }
-            Boolean retVal = reader.MoveToNextAttribute();
-            return retVal;
+            return reader.MoveToNextAttribute();
         }
 
         public override XmlNameTable NameTable {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                XmlNameTable retVal = reader.NameTable;
-                return retVal;
+                return reader.NameTable;
             }
         }
 
         public override String NamespaceURI {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                String retVal = reader.NamespaceURI;
-                return retVal;
+                return reader.NamespaceURI;
             }
         }
 
         public override XmlNodeType NodeType {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                XmlNodeType retVal = reader.NodeType;
-                return retVal;
+                return reader.NodeType;
             }
         }
 
         public override String Prefix {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                String retVal = reader.Prefix;
-                return retVal;
+                return reader.Prefix;
             }
         }
 
         public override Boolean Read() {
             if (reader == null) { throw new InvalidOperationException(); }
-            Boolean retVal = reader.Read();
-            return retVal;
+            return reader.Read();
         }
 
         public override Boolean ReadAttributeValue() {
             if (reader == null) { throw new InvalidOperationException(); }
-            Boolean retVal = reader.ReadAttributeValue();
-            return retVal;
+            return reader.ReadAttributeValue();
         }
         public override ReadState ReadState {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                ReadState retVal = reader.ReadState;
-                return retVal;
+                return reader.ReadState;
             }
         }
         public override void ResolveEntity() {
@@ -262,8 +239,7 @@ namespace Sybase.Modeling.Net.Serialization {
         public override String Value {
             get {
                 if (reader == null) { throw new InvalidOperationException(); }
-                String retVal = reader.Value;
-                return retVal;
+                return reader.Value;
             }
         }
 
