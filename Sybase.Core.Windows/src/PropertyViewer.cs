@@ -396,9 +396,7 @@ namespace Sybase.Core.Windows
 				throw new ArgumentNullException("descriptor");
 			}
 
-			bool is_value_default = false;
-
-			return is_value_default;
+			return false;
 		}
 		
 		internal bool IsExclusiveStandardValueSet(PropertyDescriptor descriptor)

@@ -165,8 +165,7 @@ namespace Sybase.Core.Collections
 		{
 			get
 			{
-				bool isReadOnly = collection.IsReadOnly;
-				return isReadOnly;
+				return collection.IsReadOnly;
 			}
 		}
 

@@ -80,8 +80,7 @@ namespace Sybase.Core.Windows.Data.Converters
       if(asSolid != null)
       {
         var wpfColor = asSolid.Color;
-        var sysBrush = new System.Windows.Media.SolidColorBrush( System.Windows.Media.Color.FromArgb( wpfColor.A, wpfColor.R, wpfColor.G, wpfColor.B ) );
-        return sysBrush;
+        return new System.Windows.Media.SolidColorBrush( System.Windows.Media.Color.FromArgb( wpfColor.A, wpfColor.R, wpfColor.G, wpfColor.B ) );
       }
       throw new NotImplementedException();
     }

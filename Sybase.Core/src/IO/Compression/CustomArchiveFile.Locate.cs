@@ -115,8 +115,7 @@ namespace Sybase.Core.IO.Compression {
     public virtual int ReadSignature (Stream s) {
       var sig = new byte [4];
       s.Read (sig, 0, sig.Length);
-      int retInt = BitConverter.ToInt32 (sig, 0);
-      return retInt;
+      return BitConverter.ToInt32 (sig, 0);
     }
 
     /// <summary>
