@@ -271,8 +271,7 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher
         {
             try
             {
-                Table table = _boUniverse.Tables[pdTable.QualifiedCode];
-                return table;
+                return _boUniverse.Tables[pdTable.QualifiedCode];
             }
             catch
             {

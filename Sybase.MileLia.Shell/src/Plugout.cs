@@ -438,9 +438,7 @@ namespace Sybase.MileLia.Shell
 			if (plug_ == null || plug_.ExternalLayoutManagerAdapter == null)
 				throw new NotSupportedException ();
 
-			var xml = plug_.ExternalLayoutManagerAdapter.EnumerateToolbars (imageDirectory);
-
-			return xml;
+			return plug_.ExternalLayoutManagerAdapter.EnumerateToolbars (imageDirectory);
 		}
 
 		/// <summary>

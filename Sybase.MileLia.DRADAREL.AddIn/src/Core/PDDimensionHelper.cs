@@ -847,8 +847,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
 
         public static ISDKObject FindDimension(string dimensionName, string packageName)
         {
-            ISDKObject dradarelDimResource = AttributeViewUtil.FindAttributeViewResource(dimensionName, packageName);
-            return dradarelDimResource;
+            return AttributeViewUtil.FindAttributeViewResource(dimensionName, packageName);
         }
 
         /// <summary>

@@ -1944,8 +1944,7 @@ namespace Sybase.MileLia.DRADAREL.AddIn.Core
                 sourceLocation = (int)PdCommon.MergeOptions.moSourceSideTarget;
             }
 
-            bool b = mrgHelper.ExecuteMerge(sourceLocation);
-            return b;
+            return mrgHelper.ExecuteMerge(sourceLocation);
         }
 
         /// <summary>

@@ -484,9 +484,7 @@ namespace Sybase.MileLia.Shell.AddIn.Wizard
                 FrameworkElement? elmt = _wizard!.Items.GetItemAt(i) as FrameworkElement;
                 if (elmt != null && elmt!.Name == pageName)
                 {
-                    WizardPageViewModel? pageVM = elmt!.DataContext as WizardPageViewModel;
-
-                    return pageVM;
+                    return elmt!.DataContext as WizardPageViewModel;
                 }
             }
 

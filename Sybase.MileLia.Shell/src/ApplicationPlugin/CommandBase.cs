@@ -593,8 +593,7 @@ namespace Sybase.MileLia.Shell.ApplicationPlugin
 		/// <returns>View control.</returns>
 		protected Control RetrieveViewControl()
 		{
-			Control view = DockableView.GetDockableView(MainWindowCommandWrapper.Instance, viewFullName);
-			return view;
+			return DockableView.GetDockableView(MainWindowCommandWrapper.Instance, viewFullName);
 		}
 
 		#region IUIModelCommandDefinition Members

@@ -288,8 +288,7 @@ namespace Sybase.MileLia.Shell.Contexts
             // A list with semicolons never resolves to a single context, so null is returned.
             if (!ctxtClass.Contains(';'))
             {
-                IUIModelContext ctxt = cache.GetContextFromQualifiedNameOrCode(ctxtClass);
-                return ctxt;
+                return cache.GetContextFromQualifiedNameOrCode(ctxtClass);
             }
             return null;
         } // Overrides CustomContextManager.GetContextFromQualifiedNameOrCode

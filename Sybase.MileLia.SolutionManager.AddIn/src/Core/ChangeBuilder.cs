@@ -1405,14 +1405,12 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core {
 
 		private XElement GetDefaultStart() {
 			// if start is blank, default start will be selected by PD
-			var start = new XElement(Consts.SolutionManager.Namespace.Bsc + "Start");
-			return start;
+			return new XElement(Consts.SolutionManager.Namespace.Bsc + "Start");
 		}
 
 		private XElement GetDefaultEnd() {
 			// if end is blank, default end will be selected by PD
-			var end = new XElement(Consts.SolutionManager.Namespace.Bsc + "End");
-			return end;
+			return new XElement(Consts.SolutionManager.Namespace.Bsc + "End");
 		}
 
 		#endregion

@@ -79,8 +79,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
       // An empty code leaves the name unqualified. Otherwise the code is joined with a dot, e.g.
       // code "EXT" and name "Owner" give "EXT.Owner".
       string attributeCode = ((extensionCode == "") ? attributeName : (extensionCode + "." + attributeName));
-      object result = _pdObject.GetExtendedAttribute(attributeCode, 1);
-      return result;
+      return _pdObject.GetExtendedAttribute(attributeCode, 1);
     }
 
     public bool GetPdExtendedAttributeBoolean(string attributeName, string extensionCode = "")
@@ -92,8 +91,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
       }
       string attributeCode = ((extensionCode == "") ? attributeName : (extensionCode + "." + attributeName));
       // The cast throws if the attribute holds null or a value that is not a boolean.
-      bool result = (bool)_pdObject.GetExtendedAttribute(attributeCode, 1);
-      return result;
+      return (bool)_pdObject.GetExtendedAttribute(attributeCode, 1);
     }
 
     public string GetPdExtendedAttributeText(string attributeName, string extensionCode = "")
@@ -104,8 +102,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
         extensionCode = _extensionCode;
       }
       string attributeCode = ((extensionCode == "") ? attributeName : (extensionCode + "." + attributeName));
-      string result = _pdObject.GetExtendedAttributeText(attributeCode);
-      return result;
+      return _pdObject.GetExtendedAttributeText(attributeCode);
     }
 
     /// <summary>
@@ -140,9 +137,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
 
       string valueText = value as string;
       string attributeCode = ((extensionCode == "") ? attributeName : extensionCode + "." + attributeName);
-      double result = ParseDouble(valueText, _pdObject, attributeCode);
-
-      return result;
+      return ParseDouble(valueText, _pdObject, attributeCode);
     }
 
     /// <summary>
@@ -181,9 +176,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Core
       // 0.
       string valueText = value as string;
       string attributeCode = ((extensionCode == "") ? attributeName : extensionCode + "." + attributeName);
-      int result = ParseInteger(valueText, _pdObject, attributeCode);
-
-      return result;
+      return ParseInteger(valueText, _pdObject, attributeCode);
     }
 
 

@@ -46,13 +46,11 @@ namespace Sybase.MileLia.LdapServer
                 {
                     serverUri = new Uri(this.HostURL);
                     int portNumber = serverUri.Port;
-                    string hostNameAndPort = serverUri.Host + ":" + portNumber.ToString();
-                    return hostNameAndPort;
+                    return serverUri.Host + ":" + portNumber.ToString();
                 }
                 catch (Exception)
                 {
-                    string hostNameAndPort = this.HostURL;
-                    return hostNameAndPort;
+                    return this.HostURL;
                 }
             }
         }

@@ -714,8 +714,7 @@ namespace Sybase.MileLia.Reporting.Plugin.Document
         private Component ConvertPageBreak(PageBreakReportItem pageBreakItem, ComponentFactory componentFactory)
         {
             // MileLia does not have any report paragraphs that correspond to the pagebreak item.
-            var instance = componentFactory.CreateInstance<Sybase.Modeling.Reporting.Model.Components.PageBreak>();
-            return instance;
+            return componentFactory.CreateInstance<Sybase.Modeling.Reporting.Model.Components.PageBreak>();
         }
 
         /// <summary>
