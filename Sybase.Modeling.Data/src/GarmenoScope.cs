@@ -75,9 +75,7 @@ namespace Sybase.Modeling.Data {
 				throw new ArgumentException("modelElement");
 			}
 
-			GarmenoScope scope =  new GarmenoScope(modelElement);
-			
-			return scope;
+			return new GarmenoScope(modelElement);
 		}
 
 		public static GarmenoScope FromModelLocation(string modelLocation) {

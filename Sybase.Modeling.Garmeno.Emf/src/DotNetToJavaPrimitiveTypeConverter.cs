@@ -45,8 +45,7 @@ namespace Sybase.Modeling.Garmeno.Emf
                 // Each Java wrapper has a static valueOf(String), so one reflective call covers
                 // all four types.
                 MethodInfo valueOf = javaType.GetMethod( "valueOf", new Type[] { typeof( string ) } );
-                object javaValue = valueOf.Invoke( null, new object[] { text } );
-                return javaValue;
+                return valueOf.Invoke( null, new object[] { text } );
             }
 
             throw new NotSupportedException( dotNetType.ToString() + " is not supported" );

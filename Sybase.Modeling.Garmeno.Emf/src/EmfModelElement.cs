@@ -170,8 +170,7 @@ namespace Sybase.Modeling.Garmeno.Emf
 						// Need to convert java primitive type to .Net primitive type.
 						object javaValue = eObject.eGet(eAttribute);						
 						// Java boxed values are turned into .NET values before being returned.
-						var dotValue = JavaToDotNetPrimitiveTypeConverter.Convert(javaValue);
-						return dotValue;
+						return JavaToDotNetPrimitiveTypeConverter.Convert(javaValue);
 					}
 				}
 				else if (feature is IReference)

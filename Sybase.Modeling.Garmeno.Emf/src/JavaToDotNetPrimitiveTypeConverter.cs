@@ -79,8 +79,7 @@ namespace Sybase.Modeling.Garmeno.Emf {
           return parseMethod.Invoke(null, new object[] { unboxedJavaObject, CultureInfo.InvariantCulture });
         }
         parseMethod = type.GetMethod("Parse", new Type[] { typeof(string) });
-        object castedObject = parseMethod.Invoke(null, new object[] { unboxedJavaObject });
-        return castedObject;
+        return parseMethod.Invoke(null, new object[] { unboxedJavaObject });
       }
 
       if (javaObject is EDataTypeEList) {

@@ -75,9 +75,7 @@ namespace Sybase.Modeling.Garmeno.Emf
             {
                 // The version reported is that of the assembly holding the generated package type,
                 // not any version recorded in the metamodel.
-                Version version = package.EPackage.GetType().Assembly.GetName().Version;
-
-                return version;
+                return package.EPackage.GetType().Assembly.GetName().Version;
             }
         }
 

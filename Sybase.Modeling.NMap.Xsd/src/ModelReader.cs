@@ -103,8 +103,7 @@ namespace Sybase.Modeling.NMap.Xsd
         /// <returns></returns>
         protected override IModelElement GetRootElement()
         {
-            var context = this.DomainAdapter.RootConcept.CreateInstance(null, this, this.Document);
-            return context;
+            return this.DomainAdapter.RootConcept.CreateInstance(null, this, this.Document);
         }
         /// <summary>
         /// Gets the elements.

@@ -287,8 +287,7 @@ namespace Sybase.Modeling.Reporting.Editor
 		/// <inheritdoc/>
 		protected override IEnumerable<ICommandGroupElement> GetContextBarContents()
 		{
-			var result = Reporting.Commands.CommonGroups.ContextBar.Children.Concat(Editor.Commands.CommonGroups.ContextBar.Children.Concat(Windows.Commands.CommonGroups.ContextBar.Children));
-			return result;
+			return Reporting.Commands.CommonGroups.ContextBar.Children.Concat(Editor.Commands.CommonGroups.ContextBar.Children.Concat(Windows.Commands.CommonGroups.ContextBar.Children));
 		}
 
 		/// <inheritdoc/>

@@ -202,8 +202,7 @@ namespace Sybase.Modeling.Net.Reflection
         /// <returns>A list of annotations.</returns>
         public virtual NAnnotation[] GetAnnotations()
         {
-            NAnnotation[] annotations = MemberDecl.GetAnnotations();
-            return annotations;
+            return MemberDecl.GetAnnotations();
         }
 
         /// <summary>

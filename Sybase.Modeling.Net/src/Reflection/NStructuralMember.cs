@@ -139,8 +139,7 @@ namespace Sybase.Modeling.Net.Reflection
         }
       }
 
-      Sybase.Modeling.Net.ComponentModel.PropertyDescriptor descriptor = Sybase.Modeling.Net.ComponentModel.PropertyDescriptor.FromMember(this, objectCLRType, declaringCLRType);
-      return descriptor;
+      return Sybase.Modeling.Net.ComponentModel.PropertyDescriptor.FromMember(this, objectCLRType, declaringCLRType);
     }
 
     /// <summary>

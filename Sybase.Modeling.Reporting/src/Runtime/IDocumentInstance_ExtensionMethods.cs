@@ -24,9 +24,7 @@ namespace Sybase.Modeling.Reporting.Runtime
 
 			// The header shares the document's data scope. The result is null if the factory
 			// produces an instance that does not implement IHeaderInstance.
-			var returnValue = ComponentInstance.Create(header.GetVirtualTree(), @this as ComponentInstance, @this.DataScope) as IHeaderInstance;
-
-			return returnValue;
+			return ComponentInstance.Create(header.GetVirtualTree(), @this as ComponentInstance, @this.DataScope) as IHeaderInstance;
 		}
 
 		/// <summary>
@@ -40,9 +38,7 @@ namespace Sybase.Modeling.Reporting.Runtime
 
 			// Parallels GetHeader: the footer gets a fresh instance on each call, in the
 			// document's data scope.
-			var returnValue = ComponentInstance.Create(footer.GetVirtualTree(), @this as ComponentInstance, @this.DataScope) as IFooterInstance;
-
-			return returnValue;
+			return ComponentInstance.Create(footer.GetVirtualTree(), @this as ComponentInstance, @this.DataScope) as IFooterInstance;
 		}
 
 	}

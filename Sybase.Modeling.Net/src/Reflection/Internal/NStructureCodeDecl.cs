@@ -300,8 +300,7 @@ namespace Sybase.Modeling.Net.Reflection.Internal
 		{
 			// Looks up the structure without the bound arguments; for anything not bound generic
 			// the same CLR type is resolved again.
-			NStructure struc = NStructure.FromType<NStructure>(IsBoundGeneric ? CLRType.GetGenericTypeDefinition() : CLRType, false);
-			return struc;
+			return NStructure.FromType<NStructure>(IsBoundGeneric ? CLRType.GetGenericTypeDefinition() : CLRType, false);
 		}
 
 		public NLibrary Library

@@ -466,8 +466,7 @@ namespace Sybase.Modeling.Reporting.Model.Components
     /// </summary>
     private static CardField CreateField()
     {
-      CardField field = new CardField() { Label = string.Empty, Value = string.Empty };
-      return field;
+      return new CardField() { Label = string.Empty, Value = string.Empty };
     }
 
     /// <inheritdoc/>
