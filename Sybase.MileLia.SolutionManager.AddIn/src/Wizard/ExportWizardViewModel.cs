@@ -217,11 +217,7 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
                                     // is shown, and is re-enabled afterwards even if the merge
                                     // throws.
                                     parameter.ExportSummaryViewModel.DisableCancel(true);
-                                    var tempChangedObjects = changedObjects;
-                                    var changedObjects2 = changedObjects;
                                     var archiveModel = parameter.ExportOptionsViewModel.ArchiveModel;
-                                    var keepExtAttr = true;
-                                    var keepArtifact = true;
 
                                     var localSideLabel = Sybase.MileLia.SolutionManager.AddIn.Resource.Resources.ExportMergeLocalSideLabel;
                                     var serverSideLabel = Sybase.MileLia.SolutionManager.AddIn.Resource.Resources.ExportMergeServerSideLabel;
@@ -231,8 +227,8 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
                                     // error is shown.
                                     if (!PDHelper.FilteredMerge(Application,
                                         _tempCurrentModel, _tempReversedModel,
-                                        tempChangedObjects, changedObjects2,
-                                        archiveModel, keepExtAttr, keepArtifact,
+                                        changedObjects, changedObjects,
+                                        archiveModel, showDialog: true, showWritableObjectsOnly: true,
                                         title, localSideLabel, serverSideLabel))
                                     {
                                         abortByUser = true;
@@ -263,18 +259,13 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
 
                                     var newChangedObjects = (IDictionary<string, IObjectInfo>)null;
                                     // desc: to import reversed model to current model to make sure files in current in same status (importing local to reversed)
-                                    var changedObjects3 = changedObjects;
-                                    var archiveModel3 = (BaseModel)null;
-                                    var keepExtAttr3 = false;
-                                    var keepArtifact3 = false;
                                     // Brings the merged result back into the local copy so it
-                                    // matches what is sent to the server. This merge has no
-                                    // dialog, no archive model, and keeps neither extended
-                                    // attributes nor artifacts.
+                                    // matches what is sent to the server. This merge shows no
+                                    // dialog and has no reference model.
                                     PDHelper.FilteredMerge(Application,
                                         _tempReversedModel, _tempCurrentModel,
-                                        newChangedObjects, changedObjects3, // to merge only newChangedObjects objects because changedObjects objects are in model
-                                        archiveModel3, keepExtAttr3, keepArtifact3,
+                                        newChangedObjects, changedObjects, // to merge only newChangedObjects objects because changedObjects objects are in model
+                                        null, showDialog: false, showWritableObjectsOnly: false,
                                         null, null, null
                                         );
 
@@ -390,16 +381,11 @@ namespace Sybase.MileLia.SolutionManager.AddIn.Wizard
                                     {
                                         Application.InteractiveMode = InteractiveModeValue.im_Batch;
 
-                                        var tempChangedObjects = changedObjects;
-                                        var changedObjects2 = changedObjects;
-                                        var mergeArchiveModel = (BaseModel)null;
-                                        var keepExtAttr = false;
-                                        var keepArtifact = false;
                                         PDHelper.FilteredMerge(Application,
                                             CurrentModel, archiveModel,
-                                            tempChangedObjects, changedObjects2,
-                                            mergeArchiveModel,
-                                            keepExtAttr, keepArtifact,
+                                            changedObjects, changedObjects,
+                                            null,
+                                            showDialog: false, showWritableObjectsOnly: false,
                                             null, null, null
                                             );
 
