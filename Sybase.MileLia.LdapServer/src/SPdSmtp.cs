@@ -59,12 +59,11 @@ internal class SPdSmtp : IDisposable
 
     internal void EnableSSL(bool fEnableSSL)
     {
-        SmtpClient myClient = client;
-        if (myClient == null)
+        if (client == null)
         {
             throw new NullReferenceException();
         }
-        myClient.EnableSsl = fEnableSSL;
+        client.EnableSsl = fEnableSSL;
     }
 
     /// <summary>
@@ -99,37 +98,31 @@ internal class SPdSmtp : IDisposable
 
     internal void MessageAddTo(string sTo)
     {
-        MailMessage myMessage = message;
-
-        if (myMessage == null)
+        if (message == null)
         {
             throw new NullReferenceException();
         }
         // The string may hold several addresses separated by commas, which
         // MailAddressCollection.Add parses; a malformed address throws FormatException.
-        myMessage.To.Add(sTo);
+        message.To.Add(sTo);
     }
 
     internal void MessageAddCC(string sCC)
     {
-        MailMessage myMessage = message;
-
-        if (myMessage == null)
+        if (message == null)
         {
             throw new NullReferenceException();
         }
-        myMessage.CC.Add(sCC);
+        message.CC.Add(sCC);
     }
 
     internal void MessageAddBcc(string sBcc)
     {
-        MailMessage myMessage = message;
-
-        if (myMessage == null)
+        if (message == null)
         {
             throw new NullReferenceException();
         }
-        myMessage.Bcc.Add(sBcc);
+        message.Bcc.Add(sBcc);
     }
 
     internal void MessageAddAttachment(string sFileName)
@@ -147,22 +140,20 @@ internal class SPdSmtp : IDisposable
 
     internal void MessageSetSubject(string sSubject)
     {
-        MailMessage myMessage = message;
-        if (myMessage == null)
+        if (message == null)
         {
             throw new NullReferenceException();
         }
-        myMessage.Subject = sSubject;
+        message.Subject = sSubject;
     }
 
     internal void MessageSetBody(string sBody)
     {
-        MailMessage myMessage = message;
-        if (myMessage == null)
+        if (message == null)
         {
             throw new NullReferenceException();
         }
-        myMessage.Body = sBody;
+        message.Body = sBody;
     }
 
     /// <summary>
