@@ -146,9 +146,8 @@ internal class OwnedMetaCompPtr : MetaCompPtr, IManagedComPtr
 	public override unsafe global::ISExtMetaComp* Detach()
 	{
 
-		var current = m_ptr;
-		var result = current;
-		if (current != null)
+		var result = m_ptr;
+		if (result != null)
 		{
 			m_ptr = null;
 		}
@@ -746,9 +745,8 @@ internal class OwnedMetaCalcCollPtr : MetaCalcCollPtr, IManagedComPtr
 	public override unsafe global::ISExtMetaCalcColl* Detach()
 	{
 
-		var current = m_ptr;
-		var result = current;
-		if (current != null)
+		var result = m_ptr;
+		if (result != null)
 		{
 			m_ptr = null;
 		}
