@@ -39,7 +39,6 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 				// adorner ids.
 				if (toolBar == null)
 				{
-					string id = idReportToolBar;
 					// The order of elements sets the order in which the buttons appear on the
 					// toolbar.
 					IEnumerable<ICommandGroupElement> elements = new ICommandGroupElement[] { 
@@ -51,7 +50,7 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 						SmrCommonCommands.MoveUp, SmrCommonCommands.MoveDown, SmrCommonCommands.RaiseLevel, SmrCommonCommands.LowerLevel 
 					};
 
-					toolBar = new CommandGroup(id, null, null, null, null, elements);
+					toolBar = new CommandGroup(idReportToolBar, null, null, null, null, elements);
 				}
 
 				return toolBar;
@@ -72,7 +71,6 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 			{
 				if (mainMenu == null)
 				{
-					string id = idReportMenu;
 					IEnumerable<ICommandGroupElement> elements = new ICommandGroupElement[] { 
 						SmrCommonCommands.GenerateWebReport, 
 						SmrCommonCommands.GenerateRtf, 
@@ -82,7 +80,7 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 
 						SmrCommonCommands.MoveUp, SmrCommonCommands.MoveDown, SmrCommonCommands.RaiseLevel, SmrCommonCommands.LowerLevel };
 
-					mainMenu = new CommandGroup(id, null, null, null, null, elements);
+					mainMenu = new CommandGroup(idReportMenu, null, null, null, null, elements);
 				}
 
 				return mainMenu;
@@ -102,7 +100,6 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 			{
 				if (contextMenu == null)
 				{
-					string id = idReportContextMenu;
 					// The nested group has no id and holds only EditStyles; other context-menu
 					// items go inside it or alongside it.
 					IEnumerable<ICommandGroupElement> elements = new ICommandGroupElement[] {
@@ -111,7 +108,7 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
                         })
 					};
 
-					contextMenu = new CommandGroup(id, null, null, null, null, elements);
+					contextMenu = new CommandGroup(idReportContextMenu, null, null, null, null, elements);
 				}
 
 				return contextMenu;
@@ -131,12 +128,11 @@ namespace Sybase.Modeling.Reporting.Editor.Commands
 			{
 				if (contextBar == null)
 				{
-					string id = idReportContextBar;
 					IEnumerable<ICommandGroupElement> elements = new ICommandGroupElement[] {
                         CommonCommands.EditStyles,
 					};
 
-					contextBar = new CommandGroup(id, null, null, null, null, elements);
+					contextBar = new CommandGroup(idReportContextBar, null, null, null, null, elements);
 				}
 
 				return contextBar;

@@ -24,7 +24,6 @@ namespace Sybase.Modeling.Reporting.Commands
             {
                 if (contextMenu == null)
                 {
-                    var id = idReportContextMenu;
                     // The element list is empty, so the report context menu starts with no
                     // commands in it.
                     IEnumerable<ICommandGroupElement> elements = new ICommandGroupElement[]
@@ -32,7 +31,7 @@ namespace Sybase.Modeling.Reporting.Commands
                     };
                     // Only the id is given; the four null arguments leave the other settings of
                     // the group unset.
-                    contextMenu = new CommandGroup(id, null, null, null, null, elements);
+                    contextMenu = new CommandGroup(idReportContextMenu, null, null, null, null, elements);
                 }
                 return contextMenu;
             }
@@ -44,12 +43,11 @@ namespace Sybase.Modeling.Reporting.Commands
             {
                 if (contextBar == null)
                 {
-                    var id = idReportContextBar;
                     // Empty, like the context menu, so the report context bar holds no commands.
                     IEnumerable<ICommandGroupElement> elements = new ICommandGroupElement[]
                     {
                     };
-                    contextBar = new CommandGroup(id, null, null, null, null, elements);
+                    contextBar = new CommandGroup(idReportContextBar, null, null, null, null, elements);
                 }
                 return contextBar;
             }
