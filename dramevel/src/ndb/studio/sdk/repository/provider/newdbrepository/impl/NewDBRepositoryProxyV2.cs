@@ -145,52 +145,52 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
         private byte[] encodeRequestRepoV2(string jsonRequest, List repositoryTextAndBinaryContentList)
         {
             ArrayList arrayList = new ArrayList();
-            byte[] inBytes1 = java.lang.String.instancehelper_getBytes(jsonRequest, "UTF-8");
+            byte[] jsonBytes = java.lang.String.instancehelper_getBytes(jsonRequest, "UTF-8");
             int totalLength = 0;
-            byte[] inBytes2 = java.lang.String.instancehelper_getBytes(this.protocolVersion, "UTF-8");
-            arrayList.add(inBytes2);
-            totalLength += inBytes2.Length;
+            byte[] versionBytes = java.lang.String.instancehelper_getBytes(this.protocolVersion, "UTF-8");
+            arrayList.add(versionBytes);
+            totalLength += versionBytes.Length;
             // Part count: 1 for the JSON, plus 2 for each content item (a text part and a binary
             // part). With one item it is 3, with none it is 1.
-            int val = 1 + repositoryTextAndBinaryContentList.size() * 2;
-            byte[] byteArrayFromInt1 = NewDBRepositoryProxyV2.convertIntToByteArray(val, ByteOrder.LITTLE_ENDIAN);
-            arrayList.add(byteArrayFromInt1);
-            totalLength += byteArrayFromInt1.Length;
-            byte[] byteArrayFromInt2 = NewDBRepositoryProxyV2.convertIntToByteArray(inBytes1.Length, ByteOrder.LITTLE_ENDIAN);
-            arrayList.add(byteArrayFromInt2);
-            totalLength += byteArrayFromInt2.Length;
-            arrayList.add(inBytes1);
-            totalLength += inBytes1.Length;
+            int partCount = 1 + repositoryTextAndBinaryContentList.size() * 2;
+            byte[] partCountBytes = NewDBRepositoryProxyV2.convertIntToByteArray(partCount, ByteOrder.LITTLE_ENDIAN);
+            arrayList.add(partCountBytes);
+            totalLength += partCountBytes.Length;
+            byte[] jsonLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(jsonBytes.Length, ByteOrder.LITTLE_ENDIAN);
+            arrayList.add(jsonLengthBytes);
+            totalLength += jsonLengthBytes.Length;
+            arrayList.add(jsonBytes);
+            totalLength += jsonBytes.Length;
 
             Iterator contentIterator = repositoryTextAndBinaryContentList.iterator();
             while (contentIterator.hasNext())
             {
-                RepositoryTextAndBinaryContent andBinaryContent = (RepositoryTextAndBinaryContent)contentIterator.next();
-                string textData = andBinaryContent.getTextData();
+                RepositoryTextAndBinaryContent content = (RepositoryTextAndBinaryContent)contentIterator.next();
+                string textData = content.getTextData();
                 // Items with null text write nothing, yet they still add to the part count above.
                 // Callers pass only items with text.
                 if (textData != null)
                 {
-                    byte[] inBytes3 = java.lang.String.instancehelper_getBytes(textData, "UTF-8");
-                    byte[] byteArrayFromInt3 = NewDBRepositoryProxyV2.convertIntToByteArray(inBytes3.Length, ByteOrder.LITTLE_ENDIAN);
-                    arrayList.add(byteArrayFromInt3);
-                    totalLength += byteArrayFromInt3.Length;
-                    arrayList.add(inBytes3);
-                    totalLength += inBytes3.Length;
-                    byte[] binaryData = andBinaryContent.getBinaryData();
+                    byte[] textBytes = java.lang.String.instancehelper_getBytes(textData, "UTF-8");
+                    byte[] textLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(textBytes.Length, ByteOrder.LITTLE_ENDIAN);
+                    arrayList.add(textLengthBytes);
+                    totalLength += textLengthBytes.Length;
+                    arrayList.add(textBytes);
+                    totalLength += textBytes.Length;
+                    byte[] binaryData = content.getBinaryData();
                     // A null binary is sent as a zero length with no data, so the reader still
                     // finds a length field after every text.
                     if (binaryData == null)
                     {
-                        byte[] byteArrayFromInt4 = NewDBRepositoryProxyV2.convertIntToByteArray(0, ByteOrder.LITTLE_ENDIAN);
-                        arrayList.add(byteArrayFromInt4);
-                        totalLength += byteArrayFromInt4.Length;
+                        byte[] binaryLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(0, ByteOrder.LITTLE_ENDIAN);
+                        arrayList.add(binaryLengthBytes);
+                        totalLength += binaryLengthBytes.Length;
                     }
                     else
                     {
-                        byte[] byteArrayFromInt4 = NewDBRepositoryProxyV2.convertIntToByteArray(binaryData.Length, ByteOrder.LITTLE_ENDIAN);
-                        arrayList.add(byteArrayFromInt4);
-                        totalLength += byteArrayFromInt4.Length;
+                        byte[] binaryLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(binaryData.Length, ByteOrder.LITTLE_ENDIAN);
+                        arrayList.add(binaryLengthBytes);
+                        totalLength += binaryLengthBytes.Length;
                         arrayList.add(binaryData);
                         totalLength += binaryData.Length;
                     }
@@ -198,16 +198,16 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             }
             // totalLength was summed from exactly the parts queued in arrayList. The copy loop below
             // therefore fills the buffer completely, in queue order.
-            byte[] numArray = new byte[totalLength];
+            byte[] frame = new byte[totalLength];
             int offset = 0;
             Iterator partIterator = arrayList.iterator();
             while (partIterator.hasNext())
             {
                 byte[] sourceArray = (byte[])partIterator.next();
-                Array.Copy(sourceArray, 0, numArray, offset, sourceArray.Length);
+                Array.Copy(sourceArray, 0, frame, offset, sourceArray.Length);
                 offset += sourceArray.Length;
             }
-            return numArray;
+            return frame;
         }
 
         /// <summary>
@@ -216,7 +216,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
         /// </summary>
         private string decodeResponse(List repositoryTextAndBinaryContentList)
         {
-            string oString = "";
+            string jsonString = "";
             try
             {
                 java.lang.String.newhelper(this.respAsByteArr, 0, 6, "UTF-8");
@@ -227,36 +227,36 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 
             // The count and the JSON length are read at fixed offsets 6 and 10, then the JSON at
             // 14. This assumes a 6-byte version prefix in the response.
-            byte[] numArray1 = new byte[4];
-            Array.Copy(this.respAsByteArr, 6, numArray1, 0, 4);
+            byte[] partCountBytes = new byte[4];
+            Array.Copy(this.respAsByteArr, 6, partCountBytes, 0, 4);
             // Part count written by the server: 1 for the JSON, plus 2 for each attachment (its
             // text and its binary).
-            int partCount = this.convertByteArrayToInt(numArray1, ByteOrder.LITTLE_ENDIAN);
-            byte[] numArray2 = new byte[4];
-            Array.Copy(this.respAsByteArr, 10, numArray2, 0, 4);
-            int jsonLength = this.convertByteArrayToInt(numArray2, ByteOrder.LITTLE_ENDIAN);
-            int srcPos = 14;
+            int partCount = this.convertByteArrayToInt(partCountBytes, ByteOrder.LITTLE_ENDIAN);
+            byte[] jsonLengthBytes = new byte[4];
+            Array.Copy(this.respAsByteArr, 10, jsonLengthBytes, 0, 4);
+            int jsonLength = this.convertByteArrayToInt(jsonLengthBytes, ByteOrder.LITTLE_ENDIAN);
+            int jsonStart = 14;
 
             try
             {
-                oString = java.lang.String.newhelper(this.respAsByteArr, srcPos, jsonLength, "UTF-8");
+                jsonString = java.lang.String.newhelper(this.respAsByteArr, jsonStart, jsonLength, "UTF-8");
             }
             catch (UnsupportedEncodingException)
             {
             }
-            int offset = srcPos + jsonLength;
+            int offset = jsonStart + jsonLength;
             // Attachments start at index 2 and take two steps each. With a count of 3 this runs
             // once, at index 2. It reads that attachment's text, then its binary because 3 <= 3.
             for (int index = 2; index <= partCount; index += 2)
             {
-                byte[] numArray3 = new byte[4];
-                Array.Copy(this.respAsByteArr, offset, numArray3, 0, 4);
-                int textLength = this.convertByteArrayToInt(numArray3, ByteOrder.LITTLE_ENDIAN);
+                byte[] textLengthBytes = new byte[4];
+                Array.Copy(this.respAsByteArr, offset, textLengthBytes, 0, 4);
+                int textLength = this.convertByteArrayToInt(textLengthBytes, ByteOrder.LITTLE_ENDIAN);
                 int textStart = offset + 4;
-                RepositoryTextAndBinaryContent andBinaryContent = new RepositoryTextAndBinaryContent();
+                RepositoryTextAndBinaryContent content = new RepositoryTextAndBinaryContent();
                 try
                 {
-                    andBinaryContent.setTextData(java.lang.String.newhelper(this.respAsByteArr, textStart, textLength, "UTF-8"));
+                    content.setTextData(java.lang.String.newhelper(this.respAsByteArr, textStart, textLength, "UTF-8"));
                 }
                 catch (UnsupportedEncodingException)
                 {
@@ -266,19 +266,19 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
                 // past the binary data only inside this branch.
                 if (index + 1 <= partCount)
                 {
-                    byte[] numArray4 = new byte[4];
-                    Array.Copy(this.respAsByteArr, binaryLengthStart, numArray4, 0, 4);
-                    int binaryLength = this.convertByteArrayToInt(numArray4, ByteOrder.LITTLE_ENDIAN);
-                    int srcPos2 = binaryLengthStart + 4;
-                    byte[] destinationArray = new byte[binaryLength];
-                    Array.Copy(this.respAsByteArr, srcPos2, destinationArray, 0, binaryLength);
-                    andBinaryContent.setBinaryData(destinationArray);
-                    offset = srcPos2 + binaryLength;
+                    byte[] binaryLengthBytes = new byte[4];
+                    Array.Copy(this.respAsByteArr, binaryLengthStart, binaryLengthBytes, 0, 4);
+                    int binaryLength = this.convertByteArrayToInt(binaryLengthBytes, ByteOrder.LITTLE_ENDIAN);
+                    int binaryStart = binaryLengthStart + 4;
+                    byte[] binaryData = new byte[binaryLength];
+                    Array.Copy(this.respAsByteArr, binaryStart, binaryData, 0, binaryLength);
+                    content.setBinaryData(binaryData);
+                    offset = binaryStart + binaryLength;
                 }
-                repositoryTextAndBinaryContentList.add(andBinaryContent);
+                repositoryTextAndBinaryContentList.add(content);
             }
 
-            return oString;
+            return jsonString;
         }
 
         /// <summary>
@@ -356,78 +356,78 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 
         private byte[] encodeRequest_New(string jsonRequest, List repositoryTextAndBinaryContentList)
         {
-            byte[] numArray1 = null;
-            byte[] inBytes1 = java.lang.String.instancehelper_getBytes(jsonRequest, "UTF-8");
-            byte[] inBytes2 = java.lang.String.instancehelper_getBytes(this.protocolVersion, "UTF-8");
-            byte[] inBytes3 = null;
-            int val = 1;
-            byte[] byteArrayFromInt1 = NewDBRepositoryProxyV2.convertIntToByteArray(val, ByteOrder.LITTLE_ENDIAN);
-            byte[] byteArrayFromInt2 = NewDBRepositoryProxyV2.convertIntToByteArray(inBytes1.Length, ByteOrder.LITTLE_ENDIAN);
+            byte[] frame = null;
+            byte[] jsonBytes = java.lang.String.instancehelper_getBytes(jsonRequest, "UTF-8");
+            byte[] versionBytes = java.lang.String.instancehelper_getBytes(this.protocolVersion, "UTF-8");
+            byte[] binaryLengthBytes = null;
+            int partCount = 1;
+            byte[] partCountBytes = NewDBRepositoryProxyV2.convertIntToByteArray(partCount, ByteOrder.LITTLE_ENDIAN);
+            byte[] jsonLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(jsonBytes.Length, ByteOrder.LITTLE_ENDIAN);
             int offset = 0;
             if (repositoryTextAndBinaryContentList != null && repositoryTextAndBinaryContentList.size() > 0)
             {
                 Iterator countIterator = repositoryTextAndBinaryContentList.iterator();
                 while (countIterator.hasNext())
                 {
-                    RepositoryTextAndBinaryContent andBinaryContent = (RepositoryTextAndBinaryContent)countIterator.next();
-                    string textData = andBinaryContent.getTextData();
+                    RepositoryTextAndBinaryContent content = (RepositoryTextAndBinaryContent)countIterator.next();
+                    string textData = content.getTextData();
                     if (textData != null)
-                        val += 2;
+                        partCount += 2;
                 }
             }
-            if (val == 1)
+            if (partCount == 1)
             {
-                numArray1 = new byte[inBytes2.Length + byteArrayFromInt1.Length + byteArrayFromInt2.Length + inBytes1.Length];
-                Array.Copy(inBytes2, 0, numArray1, 0, inBytes2.Length);
-                int srcOffset = offset + inBytes2.Length;
-                Array.Copy(byteArrayFromInt1, 0, numArray1, srcOffset, byteArrayFromInt1.Length);
-                int num2 = srcOffset + byteArrayFromInt1.Length;
-                Array.Copy(byteArrayFromInt2, 0, numArray1, num2, byteArrayFromInt2.Length);
-                int srcOffset1 = num2 + byteArrayFromInt2.Length;
-                Array.Copy(inBytes1, 0, numArray1, srcOffset1, inBytes1.Length);
+                frame = new byte[versionBytes.Length + partCountBytes.Length + jsonLengthBytes.Length + jsonBytes.Length];
+                Array.Copy(versionBytes, 0, frame, 0, versionBytes.Length);
+                int partCountOffset = offset + versionBytes.Length;
+                Array.Copy(partCountBytes, 0, frame, partCountOffset, partCountBytes.Length);
+                int jsonLengthOffset = partCountOffset + partCountBytes.Length;
+                Array.Copy(jsonLengthBytes, 0, frame, jsonLengthOffset, jsonLengthBytes.Length);
+                int jsonOffset = jsonLengthOffset + jsonLengthBytes.Length;
+                Array.Copy(jsonBytes, 0, frame, jsonOffset, jsonBytes.Length);
             }
-            else if (val > 1)
+            else if (partCount > 1)
             {
                 Iterator contentIterator = repositoryTextAndBinaryContentList.iterator();
                 while (contentIterator.hasNext())
                 {
-                    RepositoryTextAndBinaryContent andBinaryContent = (RepositoryTextAndBinaryContent)contentIterator.next();
-                    string textData = andBinaryContent.getTextData();
+                    RepositoryTextAndBinaryContent content = (RepositoryTextAndBinaryContent)contentIterator.next();
+                    string textData = content.getTextData();
                     if (textData != null)
                     {
-                        byte[] inBytes4 = java.lang.String.instancehelper_getBytes(textData, "UTF-8");
-                        byte[] byteArrayFromInt3 = NewDBRepositoryProxyV2.convertIntToByteArray(inBytes4.Length, ByteOrder.LITTLE_ENDIAN);
-                        byte[] binaryData = andBinaryContent.getBinaryData();
+                        byte[] textBytes = java.lang.String.instancehelper_getBytes(textData, "UTF-8");
+                        byte[] textLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(textBytes.Length, ByteOrder.LITTLE_ENDIAN);
+                        byte[] binaryData = content.getBinaryData();
                         if (binaryData == null)
                         {
-                            inBytes3 = NewDBRepositoryProxyV2.convertIntToByteArray(0, ByteOrder.LITTLE_ENDIAN);
-                            numArray1 = new byte[inBytes2.Length + byteArrayFromInt1.Length + byteArrayFromInt2.Length + inBytes1.Length + byteArrayFromInt3.Length + inBytes4.Length + inBytes3.Length];
+                            binaryLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(0, ByteOrder.LITTLE_ENDIAN);
+                            frame = new byte[versionBytes.Length + partCountBytes.Length + jsonLengthBytes.Length + jsonBytes.Length + textLengthBytes.Length + textBytes.Length + binaryLengthBytes.Length];
                         }
-                        Array.Copy(inBytes2, 0, numArray1, 0, inBytes2.Length);
-                        offset += inBytes2.Length;
-                        Array.Copy(byteArrayFromInt1, 0, numArray1, offset, byteArrayFromInt1.Length);
-                        offset += byteArrayFromInt1.Length;
-                        Array.Copy(byteArrayFromInt2, 0, numArray1, offset, byteArrayFromInt2.Length);
-                        offset += byteArrayFromInt2.Length;
-                        Array.Copy(inBytes1, 0, numArray1, offset, inBytes1.Length);
-                        offset += inBytes1.Length;
-                        Array.Copy(byteArrayFromInt3, 0, numArray1, offset, byteArrayFromInt3.Length);
-                        offset += byteArrayFromInt3.Length;
-                        Array.Copy(inBytes4, 0, numArray1, offset, inBytes4.Length);
-                        offset += inBytes4.Length;
-                        Array.Copy(inBytes3, 0, numArray1, offset, inBytes3.Length);
+                        Array.Copy(versionBytes, 0, frame, 0, versionBytes.Length);
+                        offset += versionBytes.Length;
+                        Array.Copy(partCountBytes, 0, frame, offset, partCountBytes.Length);
+                        offset += partCountBytes.Length;
+                        Array.Copy(jsonLengthBytes, 0, frame, offset, jsonLengthBytes.Length);
+                        offset += jsonLengthBytes.Length;
+                        Array.Copy(jsonBytes, 0, frame, offset, jsonBytes.Length);
+                        offset += jsonBytes.Length;
+                        Array.Copy(textLengthBytes, 0, frame, offset, textLengthBytes.Length);
+                        offset += textLengthBytes.Length;
+                        Array.Copy(textBytes, 0, frame, offset, textBytes.Length);
+                        offset += textBytes.Length;
+                        Array.Copy(binaryLengthBytes, 0, frame, offset, binaryLengthBytes.Length);
                         if (binaryData != null)
                         {
-                            inBytes3 = NewDBRepositoryProxyV2.convertIntToByteArray(binaryData.Length, ByteOrder.LITTLE_ENDIAN);
-                            offset += inBytes3.Length;
-                            Array.Copy(inBytes3, 0, numArray1, offset, inBytes3.Length);
-                            offset += inBytes3.Length;
-                            Array.Copy(binaryData, 0, numArray1, offset, binaryData.Length);
+                            binaryLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(binaryData.Length, ByteOrder.LITTLE_ENDIAN);
+                            offset += binaryLengthBytes.Length;
+                            Array.Copy(binaryLengthBytes, 0, frame, offset, binaryLengthBytes.Length);
+                            offset += binaryLengthBytes.Length;
+                            Array.Copy(binaryData, 0, frame, offset, binaryData.Length);
                         }
                     }
                 }
             }
-            return numArray1;
+            return frame;
         }
 
         /// <summary>
@@ -437,61 +437,60 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
         /// </summary>
         private byte[] encodeRequest(string jsonRequest, string logfileLines, byte[] binLogBytes)
         {
-            byte[] inBytes1 = java.lang.String.instancehelper_getBytes(jsonRequest, "UTF-8");
-            byte[] inBytes2 = java.lang.String.instancehelper_getBytes(this.protocolVersion, "UTF-8");
-            byte[] inBytes3 = new byte[0];
-            int val = 1;
-            byte[] byteArrayFromInt1 = NewDBRepositoryProxyV2.convertIntToByteArray(val, ByteOrder.LITTLE_ENDIAN);
+            byte[] jsonBytes = java.lang.String.instancehelper_getBytes(jsonRequest, "UTF-8");
+            byte[] versionBytes = java.lang.String.instancehelper_getBytes(this.protocolVersion, "UTF-8");
+            byte[] logBytes = new byte[0];
+            int partCount = 1;
+            byte[] partCountBytes = NewDBRepositoryProxyV2.convertIntToByteArray(partCount, ByteOrder.LITTLE_ENDIAN);
             if (logfileLines != null)
             {
-                inBytes3 = java.lang.String.instancehelper_getBytes(logfileLines, "UTF-8");
-                val++;
+                logBytes = java.lang.String.instancehelper_getBytes(logfileLines, "UTF-8");
+                partCount++;
                 if (binLogBytes == null)
                     binLogBytes = new byte[0];
                 if (binLogBytes.Length != 0)
                 {
-                    val++;
+                    partCount++;
                 }
             }
-            byte[] byteArray1 = byteArrayFromInt1;
-            byte[] byteArrayFromInt2 = NewDBRepositoryProxyV2.convertIntToByteArray(inBytes1.Length, ByteOrder.LITTLE_ENDIAN);
-            byte[] numArray1;
-            if (val == 1)
+            byte[] jsonLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(jsonBytes.Length, ByteOrder.LITTLE_ENDIAN);
+            byte[] frame;
+            if (partCount == 1)
             {
-                numArray1 = new byte[inBytes2.Length + byteArray1.Length + byteArrayFromInt2.Length + inBytes1.Length];
-                int srcOffset = 0;
-                Array.Copy(inBytes2, 0, numArray1, 0, inBytes2.Length);
-                int num1 = srcOffset + inBytes2.Length;
-                Array.Copy(byteArray1, 0, numArray1, num1, byteArray1.Length);
-                int srcOffset1 = num1 + byteArray1.Length;
-                Array.Copy(byteArrayFromInt2, 0, numArray1, srcOffset1, byteArrayFromInt2.Length);
-                int num2 = srcOffset1 + byteArrayFromInt2.Length;
-                Array.Copy(inBytes1, 0, numArray1, num2, inBytes1.Length);
+                frame = new byte[versionBytes.Length + partCountBytes.Length + jsonLengthBytes.Length + jsonBytes.Length];
+                int versionOffset = 0;
+                Array.Copy(versionBytes, 0, frame, 0, versionBytes.Length);
+                int partCountOffset = versionOffset + versionBytes.Length;
+                Array.Copy(partCountBytes, 0, frame, partCountOffset, partCountBytes.Length);
+                int jsonLengthOffset = partCountOffset + partCountBytes.Length;
+                Array.Copy(jsonLengthBytes, 0, frame, jsonLengthOffset, jsonLengthBytes.Length);
+                int jsonOffset = jsonLengthOffset + jsonLengthBytes.Length;
+                Array.Copy(jsonBytes, 0, frame, jsonOffset, jsonBytes.Length);
             }
             else
             {
-                byte[] byteArrayFromInt3 = NewDBRepositoryProxyV2.convertIntToByteArray(inBytes3.Length, ByteOrder.LITTLE_ENDIAN);
-                byte[] byteArrayFromInt4 = NewDBRepositoryProxyV2.convertIntToByteArray(binLogBytes.Length, ByteOrder.LITTLE_ENDIAN);
-                numArray1 = new byte[inBytes2.Length + byteArray1.Length + byteArrayFromInt2.Length + inBytes1.Length + byteArrayFromInt3.Length + inBytes3.Length + byteArrayFromInt4.Length + binLogBytes.Length];
-                int srcOffset = 0;
-                Array.Copy(inBytes2, 0, numArray1, 0, inBytes2.Length);
-                int num1 = srcOffset + inBytes2.Length;
-                Array.Copy(byteArray1, 0, numArray1, num1, byteArray1.Length);
-                int srcOffset1 = num1 + byteArray1.Length;
-                Array.Copy(byteArrayFromInt2, 0, numArray1, srcOffset1, byteArrayFromInt2.Length);
-                int srcOffset2 = srcOffset1 + byteArrayFromInt2.Length;
-                Array.Copy(inBytes1, 0, numArray1, srcOffset2, inBytes1.Length);
-                int srcOffset3 = srcOffset2 + inBytes1.Length;
-                Array.Copy(byteArrayFromInt3, 0, numArray1, srcOffset3, byteArrayFromInt3.Length);
-                int srcOffset4 = srcOffset3 + byteArrayFromInt3.Length;
-                Array.Copy(inBytes3, 0, numArray1, srcOffset4, inBytes3.Length);
-                int srcOffset5 = srcOffset4 + inBytes3.Length;
-                Array.Copy(byteArrayFromInt4, 0, numArray1, srcOffset5, byteArrayFromInt4.Length);
-                int srcOffset6 = srcOffset5 + byteArrayFromInt4.Length;
-                Array.Copy(binLogBytes, 0, numArray1, srcOffset6, binLogBytes.Length);
+                byte[] logLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(logBytes.Length, ByteOrder.LITTLE_ENDIAN);
+                byte[] binLogLengthBytes = NewDBRepositoryProxyV2.convertIntToByteArray(binLogBytes.Length, ByteOrder.LITTLE_ENDIAN);
+                frame = new byte[versionBytes.Length + partCountBytes.Length + jsonLengthBytes.Length + jsonBytes.Length + logLengthBytes.Length + logBytes.Length + binLogLengthBytes.Length + binLogBytes.Length];
+                int versionOffset = 0;
+                Array.Copy(versionBytes, 0, frame, 0, versionBytes.Length);
+                int partCountOffset = versionOffset + versionBytes.Length;
+                Array.Copy(partCountBytes, 0, frame, partCountOffset, partCountBytes.Length);
+                int jsonLengthOffset = partCountOffset + partCountBytes.Length;
+                Array.Copy(jsonLengthBytes, 0, frame, jsonLengthOffset, jsonLengthBytes.Length);
+                int jsonOffset = jsonLengthOffset + jsonLengthBytes.Length;
+                Array.Copy(jsonBytes, 0, frame, jsonOffset, jsonBytes.Length);
+                int logLengthOffset = jsonOffset + jsonBytes.Length;
+                Array.Copy(logLengthBytes, 0, frame, logLengthOffset, logLengthBytes.Length);
+                int logOffset = logLengthOffset + logLengthBytes.Length;
+                Array.Copy(logBytes, 0, frame, logOffset, logBytes.Length);
+                int binLogLengthOffset = logOffset + logBytes.Length;
+                Array.Copy(binLogLengthBytes, 0, frame, binLogLengthOffset, binLogLengthBytes.Length);
+                int binLogOffset = binLogLengthOffset + binLogLengthBytes.Length;
+                Array.Copy(binLogBytes, 0, frame, binLogOffset, binLogBytes.Length);
             }
             // The encoded frame is also kept in reqAsByteArr.
-            this.reqAsByteArr = numArray1;
+            this.reqAsByteArr = frame;
             return this.reqAsByteArr;
         }
     }
