@@ -151,14 +151,11 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			{
 				// A fresh copy is returned on each call so that callers who write into the array
 				// cannot change the shared ENUM_VALUES.
-				NewDBRepositoryProvider.PrivilegeType[] arrayOfPrivilegeType1 = NewDBRepositoryProvider.PrivilegeType.ENUM_VALUES;
-				NewDBRepositoryProvider.PrivilegeType[] arrayOfPrivilegeType2 = arrayOfPrivilegeType1;
-				int num1 = 0;
-				int length;
-				NewDBRepositoryProvider.PrivilegeType[] arrayOfPrivilegeType3 = new NewDBRepositoryProvider.PrivilegeType[length = arrayOfPrivilegeType2.Length];
-				NewDBRepositoryProvider.PrivilegeType[] arrayOfPrivilegeType4 = arrayOfPrivilegeType3;
-				System.Array.Copy(arrayOfPrivilegeType1, num1, arrayOfPrivilegeType3, 0, length);
-				return arrayOfPrivilegeType4;
+				NewDBRepositoryProvider.PrivilegeType[] source = NewDBRepositoryProvider.PrivilegeType.ENUM_VALUES;
+				int length = source.Length;
+				NewDBRepositoryProvider.PrivilegeType[] copy = new NewDBRepositoryProvider.PrivilegeType[length];
+				System.Array.Copy(source, 0, copy, 0, length);
+				return copy;
 			}
 
 			[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -236,14 +233,11 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			{
 				// A copy is returned so the shared ENUM_VALUES array cannot be changed through the
 				// result.
-				NewDBRepositoryProvider.ReferencingFilesFilterTypes[] arrayOfReferencingFilesFilterTypes1 = NewDBRepositoryProvider.ReferencingFilesFilterTypes.ENUM_VALUES;
-				NewDBRepositoryProvider.ReferencingFilesFilterTypes[] arrayOfReferencingFilesFilterTypes2 = arrayOfReferencingFilesFilterTypes1;
-				int num1 = 0;
-				int length;
-				NewDBRepositoryProvider.ReferencingFilesFilterTypes[] arrayOfReferencingFilesFilterTypes3 = new NewDBRepositoryProvider.ReferencingFilesFilterTypes[length = arrayOfReferencingFilesFilterTypes2.Length];
-				NewDBRepositoryProvider.ReferencingFilesFilterTypes[] arrayOfReferencingFilesFilterTypes4 = arrayOfReferencingFilesFilterTypes3;
-				System.Array.Copy(arrayOfReferencingFilesFilterTypes1, num1, arrayOfReferencingFilesFilterTypes3, 0, length);
-				return arrayOfReferencingFilesFilterTypes4;
+				NewDBRepositoryProvider.ReferencingFilesFilterTypes[] source = NewDBRepositoryProvider.ReferencingFilesFilterTypes.ENUM_VALUES;
+				int length = source.Length;
+				NewDBRepositoryProvider.ReferencingFilesFilterTypes[] copy = new NewDBRepositoryProvider.ReferencingFilesFilterTypes[length];
+				System.Array.Copy(source, 0, copy, 0, length);
+				return copy;
 			}
 
 			[LineNumberTable(1)]

@@ -34,16 +34,13 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			[global::IKVM.Attributes.LineNumberTable(50)]
 			public static global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] values()
 			{
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] arrayOfSeverity1 = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity.ENUM_VALUES;
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] arrayOfSeverity2 = arrayOfSeverity1;
-				int i = 0;
-				int j;
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] arrayOfSeverity3 = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[j = arrayOfSeverity2.Length];
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] arrayOfSeverity4 = arrayOfSeverity3;
-				// Copies every element from index 0 for the full length j, so the result has the
+				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] source = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity.ENUM_VALUES;
+				int length = source.Length;
+				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[] copy = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProvider.Severity[length];
+				// Copies every element from index 0 for the full length, so the result has the
 				// same length and order as the shared array.
-				global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(arrayOfSeverity1, i, arrayOfSeverity3, 0, j);
-				return arrayOfSeverity4;
+				global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+				return copy;
 			}
 			
 			/// <summary>

@@ -97,13 +97,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 			public static AttributeType[] values()
 			{
 				AttributeType[] values = _VALUES;
-				AttributeType[] array = values;
-				int num = 0;
-				num = array.Length;
-				AttributeType[] array2 = new AttributeType[num];
-				AttributeType[] dst = array2;
-				global::System.Array.Copy(values, 0, dst, 0, num);
-				return array2;
+				int length = values.Length;
+				AttributeType[] copy = new AttributeType[length];
+				global::System.Array.Copy(values, 0, copy, 0, length);
+				return copy;
 			}
 
 			[LineNumberTable(1), MethodImpl(MethodImplOptions.NoInlining)]

@@ -104,14 +104,11 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			[global::IKVM.Attributes.LineNumberTable(58)]
 			public static global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType[] values()
 			{
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType[] arrayOfSessionType1 = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.esb;
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType[] arrayOfSessionType2 = arrayOfSessionType1;
-				int i = 0;
-				int j;
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType[] arrayOfSessionType3 = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType[j = arrayOfSessionType2.Length];
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType[] arrayOfSessionType4 = arrayOfSessionType3;
-				global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(arrayOfSessionType1, i, arrayOfSessionType3, 0, j);
-				return arrayOfSessionType4;
+				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType[] source = dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.esb;
+				int length = source.Length;
+				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType[] copy = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType[length];
+				global::IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+				return copy;
 			}
 			
 			/// <summary>

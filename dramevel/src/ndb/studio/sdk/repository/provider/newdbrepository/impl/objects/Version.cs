@@ -62,14 +62,11 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			[LineNumberTable(1)]
 			public static Version.VersionType[] values()
 			{
-				Version.VersionType[] array = Version.VersionType.allValues;
-				Version.VersionType[] array2 = array;
-				int num = 0;
-				int num2;
-				Version.VersionType[] copy = new Version.VersionType[num2 = array2.Length];
-				Version.VersionType[] array3 = copy;
-				ByteCodeHelper.arraycopy_fast(array, num, copy, 0, num2);
-				return array3;
+				Version.VersionType[] source = Version.VersionType.allValues;
+				int length = source.Length;
+				Version.VersionType[] copy = new Version.VersionType[length];
+				ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, length);
+				return copy;
 			}
 
 			public int getValue()
