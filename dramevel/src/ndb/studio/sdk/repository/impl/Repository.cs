@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
         private IRepositoryPackage getPackage( string packageName )
         {
             CopyOnWriteArrayList copyOnWriteArrayList = null;
-            object o1 = null;
+            object package = null;
             string parentFolderName = this.deriveParentFolderName( packageName );
             // The top-level package hangs under the root folder. Every other package hangs under
             // its parent package.
@@ -83,7 +83,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
                 // expected to hold its whole path, not only its last segment.
                 if ( String.instancehelper_equals( iRepositoryFolder.getName(), packageName ) )
                 {
-                    o1 = (IRepositoryPackage)iRepositoryFolder;
+                    package = (IRepositoryPackage)iRepositoryFolder;
                     break;
                 }
             }
@@ -102,14 +102,14 @@ namespace dramevel.ndb.studio.sdk.repository.impl
             {
                 fromProvider = this.getRepositoryProvider().getPackage( packageName );
             }
-            if ( o1 == null )
+            if ( package == null )
             {
                 if ( cacheIsUsed.booleanValue() )
                 {
                     // The cached instance is shared, so a clone is attached to this tree.
                     // Attaching the shared instance would give it this repository's parent.
-                    o1 = ( ( RepositoryPackage )fromCacheManager ).clone();
-                    RepositoryPackage clonedPackage = ( RepositoryPackage )o1;
+                    package = ( ( RepositoryPackage )fromCacheManager ).clone();
+                    RepositoryPackage clonedPackage = ( RepositoryPackage )package;
                     IRepositoryFolder iRepositoryFolder = parentFolder as IRepositoryFolder;
                     clonedPackage.setParent(iRepositoryFolder);
                     // These getters are called only for their side effect on the clone, and their
@@ -120,38 +120,37 @@ namespace dramevel.ndb.studio.sdk.repository.impl
                         clonedPackage.getChildPackages();
                 }
                 else if ( !cacheIsUsed.booleanValue() )
-                    o1 = fromProvider;
+                    package = fromProvider;
                 // The provider can return null. In that case nothing is attached, and
                 // FolderDoesNotExistException follows.
-                if ( o1 != null )
+                if ( package != null )
                 {
                     if ( parentFolder is RootFolder )
                     {
                         RootFolder rootFolder = (RootFolder)parentFolder;
-                        IRepositoryFolder iRepositoryFolder = o1 as IRepositoryFolder;
+                        IRepositoryFolder iRepositoryFolder = package as IRepositoryFolder;
                         rootFolder.addChildPackage(iRepositoryFolder);
                     }
                     else if ( parentFolder is RepositoryPackage )
                     {
                         RepositoryPackage repositoryPackage = (RepositoryPackage)parentFolder;
-                        IRepositoryPackage iRepositoryPackage = o1 as IRepositoryPackage;
+                        IRepositoryPackage iRepositoryPackage = package as IRepositoryPackage;
                         repositoryPackage.addChildPackage(iRepositoryPackage);
                     }
                 }
             }
-            else if ( o1 != null && cacheIsUsed.booleanValue() )
+            else if ( package != null && cacheIsUsed.booleanValue() )
             {
-                if ( o1 is NewDBRepositoryPackage )
-                    ( ( NewDBRepositoryPackage )o1 ).setMetadataFromPackage( ( RepositoryPackage )fromCacheManager, ( RepositoryPackage )o1 );
+                if ( package is NewDBRepositoryPackage )
+                    ( ( NewDBRepositoryPackage )package ).setMetadataFromPackage( ( RepositoryPackage )fromCacheManager, ( RepositoryPackage )package );
             }
-            else if ( o1 != null && !cacheIsUsed.booleanValue() && fromProvider != null && o1 is NewDBRepositoryPackage )
-                ( ( NewDBRepositoryPackage )o1 ).setMetadataFromPackage( ( RepositoryPackage )fromProvider, ( RepositoryPackage )o1 );
-            if ( o1 == null )
+            else if ( package != null && !cacheIsUsed.booleanValue() && fromProvider != null && package is NewDBRepositoryPackage )
+                ( ( NewDBRepositoryPackage )package ).setMetadataFromPackage( ( RepositoryPackage )fromProvider, ( RepositoryPackage )package );
+            if ( package == null )
             {
                 throw new FolderDoesNotExistException();
             }
-            IRepositoryPackage iRepositoryPackage1 = o1 as IRepositoryPackage;
-            return iRepositoryPackage1;
+            return package as IRepositoryPackage;
         }
 
         // Returns everything before the last dot, or null for a name without dots. For example,
