@@ -44,21 +44,18 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			try
 			{
 				global::System.String valueText = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
-				int i = 0;
-				
 				// Cuts the text to the pattern length, 19 characters, which drops any trailing
 				// part. For example, "2020-01-02 03:04:05.123" becomes "2020-01-02 03:04:05".
-				int j = global::java.lang.String.instancehelper_length(dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.DATE_FORMAT_RESP);
+				int patternLength = global::java.lang.String.instancehelper_length(dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.DATE_FORMAT_RESP);
 				// A shorter string makes substring throw instead of parse.
-				global::System.String datePart = global::java.lang.String.instancehelper_substring(valueText, i, j);
+				global::System.String datePart = global::java.lang.String.instancehelper_substring(valueText, 0, patternLength);
 				return simpleDateFormat.parse(datePart);
 			}
-			catch (global::java.text.ParseException parseException1)
+			catch (global::java.text.ParseException parseException)
 			{
 				// Parse errors are rethrown as ClassCastException, keeping the parser's message,
 				// so callers handle a single exception type.
-				global::java.text.ParseException parseException2 = parseException1;
-				global::System.String message = global::java.lang.Throwable.instancehelper_getMessage(parseException2);
+				global::System.String message = global::java.lang.Throwable.instancehelper_getMessage(parseException);
 				throw new global::java.lang.ClassCastException(message);
 			}
 			catch (global::System.Exception ex)
@@ -79,8 +76,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		public static global::System.String formatDateTime(global::java.util.Date date)
 		{
 			global::java.text.SimpleDateFormat simpleDateFormat = new global::java.text.SimpleDateFormat(dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.DATE_FORMAT_REQ);
-			global::System.String str = simpleDateFormat.format(date);
-			return str;
+			return simpleDateFormat.format(date);
 		}
 		
 		/// <summary>
@@ -89,8 +85,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		[global::IKVM.Attributes.LineNumberTable(71)]
 		public static global::System.String getBooleanAsString(bool value)
 		{
-			int i = value ? 1 : 0;
-			return i == 0 ? "FALSE" : "TRUE";
+			return value ? "TRUE" : "FALSE";
 		}
 
 		/// <summary>
@@ -98,8 +93,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		/// </summary>
 		public static global::System.String getBooleanAsNumber(bool value)
 		{
-			int i = value ? 1 : 0;
-			return i == 0 ? "0" : "1";
+			return value ? "1" : "0";
 		}
 		
 		/// <summary>
@@ -111,8 +105,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		public static int getInteger(global::System.Object value)
 		{
 			global::System.String valueText = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
-			int i = global::java.lang.Integer.parseInt(valueText);
-			return i;
+			return global::java.lang.Integer.parseInt(valueText);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(34), global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -120,8 +113,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		public static bool getBoolean(global::System.Object value)
 		{
 			global::System.String valueText = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
-			bool result = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getBooleanFromString(valueText);
-			return result;
+			return global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getBooleanFromString(valueText);
 		}
 		
 		/// <summary>
@@ -140,13 +132,12 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			catch (global::System.Exception exception)
 			{
 				// Exceptions that do not map to Java exceptions are rethrown unchanged.
-				global::java.lang.Exception exception1 = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(exception, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				if (exception1 == null)
+				global::java.lang.Exception mappedException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Exception>(exception, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+				if (mappedException == null)
 				{
 					throw;
 				}
-				global::java.lang.Exception exception2 = exception1;
-				global::System.String message = global::java.lang.Throwable.instancehelper_getMessage(exception2);
+				global::System.String message = global::java.lang.Throwable.instancehelper_getMessage(mappedException);
 				throw new global::java.lang.ClassCastException(message);
 			}
 			return str;
@@ -176,8 +167,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 		public static bool getBooleanFromNumber(global::System.Object value)
 		{
 			global::System.String valueText = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getString(value);
-			bool result = global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getBooleanFromNumber(valueText);
-			return result;
+			return global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.RepositoryUtility.getBooleanFromNumber(valueText);
 		}
 
 		/// <summary>
