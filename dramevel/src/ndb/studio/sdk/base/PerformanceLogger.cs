@@ -139,14 +139,14 @@ namespace dramevel.ndb.studio.sdk.@base
 			if (Configuration.existsCommandLineParameter("-performanceLoggerDebugEnabled"))
 			{
 				startNanos = java.lang.System.nanoTime();
-				Long value = new Long(startNanos);
+				Long handle = new Long(startNanos);
 				StackTraceElement[] stackTrace = java.lang.Thread.currentThread().getStackTrace();
 				// Index 2 skips getStackTrace and startLog itself, naming the caller's class and
 				// method.
-				string s = stackTrace[2].getClassName();
-				string s2 = stackTrace[2].getMethodName();
+				string className = stackTrace[2].getClassName();
+				string methodName = stackTrace[2].getMethodName();
 				// An empty or null message logs an empty entry without the handle.
-				perfLogger.logp(Level.INFO, s ?? "", s2 ?? "", (message != null && message.Length != 0) ? new StringBuilder(java.lang.String.valueOf(message)).append(" Handle:").append(value.toString()).toString() : "");
+				perfLogger.logp(Level.INFO, className ?? "", methodName ?? "", (message != null && message.Length != 0) ? new StringBuilder(java.lang.String.valueOf(message)).append(" Handle:").append(handle.toString()).toString() : "");
 			}
 			return startNanos;
 		}
@@ -164,7 +164,7 @@ namespace dramevel.ndb.studio.sdk.@base
 		{
 			if (Configuration.existsCommandLineParameter("-performanceLoggerDebugEnabled"))
 			{
-				Long value = new Long(startTime);
+				Long handle = new Long(startTime);
 				long now = java.lang.System.nanoTime();
 				long elapsedNanos = 0L;
 				// A handle of 0 (logging off at start) or a clock that appears to go backwards
@@ -181,14 +181,14 @@ namespace dramevel.ndb.studio.sdk.@base
 				{
 					elapsedNanos = now - startTime;
 				}
-				Long value2 = new Long(elapsedNanos);
-				double elapsed = value2.doubleValue();
+				Long boxedElapsedNanos = new Long(elapsedNanos);
+				double elapsed = boxedElapsedNanos.doubleValue();
 				// Nanoseconds to seconds: 2,500,000,000 ns gives 2.5 seconds.
 				double elapsedSeconds = elapsed / 1000000000.0;
 				StackTraceElement[] stackTrace = java.lang.Thread.currentThread().getStackTrace();
-				string s = stackTrace[2].getClassName();
-				string s2 = stackTrace[2].getMethodName();
-				perfLogger.logp(Level.INFO, s ?? "", s2 ?? "", new StringBuilder("Handle:").append(value.toString()).append(" Elapsed Time: ").append(elapsedSeconds).append(" seconds \n").toString());
+				string className = stackTrace[2].getClassName();
+				string methodName = stackTrace[2].getMethodName();
+				perfLogger.logp(Level.INFO, className ?? "", methodName ?? "", new StringBuilder("Handle:").append(handle.toString()).append(" Elapsed Time: ").append(elapsedSeconds).append(" seconds \n").toString());
 			}
 		}
 	}
