@@ -92,23 +92,23 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				{
 					// With one URI, the error itself becomes the result. With several, it is
 					// recorded under the detail message, and the loop goes on to the next URI.
-					global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.UNSUPPORTED_OP, ex);
+					global::dramevel.ndb.studio.sdk.@base.StatusMessage errorMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.UNSUPPORTED_OP, ex);
 					if (uriList.size() == 1)
 					{
-						return statusMessage2;
+						return errorMessage;
 					}
-					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add(statusMessage2);
+					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add(errorMessage);
 				}
 				catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InformationModelException informationModelException)
 				{
 					// The error text is taken from the cause's message, not from the outer
 					// exception.
-					global::dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, Throwable.instancehelper_getMessage(Throwable.instancehelper_getCause(informationModelException)));
+					global::dramevel.ndb.studio.sdk.@base.StatusMessage errorMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, Throwable.instancehelper_getMessage(Throwable.instancehelper_getCause(informationModelException)));
 					if (uriList.size() == 1)
 					{
-						return statusMessage2;
+						return errorMessage;
 					}
-					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add(statusMessage2);
+					((global::dramevel.ndb.studio.sdk.@base.IStatusMessage)detailMessage).getChildren().add(errorMessage);
 				}
 				finally
 				{
@@ -196,9 +196,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			// list to activateAllFiles.
 			if (this.fullServerSideActivationEnabled != null && this.fullServerSideActivationEnabled.booleanValue() && urilist.size() > 0)
 			{
-				StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.DETAIL_ACTIVATION_STATUS);
-				statusMessage.getChildren().add(statusMessage2);
-				this.redeployAllAtServer(urilist, statusMessage2, summaryStatusMessage);
+				StatusMessage detailMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.DETAIL_ACTIVATION_STATUS);
+				statusMessage.getChildren().add(detailMessage);
+				this.redeployAllAtServer(urilist, detailMessage, summaryStatusMessage);
 			}
 			else
 			{
@@ -208,25 +208,25 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				global::java.util.Iterator iterator = urilist.iterator();
 				while (iterator.hasNext())
 				{
-					URI uRI = (URI)iterator.next();
+					URI uri = (URI)iterator.next();
 					try
 					{
 						string objectNameFromURI;
 						try
 						{
-							objectNameFromURI = URIToolKit.getObjectNameFromURI(uRI);
+							objectNameFromURI = URIToolKit.getObjectNameFromURI(uri);
 						}
 						catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException ex)
 						{
-							StatusMessage statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_URI + uRI.ToString(), ex);
-							statusMessage.getChildren().add(statusMessage3);
-							ObjectStatus objectStatus = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
+							StatusMessage invalidUriMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_URI + uri.ToString(), ex);
+							statusMessage.getChildren().add(invalidUriMessage);
+							ObjectStatus objectStatus = new ObjectStatus(uri, IStatusMessage.StatusType.ERROR);
 							summaryStatusMessage.addObjectStatus(objectStatus);
 							// Without a parseable object name, no messages can be bound for this
 							// URI, so it is skipped after being marked as an error.
 							continue;
 						}
-						IRepositoryFile file = this.getRepository().getFile(uRI);
+						IRepositoryFile file = this.getRepository().getFile(uri);
 						if (file is IActivable)
 						{
 							// Only files that are already active are redeployed. Inactive ones are
@@ -237,48 +237,48 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 							}
 							else
 							{
-								StatusMessage statusMessage4 = new StatusMessage(IStatusMessage.StatusType.WARNING, NLS.bind(Messages.REDEPLOYMENT_SKIPPED_MSG, objectNameFromURI));
-								statusMessage.getChildren().add(statusMessage4);
-								ObjectStatus objectStatus2 = new ObjectStatus(uRI, IStatusMessage.StatusType.WARNING);
-								summaryStatusMessage.addObjectStatus(objectStatus2);
+								StatusMessage skippedMessage = new StatusMessage(IStatusMessage.StatusType.WARNING, NLS.bind(Messages.REDEPLOYMENT_SKIPPED_MSG, objectNameFromURI));
+								statusMessage.getChildren().add(skippedMessage);
+								ObjectStatus objectStatus = new ObjectStatus(uri, IStatusMessage.StatusType.WARNING);
+								summaryStatusMessage.addObjectStatus(objectStatus);
 							}
 						}
 						else
 						{
 							// Files that do not implement IActivable cannot be redeployed at all
 							// and are reported as errors.
-							StatusMessage statusMessage4 = new StatusMessage(IStatusMessage.StatusType.ERROR, NLS.bind(Messages.CANNOT_BE_REDEPLOYED, objectNameFromURI));
-							statusMessage.getChildren().add(statusMessage4);
-							ObjectStatus objectStatus3 = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
-							summaryStatusMessage.addObjectStatus(objectStatus3);
+							StatusMessage cannotRedeployMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, NLS.bind(Messages.CANNOT_BE_REDEPLOYED, objectNameFromURI));
+							statusMessage.getChildren().add(cannotRedeployMessage);
+							ObjectStatus objectStatus = new ObjectStatus(uri, IStatusMessage.StatusType.ERROR);
+							summaryStatusMessage.addObjectStatus(objectStatus);
 						}
 					}
 					catch (FileDoesNotExistException fileDoesNotExistException)
 					{
-						StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_OBJECT, fileDoesNotExistException);
-						statusMessage.getChildren().add(statusMessage5);
-						ObjectStatus objectStatus4 = new ObjectStatus(uRI, IStatusMessage.StatusType.ERROR);
-						summaryStatusMessage.addObjectStatus(objectStatus4);
+						StatusMessage invalidObjectMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_OBJECT, fileDoesNotExistException);
+						statusMessage.getChildren().add(invalidObjectMessage);
+						ObjectStatus objectStatus = new ObjectStatus(uri, IStatusMessage.StatusType.ERROR);
+						summaryStatusMessage.addObjectStatus(objectStatus);
 					}
 				}
 				// All collected active files are activated in one call, sharing the same summary.
 				// The trailing true is passed through to activateAllFiles.
-				IStatusMessage statusMessage6 = this.activateAllFiles(arrayList, summaryStatusMessage, true);
-				if (statusMessage6 != null)
+				IStatusMessage activationResult = this.activateAllFiles(arrayList, summaryStatusMessage, true);
+				if (activationResult != null)
 				{
-					statusMessage.getChildren().add(statusMessage6);
+					statusMessage.getChildren().add(activationResult);
 				}
 			}
 			// This runs after both paths, so it lists statuses added by the server-side call or by
 			// activateAllFiles as well as the ones recorded in the loop above. Each entry becomes
 			// one child line under the summary.
 			List objectStatusList = summaryStatusMessage.getObjectStatusList();
-			global::java.util.Iterator iterator2 = objectStatusList.iterator();
-			while (iterator2.hasNext())
+			global::java.util.Iterator objectStatusIterator = objectStatusList.iterator();
+			while (objectStatusIterator.hasNext())
 			{
-				global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus objectStatus5 = (global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus)iterator2.next();
-				StatusMessage statusMessage7 = new StatusMessage(objectStatus5.getStatusType(), NLS.bind(Messages.OBJECT_SUMMARY_MESSAGE_REDEPLOYMENT_XMSG, new object[] { objectStatus5.getObjectName() }));
-				summaryStatusMessage.getChildren().add(statusMessage7);
+				global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus objectStatus = (global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus)objectStatusIterator.next();
+				StatusMessage summaryLine = new StatusMessage(objectStatus.getStatusType(), NLS.bind(Messages.OBJECT_SUMMARY_MESSAGE_REDEPLOYMENT_XMSG, new object[] { objectStatus.getObjectName() }));
+				summaryStatusMessage.getChildren().add(summaryLine);
 			}
 			PerformanceLogger.getInstance().endLog(startLog);
 			// The returned message always has the summary as its first child. In the server path,

@@ -99,8 +99,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					{
 						modResult = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, new global::java.lang.StringBuilder(global::java.lang.String.valueOf(global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.VALIDATION_OF)).append(packageName).append(".").append(objectName).ToString());
 					}
-					global::dramevel.ndb.studio.sdk.@base.StatusMessage result2 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.UNSUPPORTED_OP, ex);
-					modResult.getChildren().add(result2);
+					global::dramevel.ndb.studio.sdk.@base.StatusMessage errorMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.UNSUPPORTED_OP, ex);
+					modResult.getChildren().add(errorMessage);
 					
 					if (smDetail != null)
 					{
@@ -116,28 +116,28 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 					{
 						modResult = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE, new global::java.lang.StringBuilder(global::java.lang.String.valueOf(global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.VALIDATION_OF)).append(packageName).append(".").append(objectName).ToString());
 					}
-					global::dramevel.ndb.studio.sdk.@base.StatusMessage result3;
+					global::dramevel.ndb.studio.sdk.@base.StatusMessage errorMessage;
 					// The error text is chosen in this order: a DependentObjectNotExistException
 					// thrown directly, then one that is the cause, then any other cause's message,
 					// and finally the exception's own message. The first two keep only the message
 					// and drop the exception object.
 					if (ex is global::dramevel.ndb.studio.sdk.resource.@base.exception.DependentObjectNotExistException)
 					{
-						result3 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, ((global::dramevel.ndb.studio.sdk.resource.@base.exception.DependentObjectNotExistException)ex).getMessage());
+						errorMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, ((global::dramevel.ndb.studio.sdk.resource.@base.exception.DependentObjectNotExistException)ex).getMessage());
 					}
 					else if (global::java.lang.Throwable.instancehelper_getCause(ex) is global::dramevel.ndb.studio.sdk.resource.@base.exception.DependentObjectNotExistException)
 					{
-						result3 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, ((global::dramevel.ndb.studio.sdk.resource.@base.exception.DependentObjectNotExistException)global::java.lang.Throwable.instancehelper_getCause(ex)).getMessage());
+						errorMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, ((global::dramevel.ndb.studio.sdk.resource.@base.exception.DependentObjectNotExistException)global::java.lang.Throwable.instancehelper_getCause(ex)).getMessage());
 					}
 					else if (global::java.lang.Throwable.instancehelper_getCause(ex) != null)
 					{
-						result3 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::java.lang.Throwable.instancehelper_getMessage(global::java.lang.Throwable.instancehelper_getCause(ex)), ex);
+						errorMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::java.lang.Throwable.instancehelper_getMessage(global::java.lang.Throwable.instancehelper_getCause(ex)), ex);
 					}
 					else
 					{
-						result3 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::java.lang.Throwable.instancehelper_getMessage(ex), ex);
+						errorMessage = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::java.lang.Throwable.instancehelper_getMessage(ex), ex);
 					}
-					modResult.getChildren().add(result3);
+					modResult.getChildren().add(errorMessage);
 					
 					if (smDetail != null)
 					{
@@ -161,18 +161,18 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			// object status, in the order they were added. An invalid URI is recorded once and is
 			// not passed to the validation attempt.
 			global::java.util.List objectStatusList = smSummary.getObjectStatusList();
-			global::java.util.Iterator iterator2 = objectStatusList.iterator();
-			for (; iterator2.hasNext();)
+			global::java.util.Iterator objectStatusIterator = objectStatusList.iterator();
+			for (; objectStatusIterator.hasNext();)
 			{
-				global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus objectStatus = (global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus)iterator2.next();
+				global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus objectStatus = (global::dramevel.ndb.studio.sdk.resource.@base.core.IObjectStatus)objectStatusIterator.next();
 				// Each line takes its status type from the object status, so OK and ERROR lines
 				// stay distinguishable. The object name is bound into the localized template's
 				// first placeholder.
-				global::dramevel.ndb.studio.sdk.@base.StatusMessage result4 = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(objectStatus.getStatusType(), org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.OBJECT_SUMMARY_MESSAGE_VALIDATION_XMSG, new string[]
+				global::dramevel.ndb.studio.sdk.@base.StatusMessage summaryLine = new global::dramevel.ndb.studio.sdk.@base.StatusMessage(objectStatus.getStatusType(), org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.OBJECT_SUMMARY_MESSAGE_VALIDATION_XMSG, new string[]
 				{
 					objectStatus.getObjectName()
 				}));
-				smSummary.getChildren().add(result4);
+				smSummary.getChildren().add(summaryLine);
 			}
 			global::dramevel.ndb.studio.sdk.@base.PerformanceLogger.getInstance().endLog(time);
 			return smRes;

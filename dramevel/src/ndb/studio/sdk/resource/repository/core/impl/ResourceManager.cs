@@ -137,18 +137,18 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			}
 			else if (uriListToDelete != null && uriListToDelete.size() > 0)
 			{
-				IStatusMessage iStatusMessage = this.deleteActivateAll(uriListToDelete, summaryMessage);
-				if (iStatusMessage != null)
+				IStatusMessage deletionResult = this.deleteActivateAll(uriListToDelete, summaryMessage);
+				if (deletionResult != null)
 				{
-					parent.getChildren().add(iStatusMessage);
+					parent.getChildren().add(deletionResult);
 				}
 			}
-			StatusMessage statusMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.DETAIL_ACTIVATION_STATUS);
+			StatusMessage detailMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.DETAIL_ACTIVATION_STATUS);
 			// An empty activation list takes the local branch even when server activation is
 			// enabled. There it activates an empty file list and may still report deletions.
 			if (this.fullServerSideActivationEnabled.booleanValue() && uriListToActivate.size() > 0)
 			{
-				parent.getChildren().add(statusMessage);
+				parent.getChildren().add(detailMessage);
 				object validatedUris = new ArrayList();
 				if (bypassValidation)
 				{
@@ -156,9 +156,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				}
 				else
 				{
-					StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.EXECUTE_VALIDATION_RULES);
-					statusMessage.getChildren().add(statusMessage2);
-					validatedUris = this.runValidationRules(uriListToActivate, statusMessage2, summaryMessage);
+					StatusMessage validationMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.EXECUTE_VALIDATION_RULES);
+					detailMessage.getChildren().add(validationMessage);
+					validatedUris = this.runValidationRules(uriListToActivate, validationMessage, summaryMessage);
 				}
 				List list = (List)validatedUris;
 				// The server call happens only when every URI passed validation. A single rejected
@@ -166,7 +166,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				// result.
 				if (list.size() == uriListToActivate.size())
 				{
-					this.activateAllAtServer(list, statusMessage, summaryMessage, activationMode);
+					this.activateAllAtServer(list, detailMessage, summaryMessage, activationMode);
 				}
 			}
 			else
@@ -186,8 +186,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 						}
 						catch (InvalidURIException exception)
 						{
-							StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_URI + uri.toString(), exception);
-							parent.getChildren().add(statusMessage2);
+							StatusMessage invalidUriMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.INVALID_URI + uri.toString(), exception);
+							parent.getChildren().add(invalidUriMessage);
 							ObjectStatus objectStatus = new ObjectStatus(uri, IStatusMessage.StatusType.ERROR);
 							summaryMessage.addObjectStatus(objectStatus);
 							// An unparsable URI is recorded in the summary as an error and
@@ -209,8 +209,8 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 						}
 						else
 						{
-							StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.ERROR, NLS.bind(Messages.CANNOT_BE_ACTIVATED, objectNameFromURI));
-							parent.getChildren().add(statusMessage2);
+							StatusMessage cannotActivateMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, NLS.bind(Messages.CANNOT_BE_ACTIVATED, objectNameFromURI));
+							parent.getChildren().add(cannotActivateMessage);
 							ObjectStatus objectStatus = new ObjectStatus(uri, IStatusMessage.StatusType.ERROR);
 							summaryMessage.addObjectStatus(objectStatus);
 						}
@@ -223,10 +223,10 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 						parent.getChildren().add(invalidObjectMessage);
 					}
 				}
-				IStatusMessage iStatusMessage2 = this.activateAllFiles(fileList, summaryMessage, bypassValidation);
-				if (iStatusMessage2 != null)
+				IStatusMessage activationResult = this.activateAllFiles(fileList, summaryMessage, bypassValidation);
+				if (activationResult != null)
 				{
-					parent.getChildren().add(iStatusMessage2);
+					parent.getChildren().add(activationResult);
 				}
 			}
 			List objectStatusList = summaryMessage.getObjectStatusList();
@@ -235,27 +235,27 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			Iterator statusIterator = objectStatusList.iterator();
 			while (statusIterator.hasNext())
 			{
-				IObjectStatus objectStatus2 = (IObjectStatus)statusIterator.next();
-				StatusMessage statusMessage3;
+				IObjectStatus objectStatus = (IObjectStatus)statusIterator.next();
+				StatusMessage summaryLine;
 				// A null activity type is treated as activation. Only REDEPLOYMENT entries get the
 				// redeployment message and set the redeployment flag.
-				if (objectStatus2.getActivityType() != null && objectStatus2.getActivityType().equals(IObjectStatus.ActivityType.REDEPLOYMENT))
+				if (objectStatus.getActivityType() != null && objectStatus.getActivityType().equals(IObjectStatus.ActivityType.REDEPLOYMENT))
 				{
-					statusMessage3 = new StatusMessage(objectStatus2.getStatusType(), NLS.bind(Messages.OBJECT_SUMMARY_MESSAGE_REDEPLOYMENT_XMSG, new string[] { objectStatus2.getObjectName() }));
-					if (IStatusMessage.StatusType.ERROR.equals(statusMessage3.getStatus()))
+					summaryLine = new StatusMessage(objectStatus.getStatusType(), NLS.bind(Messages.OBJECT_SUMMARY_MESSAGE_REDEPLOYMENT_XMSG, new string[] { objectStatus.getObjectName() }));
+					if (IStatusMessage.StatusType.ERROR.equals(summaryLine.getStatus()))
 					{
 						redeploymentError = true;
 					}
 				}
 				else
 				{
-					statusMessage3 = new StatusMessage(objectStatus2.getStatusType(), NLS.bind(Messages.OBJECT_SUMMARY_MESSAGE_ACTIVATION_XMSG, new string[] { objectStatus2.getObjectName() }));
-					if (IStatusMessage.StatusType.ERROR.equals(statusMessage3.getStatus()))
+					summaryLine = new StatusMessage(objectStatus.getStatusType(), NLS.bind(Messages.OBJECT_SUMMARY_MESSAGE_ACTIVATION_XMSG, new string[] { objectStatus.getObjectName() }));
+					if (IStatusMessage.StatusType.ERROR.equals(summaryLine.getStatus()))
 					{
 						activationError = true;
 					}
 				}
-				summaryMessage.getChildren().add(statusMessage3);
+				summaryMessage.getChildren().add(summaryLine);
 			}
 			// Downgrades to WARNING only for server-side two-phase cascade activation where every
 			// activation succeeded but at least one redeployment failed; any activation error
@@ -266,9 +266,9 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				{
 					summaryMessage.setStatus(IStatusMessage.StatusType.WARNING);
 				}
-				if (statusMessage != null)
+				if (detailMessage != null)
 				{
-					statusMessage.setStatus(IStatusMessage.StatusType.WARNING);
+					detailMessage.setStatus(IStatusMessage.StatusType.WARNING);
 				}
 			}
 			PerformanceLogger.getInstance().endLog(startLog);

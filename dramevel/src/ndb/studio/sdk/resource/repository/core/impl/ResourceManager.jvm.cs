@@ -40,24 +40,24 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			// nothing is removed from uriList.
 			if (rootObjectURI == null)
 			{
-				StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.MASS_ACTIVATION_FALLBACK_XMSG);
-				statusMessage.getChildren().add(statusMessage2);
-				statusMessage2.getChildren().add(this.activateAll(uriList));
+				StatusMessage fallbackMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.MASS_ACTIVATION_FALLBACK_XMSG);
+				statusMessage.getChildren().add(fallbackMessage);
+				fallbackMessage.getChildren().add(this.activateAll(uriList));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 			// If the root URI cannot be parsed, the error node takes its place and later steps
 			// add to it.
-			StatusMessage statusMessage3 = null;
+			StatusMessage mainObjectMessage = null;
 			try
 			{
-				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_MAIN_OBJECT + URIToolKit.getPackageNameFromURI(rootObjectURI) + "." + URIToolKit.getObjectNameFromURI(rootObjectURI));
-				statusMessage.getChildren().add(statusMessage3);
+				mainObjectMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_MAIN_OBJECT + URIToolKit.getPackageNameFromURI(rootObjectURI) + "." + URIToolKit.getObjectNameFromURI(rootObjectURI));
+				statusMessage.getChildren().add(mainObjectMessage);
 			}
 			catch (InvalidURIException ex)
 			{
-				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex);
-				statusMessage.getChildren().add(statusMessage3);
+				mainObjectMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, ex);
+				statusMessage.getChildren().add(mainObjectMessage);
 			}
 			IResourceController resourceController;
 			try
@@ -68,45 +68,45 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			}
 			catch (InformationModelException informationModelException)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, informationModelException));
+				mainObjectMessage.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, informationModelException));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 
 			if (resourceController == null)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
+				mainObjectMessage.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
-			IStatusMessage statusMessage4;
+			IStatusMessage activationResult;
 			try
 			{
-				statusMessage4 = resourceController.activate();
-				statusMessage3.getChildren().add(statusMessage4);
+				activationResult = resourceController.activate();
+				mainObjectMessage.getChildren().add(activationResult);
 			}
 			catch (java.lang.UnsupportedOperationException unsupportedOperation)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, unsupportedOperation));
+				mainObjectMessage.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, unsupportedOperation));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 			catch (InformationModelException informationModelException)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, informationModelException));
+				mainObjectMessage.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, informationModelException));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 
 			// A null activation result counts as failure of the main object, so impacted objects
 			// are skipped.
-			if (statusMessage4 == null)
+			if (activationResult == null)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
+				mainObjectMessage.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
-			StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_OF_IMPACTED_OBJECTS);
+			StatusMessage impactedObjectsMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_OF_IMPACTED_OBJECTS);
 			// The caller's list is changed in place: the root is dropped so it is not activated
 			// twice.
 			if (uriList.contains(rootObjectURI))
@@ -119,12 +119,12 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			{
 				// The impacted-objects node is attached even when activateAll returns null, and is
 				// then left with no children.
-				IStatusMessage statusMessage6 = this.activateAll(uriList, true);
-				if (statusMessage6 != null)
+				IStatusMessage impactedActivationResult = this.activateAll(uriList, true);
+				if (impactedActivationResult != null)
 				{
-					statusMessage5.getChildren().add(statusMessage6);
+					impactedObjectsMessage.getChildren().add(impactedActivationResult);
 				}
-				statusMessage.getChildren().add(statusMessage5);
+				statusMessage.getChildren().add(impactedObjectsMessage);
 			}
 			PerformanceLogger.getInstance().endLog(l);
 			return statusMessage;
@@ -147,55 +147,55 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			StatusMessage statusMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.CASCADE_ACTIVATE);
 			if (mainResource == null)
 			{
-				StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.MASS_ACTIVATION_FALLBACK_XMSG);
-				statusMessage.getChildren().add(statusMessage2);
-				statusMessage2.getChildren().add(this.activateAll(uriList));
+				StatusMessage fallbackMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.MASS_ACTIVATION_FALLBACK_XMSG);
+				statusMessage.getChildren().add(fallbackMessage);
+				fallbackMessage.getChildren().add(this.activateAll(uriList));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 			// If the resource URI cannot be parsed, the error node takes its place and the
 			// activation step below adds to it.
-			StatusMessage statusMessage3 = null;
+			StatusMessage mainObjectMessage = null;
 			try
 			{
-				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_MAIN_OBJECT + URIToolKit.getPackageNameFromURI(mainResource.getURI()) + "." + URIToolKit.getObjectNameFromURI(mainResource.getURI()));
-				statusMessage.getChildren().add(statusMessage3);
+				mainObjectMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_MAIN_OBJECT + URIToolKit.getPackageNameFromURI(mainResource.getURI()) + "." + URIToolKit.getObjectNameFromURI(mainResource.getURI()));
+				statusMessage.getChildren().add(mainObjectMessage);
 			}
 			catch (InvalidURIException invalidUriException)
 			{
-				statusMessage3 = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, invalidUriException);
-				statusMessage.getChildren().add(statusMessage3);
+				mainObjectMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, invalidUriException);
+				statusMessage.getChildren().add(mainObjectMessage);
 			}
-			IStatusMessage statusMessage4;
+			IStatusMessage activationResult;
 			try
 			{
-				statusMessage4 = mainResource.activate();
-				statusMessage3.getChildren().add(statusMessage4);
+				activationResult = mainResource.activate();
+				mainObjectMessage.getChildren().add(activationResult);
 			}
 			catch (java.lang.UnsupportedOperationException unsupportedOperation)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, unsupportedOperation));
+				mainObjectMessage.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, unsupportedOperation));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 			catch (InformationModelException informationModelException)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, informationModelException));
+				mainObjectMessage.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.EXCEPTION_MAIN_OBJECT_ACTIVATION, informationModelException));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 
-			if (statusMessage4 == null)
+			if (activationResult == null)
 			{
-				statusMessage3.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
+				mainObjectMessage.getChildren().add(new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_MAIN_OBJECT_ACTIVATION));
 				PerformanceLogger.getInstance().endLog(l);
 				return statusMessage;
 			}
 			// Unlike the URI overload, uriList is neither filtered nor checked for size, and a
 			// null activateAll result is added as a child.
-			StatusMessage statusMessage5 = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_OF_IMPACTED_OBJECTS);
-			statusMessage5.getChildren().add(this.activateAll(uriList, true));
-			statusMessage.getChildren().add(statusMessage5);
+			StatusMessage impactedObjectsMessage = new StatusMessage(IStatusMessage.StatusType.NONE, Messages.ACTIVATION_OF_IMPACTED_OBJECTS);
+			impactedObjectsMessage.getChildren().add(this.activateAll(uriList, true));
+			statusMessage.getChildren().add(impactedObjectsMessage);
 			PerformanceLogger.getInstance().endLog(l);
 			return statusMessage;
 		}
