@@ -48,10 +48,10 @@ namespace dramevel.ndb.studio.sdk.@base.emf
 		{
 			// java.net.URI.create throws IllegalArgumentException on text that is not a legal URI;
 			// that exception is not caught here.
-			java.net.URI uRI = java.net.URI.create(resourceURI.toString());
-			if (URIToolKit.isValid(uRI))
+			java.net.URI fileURI = java.net.URI.create(resourceURI.toString());
+			if (URIToolKit.isValid(fileURI))
 			{
-				return uRI;
+				return fileURI;
 			}
 			// Callers get null, not an exception, when URIToolKit rejects the URI.
 			return null;

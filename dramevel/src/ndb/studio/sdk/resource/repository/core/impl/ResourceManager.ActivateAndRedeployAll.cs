@@ -49,19 +49,19 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 			global::java.util.Iterator iterator = uriList.iterator();
 			while (iterator.hasNext())
 			{
-				URI uRI = (URI)iterator.next();
+				URI uri = (URI)iterator.next();
 				string packageName = null;
 				string objectName = null;
 				try
 				{
 					// If the URI cannot be parsed, the package and object names stay null, and the
 					// per-object message below is still built with them.
-					packageName = global::dramevel.ndb.studio.sdk.@base.URIToolKit.getPackageNameFromURI(uRI);
-					objectName = global::dramevel.ndb.studio.sdk.@base.URIToolKit.getObjectNameFromURI(uRI);
+					packageName = global::dramevel.ndb.studio.sdk.@base.URIToolKit.getPackageNameFromURI(uri);
+					objectName = global::dramevel.ndb.studio.sdk.@base.URIToolKit.getObjectNameFromURI(uri);
 				}
 				catch (global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException)
 				{
-					new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.INVALID_URI + ":" + uRI.ToString(), new global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException());
+					new global::dramevel.ndb.studio.sdk.@base.StatusMessage(global::dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, global::dramevel.ndb.studio.sdk.resource.repository.i18n.Messages.INVALID_URI + ":" + uri.ToString(), new global::dramevel.ndb.studio.sdk.@base.exceptions.InvalidURIException());
 				}
 				// This message is listed under the summary before activation runs. Its status is
 				// filled in afterwards from the activation result.
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				global::dramevel.ndb.studio.sdk.@base.IStatusMessage statusMessage = null;
 				try
 				{
-					resourceController = this.get(uRI);
+					resourceController = this.get(uri);
 					statusMessage = resourceController.activate(activationFlag);
 					// With exactly one URI, the controller's own status is returned as is, with no
 					// root, summary or detail wrapping.
