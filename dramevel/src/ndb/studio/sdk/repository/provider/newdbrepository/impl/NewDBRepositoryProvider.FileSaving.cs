@@ -246,10 +246,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             if (error.getErrorCode() == 0)
             {
                 result = new StatusMessage(IStatusMessage.StatusType.OK, Messages.FILE_SAVE_SUCCESSFUL_YMSG);
-                MetadataObjectInactive metadataObj2 = (MetadataObjectInactive)response.getAttributeValue("metadata", new MetadataObjectInactive());
+                MetadataObjectInactive inactiveMetadata = (MetadataObjectInactive)response.getAttributeValue("metadata", new MetadataObjectInactive());
                 // The file takes all its state from the reply, including edit flag, deleted flag
                 // and version number. The fields for active state are cleared.
-                setFileMetadata(newDBRepFile, metadataObj2);
+                setFileMetadata(newDBRepFile, inactiveMetadata);
                 Version version = (Version)response.getAttributeValue("version", new Version());
                 // Without a version in the reply, the updated-by value keeps its earlier value.
                 if (version != null)
@@ -280,45 +280,44 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
         /// </summary>
         private void setFileMetadata(dramevel.ndb.studio.sdk.repository.newdbrepository.impl.NewDBRepositoryFile repoFile, MetadataObject metadata)
         {
-            dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.MetadataObject metadata2 = metadata;
-            if (metadata2 is MetadataObjectActive)
+            if (metadata is MetadataObjectActive)
             {
-                MetadataObjectActive metadata3 = (MetadataObjectActive)metadata2;
+                MetadataObjectActive activeMetadata = (MetadataObjectActive)metadata;
                 repoFile.setRepoLastChangedAt(null);
-                repoFile.setEdit(metadata3.isEdit() ? STR_TRUE : STR_FALSE);
+                repoFile.setEdit(activeMetadata.isEdit() ? STR_TRUE : STR_FALSE);
                 repoFile.setVersion(IActivable.ObjectVersion.Active);
-                repoFile.setActivatedBy(metadata3.getActivatedBy());
-                repoFile.setRepoActivatedAt(metadata3.getActivatedAt());
-                repoFile.setVersionNumber(metadata3.getVersionId());
+                repoFile.setActivatedBy(activeMetadata.getActivatedBy());
+                repoFile.setRepoActivatedAt(activeMetadata.getActivatedAt());
+                repoFile.setVersionNumber(activeMetadata.getVersionId());
                 repoFile.setDeleted(false);
                 // Only the active branch sets the object status. The other kinds leave it
                 // unchanged.
-                repoFile.setObjectStatus(metadata3.getObjectStatus());
+                repoFile.setObjectStatus(activeMetadata.getObjectStatus());
                 return;
             }
-            if (metadata2 is MetadataObjectInactive)
+            if (metadata is MetadataObjectInactive)
             {
-                MetadataObjectInactive metadata4 = (MetadataObjectInactive)metadata2;
+                MetadataObjectInactive inactiveMetadata = (MetadataObjectInactive)metadata;
                 repoFile.setActivatedBy(null);
                 repoFile.setRepoActivatedAt(null);
-                repoFile.setEdit(metadata4.isEdit() ? STR_TRUE : STR_FALSE);
+                repoFile.setEdit(inactiveMetadata.isEdit() ? STR_TRUE : STR_FALSE);
                 repoFile.setVersion(IActivable.ObjectVersion.Inactive);
-                repoFile.setRepoLastChangedAt(metadata4.getLastChangedAt());
-                repoFile.setVersionNumber(metadata4.getVersionId());
+                repoFile.setRepoLastChangedAt(inactiveMetadata.getLastChangedAt());
+                repoFile.setVersionNumber(inactiveMetadata.getVersionId());
                 // An inactive version can stand for a pending deletion, so the deleted flag
                 // follows the server rather than being reset.
-                repoFile.setDeleted(metadata4.isDeletion());
+                repoFile.setDeleted(inactiveMetadata.isDeletion());
                 return;
             }
             // A historical version sets only the activation details and the version number. The
             // edit flag, version kind and deleted flag keep their earlier values.
-            if (metadata2 is MetadataObjectHistorical)
+            if (metadata is MetadataObjectHistorical)
             {
-                MetadataObjectHistorical metadata5 = (MetadataObjectHistorical)metadata2;
+                MetadataObjectHistorical historicalMetadata = (MetadataObjectHistorical)metadata;
                 repoFile.setRepoLastChangedAt(null);
-                repoFile.setRepoActivatedAt(metadata5.getActivatedAt());
-                repoFile.setActivatedBy(metadata5.getActivatedBy());
-                repoFile.setVersionNumber(metadata5.getVersionId());
+                repoFile.setRepoActivatedAt(historicalMetadata.getActivatedAt());
+                repoFile.setActivatedBy(historicalMetadata.getActivatedBy());
+                repoFile.setVersionNumber(historicalMetadata.getVersionId());
             }
         }
 
