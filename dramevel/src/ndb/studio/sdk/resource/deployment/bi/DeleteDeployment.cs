@@ -167,15 +167,15 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 				// On failure, the children are the opening information message followed by this
 				// error.
 				arrayList.add(new StatusMessage(IStatusMessage.StatusType.ERROR, MessageFormat.format(Messages.ERROR_PREPARE_AND_EXECUTE_DELETION_XMSG, new object[1] { deployedObjectDescription })));
-				StatusMessage statusMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_IN_DELETING_COLUMN_VIEW_XMSG);
-				statusMessage.getChildren().addAll(arrayList);
-				return statusMessage;
+				StatusMessage errorResult = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_IN_DELETING_COLUMN_VIEW_XMSG);
+				errorResult.getChildren().addAll(arrayList);
+				return errorResult;
 			}
 			// This message is only reached when the deletion DDL ran without an exception.
 			arrayList.add(new StatusMessage(IStatusMessage.StatusType.INFORMATION, MessageFormat.format(Messages.DEPLOYED_OBJECT_DDL_XMSG, new object[1] { deployedObjectDescription })));
-			StatusMessage statusMessage2 = new StatusMessage(IStatusMessage.StatusType.OK, MessageFormat.format(Messages.DEPLOYED_OBJECT_SUCCESSFULLY_DELETED_XMSG, new object[1] { deployedObjectDescription }));
-			statusMessage2.getChildren().addAll(arrayList);
-			return statusMessage2;
+			StatusMessage successResult = new StatusMessage(IStatusMessage.StatusType.OK, MessageFormat.format(Messages.DEPLOYED_OBJECT_SUCCESSFULLY_DELETED_XMSG, new object[1] { deployedObjectDescription }));
+			successResult.getChildren().addAll(arrayList);
+			return successResult;
 		}
 	}
 }

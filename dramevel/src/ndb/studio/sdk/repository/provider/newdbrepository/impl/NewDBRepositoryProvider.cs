@@ -114,8 +114,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			// can attach its own details; the overall check result is appended last as a further
 			// child.
 			dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.CheckResults checkResults = activate(objectCollection, statusMessage, activationMode);
-			ICheckStatusMessage statusMessage2 = checkOverallStatusFromResults(checkResults);
-			statusMessage.getChildren().add(statusMessage2);
+			ICheckStatusMessage overallStatus = checkOverallStatusFromResults(checkResults);
+			statusMessage.getChildren().add(overallStatus);
 			return statusMessage;
 		}
 
@@ -172,8 +172,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
 			}
 			dramevel.ndb.studio.sdk.@base.StatusMessage statusMessage = new dramevel.ndb.studio.sdk.@base.StatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.NONE);
 			dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.CheckResults checkResults = reValidate(objectCollection, statusMessage);
-			ICheckStatusMessage statusMessage2 = checkOverallStatusFromResults(checkResults);
-			statusMessage.getChildren().add(statusMessage2);
+			ICheckStatusMessage overallStatus = checkOverallStatusFromResults(checkResults);
+			statusMessage.getChildren().add(overallStatus);
 			return statusMessage;
 		}
 
