@@ -241,8 +241,8 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 			}
 			if (rootFolder != null && rootFolder is dramevel.ndb.studio.sdk.repository.model.impl.RootFolder && repoPackage is dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)
 			{
-				dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage repositoryPackage2 = ((dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)(object)repoPackage).clone();
-				((dramevel.ndb.studio.sdk.repository.model.impl.RootFolder)(object)rootFolder).addChildPackage(repositoryPackage2);
+				dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage repositoryPackage = ((dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)(object)repoPackage).clone();
+				((dramevel.ndb.studio.sdk.repository.model.impl.RootFolder)(object)rootFolder).addChildPackage(repositoryPackage);
 				return ((dramevel.ndb.studio.sdk.repository.model.impl.RepositoryPackage)(object)repoPackage).clone();
 			}
 			return null;
@@ -377,10 +377,10 @@ namespace dramevel.ndb.studio.sdk.repository.cache
 						iterator.remove();
 					}
 				}
-				java.util.Iterator iterator2 = newFileList.iterator();
-				while (iterator2.hasNext())
+				java.util.Iterator newFileIterator = newFileList.iterator();
+				while (newFileIterator.hasNext())
 				{
-					repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)iterator2.next();
+					repositoryFile = (dramevel.ndb.studio.sdk.repository.model.IRepositoryFile)newFileIterator.next();
 					// New files are added only to a NewDBRepositoryPackage, and only files that
 					// are Cloneable. Otherwise the type's old files are removed and nothing
 					// replaces them.

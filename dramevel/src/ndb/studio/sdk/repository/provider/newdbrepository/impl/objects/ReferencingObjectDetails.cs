@@ -112,17 +112,17 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 				// The list of content texts is replaced as a whole; earlier entries are not merged
 				// in.
 				setContentText(arrayList);
-				java.util.ArrayList arrayList2 = new java.util.ArrayList();
+				java.util.ArrayList objectTextList = new java.util.ArrayList();
 				// The "texts" entry is parsed the same way and stored as the object text.
 				java.util.List textsList = (java.util.List)elements.@get("texts");
-				java.util.Iterator iterator2 = textsList.iterator();
-				while (iterator2.hasNext()) {
-					java.util.Map map2 = (java.util.Map)iterator2.next();
-					TextWithLanguage textWithLanguage2 = new TextWithLanguage();
-					textWithLanguage2.set(map2);
-					((java.util.List)arrayList2).add(textWithLanguage2);
+				java.util.Iterator textsIterator = textsList.iterator();
+				while (textsIterator.hasNext()) {
+					java.util.Map textMap = (java.util.Map)textsIterator.next();
+					TextWithLanguage objectText = new TextWithLanguage();
+					objectText.set(textMap);
+					((java.util.List)objectTextList).add(objectText);
 				}
-				setObjectText(arrayList2);
+				setObjectText(objectTextList);
 			} else {
 				string message = "Response does not contain all attributes";
 				throw new InvalidResponseObjectException(message);

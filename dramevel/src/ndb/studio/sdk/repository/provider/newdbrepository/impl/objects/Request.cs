@@ -210,32 +210,32 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			iterator = this.jdsParams.entrySet().iterator();
 			while (iterator.hasNext())
 			{
-				Map.Entry entry2 = (Map.Entry)iterator.next();
+				Map.Entry entry = (Map.Entry)iterator.next();
 				// Only JSONObject or JSONArray values are written; any other structure is dropped
 				// without an error.
-				if (entry2.getValue() is dramevel.ndb.studio.sdk.@base.json.JSONObject)
+				if (entry.getValue() is dramevel.ndb.studio.sdk.@base.json.JSONObject)
 				{
-					jsonobject.put((string)entry2.getKey(), (dramevel.ndb.studio.sdk.@base.json.JSONObject)entry2.getValue());
+					jsonobject.put((string)entry.getKey(), (dramevel.ndb.studio.sdk.@base.json.JSONObject)entry.getValue());
 				}
-				else if (entry2.getValue() is dramevel.ndb.studio.sdk.@base.json.JSONArray)
+				else if (entry.getValue() is dramevel.ndb.studio.sdk.@base.json.JSONArray)
 				{
-					jsonobject.put((string)entry2.getKey(), (dramevel.ndb.studio.sdk.@base.json.JSONArray)entry2.getValue());
+					jsonobject.put((string)entry.getKey(), (dramevel.ndb.studio.sdk.@base.json.JSONArray)entry.getValue());
 				}
 			}
 			iterator = this.@params.entrySet().iterator();
 			while (iterator.hasNext())
 			{
-				Map.Entry entry3 = (Map.Entry)iterator.next();
+				Map.Entry entry = (Map.Entry)iterator.next();
 				// Nested requests are turned into JSON again on every call, so later changes to a
 				// child show up in the next output.
-				dramevel.ndb.studio.sdk.@base.json.JSONDataStructure jsondataStructure = ((IRequestObject)entry3.getValue()).getJSONObject();
+				dramevel.ndb.studio.sdk.@base.json.JSONDataStructure jsondataStructure = ((IRequestObject)entry.getValue()).getJSONObject();
 				if (jsondataStructure is dramevel.ndb.studio.sdk.@base.json.JSONObject)
 				{
-					jsonobject.put((string)entry3.getKey(), (dramevel.ndb.studio.sdk.@base.json.JSONObject)jsondataStructure);
+					jsonobject.put((string)entry.getKey(), (dramevel.ndb.studio.sdk.@base.json.JSONObject)jsondataStructure);
 				}
 				else if (jsondataStructure is dramevel.ndb.studio.sdk.@base.json.JSONArray)
 				{
-					jsonobject.put((string)entry3.getKey(), (dramevel.ndb.studio.sdk.@base.json.JSONArray)jsondataStructure);
+					jsonobject.put((string)entry.getKey(), (dramevel.ndb.studio.sdk.@base.json.JSONArray)jsondataStructure);
 				}
 			}
 			return jsonobject;
