@@ -87,11 +87,11 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 					}
 					else if (parameters.containsKey("HANDLEID"))
 					{
-						int value = ((Integer)parameters.get("HANDLEID")).intValue();
+						int handle = ((Integer)parameters.get("HANDLEID")).intValue();
 						this.fileContent = null;
 						try
 						{
-							this.fileContent = ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepositoryFile)repositoryFile).getContentByBulkRead(value);
+							this.fileContent = ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepositoryFile)repositoryFile).getContentByBulkRead(handle);
 						}
 						catch (dramevel.ndb.studio.sdk.repository.exception.FeatureNotSupportedException)
 						{
@@ -135,8 +135,8 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 						// Stores the new handle under "HANDLEID" in the caller's map, so the next
 						// call with the same map takes the reuse branch.
 						int handle = ((dramevel.ndb.studio.sdk.repository.newdbrepository.IRepositoryFileContentWithHandle)this.fileContent).getHandle();
-						Integer value2 = new Integer(handle);
-						parameters.put("HANDLEID", value2);
+						Integer handleId = new Integer(handle);
+						parameters.put("HANDLEID", handleId);
 						result = new ByteArrayInputStream(java.lang.String.instancehelper_getBytes(this.fileContent.getTextData(), "UTF-8"));
 						this.contentTexts = this.fileContent.getContentText();
 					}
@@ -161,11 +161,11 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 				}
 				else if (parameters.containsKey("HANDLEID"))
 				{
-					int value = ((Integer)parameters.get("HANDLEID")).intValue();
+					int handle = ((Integer)parameters.get("HANDLEID")).intValue();
 					this.fileContent = null;
 					try
 					{
-						this.fileContent = ((dramevel.ndb.studio.sdk.repository.capability.IWorkspaceAware)repositoryFile).getContentByBulkRead(value, foreignWorkspace);
+						this.fileContent = ((dramevel.ndb.studio.sdk.repository.capability.IWorkspaceAware)repositoryFile).getContentByBulkRead(handle, foreignWorkspace);
 					}
 					catch (dramevel.ndb.studio.sdk.repository.exception.FeatureNotSupportedException)
 					{
@@ -182,9 +182,9 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 					// The content must implement IRepositoryFileContentWithHandle, or the cast
 					// throws.
 					this.fileContent = ((dramevel.ndb.studio.sdk.repository.capability.IWorkspaceAware)repositoryFile).getContentByBulkRead(foreignWorkspace);
-					int handle2 = ((dramevel.ndb.studio.sdk.repository.newdbrepository.IRepositoryFileContentWithHandle)this.fileContent).getHandle();
-					Integer value3 = new Integer(handle2);
-					parameters.put("HANDLEID", value3);
+					int handle = ((dramevel.ndb.studio.sdk.repository.newdbrepository.IRepositoryFileContentWithHandle)this.fileContent).getHandle();
+					Integer handleId = new Integer(handle);
+					parameters.put("HANDLEID", handleId);
 					result = new ByteArrayInputStream(java.lang.String.instancehelper_getBytes(this.fileContent.getTextData(), "UTF-8"));
 					this.contentTexts = this.fileContent.getContentText();
 				}
@@ -217,12 +217,12 @@ namespace dramevel.ndb.studio.sdk.resource.@base
 			{
 				return ((dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository)repository).getFile(uri, dramevel.ndb.studio.sdk.repository.capability.IActivable.ObjectVersion.Inactive);
 			}
-			dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository repository2 = (dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository)repository;
+			dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository newDBRepository = (dramevel.ndb.studio.sdk.repository.newdbrepository.INewDBRepository)repository;
 			dramevel.ndb.studio.sdk.repository.model.IRepositoryFile file = null;
 			// The "inactive" and "history" values reach here and return null.
 			if (java.lang.String.instancehelper_equals(MDResourceType.REPOSITORY_ACTIVE, repositoryVersion))
 			{
-				file = repository2.getFile(uri, dramevel.ndb.studio.sdk.repository.capability.IActivable.ObjectVersion.Active);
+				file = newDBRepository.getFile(uri, dramevel.ndb.studio.sdk.repository.capability.IActivable.ObjectVersion.Active);
 			}
 			return file;
 		}
