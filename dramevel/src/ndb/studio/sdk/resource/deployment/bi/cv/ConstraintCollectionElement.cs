@@ -330,11 +330,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		{
 			161, 26, 127, 4, 112, 159, 6
 		}), MethodImpl(MethodImplOptions.NoInlining)]
-		private string hlpRenderConstraintValue(ConstraintCollectionElement.Operator operator_Renamed, string value, string defaultValue)
+		private string hlpRenderConstraintValue(ConstraintCollectionElement.Operator constraintOperator, string value, string defaultValue)
 		{
 			// Value-filter constraints are added with keepExisting false and no operator, so a
 			// duplicate of one reaches this call with a null operator, shown as an empty token.
-			string retStr = new StringBuilder().append(operator_Renamed != null ? operator_Renamed.value() : "").append(':').append(value).ToString();
+			string retStr = new StringBuilder().append(constraintOperator != null ? constraintOperator.value() : "").append(':').append(value).ToString();
 			// An empty default is left out, just like a null one.
 			if (defaultValue != null && !"".Equals(defaultValue))
 			{

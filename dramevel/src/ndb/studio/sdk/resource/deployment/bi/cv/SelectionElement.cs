@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		}
 		
 		[LineNumberTable(new byte[]{38, 104, 109, 104, 156, 154, 137})]
-		private void  hlpInitializeSingleMember(ValueFilter valueFilter, System.String value_Renamed)
+		private void  hlpInitializeSingleMember(ValueFilter valueFilter, System.String memberValue)
 		{
 			// A filter is written as a single member only if it includes and its operator is EQUAL
 			// or unset. Any other operator, or an excluding filter, goes to the range form with an
@@ -83,17 +83,17 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			if ((valueFilter.getOperator() == null || valueFilter.getOperator() == ValueFilterOperator.EQUAL) && valueFilter.isIncluding())
 			{
 				attributes.addAttribute(null, "type", null, TYPE_STRING, SELECTION_TYPE_SINGLE_MEMBER);
-				attributes.addAttribute(null, "value", null, TYPE_STRING, value_Renamed);
+				attributes.addAttribute(null, "value", null, TYPE_STRING, memberValue);
 			}
 			else
 			{
 				// A lone value has no upper bound, so the high value is passed as null.
-				hlpFillRangeIntervalAttributes(valueFilter, value_Renamed, null);
+				hlpFillRangeIntervalAttributes(valueFilter, memberValue, null);
 			}
 		}
 		
 		[LineNumberTable(new byte[]{54, 127, 4, 159, 3, 109, 156, 120, 154, 156, 99, 184})]
-		private void  hlpFillRangeIntervalAttributes(ValueFilter valueFilter, System.String value_Renamed, System.String value2)
+		private void  hlpFillRangeIntervalAttributes(ValueFilter valueFilter, System.String lowValue, System.String highValue)
 		{
 			attributes.addAttribute(null, ATR_SIGN, null, TYPE_STRING, hlpValueFilterToSign(valueFilter));
 			attributes.addAttribute(null, ATR_OPERATOR, null, TYPE_STRING, valueFilter.getOperator().getLiteral());
@@ -102,15 +102,15 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 			if (valueFilter.getOperator() == ValueFilterOperator.BETWEEN)
 			{
 				attributes.addAttribute(null, "type", null, TYPE_STRING, SELECTION_TYPE_INTERVAL);
-				attributes.addAttribute(null, ATR_LOW_VALUE, null, TYPE_STRING, value_Renamed);
-				attributes.addAttribute(null, ATR_HIGH_VALUE, null, TYPE_STRING, value2);
+				attributes.addAttribute(null, ATR_LOW_VALUE, null, TYPE_STRING, lowValue);
+				attributes.addAttribute(null, ATR_HIGH_VALUE, null, TYPE_STRING, highValue);
 			}
 			else
 			{
 				attributes.addAttribute(null, "type", null, TYPE_STRING, SELECTION_TYPE_RANGE);
 				// For a range, the value attribute is written only when a value exists.
-				if (value_Renamed != null)
-					attributes.addAttribute(null, "value", null, TYPE_STRING, value_Renamed);
+				if (lowValue != null)
+					attributes.addAttribute(null, "value", null, TYPE_STRING, lowValue);
 			}
 		}
 		

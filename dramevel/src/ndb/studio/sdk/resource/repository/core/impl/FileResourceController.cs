@@ -205,7 +205,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 		{
 
 			// Buffer that collects the remaining bytes of the stream, one byte at a time.
-			java.io.ByteArrayOutputStream input_Renamed = new java.io.ByteArrayOutputStream();
+			java.io.ByteArrayOutputStream buffer = new java.io.ByteArrayOutputStream();
 			if (this.binaryContent != null)
 			{
 
@@ -215,17 +215,17 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				this.binaryContent.reset();
 				while ((data = this.binaryContent.read()) != - 1)
 				{
-					input_Renamed.write(data);
+					buffer.write(data);
 				}
 				
 				// An empty stream is treated the same as having no binary content.
-				if (input_Renamed.size() == 0)
+				if (buffer.size() == 0)
 				{
 					return null;
 				}
 				else
 				{
-					return (input_Renamed);
+					return (buffer);
 				}
 			}
 			else
