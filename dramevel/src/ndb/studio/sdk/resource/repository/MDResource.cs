@@ -107,11 +107,11 @@ namespace dramevel.ndb.studio.sdk.resource.repository
 			{
 				if (eObject.eContents().size() > 0)
 				{
-					EObject eObject2 = (EObject) eObject.eContents().get(0);
+					EObject firstChild = (EObject) eObject.eContents().get(0);
 
-					if ((eObject2 is IResourceObject))
+					if ((firstChild is IResourceObject))
 					{
-						result = (IResourceObject) eObject2;
+						result = (IResourceObject) firstChild;
 					}
 				}
 			}
@@ -456,12 +456,12 @@ namespace dramevel.ndb.studio.sdk.resource.repository
 				if (any.size() > 0)
 				{
 					printStream.println(" has the following unknown children: ");
-					ListIterator listIterator2 = any.listIterator();
+					ListIterator childIterator = any.listIterator();
 
-					while (listIterator2.hasNext())
+					while (childIterator.hasNext())
 					{
-						FeatureMap.Entry entry2 = (FeatureMap.Entry) listIterator2.next();
-						printStream.println(entry2);
+						FeatureMap.Entry childEntry = (FeatureMap.Entry) childIterator.next();
+						printStream.println(childEntry);
 					}
 				}
 			}

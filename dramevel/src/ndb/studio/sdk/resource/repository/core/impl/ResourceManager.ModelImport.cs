@@ -379,12 +379,12 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 						{
 							resource.loadFromXml(content);
 						}
-						catch (java.io.IOException ioException2)
+						catch (java.io.IOException loadException)
 						{
 							// When loading fails, the resource is disposed, but fileInputStream is
 							// not closed on this path because close is reached only after a
 							// successful load.
-							dramevel.ndb.studio.sdk.@base.StatusMessage errorMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_LOADING_OBJECT, ioException2);
+							dramevel.ndb.studio.sdk.@base.StatusMessage errorMessage = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.ERROR_LOADING_OBJECT, loadException);
 							objectMessage.getChildren().add(errorMessage);
 							if (listOfLocalFileURI.size() == 1)
 							{

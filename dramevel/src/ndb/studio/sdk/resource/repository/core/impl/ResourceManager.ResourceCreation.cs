@@ -259,22 +259,22 @@ INewDBRepositoryPackage pkg;
 	/// </summary>
 	private Properties loadProperties(URI resourceURI, string repositoryPath, string uripath) {
 int lastIndex = uripath.lastIndexOf('/');
-        string temp1 = uripath.substring(lastIndex + 1);
-        string temp2 = repositoryPath + "/" + uripath + "/" + temp1 + ".properties"; //$NON-NLS-1$ //$NON-NLS-2$ //$NON-NLS-3$
-        int index = temp2.indexOf('/');
-        string temp = temp2.substring(index + 1);
+        string lastSegment = uripath.substring(lastIndex + 1);
+        string joinedPath = repositoryPath + "/" + uripath + "/" + lastSegment + ".properties"; //$NON-NLS-1$ //$NON-NLS-2$ //$NON-NLS-3$
+        int index = joinedPath.indexOf('/');
+        string relativePath = joinedPath.substring(index + 1);
  
         FileReader fr;
         try {
         		// This opening is used only as an existence check; a missing file yields null.
-        		fr = new FileReader(temp);
+        		fr = new FileReader(relativePath);
         		new BufferedReader(fr).close();
         } catch(FileNotFoundException) {
         		return null;
         } 
        Properties prop = new Properties();       
         try {
-        		FileInputStream fis = new FileInputStream(temp);
+        		FileInputStream fis = new FileInputStream(relativePath);
         		try { prop.load(fis); } finally { fis.close(); }
         } catch(FileNotFoundException) {
         } catch(IOException) {

@@ -61,20 +61,20 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 		{
 			// Disposed managers are purged first so that one of them is never returned for a
 			// matching input; it is removed through the iterator to keep the iteration valid.
-			global::java.util.Iterator it1 = this.resourceManagerList.iterator();
+			global::java.util.Iterator purgeIterator = this.resourceManagerList.iterator();
 			global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager resourceManager;
-			while (it1.hasNext())
+			while (purgeIterator.hasNext())
 			{
-				resourceManager = (global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager)it1.next();
+				resourceManager = (global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager)purgeIterator.next();
 				if (resourceManager.isDisposed())
-					it1.remove();
+					purgeIterator.remove();
 			}
 			// Inputs are matched by equals, so two distinct input objects that compare equal share
 			// one manager. With no match, a new manager is created and kept in the list.
-			global::java.util.Iterator it2 = this.resourceManagerList.iterator();
-			while (it2.hasNext())
+			global::java.util.Iterator matchIterator = this.resourceManagerList.iterator();
+			while (matchIterator.hasNext())
 			{
-				resourceManager = (global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager)it2.next();
+				resourceManager = (global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager)matchIterator.next();
 				global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManagerInput crtInput = resourceManager.getInput();
 				if (global::java.lang.Object.instancehelper_equals(crtInput, resourceManagerInput))
 					return resourceManager;
