@@ -174,8 +174,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 		[LineNumberTable(223), MethodImpl(MethodImplOptions.NoInlining)]
 		protected internal virtual string getNextChar(bool ignoreSpace)
 		{
-			int ignoreSpace2 = ignoreSpace ? 1 : 0;
-			return getNextChar(currIdx + 1, ignoreSpace2 != 0);
+			return getNextChar(currIdx + 1, ignoreSpace);
 		}
 
 		private void moveCurrIndexTo(int index)

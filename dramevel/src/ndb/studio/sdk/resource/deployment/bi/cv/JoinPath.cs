@@ -152,11 +152,9 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				    {
 				        newJoin.getOuterTable()
 				    }));
-					DeploymentContext context2 = context;
-					
 					// The error item is logged to the context before throwing, so the exception
 					// carries it.
-					throw new DeploymentException(context2);
+					throw new DeploymentException(context);
 				}
 			}
 		}
@@ -190,9 +188,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				    {
 				        newJoin.getInnerTable()
 				    }));
-					DeploymentContext context2 = context;
-					
-					throw new DeploymentException(context2);
+					throw new DeploymentException(context);
 				}
 			}
 			// Insertion happens only after the whole path passes the check, unlike addJoinWrapper.
