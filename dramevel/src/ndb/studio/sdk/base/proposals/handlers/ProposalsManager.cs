@@ -73,15 +73,15 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             tableInfo = (dramevel.ndb.studio.sdk.@base.proposals.impl.TableInfo) masterTableHashMap.get(tableName);
             dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo connectedTableInfo = null;
             java.util.Iterator iterator = tableInfo.getConnectedTables().iterator();
-            dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo connectedTableInfo3;
+            dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo candidate;
             while (iterator.hasNext())
             {
-                connectedTableInfo3 = (dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo) iterator.next();
+                candidate = (dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo) iterator.next();
                 // Reuses an existing connected-table entry with the same name, so several key
                 // fields add several joins to one entry.
-                if (connectedTableInfo3.getTableName().Equals(connectedTableName))
+                if (candidate.getTableName().Equals(connectedTableName))
                 {
-                    connectedTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo) connectedTableInfo3;
+                    connectedTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo) candidate;
                     break;
                 }
             }
@@ -166,8 +166,8 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
         public virtual global::java.util.Collection proposeTables(Connection connection, global::java.util.List masterTables, string schemaName)
         {
             StringBuffer stringBufferMasters = new StringBuffer();
-            int index1;
-            for (index1 = 0; index1 < masterTables.size(); ++index1)
+            int index;
+            for (index = 0; index < masterTables.size(); ++index)
             {
                 // Builds one placeholder per master table, e.g. 3 tables give "?,?,?," before the
                 // trailing comma is cut off.
@@ -179,21 +179,21 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             HashMap outputHashMap = new HashMap();
             string strMasters = stringBufferMasters.substring(0, stringBufferMasters.lastIndexOf(","));
             string query = new StringBuilder().append("SELECT TABNAME,FIELDNAME,CHECKTABLE,CARD,CARDLEFT FROM ").append(quoteSchema(schemaName)).append(".DD08L").append(" WHERE TABNAME IN(").append(strMasters).append(" )").toString();
-            PreparedStatement stmt1 = connection.prepareStatement(query);
+            PreparedStatement referenceStatement = connection.prepareStatement(query);
             try
             {
-            this.setParameters(stmt1, masterTables, 0);
-            ResultSet rs1 = stmt1.executeQuery();
-            if (rs1 != null)
+            this.setParameters(referenceStatement, masterTables, 0);
+            ResultSet referenceResultSet = referenceStatement.executeQuery();
+            if (referenceResultSet != null)
                 try
                 {
-                    while (rs1.next())
+                    while (referenceResultSet.next())
                     {
-                        string strMaster = rs1.getString("TABNAME");
-                        string fieldName = rs1.getString("FIELDNAME");
-                        string checkTable = rs1.getString("CHECKTABLE");
-                        string referenceCardinalityRight = rs1.getString("CARD");
-                        string referenceCardinalityLeft = rs1.getString("CARDLEFT");
+                        string strMaster = referenceResultSet.getString("TABNAME");
+                        string fieldName = referenceResultSet.getString("FIELDNAME");
+                        string checkTable = referenceResultSet.getString("CHECKTABLE");
+                        string referenceCardinalityRight = referenceResultSet.getString("CARD");
+                        string referenceCardinalityLeft = referenceResultSet.getString("CARDLEFT");
                         // Skips self-references; the comparison ignores case.
                         if (reachableTablesList.contains(checkTable) && !java.lang.String.instancehelper_equalsIgnoreCase(strMaster, checkTable))
                             this.prepareModel(outputHashMap, strMaster, checkTable, fieldName, new StringBuilder().append("C_").append(referenceCardinalityLeft).append(referenceCardinalityRight).toString(), false);
@@ -205,26 +205,26 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             }
             finally
             {
-                stmt1.close();
+                referenceStatement.close();
             }
             // Second direction: tables whose check table is a master table. They are stored under
             // that master with isRight set, so the referencing table becomes the left table.
             query = new StringBuilder().append("SELECT TABNAME,FIELDNAME,CHECKTABLE,CARD,CARDLEFT FROM ").append(quoteSchema(schemaName)).append(".DD08L").append(" WHERE CHECKTABLE IN(").append(strMasters).append(" )").toString();
-            PreparedStatement stmt2 = connection.prepareStatement(query);
+            PreparedStatement checkStatement = connection.prepareStatement(query);
             try
             {
-            this.setParameters(stmt2, masterTables, 0);
-            ResultSet rs2 = stmt2.executeQuery();
-            if (rs2 != null)
+            this.setParameters(checkStatement, masterTables, 0);
+            ResultSet checkResultSet = checkStatement.executeQuery();
+            if (checkResultSet != null)
                 try
                 {
-                    while (rs2.next())
+                    while (checkResultSet.next())
                     {
-                        string strChecks = rs2.getString("TABNAME");
-                        string fieldName = rs2.getString("FIELDNAME");
-                        string checkTable = rs2.getString("CHECKTABLE");
-                        string checkCardinalityRight = rs2.getString("CARD");
-                        string checkCardinalityLeft = rs2.getString("CARDLEFT");
+                        string strChecks = checkResultSet.getString("TABNAME");
+                        string fieldName = checkResultSet.getString("FIELDNAME");
+                        string checkTable = checkResultSet.getString("CHECKTABLE");
+                        string checkCardinalityRight = checkResultSet.getString("CARD");
+                        string checkCardinalityLeft = checkResultSet.getString("CARDLEFT");
                         if (reachableTablesList.contains(strChecks) && !java.lang.String.instancehelper_equalsIgnoreCase(strChecks, checkTable))
                             this.prepareModel(outputHashMap, checkTable, strChecks, fieldName, new StringBuilder().append("C_").append(checkCardinalityLeft).append(checkCardinalityRight).toString(), true);
                     }
@@ -235,7 +235,7 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
             }
             finally
             {
-                stmt2.close();
+                checkStatement.close();
             }
             // Descriptions are only looked up when something was found; otherwise the empty map's
             // values are returned.
@@ -244,15 +244,15 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                 StringBuffer buffer = new StringBuffer();
                 ArrayList conTableNames = new ArrayList();
                 java.util.Collection values = outputHashMap.values();
-                java.util.Iterator iterator1 = values.iterator();
-                while (iterator1.hasNext())
+                java.util.Iterator tableIterator = values.iterator();
+                while (tableIterator.hasNext())
                 {
-                    dramevel.ndb.studio.sdk.@base.proposals.ITableInfo iTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.ITableInfo) iterator1.next();
+                    dramevel.ndb.studio.sdk.@base.proposals.ITableInfo iTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.ITableInfo) tableIterator.next();
                     java.util.Set set = iTableInfo.getConnectedTables();
-                    java.util.Iterator iterator2 = set.iterator();
-                    while (iterator2.hasNext())
+                    java.util.Iterator connectedTableIterator = set.iterator();
+                    while (connectedTableIterator.hasNext())
                     {
-                        dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo iConnectedTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo) iterator2.next();
+                        dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo iConnectedTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.IConnectedTableInfo) connectedTableIterator.next();
                         buffer.append("?");
                         conTableNames.add(iConnectedTableInfo.getTableName());
                         buffer.append(",");
@@ -262,15 +262,15 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                 // Only English texts ('E') are fetched.
                 string descQuery = new StringBuilder().append("SELECT TABNAME,DDTEXT FROM ").append(quoteSchema(schemaName)).append(".DD02T WHERE DDLANGUAGE = \'E\' AND TABNAME IN(").append(conTables).append(" )").toString();
                 ResultSet descResultSet = null;
-                PreparedStatement stmt3 = null;
+                PreparedStatement descStatement = null;
 
                 // If preparing or running the query fails, descResultSet stays null and no
                 // descriptions are set.
                 try
                 {
-                    stmt3 = connection.prepareStatement(descQuery);
-                    this.setParameters(stmt3, conTableNames, 0);
-                    descResultSet = stmt3.executeQuery();
+                    descStatement = connection.prepareStatement(descQuery);
+                    this.setParameters(descStatement, conTableNames, 0);
+                    descResultSet = descStatement.executeQuery();
 
                 }
                 catch (SQLException ex)
@@ -292,19 +292,19 @@ namespace dramevel.ndb.studio.sdk.@base.proposals.handlers
                     catch (SQLException ex)
                     {
                     }
-                if (stmt3 != null)
-                    stmt3.close();
+                if (descStatement != null)
+                    descStatement.close();
 
                 java.util.Collection collection = outputHashMap.values();
-                java.util.Iterator iterator3 = collection.iterator();
-                while (iterator3.hasNext())
+                java.util.Iterator outputTableIterator = collection.iterator();
+                while (outputTableIterator.hasNext())
                 {
-                    dramevel.ndb.studio.sdk.@base.proposals.ITableInfo iTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.ITableInfo) iterator3.next();
+                    dramevel.ndb.studio.sdk.@base.proposals.ITableInfo iTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.ITableInfo) outputTableIterator.next();
                     java.util.Set set = iTableInfo.getConnectedTables();
-                    java.util.Iterator iterator4 = set.iterator();
-                    while (iterator4.hasNext())
+                    java.util.Iterator connectedTableIterator = set.iterator();
+                    while (connectedTableIterator.hasNext())
                     {
-                        dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo connectableTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo) iterator4.next();
+                        dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo connectableTableInfo = (dramevel.ndb.studio.sdk.@base.proposals.impl.ConnectedTableInfo) connectedTableIterator.next();
                         string conTable = connectableTableInfo.getTableName();
                         if (descHashMap.containsKey(conTable))
                             connectableTableInfo.setTableDescription((string) descHashMap.get(conTable));
