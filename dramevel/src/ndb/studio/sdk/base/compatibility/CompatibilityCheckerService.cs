@@ -195,10 +195,10 @@ namespace dramevel.ndb.studio.sdk.@base.compatibility
 			java.util.Iterator iterator = serverFeatures.iterator();
 			while (iterator.hasNext())
 			{
-				ServerFeature serverFeature2 = (ServerFeature)iterator.next();
-				if (java.lang.String.instancehelper_equals(serverFeature2.getComponentName(), componentName) && java.lang.String.instancehelper_equals(serverFeature2.getFeatureName(), featureName))
+				ServerFeature candidate = (ServerFeature)iterator.next();
+				if (java.lang.String.instancehelper_equals(candidate.getComponentName(), componentName) && java.lang.String.instancehelper_equals(candidate.getFeatureName(), featureName))
 				{
-					serverFeature = serverFeature2;
+					serverFeature = candidate;
 					break;
 				}
 			}

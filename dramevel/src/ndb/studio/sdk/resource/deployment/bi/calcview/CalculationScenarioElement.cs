@@ -352,12 +352,12 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.calcview
 				object item = iterator.next();
 				string variableName = (string)item;
 				LocalVariable localVariable = null;
-				Iterator iterator2 = variable.iterator();
-				while (iterator2.hasNext()) {
-					object candidate = iterator2.next();
-					LocalVariable localVariable2 = (LocalVariable)(candidate);
-					if (localVariable2.getName().Equals(variableName)) {
-						localVariable = localVariable2;
+				Iterator variableIterator = variable.iterator();
+				while (variableIterator.hasNext()) {
+					object candidate = variableIterator.next();
+					LocalVariable candidateVariable = (LocalVariable)(candidate);
+					if (candidateVariable.getName().Equals(variableName)) {
+						localVariable = candidateVariable;
 						break;
 					}
 				}

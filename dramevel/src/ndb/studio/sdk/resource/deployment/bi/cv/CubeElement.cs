@@ -623,7 +623,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 		private ColumnMappingElement processColumnMapping(LogicalObject joinedObject, string attributeName, ColumnMapping columnMapping, MappingType type, LogicalJoin join)
 		{
 			LogicalObject currentJoinedObject = joinedObject;
-			LogicalJoin leftOuterJoin1 = join;
+			LogicalJoin currentJoin = join;
 			string mappingKind;
 			ColumnType columnType;
 			if (type == MappingType.KEY) // key mapping
@@ -650,7 +650,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 					{
 						columnMapping = associatedAttribute.getKeyMapping();
 						currentJoinedObject = modelAdapter.getCentralLogicalObject();
-						leftOuterJoin1 = null;
+						currentJoin = null;
 					}
 				}
 			}
@@ -664,7 +664,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				throw new java.lang.RuntimeException(Messages.WRONG_MAPPING_TYPE_XMSG);
 			}
 
-			JoinPath hlpColumnMappingJoinPath = joinManager.getJoinPath(columnMapping, currentJoinedObject, leftOuterJoin1, true);
+			JoinPath hlpColumnMappingJoinPath = joinManager.getJoinPath(columnMapping, currentJoinedObject, currentJoin, true);
 
 			// The element is still built with the original join, even when the mapping was
 			// redirected to the central object above.

@@ -51,10 +51,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				{
 					continue;
 				}
-				java.util.Iterator iterator2 = joinWrapper.getJoinConditions().iterator();
-				while (iterator2.hasNext())
+				java.util.Iterator conditionIterator = joinWrapper.getJoinConditions().iterator();
+				while (conditionIterator.hasNext())
 				{
-					JoinWrapper.JoinCondition joinCondition = (JoinWrapper.JoinCondition)iterator2.next();
+					JoinWrapper.JoinCondition joinCondition = (JoinWrapper.JoinCondition)conditionIterator.next();
 					joinElements.addJoin(joinCondition.getName());
 				}
 			}

@@ -62,28 +62,28 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				Restriction restriction = (Restriction)iterator.next();
 				LogicalJoin logicalJoin = null;
 				string dimensionUri = restriction.getDimensionUri();
-				java.util.Iterator iterator2;
+				java.util.Iterator innerIterator;
 				// A shared dimension join is looked up only for measure groups and only when the
 				// restriction names a dimension; the first join whose associated URI matches is
 				// used, and if none matches it stays null.
 				if (dimensionUri != null && logicalObject is MeasureGroup)
 				{
-					iterator2 = ((MeasureGroup)logicalObject).getSharedDimensions().getLogicalJoin().iterator();
-					while (iterator2.hasNext())
+					innerIterator = ((MeasureGroup)logicalObject).getSharedDimensions().getLogicalJoin().iterator();
+					while (innerIterator.hasNext())
 					{
-						LogicalJoin logicalJoin2 = (LogicalJoin)iterator2.next();
+						LogicalJoin candidateJoin = (LogicalJoin)innerIterator.next();
 						// Throws if a join has a null associated URI.
-						if (logicalJoin2.getAssociatedObjectUri().Equals((object)dimensionUri))
+						if (candidateJoin.getAssociatedObjectUri().Equals((object)dimensionUri))
 						{
-							logicalJoin = logicalJoin2;
+							logicalJoin = candidateJoin;
 							break;
 						}
 					}
 				}
-				iterator2 = restriction.getFilter().iterator();
-				while (iterator2.hasNext())
+				innerIterator = restriction.getFilter().iterator();
+				while (innerIterator.hasNext())
 				{
-					Filter filter = (Filter)iterator2.next();
+					Filter filter = (Filter)innerIterator.next();
 					if (filter is AttributeFilter)
 					{
 						string elementName = "dimensionAttribute";
