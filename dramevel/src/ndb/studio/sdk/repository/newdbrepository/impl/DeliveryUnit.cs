@@ -176,8 +176,7 @@ public virtual string export()
 
 public virtual IExportDeliveryUnitResult export(string path, string fileName, bool provideContent)
     {
-      int provide = provideContent ? 1 : 0;
-      return this.getRepositoryProvider().exportDeliveryUnit(this, path, fileName, null, provide != 0);
+      return this.getRepositoryProvider().exportDeliveryUnit(this, path, fileName, null, provideContent);
     }
 
 public virtual string export(string aliasName)
@@ -187,8 +186,7 @@ public virtual string export(string aliasName)
 
 public virtual IExportDeliveryUnitResult export(string path, string fileName, string aliasName, bool provideContent)
     {
-      int provide = provideContent ? 1 : 0;
-      return this.getRepositoryProvider().exportDeliveryUnit(this, path, fileName, aliasName, provide != 0);
+      return this.getRepositoryProvider().exportDeliveryUnit(this, path, fileName, aliasName, provideContent);
     }
 
 /// <summary>
@@ -196,14 +194,12 @@ public virtual IExportDeliveryUnitResult export(string path, string fileName, st
 /// </summary>
 public virtual IExportDeliveryUnitPatchResult exportPatch(global::java.util.Date fromTimeStamp, global::java.util.Date toTimeStamp, string path, string fileName, bool provideContent, DeliveryUnitCheckType checkType)
     {
-      int provide = provideContent ? 1 : 0;
-      return this.exportPatch("", null, fromTimeStamp, toTimeStamp, path, fileName, provide != 0, checkType);
+      return this.exportPatch("", null, fromTimeStamp, toTimeStamp, path, fileName, provideContent, checkType);
     }
 
 public virtual IExportDeliveryUnitPatchResult exportPatch(string tenant, string alias, global::java.util.Date fromTimeStamp, global::java.util.Date toTimeStamp, string path, string fileName, bool provideContent, DeliveryUnitCheckType checkType)
     {
-      int provide = provideContent ? 1 : 0;
-      return this.getRepositoryProvider().exportDeliveryUnitPatch(this, tenant, alias, fromTimeStamp, toTimeStamp, path, fileName, provide != 0, checkType);
+      return this.getRepositoryProvider().exportDeliveryUnitPatch(this, tenant, alias, fromTimeStamp, toTimeStamp, path, fileName, provideContent, checkType);
     }
 
 /// <summary>

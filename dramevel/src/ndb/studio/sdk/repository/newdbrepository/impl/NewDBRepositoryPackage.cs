@@ -236,9 +236,7 @@ namespace dramevel.ndb.studio.sdk.repository.newdbrepository.impl
 		}
 		public virtual void setTransportability(bool transportability)
 		{
-			int locationURI = transportability ? 1 : 0;
-			bool locationURI_1 = locationURI != 0;
-			this.transportability = locationURI_1;
+			this.transportability = transportability;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]

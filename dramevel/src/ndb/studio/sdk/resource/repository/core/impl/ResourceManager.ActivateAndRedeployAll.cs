@@ -134,28 +134,27 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public ResourceManager(global::dramevel.ndb.studio.sdk.resource.@base.core.IResourceManagerInput resourceManagerInput)
 		{
-			global::dramevel.ndb.studio.sdk.resource.repository.core.impl.ResourceManager resourceManager = this;
-			resourceManager.resourceControllerList = new ArrayList();
+			this.resourceControllerList = new ArrayList();
 			// Schema mapping is read first. It is initialized only if nothing is mapped yet for
 			// this system.
-			resourceManager.schemaMapping = null;
-			resourceManager.disposed = false;
+			this.schemaMapping = null;
+			this.disposed = false;
 			this.repository = null;
 			this.objectsToBeDeleted = new HashMap();
 			// A null value means server-side activation support has not been determined yet. The
 			// redeploy step fills it in lazily.
-			resourceManager.fullServerSideActivationEnabled = null;
+			this.fullServerSideActivationEnabled = null;
 			// The timing covers schema mapping setup. This is the part of construction that talks
 			// to the connection.
 			long startLog = PerformanceLogger.getInstance().startLog(Messages.PERF_INITIALIZE_NOTR);
 			this.resourceManagerInput = resourceManagerInput;
-			resourceManager.schemaMapping = SchemaMappingService.getSchemaMapping(resourceManagerInput.getSystemURI(), resourceManagerInput.getConnectionProvider().getConnection());
-			if (resourceManager.schemaMapping == null)
+			this.schemaMapping = SchemaMappingService.getSchemaMapping(resourceManagerInput.getSystemURI(), resourceManagerInput.getConnectionProvider().getConnection());
+			if (this.schemaMapping == null)
 			{
 				// After initialization, the mapping is fetched again by system URI only, without
 				// passing the connection.
 				SchemaMappingService.initializeSchemaMapping(resourceManagerInput.getConnectionProvider().getConnection(), resourceManagerInput.getSystemURI(), false);
-				resourceManager.schemaMapping = SchemaMappingService.getSchemaMapping(resourceManagerInput.getSystemURI());
+				this.schemaMapping = SchemaMappingService.getSchemaMapping(resourceManagerInput.getSystemURI());
 			}
 			PerformanceLogger.getInstance().endLog(startLog);
 		}

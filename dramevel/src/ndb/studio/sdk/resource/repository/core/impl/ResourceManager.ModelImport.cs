@@ -45,8 +45,6 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 		[IKVM.Attributes.LineNumberTable(new byte[] {157, 144, 67, 112, 98, 98, 99, 137, 101, 37, 166, 101, 37, 134, 141, 101, 37, 135, 174, 123, 98, 130, 104, 105, 130, 140, 101, 54, 135, 105, 99, 111, 125, 165, 100, 103, 8, 199, 108, 106, 143, 101, 63, 1, 135, 105, 99, 111, 125, 133, 99, 118, 103, 114, 99, 44, 135, 100, 44, 167, 110, 103, 101, 108, 122, 10, 39, 239, 70, 196, 226, 72, 98, 51, 162, 111, 99, 44, 167, 101, 127, 1, 39, 37, 167, 100, 239, 72, 137, 42, 135, 111, 105, 131, 125, 165, 99, 101, 124, 112, 100, 226, 60, 233, 71, 132, 42, 135, 111, 105, 131, 125, 165, 99, 37, 135, 107, 34, 199, 99, 131, 111, 105, 174, 135, 101, 5, 167, 111, 105, 156, 127, 9, 133, 129, 195, 105, 98, 131, 107, 39, 151, 129, 99, 107, 39, 135, 168, 110, 103, 110, 142, 98, 108, 144, 141, 102, 159, 1, 149, 105, 171, 108, 215, 105, 111, 115, 105, 131, 125, 133, 241, 69, 103, 110, 103, 142, 98, 108, 144, 109, 107, 110, 139, 101, 46, 135, 145, 101, 37, 135, 177, 101, 37, 135, 239, 69, 98, 107, 140, 138, 105, 105, 105, 103, 105, 98, 101, 105, 233, 61, 229, 69, 142, 127, 1, 162, 44, 135, 111, 105, 131, 157, 103, 103, 165, 135, 103, 127, 13, 130, 44, 135, 111, 105, 131, 157, 100, 103, 162, 100, 167, 105, 99, 99, 115, 102, 49, 230, 158, 225, 236, 161, 36, 107})]
 		public virtual IStatusMessage importModels(java.net.URI sourceFolderURI, java.util.List listOfLocalFileURI, bool overwriteObjects)
 		{
-			int overwrite = overwriteObjects ? 1 : 0;
-
 			long startId = PerformanceLogger.getInstance().startLog(Messages.PERF_IMPORT_NOTR);
 
 			dramevel.ndb.studio.sdk.@base.StatusMessage summary = null;
@@ -208,7 +206,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 							// An existing object is skipped only when overwriting is off and it is
 							// inactive (or not activable). An active object always goes down the
 							// update path, even with overwriting off.
-							if ((overwrite == 0) && (existingObjectActivationStatus == 0))
+							if ((!overwriteObjects) && (existingObjectActivationStatus == 0))
 							{
 								dramevel.ndb.studio.sdk.@base.StatusMessage existingObjectErrorMsg = new StatusMessage(IStatusMessage.StatusType.ERROR, Messages.OBJECT_EXISTS_IMPORT_SKIPPED);
 								objectMessage.getChildren().add(existingObjectErrorMsg);
@@ -350,7 +348,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 						// The same condition that let an existing object pass the skip check
 						// decides that its controller is fetched with get instead of being created
 						// new.
-						if (existingObject && (overwrite != 0 || existingObjectActivationStatus != 0))
+						if (existingObject && (overwriteObjects || existingObjectActivationStatus != 0))
 						{
 							resource = get(finalFileURI);
 						}
