@@ -215,28 +215,12 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.@alias = newAlias;
 			// The previous set-state is recorded before it is forced to true, so the notification
 			// can report whether the alias was already set.
-			int oldAliasESet = this.aliasESet ? 1 : 0;
+			bool oldAliasESet = this.aliasESet;
 			this.aliasESet = true;
 			if (eNotificationRequired())
 			{
-				QualifiedColumnObjectNameImpl qualifiedColumnObjectNameImpl = this;
-				QualifiedColumnObjectNameImpl qualifiedColumnObjectNameImpl2 = this;
-				int eventType = org.eclipse.emf.common.notify.Notification.SET;
-				int featureID = BasePackage.QUALIFIED_COLUMN_OBJECT_NAME__ALIAS;
-				string oldString = oldAlias;
-				string alias = this.@alias;
-				int isSetChange;
-				if (oldAliasESet != 0)
-				{
-					// The last argument is true only when the alias was unset before this call;
-					// EMF reads it as the prior set-state.
-					isSetChange = 0;
-				}
-				else
-				{
-					isSetChange = 1;
-				}
-				qualifiedColumnObjectNameImpl.eNotify(new ENotificationImpl(qualifiedColumnObjectNameImpl2, eventType, featureID, oldString, alias, isSetChange != 0));
+				// The last argument is true only when the alias was unset before this call.
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.QUALIFIED_COLUMN_OBJECT_NAME__ALIAS, oldAlias, this.@alias, !oldAliasESet));
 			}
 		}
 
@@ -254,14 +238,14 @@ namespace dramevel.ndb.studio.model.@base.impl
 		public virtual void unsetAlias()
 		{
 			string oldAlias = this.@alias;
-			int oldAliasESet = this.aliasESet ? 1 : 0;
+			bool oldAliasESet = this.aliasESet;
 			this.@alias = ALIAS_EDEFAULT;
 			// Event type 2 is an UNSET; the flag passed on tells listeners whether the alias was
 			// set before.
 			this.aliasESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, BasePackage.QUALIFIED_COLUMN_OBJECT_NAME__ALIAS, oldAlias, ALIAS_EDEFAULT, oldAliasESet != 0));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, BasePackage.QUALIFIED_COLUMN_OBJECT_NAME__ALIAS, oldAlias, ALIAS_EDEFAULT, oldAliasESet));
 			}
 		}
 

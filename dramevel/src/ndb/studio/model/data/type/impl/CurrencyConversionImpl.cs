@@ -356,24 +356,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			erpDecimalShiftESet = true;
 			if (eNotificationRequired())
 			{
-				CurrencyConversionImpl currencyConversionImpl = this;
-				CurrencyConversionImpl currencyConversionImpl2 = this;
-				int eventType = org.eclipse.emf.common.notify.Notification.SET;
-				int featureID = TypePackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT;
-				bool oldValue = oldErpDecimalShift;
-				bool newValue = erpDecimalShift;
-				bool isUnset;
 				// The notification reports whether the feature was unset before this call. If so,
 				// listeners see an unset-to-set change even when the value stays the same.
-				if (oldErpDecimalShiftESet)
-				{
-					isUnset = false;
-				}
-				else
-				{
-					isUnset = true;
-				}
-				currencyConversionImpl.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(currencyConversionImpl2, eventType, featureID, oldValue, newValue, isUnset));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT, oldErpDecimalShift, erpDecimalShift, !oldErpDecimalShiftESet));
 			}
 		}
 
@@ -392,23 +377,8 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			roundESet = true;
 			if (eNotificationRequired())
 			{
-				CurrencyConversionImpl currencyConversionImpl = this;
-				CurrencyConversionImpl currencyConversionImpl2 = this;
-				int eventType = org.eclipse.emf.common.notify.Notification.SET;
-				int featureID = TypePackage.CURRENCY_CONVERSION__ROUND;
-				bool oldValue = oldRound;
-				bool newValue = round;
-				bool isUnset;
 				// The last argument is true when round was unset before this call.
-				if (oldRoundESet)
-				{
-					isUnset = false;
-				}
-				else
-				{
-					isUnset = true;
-				}
-				currencyConversionImpl.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(currencyConversionImpl2, eventType, featureID, oldValue, newValue, isUnset));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__ROUND, oldRound, round, !oldRoundESet));
 			}
 		}
 

@@ -67,31 +67,24 @@ namespace dramevel.ndb.studio.view.model.param.impl
         [MethodImpl (MethodImplOptions.NoInlining)]
         public virtual void setMultipleSelections(bool newMultipleSelections)
         {
-            bool multipleSelections = this.multipleSelections;
+            bool oldMultipleSelections = this.multipleSelections;
             this.multipleSelections = newMultipleSelections;
-            int oldMultipleSelectionsESet = this.multipleSelectionsESet ? 1 : 0;
+            bool oldMultipleSelectionsESet = this.multipleSelectionsESet;
             // The set flag is raised even when the new value equals the old or the default, so
             // eIsSet then reports true; only unsetMultipleSelections clears it.
             this.multipleSelectionsESet = true;
             if (eNotificationRequired())
             {
-                VariableImpl variableImpl1 = this;
-                VariableImpl variableImpl2 = this;
-                int eventType = org.eclipse.emf.common.notify.Notification.SET;
-                int featureID = ParamPackage.VARIABLE__MULTIPLE_SELECTIONS;
-                int num5 = multipleSelections ? 1 : 0;
-                int num6 = this.multipleSelections ? 1 : 0;
                 // The notification flag is the inverse of the previous set flag, so it is true
                 // only on the first assignment since construction or the last unset.
-                int isSetChange = oldMultipleSelectionsESet != 0 ? 0 : 1;
-                variableImpl1.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(variableImpl2, eventType, featureID, (num5 != 0), (num6 != 0), (isSetChange != 0)));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.VARIABLE__MULTIPLE_SELECTIONS, oldMultipleSelections, this.multipleSelections, !oldMultipleSelectionsESet));
             }
         }
         [LineNumberTable(new byte[]{160, 83, 103, 113, 103, 103, 104, 125})]
         [MethodImpl (MethodImplOptions.NoInlining)]
         public virtual void setSelectionType(SelectionType newSelectionType)
         {
-            SelectionType selectionType = this.selectionType;
+            SelectionType oldSelectionType = this.selectionType;
             object storedSelectionType;
             // Null is replaced by SINGLE, so selectionType is never null after a set; the set flag
             // is still raised, so eIsSet reports true even when the stored value equals the
@@ -103,18 +96,11 @@ namespace dramevel.ndb.studio.view.model.param.impl
             else
                 storedSelectionType = newSelectionType;
             this.selectionType = (SelectionType)storedSelectionType;
-            int oldSelectionTypeESet = this.selectionTypeESet ? 1 : 0;
+            bool oldSelectionTypeESet = this.selectionTypeESet;
             this.selectionTypeESet = true;
             if (eNotificationRequired())
             {
-                VariableImpl variableImpl = this;
-                VariableImpl notifier = this;
-                int eventType = org.eclipse.emf.common.notify.Notification.SET;
-                int featureID = ParamPackage.VARIABLE__SELECTION_TYPE;
-                SelectionType selectionType1 = selectionType;
-                SelectionType selectionType2 = this.selectionType;
-                int isSetChange = oldSelectionTypeESet != 0 ? 0 : 1;
-                variableImpl.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(notifier, eventType, featureID, selectionType1, selectionType2, (isSetChange != 0)));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ParamPackage.VARIABLE__SELECTION_TYPE, oldSelectionType, this.selectionType, !oldSelectionTypeESet));
             }
         }
         
@@ -122,25 +108,25 @@ namespace dramevel.ndb.studio.view.model.param.impl
         [MethodImpl (MethodImplOptions.NoInlining)]
         public virtual void unsetMultipleSelections()
         {
-            int oldMultipleSelections = this.multipleSelections ? 1 : 0;
-            int oldMultipleSelectionsESet = this.multipleSelectionsESet ? 1 : 0;
+            bool oldMultipleSelections = this.multipleSelections;
+            bool oldMultipleSelectionsESet = this.multipleSelectionsESet;
             this.multipleSelections = false;
             this.multipleSelectionsESet = false;
             if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ParamPackage.VARIABLE__MULTIPLE_SELECTIONS, (oldMultipleSelections != 0), (false), (oldMultipleSelectionsESet != 0)));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ParamPackage.VARIABLE__MULTIPLE_SELECTIONS, oldMultipleSelections, false, oldMultipleSelectionsESet));
         }
         [LineNumberTable(new byte[]{160, 97, 103, 103, 107, 103, 104, 118})]
         [MethodImpl (MethodImplOptions.NoInlining)]
         public virtual void unsetSelectionType()
         {
-            SelectionType selectionType = this.selectionType;
-            int oldSelectionTypeESet = this.selectionTypeESet ? 1 : 0;
+            SelectionType oldSelectionType = this.selectionType;
+            bool oldSelectionTypeESet = this.selectionTypeESet;
             // Unset restores SINGLE and clears the flag, unlike setSelectionType(null), which
             // stores SINGLE but leaves the feature marked as set.
             this.selectionType = SELECTION_TYPE_EDEFAULT;
             this.selectionTypeESet = false;
             if (eNotificationRequired())
-                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ParamPackage.VARIABLE__SELECTION_TYPE, selectionType, SELECTION_TYPE_EDEFAULT, (oldSelectionTypeESet != 0)));
+                eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ParamPackage.VARIABLE__SELECTION_TYPE, oldSelectionType, SELECTION_TYPE_EDEFAULT, oldSelectionTypeESet));
         }
         
         public virtual bool isSetMultipleSelections()
