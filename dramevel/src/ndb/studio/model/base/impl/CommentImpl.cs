@@ -137,8 +137,6 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve_ = resolve ? 1 : 0;
-			int coreType_ = coreType ? 1 : 0;
 			// IDs outside 0 to 2 go to the base class.
 			switch (featureID)
 			{
@@ -157,7 +155,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				return this.getTimestamp();
 			}
 			}
-			return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -242,8 +242,6 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve_ = resolve ? 1 : 0;
-			int coreType_ = coreType ? 1 : 0;
 			// Primitive features are boxed as Java Integer and Boolean because eSet unboxes
 			// exactly those types; a CLR int or bool would fail the cast there.
 			switch (featureID)
@@ -280,7 +278,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			}
 			// Unknown feature IDs fall through to the base class, which handles features of
 			// supertypes or rejects the ID.
-			return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -107,8 +107,6 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve_ = resolve ? 1 : 0;
-			int coreType_ = coreType ? 1 : 0;
 			// Unknown IDs are delegated to the base class.
 			switch (featureID)
 			{
@@ -122,7 +120,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 				return this.getLanguage();
 			}
 			}
-			return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

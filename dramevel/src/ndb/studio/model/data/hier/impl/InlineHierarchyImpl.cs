@@ -155,8 +155,6 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve_ = (resolve ? 1 : 0);
-			int coreType_ = (coreType ? 1 : 0);
 			// Reflective access maps feature 2 to addUniqueRootNode, 3 to aggregateAllNodes and 4
 			// to defaultMember; other IDs go to the base class.
 			switch (featureID)
@@ -176,7 +174,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 					return this.getDefaultMember();
 				}
 			}
-			return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -107,8 +107,6 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve_ = (resolve ? 1 : 0);
-			int coreType_ = (coreType ? 1 : 0);
 			switch (featureID)
 			{
 				case HierPackage.LEVELED_HIERARCHY__LEVELS:
@@ -120,7 +118,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 					return this.getNodeStyle();
 				}
 			}
-			return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

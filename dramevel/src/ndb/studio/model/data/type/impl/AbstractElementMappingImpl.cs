@@ -79,8 +79,6 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		public override object eGet(int featureID, bool resolve, bool coreType) {
 			// The flags are carried as ints and turned back into bools, so the base class receives
 			// the same values.
-			int eGet_boolConversionTemp = resolve ? 1 : 0;
-			int eGet_boolConversionTemp2 = coreType ? 1 : 0;
 			switch (featureID) {
 				case TypePackage.ABSTRACT_ELEMENT_MAPPING__TARGET_NAME:
 				{
@@ -90,7 +88,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				{
 					// Feature IDs this class does not own go to the base, so subclasses can add
 					// IDs above 0 and delegate the rest here.
-					return base.eGet(featureID, eGet_boolConversionTemp != 0, eGet_boolConversionTemp2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 			}
 		}

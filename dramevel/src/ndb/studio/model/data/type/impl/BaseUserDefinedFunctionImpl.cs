@@ -296,8 +296,6 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 137,
                 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType) {
-			int eGet_boolConversionTemp = resolve ? 1 : 0;
-			int eGet_boolConversionTemp2 = coreType ? 1 : 0;
 			switch (featureID) {
 				case TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT:
 				{
@@ -313,7 +311,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				}
 				default:
 				{
-					return base.eGet(featureID, eGet_boolConversionTemp != 0, eGet_boolConversionTemp2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 			}
 		}

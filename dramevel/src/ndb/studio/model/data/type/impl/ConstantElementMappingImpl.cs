@@ -139,8 +139,6 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 142,
                 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType) {
-			int eGet_boolConversionTemp = resolve ? 1 : 0;
-			int eGet_boolConversionTemp2 = coreType ? 1 : 0;
 			switch (featureID) {
 				case TypePackage.CONSTANT_ELEMENT_MAPPING__NULL:
 				{
@@ -152,7 +150,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				}
 				default:
 				{
-					return base.eGet(featureID, eGet_boolConversionTemp != 0, eGet_boolConversionTemp2 != 0);
+					return base.eGet(featureID, resolve, coreType);
 				}
 			}
 		}

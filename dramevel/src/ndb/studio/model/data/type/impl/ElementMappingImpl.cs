@@ -146,15 +146,13 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			// The flags are turned into ints and back so the base call receives the same values
 			// unchanged.
-			int resolve1 = resolve ? 1 : 0;
-			int coreType1 = coreType ? 1 : 0;
 			switch (featureID) {
 				case TypePackage.ELEMENT_MAPPING__TARGET_END_USER_TEXTS:
 					return this.getTargetEndUserTexts();
 				case TypePackage.ELEMENT_MAPPING__SOURCE_NAME:
 					return this.getSourceName();
 				default:
-					return base.eGet(featureID, resolve1 != 0, coreType1 != 0);
+					return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

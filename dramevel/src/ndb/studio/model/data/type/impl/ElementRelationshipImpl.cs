@@ -142,17 +142,15 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			159, 96, 70, 144, 108, 137, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve1 = resolve ? 1 : 0;
-			int coreType1 = coreType ? 1 : 0;
 			switch (featureID) {
 				case TypePackage.ELEMENT_RELATIONSHIP__PARENT:
-					if (resolve1 != 0)
+					if (resolve)
 						return this.getParent();
 					return this.basicGetParent();
 				case TypePackage.ELEMENT_RELATIONSHIP__TYPE:
 					return this.getType();
 				default:
-					return base.eGet(featureID, resolve1 != 0, coreType1 != 0);
+					return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

@@ -117,15 +117,13 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			159, 102, 102, 144, 137, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve1 = resolve ? 1 : 0;
-			int coreType1 = coreType ? 1 : 0;
 			switch (featureID) {
 				case TypePackage.EXCEPTION_AGGREGATION_STEP__REFERENCE_ELEMENTS:
 					return this.getReferenceElements();
 				case TypePackage.EXCEPTION_AGGREGATION_STEP__EXCEPTION_AGGREGATION_BEHAVIOR:
 					return this.getExceptionAggregationBehavior();
 				default:
-					return base.eGet(featureID, resolve1 != 0, coreType1 != 0);
+					return base.eGet(featureID, resolve, coreType);
 			}
 		}
 

@@ -108,8 +108,6 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[LineNumberTable(new byte[] { 159, 111, 134, 142, 137 })]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve_ = (resolve ? 1 : 0);
-			int coreType_ = (coreType ? 1 : 0);
 			switch (featureID)
 			{
 				case ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS:
@@ -117,7 +115,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 					return this.getDescriptions();
 				}
 			}
-			return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

@@ -743,8 +743,6 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve2 = resolve ? 1 : 0;
-			int coreType2 = coreType ? 1 : 0;
 			switch (featureID)
 			{
 				case ViewPackage.COLUMN_VIEW__DEFAULT_SCHEMA:
@@ -763,7 +761,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					return global::java.lang.Boolean.valueOf(isClientDependent());
 				// Resolving a proxy happens only when the caller asks for it.
 				case ViewPackage.COLUMN_VIEW__DEFAULT_NODE:
-					if (resolve2 != 0)
+					if (resolve)
 				{
 					return getDefaultNode();
 				}
@@ -775,7 +773,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				case ViewPackage.COLUMN_VIEW__SCRIPT_PARAMETERS_CASE_SENSITIVE:
 					return global::java.lang.Boolean.valueOf(isScriptParametersCaseSensitive());
 			}
-			return base.eGet(featureID, resolve2 != 0, coreType2 != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 		
 		// List features replace their contents: the list is cleared, then everything from the
