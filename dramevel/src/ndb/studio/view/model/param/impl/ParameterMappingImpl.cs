@@ -107,17 +107,16 @@ namespace dramevel.ndb.studio.view.model.param.impl
             switch (featureID)
             {
                 case ParamPackage.PARAMETER_MAPPING__PARAMETER_NAME:
-                    int isSet;
+                    bool isSet;
                     // With a null default, any non-null name counts as set, including an empty
                     // string; otherwise the name is compared to the default with Equals.
                     if (PARAMETER_NAME_EDEFAULT == null)
                     {
-                        string parameterName = this.parameterName;
-                        isSet = parameterName != null ? 1 : 0;
+                        isSet = this.parameterName != null;
                     }
                     else
-                        isSet = !PARAMETER_NAME_EDEFAULT.Equals((object)this.parameterName) ? 1 : 0;
-                    return isSet != 0;
+                        isSet = !PARAMETER_NAME_EDEFAULT.Equals((object)this.parameterName);
+                    return isSet;
                 default:
                     return base.eIsSet(featureID);
             }

@@ -137,31 +137,31 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setEngine(ColumnEngine newEngine)
 		{
-			ColumnEngine columnEngine = engine;
+			ColumnEngine oldEngine = engine;
 			// A null engine stores the default instead, so the field never holds null. Passing
 			// null still marks the setting as set, unlike unsetEngine.
 			engine = ((newEngine != null) ? newEngine : ENGINE_EDEFAULT);
 			// Must be read before engineESet is forced to true, or the notification would never
 			// report the unset-to-set change.
-			int isSetChange = ((!engineESet) ? 1 : 0);
+			bool oldEngineESet = engineESet;
 			engineESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__ENGINE, columnEngine, engine, isSetChange != 0));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__ENGINE, oldEngine, engine, !oldEngineESet));
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setPreferredEngine(ColumnEngine newPreferredEngine)
 		{
-			ColumnEngine columnEngine = preferredEngine;
+			ColumnEngine oldPreferredEngine = preferredEngine;
 			// As in setEngine, null becomes the default but still counts as set.
 			preferredEngine = ((newPreferredEngine != null) ? newPreferredEngine : PREFERRED_ENGINE_EDEFAULT);
-			int isSetChange = ((!preferredEngineESet) ? 1 : 0);
+			bool oldPreferredEngineESet = preferredEngineESet;
 			preferredEngineESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE, columnEngine, preferredEngine, isSetChange != 0));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE, oldPreferredEngine, preferredEngine, !oldPreferredEngineESet));
 			}
 		}
 
@@ -181,14 +181,14 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setSemantic(ExecutionSemantic newSemantic)
 		{
-			ExecutionSemantic executionSemantic = semantic;
+			ExecutionSemantic oldSemantic = semantic;
 			// Null becomes UNDEFINED, and the setting is still marked as set.
 			semantic = ((newSemantic != null) ? newSemantic : SEMANTIC_EDEFAULT);
-			int isSetChange = ((!semanticESet) ? 1 : 0);
+			bool oldSemanticESet = semanticESet;
 			semanticESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__SEMANTIC, executionSemantic, semantic, isSetChange != 0));
+				eNotify(new ENotificationImpl(this, Notification.SET, ViewPackage.EXECUTION_HINTS__SEMANTIC, oldSemantic, semantic, !oldSemanticESet));
 			}
 		}
 
@@ -198,67 +198,67 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// Old value and old flag are read before both are reset. The notification reports a
 			// set-state change only if the setting had been set. For example, unsetting twice
 			// reports true and then false.
-			int oldValue = (enforceSqlExecution ? 1 : 0);
-			int oldEnforceSqlExecutionESet = (enforceSqlExecutionESet ? 1 : 0);
+			bool oldEnforceSqlExecution = enforceSqlExecution;
+			bool oldEnforceSqlExecutionESet = enforceSqlExecutionESet;
 			enforceSqlExecution = false;
 			enforceSqlExecutionESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION, oldValue != 0, false, oldEnforceSqlExecutionESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__ENFORCE_SQL_EXECUTION, oldEnforceSqlExecution, false, oldEnforceSqlExecutionESet));
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetEngine()
 		{
-			ColumnEngine columnEngine = engine;
-			int oldEngineESet = (engineESet ? 1 : 0);
+			ColumnEngine oldEngine = engine;
+			bool oldEngineESet = engineESet;
 			// Restores the default and clears the flag, so isSetEngine turns false even though
 			// getEngine still returns CALC.
 			engine = ENGINE_EDEFAULT;
 			engineESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__ENGINE, columnEngine, ENGINE_EDEFAULT, oldEngineESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__ENGINE, oldEngine, ENGINE_EDEFAULT, oldEngineESet));
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetPreferredEngine()
 		{
-			ColumnEngine columnEngine = preferredEngine;
-			int oldPreferredEngineESet = (preferredEngineESet ? 1 : 0);
+			ColumnEngine oldPreferredEngine = preferredEngine;
+			bool oldPreferredEngineESet = preferredEngineESet;
 			preferredEngine = PREFERRED_ENGINE_EDEFAULT;
 			preferredEngineESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE, columnEngine, PREFERRED_ENGINE_EDEFAULT, oldPreferredEngineESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__PREFERRED_ENGINE, oldPreferredEngine, PREFERRED_ENGINE_EDEFAULT, oldPreferredEngineESet));
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetRunWithInvokerPrivileges()
 		{
-			int oldValue = (runWithInvokerPrivileges ? 1 : 0);
-			int oldRunWithInvokerPrivilegesESet = (runWithInvokerPrivilegesESet ? 1 : 0);
+			bool oldRunWithInvokerPrivileges = runWithInvokerPrivileges;
+			bool oldRunWithInvokerPrivilegesESet = runWithInvokerPrivilegesESet;
 			runWithInvokerPrivileges = false;
 			runWithInvokerPrivilegesESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES, oldValue != 0, false, oldRunWithInvokerPrivilegesESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__RUN_WITH_INVOKER_PRIVILEGES, oldRunWithInvokerPrivileges, false, oldRunWithInvokerPrivilegesESet));
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetSemantic()
 		{
-			ExecutionSemantic executionSemantic = semantic;
-			int oldSemanticESet = (semanticESet ? 1 : 0);
+			ExecutionSemantic oldSemantic = semantic;
+			bool oldSemanticESet = semanticESet;
 			semantic = SEMANTIC_EDEFAULT;
 			semanticESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__SEMANTIC, executionSemantic, SEMANTIC_EDEFAULT, oldSemanticESet != 0));
+				eNotify(new ENotificationImpl(this, Notification.UNSET, ViewPackage.EXECUTION_HINTS__SEMANTIC, oldSemantic, SEMANTIC_EDEFAULT, oldSemanticESet));
 			}
 		}
 

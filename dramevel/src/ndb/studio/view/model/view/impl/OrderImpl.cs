@@ -67,18 +67,18 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			unchecked
 			{
-				dramevel.ndb.studio.model.data.type.SortDirection sortDirection = direction;
+				dramevel.ndb.studio.model.data.type.SortDirection oldDirection = direction;
 				// A null direction falls back to ASC, so the field is never null after a set.
 				direction = ((newDirection != null) ? newDirection : DIRECTION_EDEFAULT);
 				// Captured before the flag is raised so the notification can report whether the
 				// field was unset before this call.
-				int oldDirectionESet = directionESet ? 1 : 0;
+				bool oldDirectionESet = directionESet;
 				directionESet = true;
 				if (eNotificationRequired())
 				{
 					// The last argument is true only when this set is the first one after an unset
 					// state.
-					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.ORDER__DIRECTION, sortDirection, direction, oldDirectionESet == 0));
+					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.ORDER__DIRECTION, oldDirection, direction, !oldDirectionESet));
 				}
 			}
 		}
@@ -89,11 +89,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public virtual void setElement(dramevel.ndb.studio.model.data.type.Element newElement)
 		{
-			dramevel.ndb.studio.model.data.type.Element element = this.element;
+			dramevel.ndb.studio.model.data.type.Element oldElement = this.element;
 			this.element = newElement;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.ORDER__ELEMENT, element, this.element));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.ORDER__ELEMENT, oldElement, this.element));
 			}
 		}
 
@@ -105,15 +105,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			unchecked
 			{
-				dramevel.ndb.studio.model.data.type.SortDirection sortDirection = direction;
-				int oldDirectionESet = directionESet ? 1 : 0;
+				dramevel.ndb.studio.model.data.type.SortDirection oldDirection = direction;
+				bool oldDirectionESet = directionESet;
 				// Resets to ASC and clears the flag; the notification reports whether the field
 				// had been set, so an unset on an already unset field says so.
 				direction = DIRECTION_EDEFAULT;
 				directionESet = false;
 				if (eNotificationRequired())
 				{
-					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.ORDER__DIRECTION, sortDirection, DIRECTION_EDEFAULT, oldDirectionESet != 0));
+					this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.ORDER__DIRECTION, oldDirection, DIRECTION_EDEFAULT, oldDirectionESet));
 				}
 			}
 		}
