@@ -148,28 +148,26 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			// The flags become ints here and are turned back into bools for the base call. Only
 			// coreType changes the result in this class.
-			int coreType_ = coreType?1:0;
-			int resolve_ = resolve?1:0;
 			switch (featureID)
 			{
 				
 				// With coreType set, the raw feature map is returned. Otherwise the wrapper is
 				// returned for generic callers.
 				case ViewPackage.ROOT_VIEW__MIXED: 
-					if (coreType_ != 0)
+					if (coreType)
 						return getMixed();
 					return ((FeatureMap.Internal) getMixed()).getWrapper();
 				
 				// With coreType set, the EMap is returned. Otherwise its java.util.Map view is
 				// returned.
 				case ViewPackage.ROOT_VIEW__XMLNS_PREFIX_MAP: 
-					if (coreType_ != 0)
+					if (coreType)
 						return getXMLNSPrefixMap();
 					else
 						return getXMLNSPrefixMap().map();
 				
 				case ViewPackage.ROOT_VIEW__XSI_SCHEMA_LOCATION: 
-					if (coreType_ != 0)
+					if (coreType)
 						return getXSISchemaLocation();
 					else
 						return getXSISchemaLocation().map();
@@ -178,7 +176,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					return getView();
 				
 			}
-			return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -130,8 +130,6 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[IKVM.Attributes.LineNumberTable(new byte[]{159, 99, 134, 147, 137, 137})]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			int resolve_ = resolve?1:0;
-			int coreType_ = coreType?1:0;
 			switch (featureID)
 			{
 				
@@ -142,7 +140,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					return getLanguage();
 				
 			}
-			return base.eGet(featureID, resolve_ != 0, coreType_ != 0);
+			return base.eGet(featureID, resolve, coreType);
 		}
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
