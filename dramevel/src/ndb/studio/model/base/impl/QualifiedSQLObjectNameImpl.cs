@@ -141,43 +141,43 @@ namespace dramevel.ndb.studio.model.@base.impl
 			switch (featureID)
 			{
 			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__COLUMN_OBJECT_NAME:
-				int columnObjectNameSet;
+				bool columnObjectNameSet;
 				if (COLUMN_OBJECT_NAME_EDEFAULT == null)
 				{
-					columnObjectNameSet = ((columnObjectName != null) ? 1 : 0);
+					columnObjectNameSet = columnObjectName != null;
 				}
 				else
 				{
-					columnObjectNameSet = (!java.lang.String.instancehelper_equals(COLUMN_OBJECT_NAME_EDEFAULT, columnObjectName) ? 1 : 0);
+					columnObjectNameSet = !java.lang.String.instancehelper_equals(COLUMN_OBJECT_NAME_EDEFAULT, columnObjectName);
 				}
-				result = (columnObjectNameSet != 0);
+				result = columnObjectNameSet;
 				break;
 			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__CONCATENATED_NAME:
-				int concatenatedNameSet;
+				bool concatenatedNameSet;
 				if (CONCATENATED_NAME_EDEFAULT == null)
 				{
-					concatenatedNameSet = ((getConcatenatedName() != null) ? 1 : 0);
+					concatenatedNameSet = getConcatenatedName() != null;
 				}
 				else
 				{
-					concatenatedNameSet = (!java.lang.String.instancehelper_equals(CONCATENATED_NAME_EDEFAULT, getConcatenatedName()) ? 1 : 0);
+					concatenatedNameSet = !java.lang.String.instancehelper_equals(CONCATENATED_NAME_EDEFAULT, getConcatenatedName());
 				}
-				result = (concatenatedNameSet != 0);
+				result = concatenatedNameSet;
 				break;
 			case BasePackage.QUALIFIED_SQL_OBJECT_NAME__SQL_NAME:
-				int sqlNameSet;
+				bool sqlNameSet;
 				if (SQL_NAME_EDEFAULT == null)
 				{
 					// getSqlName never returns null, so feature 4 always reports as set; feature 3
 					// is set whenever the column object name is non-null or a physical schema
 					// exists.
-					sqlNameSet = ((getSqlName() != null) ? 1 : 0);
+					sqlNameSet = getSqlName() != null;
 				}
 				else
 				{
-					sqlNameSet = (!java.lang.String.instancehelper_equals(SQL_NAME_EDEFAULT, getSqlName()) ? 1 : 0);
+					sqlNameSet = !java.lang.String.instancehelper_equals(SQL_NAME_EDEFAULT, getSqlName());
 				}
-				result = (sqlNameSet != 0);
+				result = sqlNameSet;
 				break;
 			default:
 				result = base.eIsSet(featureID);

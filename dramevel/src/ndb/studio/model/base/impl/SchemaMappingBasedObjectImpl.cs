@@ -120,30 +120,30 @@ namespace dramevel.ndb.studio.model.@base.impl
 			switch (featureID)
 			{
 			case BasePackage.SCHEMA_MAPPING_BASED_OBJECT__PHYSICAL_SCHEMA_NAME:
-				int physicalSchemaNameSet;
+				bool physicalSchemaNameSet;
 				// A feature counts as set when it differs from its default; with a null default,
 				// any non-null value, including an empty string, is set.
 				if (PHYSICAL_SCHEMA_NAME_EDEFAULT == null)
 				{
-					physicalSchemaNameSet = ((physicalSchemaName != null) ? 1 : 0);
+					physicalSchemaNameSet = physicalSchemaName != null;
 				}
 				else
 				{
-					physicalSchemaNameSet = (!java.lang.String.instancehelper_equals(PHYSICAL_SCHEMA_NAME_EDEFAULT, physicalSchemaName) ? 1 : 0);
+					physicalSchemaNameSet = !java.lang.String.instancehelper_equals(PHYSICAL_SCHEMA_NAME_EDEFAULT, physicalSchemaName);
 				}
-				result = (physicalSchemaNameSet != 0);
+				result = physicalSchemaNameSet;
 				break;
 			case BasePackage.SCHEMA_MAPPING_BASED_OBJECT__SCHEMA_NAME:
-				int schemaNameSet;
+				bool schemaNameSet;
 				if (SCHEMA_NAME_EDEFAULT == null)
 				{
-					schemaNameSet = ((schemaName != null) ? 1 : 0);
+					schemaNameSet = schemaName != null;
 				}
 				else
 				{
-					schemaNameSet = (!java.lang.String.instancehelper_equals(SCHEMA_NAME_EDEFAULT, schemaName) ? 1 : 0);
+					schemaNameSet = !java.lang.String.instancehelper_equals(SCHEMA_NAME_EDEFAULT, schemaName);
 				}
-				result = (schemaNameSet != 0);
+				result = schemaNameSet;
 				break;
 			default:
 				result = base.eIsSet(featureID);

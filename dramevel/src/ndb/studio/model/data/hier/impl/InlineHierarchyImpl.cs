@@ -245,20 +245,20 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 				// counts as set.
 				case HierPackage.INLINE_HIERARCHY__DEFAULT_MEMBER:
 				{
-					int isSet;
+					bool isSet;
 					if (DEFAULT_MEMBER_EDEFAULT == null)
 					{
-						isSet = ((defaultMember == null) ? 0 : 1);
+						isSet = defaultMember != null;
 					}
 					else if (DEFAULT_MEMBER_EDEFAULT.Equals(defaultMember))
 					{
-						isSet = 0;
+						isSet = false;
 					}
 					else
 					{
-						isSet = 1;
+						isSet = true;
 					}
-					return isSet != 0;
+					return isSet;
 				}
 			}
 			return base.eIsSet(featureID);

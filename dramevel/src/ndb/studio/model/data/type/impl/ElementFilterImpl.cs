@@ -130,22 +130,22 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				return base.eIsSet(featureID);
 			}
-			int isSet;
+			bool isSet;
 			// Because the default is null, the name counts as set whenever it is non-null,
 			// including an empty string.
 			if (ELEMENT_NAME_EDEFAULT == null)
 			{
-				isSet = ((this.elementName == null) ? 0 : 1);
+				isSet = this.elementName != null;
 			}
 			else if (ELEMENT_NAME_EDEFAULT.Equals(this.elementName))
 			{
-				isSet = 0;
+				isSet = false;
 			}
 			else
 			{
-				isSet = 1;
+				isSet = true;
 			}
-			return isSet != 0;
+			return isSet;
 		}
 
 		public override string toString()

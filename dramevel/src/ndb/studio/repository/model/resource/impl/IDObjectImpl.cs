@@ -125,23 +125,23 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			switch (featureID)
 			{
 			case ResourcePackage.ID_OBJECT__ID:
-				int isSet;
+				bool isSet;
 				if (IDObjectImpl.ID_EDEFAULT == null)
 				{
-					isSet = ((id == null) ? 0 : 1);
+					isSet = id != null;
 				}
 				else
 				{
 					if (!java.lang.String.instancehelper_equals(IDObjectImpl.ID_EDEFAULT, id))
 					{
-						isSet = 1;
+						isSet = true;
 					}
 					else
 					{
-						isSet = 0;
+						isSet = false;
 					}
 				}
-				return isSet != 0;
+				return isSet;
 			default:
 				return base.eIsSet(featureID);
 			}

@@ -242,32 +242,32 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
                 }
                 else
                 {
-                    int resourceUriSet;
+                    bool resourceUriSet;
                     // With a null default, "set" means non-null; an empty string therefore counts
                     // as set.
                     if (QualifiedNameReferenceImpl.RESOURCE_URI_EDEFAULT == null)
                     {
-                        resourceUriSet = ((this.resourceUri == null) ? 0 : 1);
+                        resourceUriSet = this.resourceUri != null;
                     }
                     else
                     {
-                        resourceUriSet = ((!java.lang.String.instancehelper_equals(QualifiedNameReferenceImpl.RESOURCE_URI_EDEFAULT, this.resourceUri)) ? 1 : 0);
+                        resourceUriSet = !java.lang.String.instancehelper_equals(QualifiedNameReferenceImpl.RESOURCE_URI_EDEFAULT, this.resourceUri);
                     }
-                    result = (resourceUriSet != 0);
+                    result = resourceUriSet;
                 }
             }
             else
             {
-                int nameSet;
+                bool nameSet;
                 if (QualifiedNameReferenceImpl.NAME_EDEFAULT == null)
                 {
-                    nameSet = ((this.name == null) ? 0 : 1);
+                    nameSet = this.name != null;
                 }
                 else
                 {
-                    nameSet = ((!java.lang.String.instancehelper_equals(QualifiedNameReferenceImpl.NAME_EDEFAULT, this.name)) ? 1 : 0);
+                    nameSet = !java.lang.String.instancehelper_equals(QualifiedNameReferenceImpl.NAME_EDEFAULT, this.name);
                 }
-                result = (nameSet != 0);
+                result = nameSet;
             }
             return result;
         }

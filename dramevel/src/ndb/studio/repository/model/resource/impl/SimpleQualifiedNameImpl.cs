@@ -161,20 +161,20 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
             }
             else
             {
-                int nameSet;
+                bool nameSet;
                 // This branch is never taken because the default is a non-null literal; the
                 // comparison below decides.
                 if ("" == null)
                 {
-                    nameSet = ((this.name == null) ? 0 : 1);
+                    nameSet = this.name != null;
                 }
                 else
                 {
                     // A null name counts as set because it differs from the empty default; for
                     // example, name "" gives false and null gives true.
-                    nameSet = ((!java.lang.String.instancehelper_equals("", this.name)) ? 1 : 0);
+                    nameSet = !java.lang.String.instancehelper_equals("", this.name);
                 }
-                result = (nameSet != 0);
+                result = nameSet;
             }
             return result;
         }

@@ -179,41 +179,39 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			{
 			case TemplatePackage.PARAMETER__KEY:
 			{
-				int keySet;
+				bool keySet;
 				// With a null default, a feature counts as set whenever it is non-null. An empty
 				// string therefore counts as set.
 				if (ParameterImpl.KEY_EDEFAULT == null)
 				{
-					int hasKey = ((key != null) ? 1 : 0);
-					keySet = hasKey;
+					keySet = key != null;
 				}
 				else if (String.instancehelper_equals(ParameterImpl.KEY_EDEFAULT, key))
 				{
-					keySet = 0;
+					keySet = false;
 				}
 				else
 				{
-					keySet = 1;
+					keySet = true;
 				}
-				return keySet != 0;
+				return keySet;
 			}
 			case TemplatePackage.PARAMETER__VALUE:
 			{
-				int valueSet;
+				bool valueSet;
 				if (ParameterImpl.VALUE_EDEFAULT == null)
 				{
-					int hasValue = ((value != null) ? 1 : 0);
-					valueSet = hasValue;
+					valueSet = value != null;
 				}
 				else if (String.instancehelper_equals(ParameterImpl.VALUE_EDEFAULT, value))
 				{
-					valueSet = 0;
+					valueSet = false;
 				}
 				else
 				{
-					valueSet = 1;
+					valueSet = true;
 				}
-				return valueSet != 0;
+				return valueSet;
 			}
 			}
 			return base.eIsSet(featureID);

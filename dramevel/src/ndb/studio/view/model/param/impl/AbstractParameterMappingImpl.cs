@@ -162,22 +162,22 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			{
 			case ParamPackage.ABSTRACT_PARAMETER_MAPPING__PARAMETER_NAME_OF_INPUT:
 			{
-				int isSet;
+				bool isSet;
 				// A feature counts as set only when it differs from its default; with a null
 				// default, any non-null name, even an empty string, counts as set.
 				if (AbstractParameterMappingImpl.PARAMETER_NAME_OF_INPUT_EDEFAULT == null)
 				{
-					isSet = ((this.parameterNameOfInput == null) ? 0 : 1);
+					isSet = this.parameterNameOfInput != null;
 				}
 				else if (AbstractParameterMappingImpl.PARAMETER_NAME_OF_INPUT_EDEFAULT.Equals(this.parameterNameOfInput))
 				{
-					isSet = 0;
+					isSet = false;
 				}
 				else
 				{
-					isSet = 1;
+					isSet = true;
 				}
-				return isSet != 0;
+				return isSet;
 			}
 			default:
 				return base.eIsSet(featureID);

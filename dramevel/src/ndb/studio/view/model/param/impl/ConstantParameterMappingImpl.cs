@@ -155,21 +155,21 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			{
 			case ParamPackage.CONSTANT_PARAMETER_MAPPING__VALUE:
 			{
-				int isSet;
+				bool isSet;
 				// With a null default, value counts as set whenever it is non-null.
 				if (ConstantParameterMappingImpl.VALUE_EDEFAULT == null)
 				{
-					isSet = ((this.value == null) ? 0 : 1);
+					isSet = this.value != null;
 				}
 				else if (ConstantParameterMappingImpl.VALUE_EDEFAULT.Equals(this.value))
 				{
-					isSet = 0;
+					isSet = false;
 				}
 				else
 				{
-					isSet = 1;
+					isSet = true;
 				}
-				return isSet != 0;
+				return isSet;
 			}
 			default:
 				return base.eIsSet(featureID);

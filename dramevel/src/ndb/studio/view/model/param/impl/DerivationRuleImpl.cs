@@ -302,20 +302,20 @@ namespace dramevel.ndb.studio.view.model.param.impl
 				return false;
 			case ParamPackage.DERIVATION_RULE__RESULT_ELEMENT_NAME:
 			{
-				int isSet;
+				bool isSet;
 				if (DerivationRuleImpl.RESULT_ELEMENT_NAME_EDEFAULT == null)
 				{
-					isSet = ((this.resultElementName == null) ? 0 : 1);
+					isSet = this.resultElementName != null;
 				}
 				else if (DerivationRuleImpl.RESULT_ELEMENT_NAME_EDEFAULT.Equals(this.resultElementName))
 				{
-					isSet = 0;
+					isSet = false;
 				}
 				else
 				{
-					isSet = 1;
+					isSet = true;
 				}
-				return isSet != 0;
+				return isSet;
 			}
 			case ParamPackage.DERIVATION_RULE__ELEMENT_FILTERS:
 				// An empty list counts as unset, the same state as a list that was never created.
