@@ -186,15 +186,12 @@ namespace dramevel.ndb.studio.model.@base.impl
 		})]
 		public virtual void setDocumentation(bool newDocumentation)
 		{
-			// Boolean is widened to int and back; the effect is a plain copy of the flag with the
-			// old value kept for the notification.
-			int newDocumentation_ = newDocumentation ? 1 : 0;
-			int oldDocumentation = this.documentation ? 1 : 0;
-			this.documentation = newDocumentation_ != 0;
+			bool oldDocumentation = this.documentation;
+			this.documentation = newDocumentation;
 			if (this.eNotificationRequired())
 			{
 				// Feature 4 notification carries the old and new flag as booleans.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 4, oldDocumentation != 0, this.documentation));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 4, oldDocumentation, this.documentation));
 			}
 		}
 

@@ -58,30 +58,28 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		public virtual void setAddUniqueRootNode(bool newAddUniqueRootNode)
 		{
 			// Setting always marks the feature as explicitly set, even if the value is unchanged.
-			int newAddUniqueRootNode_ = (newAddUniqueRootNode ? 1 : 0);
-			int oldAddUniqueRootNode = (addUniqueRootNode ? 1 : 0);
-			addUniqueRootNode = newAddUniqueRootNode_ != 0;
-			int oldAddUniqueRootNodeESet = (addUniqueRootNodeESet ? 1 : 0);
+			bool oldAddUniqueRootNode = addUniqueRootNode;
+			addUniqueRootNode = newAddUniqueRootNode;
+			bool oldAddUniqueRootNodeESet = addUniqueRootNodeESet;
 			addUniqueRootNodeESet = true;
 			if (eNotificationRequired())
 			{
 				// Event type 1 is SET on feature 2; the final flag tells listeners this call
 				// turned the feature from unset to set.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE, oldAddUniqueRootNode != 0, addUniqueRootNode, ((oldAddUniqueRootNodeESet != 0) ? 0 : 1) != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE, oldAddUniqueRootNode, addUniqueRootNode, !oldAddUniqueRootNodeESet));
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void setAggregateAllNodes(bool newAggregateAllNodes)
 		{
-			int newAggregateAllNodes_ = (newAggregateAllNodes ? 1 : 0);
-			int oldAggregateAllNodes = (aggregateAllNodes ? 1 : 0);
-			aggregateAllNodes = newAggregateAllNodes_ != 0;
-			int oldAggregateAllNodesESet = (aggregateAllNodesESet ? 1 : 0);
+			bool oldAggregateAllNodes = aggregateAllNodes;
+			aggregateAllNodes = newAggregateAllNodes;
+			bool oldAggregateAllNodesESet = aggregateAllNodesESet;
 			aggregateAllNodesESet = true;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES, oldAggregateAllNodes != 0, aggregateAllNodes, ((oldAggregateAllNodesESet != 0) ? 0 : 1) != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES, oldAggregateAllNodes, aggregateAllNodes, !oldAggregateAllNodesESet));
 			}
 		}
 
@@ -103,27 +101,27 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetAddUniqueRootNode()
 		{
-			int oldAddUniqueRootNode = (addUniqueRootNode ? 1 : 0);
-			int oldAddUniqueRootNodeESet = (addUniqueRootNodeESet ? 1 : 0);
+			bool oldAddUniqueRootNode = addUniqueRootNode;
+			bool oldAddUniqueRootNodeESet = addUniqueRootNodeESet;
 			addUniqueRootNode = false;
 			addUniqueRootNodeESet = false;
 			if (eNotificationRequired())
 			{
 				// Event type 2 is UNSET on feature 2.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE, oldAddUniqueRootNode != 0, false, oldAddUniqueRootNodeESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE, oldAddUniqueRootNode, false, oldAddUniqueRootNodeESet));
 			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetAggregateAllNodes()
 		{
-			int oldAggregateAllNodes = (aggregateAllNodes ? 1 : 0);
-			int oldAggregateAllNodesESet = (aggregateAllNodesESet ? 1 : 0);
+			bool oldAggregateAllNodes = aggregateAllNodes;
+			bool oldAggregateAllNodesESet = aggregateAllNodesESet;
 			aggregateAllNodes = false;
 			aggregateAllNodesESet = false;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES, oldAggregateAllNodes != 0, false, oldAggregateAllNodesESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES, oldAggregateAllNodes, false, oldAggregateAllNodesESet));
 			}
 		}
 

@@ -54,11 +54,11 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			// A null argument stores the default style instead, yet still marks the feature as
 			// explicitly set.
 			nodeStyle = (newNodeStyle != null) ? newNodeStyle : NODE_STYLE_EDEFAULT;
-			int oldNodeStyleESet = (nodeStyleESet ? 1 : 0);
+			bool oldNodeStyleESet = nodeStyleESet;
 			nodeStyleESet = true;
 			if (eNotificationRequired())
 			{
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.LEVELED_HIERARCHY__NODE_STYLE, oldNodeStyle, nodeStyle, ((oldNodeStyleESet != 0) ? 0 : 1) != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, HierPackage.LEVELED_HIERARCHY__NODE_STYLE, oldNodeStyle, nodeStyle, !oldNodeStyleESet));
 			}
 		}
 
@@ -66,14 +66,14 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		public virtual void unsetNodeStyle()
 		{
 			global::dramevel.ndb.studio.model.@base.NodeStyle oldNodeStyle = nodeStyle;
-			int oldNodeStyleESet = (nodeStyleESet ? 1 : 0);
+			bool oldNodeStyleESet = nodeStyleESet;
 			nodeStyle = NODE_STYLE_EDEFAULT;
 			nodeStyleESet = false;
 			if (eNotificationRequired())
 			{
 				// Unset notifications always report the default as the new value, whatever was
 				// stored before.
-				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, HierPackage.LEVELED_HIERARCHY__NODE_STYLE, oldNodeStyle, NODE_STYLE_EDEFAULT, oldNodeStyleESet != 0));
+				this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, HierPackage.LEVELED_HIERARCHY__NODE_STYLE, oldNodeStyle, NODE_STYLE_EDEFAULT, oldNodeStyleESet));
 			}
 		}
 

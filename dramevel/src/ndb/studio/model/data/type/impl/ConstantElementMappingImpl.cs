@@ -47,16 +47,15 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 104,
                 124})]
 		public virtual void setNull(bool newNull) {
-			int newNullFlag = newNull ? 1 : 0;
-			int wasNull = this.null_ ? 1 : 0;
-			this.null_ = (newNullFlag != 0);
-			int wasNullESet = this.nullESet ? 1 : 0;
+			bool oldNull = this.null_;
+			this.null_ = newNull;
+			bool oldNullESet = this.nullESet;
 			// Any call to setNull, including with false, marks the flag as explicitly set.
 			this.nullESet = true;
 			if (this.eNotificationRequired()) {
 				// The last argument is true when the flag was unset before, so observers can tell
 				// a first set from a change.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CONSTANT_ELEMENT_MAPPING__NULL, wasNull != 0, this.null_, wasNullESet == 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CONSTANT_ELEMENT_MAPPING__NULL, oldNull, this.null_, !oldNullESet));
 			}
 		}
 		
@@ -85,8 +84,8 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 104,
                 113})]
 		public virtual void unsetNull() {
-			int wasNull = this.null_ ? 1 : 0;
-			int wasNullESet = this.nullESet ? 1 : 0;
+			bool oldNull = this.null_;
+			bool oldNullESet = this.nullESet;
 			// Both the value and the set-marker go back to their defaults, so isSetNull turns
 			// false again.
 			this.null_ = (bool.Parse("false"));
@@ -94,7 +93,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			if (this.eNotificationRequired()) {
 				// Event type 2 is an unset; the last argument reports whether the flag had been
 				// set before this call.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.CONSTANT_ELEMENT_MAPPING__NULL, wasNull != 0, (bool.Parse("false")), wasNullESet != 0));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.CONSTANT_ELEMENT_MAPPING__NULL, oldNull, (bool.Parse("false")), oldNullESet));
 			}
 		}
 		

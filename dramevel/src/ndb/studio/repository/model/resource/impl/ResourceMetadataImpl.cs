@@ -410,18 +410,16 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetStatus()
 		{
-			Status value = this.status;
-			int oldStatusESet = this.statusESet ? 1 : 0;
+			Status oldStatus = this.status;
+			bool oldStatusESet = this.statusESet;
 			this.status = STATUS_EDEFAULT;
 			this.statusESet = false;
 			if (eNotificationRequired())
 			{
-				Status newValue = STATUS_EDEFAULT;
-				int wasSet = oldStatusESet;
 				// Event type 2 is an unset notification. The old value and the previous set flag
 				// are captured before the fields are reset, so listeners see the true prior state
 				// even when the feature was already unset.
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ResourcePackage.RESOURCE_METADATA__STATUS, value, newValue, wasSet != 0));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ResourcePackage.RESOURCE_METADATA__STATUS, oldStatus, STATUS_EDEFAULT, oldStatusESet));
 			}
 		}
 
@@ -439,15 +437,13 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetVersion()
 		{
-			Version value = this.version;
-			int oldVersionESet = this.versionESet ? 1 : 0;
+			Version oldVersion = this.version;
+			bool oldVersionESet = this.versionESet;
 			this.version = VERSION_EDEFAULT;
 			this.versionESet = false;
 			if (eNotificationRequired())
 			{
-				Version newValue = VERSION_EDEFAULT;
-				int wasSet = oldVersionESet;
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ResourcePackage.RESOURCE_METADATA__VERSION, value, newValue, wasSet != 0));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ResourcePackage.RESOURCE_METADATA__VERSION, oldVersion, VERSION_EDEFAULT, oldVersionESet));
 			}
 		}
 
@@ -465,15 +461,13 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual void unsetVersionNumber()
 		{
-			int oldValue = this.versionNumber;
-			int oldVersionNumberESet = this.versionNumberESet ? 1 : 0;
-			this.versionNumber = 0;
+			int oldVersionNumber = this.versionNumber;
+			bool oldVersionNumberESet = this.versionNumberESet;
+			this.versionNumber = VERSION_NUMBER_EDEFAULT;
 			this.versionNumberESet = false;
 			if (eNotificationRequired())
 			{
-				int newValue = 0;
-				int wasSet = oldVersionNumberESet;
-				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ResourcePackage.RESOURCE_METADATA__VERSION_NUMBER, oldValue, newValue, wasSet != 0));
+				this.eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ResourcePackage.RESOURCE_METADATA__VERSION_NUMBER, oldVersionNumber, VERSION_NUMBER_EDEFAULT, oldVersionNumberESet));
 			}
 		}
 

@@ -38,14 +38,14 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Old value and old flag are read before either field changes so the notification
 				// carries the prior state.
-				int oldDataSource = dataSource ? 1 : 0;
+				bool oldDataSource = dataSource;
 				dataSource = newDataSource;
-				int oldDataSourceESet = dataSourceESet ? 1 : 0;
+				bool oldDataSourceESet = dataSourceESet;
 				dataSourceESet = true;
 				if (eNotificationRequired())
 				{
 					// The final argument marks whether this call moved the flag from unset to set.
-					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.PROJECTION__DATA_SOURCE, oldDataSource != 0, dataSource, oldDataSourceESet == 0));
+					eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.PROJECTION__DATA_SOURCE, oldDataSource, dataSource, !oldDataSourceESet));
 				}
 			}
 		}
@@ -56,15 +56,15 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		})]
 		public virtual void unsetDataSource()
 		{
-			int oldDataSource = dataSource ? 1 : 0;
-			int oldDataSourceESet = dataSourceESet ? 1 : 0;
+			bool oldDataSource = dataSource;
+			bool oldDataSourceESet = dataSourceESet;
 			// Unsetting always restores false and clears the flag, even if the value was already
 			// false.
 			dataSource = false;
 			dataSourceESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.PROJECTION__DATA_SOURCE, oldDataSource != 0, false, oldDataSourceESet != 0));
+				eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.PROJECTION__DATA_SOURCE, oldDataSource, false, oldDataSourceESet));
 			}
 		}
 
