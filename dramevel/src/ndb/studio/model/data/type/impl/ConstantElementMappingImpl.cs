@@ -88,12 +88,12 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			bool oldNullESet = this.nullESet;
 			// Both the value and the set-marker go back to their defaults, so isSetNull turns
 			// false again.
-			this.null_ = (bool.Parse("false"));
+			this.null_ = NULL_EDEFAULT;
 			this.nullESet = false;
 			if (this.eNotificationRequired()) {
 				// Event type 2 is an unset; the last argument reports whether the flag had been
 				// set before this call.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.CONSTANT_ELEMENT_MAPPING__NULL, oldNull, (bool.Parse("false")), oldNullESet));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.CONSTANT_ELEMENT_MAPPING__NULL, oldNull, NULL_EDEFAULT, oldNullESet));
 			}
 		}
 		
@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 73})]
 		protected internal ConstantElementMappingImpl() : 
 				base() {
-			this.null_ = (bool.Parse("false"));
+			this.null_ = NULL_EDEFAULT;
 			this.value = ConstantElementMappingImpl.VALUE_EDEFAULT;
 		}
 		
