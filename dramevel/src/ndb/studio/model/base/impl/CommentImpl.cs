@@ -81,7 +81,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// above.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, oldContent, this.content));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.COMMENT__CONTENT, oldContent, this.content));
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.user = newUser;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 1, oldUser, this.user));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.COMMENT__USER, oldUser, this.user));
 			}
 		}
 
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.timestamp = newTimestamp;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, oldTimestamp, this.timestamp));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.COMMENT__TIMESTAMP, oldTimestamp, this.timestamp));
 			}
 		}
 

@@ -130,7 +130,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			if (this.eNotificationRequired())
 			{
 				// Event type 1 is a SET; the third argument is the feature ID, here 0 for label.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, oldLabel, this.label));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.END_USER_TEXTS__LABEL, oldLabel, this.label));
 			}
 		}
 
@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.labelMaxLength = newLabelMaxLength;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 1, oldLabelMaxLength, this.labelMaxLength));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.END_USER_TEXTS__LABEL_MAX_LENGTH, oldLabelMaxLength, this.labelMaxLength));
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.quickInfo = newQuickInfo;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 2, oldQuickInfo, this.quickInfo));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.END_USER_TEXTS__QUICK_INFO, oldQuickInfo, this.quickInfo));
 			}
 		}
 
@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			this.quickInfoMaxLength = newQuickInfoMaxLength;
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 3, oldQuickInfoMaxLength, this.quickInfoMaxLength));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.END_USER_TEXTS__QUICK_INFO_MAX_LENGTH, oldQuickInfoMaxLength, this.quickInfoMaxLength));
 			}
 		}
 
@@ -191,7 +191,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			if (this.eNotificationRequired())
 			{
 				// Feature 4 notification carries the old and new flag as booleans.
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 4, oldDocumentation, this.documentation));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.END_USER_TEXTS__DOCUMENTATION, oldDocumentation, this.documentation));
 			}
 		}
 

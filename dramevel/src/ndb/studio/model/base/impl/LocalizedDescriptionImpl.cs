@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// the new one otherwise.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 0, oldDescription, this.description));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.LOCALIZED_DESCRIPTION__DESCRIPTION, oldDescription, this.description));
 			}
 		}
 
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			// Feature 1 notification for the language.
 			if (this.eNotificationRequired())
 			{
-				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl((org.eclipse.emf.ecore.InternalEObject)(object)this, 1, 1, oldLanguage, this.language));
+				this.eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, BasePackage.LOCALIZED_DESCRIPTION__LANGUAGE, oldLanguage, this.language));
 			}
 		}
 

@@ -278,7 +278,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Event type 1 is a plain set. Feature 6 is the calculation definition, and both
 				// values are recorded so listeners can see the replaced expression.
-				ENotificationImpl notification = new ENotificationImpl(this, 1, /*CALCULATION_DEFINITION*/6, oldCalculationDefinition, newCalculationDefinition);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__CALCULATION_DEFINITION, oldCalculationDefinition, newCalculationDefinition);
 				// With no chain yet, this notification starts one. Otherwise it is appended, so
 				// that one dispatch delivers every event in order.
 				if (msgsWrapper == null)
@@ -304,7 +304,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Feature 7 is the currency conversion. The chaining rules are the same as for the
 				// calculation definition.
-				ENotificationImpl notification = new ENotificationImpl(this, 1, /*CURRENCY_CONVERSION*/7, oldCurrencyConversion, newCurrencyConversion);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__CURRENCY_CONVERSION, oldCurrencyConversion, newCurrencyConversion);
 				if (msgsWrapper == null)
 					msgsWrapper = notification;
 				else
@@ -324,7 +324,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			if (eNotificationRequired())
 			{
 				// Feature 8 is the unit conversion. The caller dispatches the returned chain.
-				ENotificationImpl notification = new ENotificationImpl(this, 1, /*UNIT_CONVERSION*/8, oldUnitConversion, newUnitConversion);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__UNIT_CONVERSION, oldUnitConversion, newUnitConversion);
 				if (msgsWrapper == null)
 					msgsWrapper = notification;
 				else
@@ -348,7 +348,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Feature 15 is the search properties, handled the same way as the other single
 				// containment features.
-				ENotificationImpl notification = new ENotificationImpl(this, 1, /*SEARCH_PROPERTIES*/15, oldSearchProperties, newSearchProperties);
+				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__SEARCH_PROPERTIES, oldSearchProperties, newSearchProperties);
 				if (msgsWrapper == null)
 					msgsWrapper = notification;
 				else
@@ -369,7 +369,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// A containment list with feature ID 12. Adding an object makes this element its
 				// container, and eInverseRemove with 12 removes it from the list again.
-				elementRelationships = new EObjectContainmentEList(typeof(ElementRelationship), this, 12);
+				elementRelationships = new EObjectContainmentEList(typeof(ElementRelationship), this, TypePackage.ELEMENT__ELEMENT_RELATIONSHIPS);
 			}
 			return elementRelationships;
 		}
@@ -380,7 +380,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// The containment list of restriction filters uses feature ID 13, and
 				// eInverseRemove maps 13 back to it.
-				restrictions = new EObjectContainmentEList(typeof(ElementFilter), this, 13);
+				restrictions = new EObjectContainmentEList(typeof(ElementFilter), this, TypePackage.ELEMENT__RESTRICTIONS);
 			}
 			return restrictions;
 		}
@@ -390,7 +390,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			if (exceptionAggregationSteps == null)
 			{
 				// The containment list of exception aggregation steps uses feature ID 14.
-				exceptionAggregationSteps = new EObjectContainmentEList(typeof(ExceptionAggregationStep), this, 14);
+				exceptionAggregationSteps = new EObjectContainmentEList(typeof(ExceptionAggregationStep), this, TypePackage.ELEMENT__EXCEPTION_AGGREGATION_STEPS);
 			}
 			return exceptionAggregationSteps;
 		}
@@ -417,7 +417,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				if (labelElement != oldLabelElement)
 				{
 					if (eNotificationRequired())
-						eNotify(new ENotificationImpl(this, 9, /*LABEL_ELEMENT*/9, oldLabelElement, labelElement));
+						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.ELEMENT__LABEL_ELEMENT, oldLabelElement, labelElement));
 				}
 			}
 			return labelElement;
@@ -438,7 +438,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				if (quickInfoElement != oldQuickInfoElement)
 				{
 					if (eNotificationRequired())
-						eNotify(new ENotificationImpl(this, 9, /*QUICK_INFO_ELEMENT*/10, oldQuickInfoElement, quickInfoElement));
+						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.ELEMENT__QUICK_INFO_ELEMENT, oldQuickInfoElement, quickInfoElement));
 				}
 			}
 			return quickInfoElement;
@@ -457,7 +457,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				if (unitCurrencyElement != oldUnitCurrencyElement)
 				{
 					if (eNotificationRequired())
-						eNotify(new ENotificationImpl(this, 9, /*UNIT_CURRENCY_ELEMENT*/11, oldUnitCurrencyElement, unitCurrencyElement));
+						eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, TypePackage.ELEMENT__UNIT_CURRENCY_ELEMENT, oldUnitCurrencyElement, unitCurrencyElement));
 				}
 			}
 			return unitCurrencyElement;
@@ -540,7 +540,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
                     tmp.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*CALCULATION_DEFINITION*/6, newCalculationDefinition, newCalculationDefinition));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__CALCULATION_DEFINITION, newCalculationDefinition, newCalculationDefinition));
 		}
 		public virtual void setCurrencyConversion(CurrencyConversion newCurrencyConversion)
 		{
@@ -559,7 +559,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					tmp.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*CURRENCY_CONVERSION*/7, newCurrencyConversion, newCurrencyConversion));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__CURRENCY_CONVERSION, newCurrencyConversion, newCurrencyConversion));
 		}
 		public virtual void setUnitConversion(UnitConversion newUnitConversion)
 		{
@@ -579,7 +579,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					tmp.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*UNIT_CONVERSION*/8, newUnitConversion, newUnitConversion));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__UNIT_CONVERSION, newUnitConversion, newUnitConversion));
 		}
 		// A non-containment reference: no inverse calls and no identity check, so setting the same
 		// value still sends a set event.
@@ -588,21 +588,21 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			Element oldLabelElement = labelElement;
 			labelElement = newLabelElement;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*LABEL_ELEMENT*/9, oldLabelElement, labelElement));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__LABEL_ELEMENT, oldLabelElement, labelElement));
 		}
 		public virtual void setQuickInfoElement(Element newQuickInfoElement)
 		{
 			Element oldQuickInfoElement = quickInfoElement;
 			quickInfoElement = newQuickInfoElement;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*QUICK_INFO_ELEMENT*/10, oldQuickInfoElement, quickInfoElement));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__QUICK_INFO_ELEMENT, oldQuickInfoElement, quickInfoElement));
 		}
 		public virtual void setUnitCurrencyElement(Element newUnitCurrencyElement)
 		{
 			Element oldUnitCurrencyElement = unitCurrencyElement;
 			unitCurrencyElement = newUnitCurrencyElement;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*UNIT_CURRENCY_ELEMENT*/11, oldUnitCurrencyElement, unitCurrencyElement));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__UNIT_CURRENCY_ELEMENT, oldUnitCurrencyElement, unitCurrencyElement));
 		}
 
 		[NameSigAttribute("setSearchProperties", "(Ldramevel.ndb.studio.search.model.search.SearchableElementProperties;)V")]
@@ -625,7 +625,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					tmp.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*SEARCH_PROPERTIES*/15, newSearchProperties, newSearchProperties));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__SEARCH_PROPERTIES, newSearchProperties, newSearchProperties));
 		}
 		public virtual void setAggregationBehavior(AggregationBehavior newAggregationBehavior)
 		{
@@ -638,7 +638,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// explicit NONE from an unset one in eIsSet and toString.
 			aggregationBehaviorESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*AGGREGATION_BEHAVIOR*/16, oldAggregationBehavior, aggregationBehavior, !oldAggregationBehaviorESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__AGGREGATION_BEHAVIOR, oldAggregationBehavior, aggregationBehavior, !oldAggregationBehaviorESet));
 		}
 		public virtual void setAttributeHierarchyActive(bool newAttributeHierarchyActive)
 		{
@@ -649,7 +649,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// reported as set.
 			attributeHierarchyActiveESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*ATTRIBUTE_HIERARCHY_ACTIVE*/17, oldAttributeHierarchyActive, attributeHierarchyActive, !oldAttributeHierarchyActiveESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_ACTIVE, oldAttributeHierarchyActive, attributeHierarchyActive, !oldAttributeHierarchyActiveESet));
 		}
 		public virtual void setAttributeHierarchyDefaultMember(string newAttributeHierarchyDefaultMember)
 		{
@@ -658,7 +658,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// default, which is null.
 			attributeHierarchyDefaultMember = newAttributeHierarchyDefaultMember;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER*/18, oldAttributeHierarchyDefaultMember, attributeHierarchyDefaultMember));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER, oldAttributeHierarchyDefaultMember, attributeHierarchyDefaultMember));
 		}
 		public virtual void setCalculateBeforeAggregation(bool newCalculateBeforeAggregation)
 		{
@@ -667,7 +667,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			bool oldCalculateBeforeAggregationESet = calculateBeforeAggregationESet;
 			calculateBeforeAggregationESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*CALCULATE_BEFORE_AGGREGATION*/19, oldCalculateBeforeAggregation, calculateBeforeAggregation, !oldCalculateBeforeAggregationESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__CALCULATE_BEFORE_AGGREGATION, oldCalculateBeforeAggregation, calculateBeforeAggregation, !oldCalculateBeforeAggregationESet));
 		}
 		public virtual void setDisplayAttribute(bool newDisplayAttribute)
 		{
@@ -676,14 +676,14 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			bool oldDisplayAttributeESet = displayAttributeESet;
 			displayAttributeESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*DISPLAY_ATTRIBUTE*/20, oldDisplayAttribute, displayAttribute, !oldDisplayAttributeESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__DISPLAY_ATTRIBUTE, oldDisplayAttribute, displayAttribute, !oldDisplayAttributeESet));
 		}
 		public virtual void setFlatHierarchyDefaultMember(string newFlatHierarchyDefaultMember)
 		{
 			string oldFlatHierarchyDefaultMember = flatHierarchyDefaultMember;
 			flatHierarchyDefaultMember = newFlatHierarchyDefaultMember;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*FLAT_HIERARCHY_DEFAULT_MEMBER*/21, oldFlatHierarchyDefaultMember, flatHierarchyDefaultMember));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__FLAT_HIERARCHY_DEFAULT_MEMBER, oldFlatHierarchyDefaultMember, flatHierarchyDefaultMember));
 		}
 		public virtual void setHidden(bool newHidden)
 		{
@@ -692,14 +692,14 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			bool oldHiddenESet = hiddenESet;
 			hiddenESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*HIDDEN*/22, oldHidden, hidden, !oldHiddenESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__HIDDEN, oldHidden, hidden, !oldHiddenESet));
 		}
 		public virtual void setInfoObjectName(string newInfoObjectName)
 		{
 			string oldInfoObjectName = infoObjectName;
 			infoObjectName = newInfoObjectName;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*INFO_OBJECT_NAME*/23, oldInfoObjectName, infoObjectName));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__INFO_OBJECT_NAME, oldInfoObjectName, infoObjectName));
 		}
 		public virtual void setKeep(bool newKeep)
 		{
@@ -708,7 +708,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			bool oldKeepESet = keepESet;
 			keepESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*KEEP*/24, oldKeep, keep, !oldKeepESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__KEEP, oldKeep, keep, !oldKeepESet));
 		}
 		public virtual void setNullable(bool newNullable)
 		{
@@ -717,7 +717,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			bool oldNullableESet = nullableESet;
 			nullableESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*NULLABLE*/25, oldNullable, nullable, !oldNullableESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__NULLABLE, oldNullable, nullable, !oldNullableESet));
 		}
 		public virtual void setTransient(bool newTransient)
 		{
@@ -726,7 +726,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			bool oldTransientESet = transientESet;
 			transientESet = true;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 1, /*TRANSIENT*/26, oldTransient, transient_, !oldTransientESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__TRANSIENT, oldTransient, transient_, !oldTransientESet));
 		}
 		// Restores the default and clears the set flag. Event type 2 is an unset, and the old set
 		// state is passed along.
@@ -737,7 +737,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			aggregationBehavior = AGGREGATION_BEHAVIOR_EDEFAULT;
 			aggregationBehaviorESet = false;
 			if (eNotificationRequired())
-				eNotify(new ENotificationImpl(this, 2, /*AGGREGATION_BEHAVIOR*/16, oldAggregationBehavior, AGGREGATION_BEHAVIOR_EDEFAULT, oldAggregationBehaviorESet));
+				eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.ELEMENT__AGGREGATION_BEHAVIOR, oldAggregationBehavior, AGGREGATION_BEHAVIOR_EDEFAULT, oldAggregationBehaviorESet));
 		}
 		public virtual void unsetAttributeHierarchyActive()
 		{
@@ -748,7 +748,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			attributeHierarchyActive = false;
 			attributeHierarchyActiveESet = false;
 			if (eNotificationRequired())
-                eNotify(new ENotificationImpl(this, 2, /*ATTRIBUTE_HIERARCHY_ACTIVE*/17, oldAttributeHierarchyActive, false, oldAttributeHierarchyActiveESet));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_ACTIVE, oldAttributeHierarchyActive, false, oldAttributeHierarchyActiveESet));
 		}
 		public virtual void unsetCalculateBeforeAggregation()
 		{
@@ -757,7 +757,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			calculateBeforeAggregation = false;
 			calculateBeforeAggregationESet = false;
 			if (eNotificationRequired())
-                eNotify(new ENotificationImpl(this, 2, /*CALCULATE_BEFORE_AGGREGATION*/19, oldCalculateBeforeAggregation, false, oldCalculateBeforeAggregationESet));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.ELEMENT__CALCULATE_BEFORE_AGGREGATION, oldCalculateBeforeAggregation, false, oldCalculateBeforeAggregationESet));
 		}
 		public virtual void unsetDisplayAttribute()
 		{
@@ -766,7 +766,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			displayAttribute = false;
 			displayAttributeESet = false;
 			if (eNotificationRequired())
-                eNotify(new ENotificationImpl(this, 2, /*DISPLAY_ATTRIBUTE*/20, oldDisplayAttribute, false, oldDisplayAttributeESet));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.ELEMENT__DISPLAY_ATTRIBUTE, oldDisplayAttribute, false, oldDisplayAttributeESet));
 		}
 		public virtual void unsetHidden()
 		{
@@ -775,7 +775,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			hidden = false;
 			hiddenESet = false;
 			if (eNotificationRequired())
-                eNotify(new ENotificationImpl(this, 2, /*HIDDEN*/22, oldHidden, false, oldHiddenESet));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.ELEMENT__HIDDEN, oldHidden, false, oldHiddenESet));
 		}
 		public virtual void unsetKeep()
 		{
@@ -784,7 +784,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			keep = false;
 			keepESet = false;
 			if (eNotificationRequired())
-                eNotify(new ENotificationImpl(this, 2, /*KEEP*/24, oldKeep, false, oldKeepESet));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.ELEMENT__KEEP, oldKeep, false, oldKeepESet));
 		}
 		public virtual void unsetNullable()
 		{
@@ -793,7 +793,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			nullable = false;
 			nullableESet = false;
 			if (eNotificationRequired())
-                eNotify(new ENotificationImpl(this, 2, /*NULLABLE*/25, oldNullable, false, oldNullableESet));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.ELEMENT__NULLABLE, oldNullable, false, oldNullableESet));
 		}
 		public virtual void unsetTransient()
 		{
@@ -802,7 +802,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			transient_ = false;
 			transientESet = false;
 			if (eNotificationRequired())
-                eNotify(new ENotificationImpl(this, 2, /*TRANSIENT*/26, oldTransient, false, oldTransientESet));
+                eNotify(new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, TypePackage.ELEMENT__TRANSIENT, oldTransient, false, oldTransientESet));
 		}
 		public virtual bool isSetAggregationBehavior()
 		{

@@ -114,12 +114,12 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.activatedBy = ACTIVATED_BY_EDEFAULT;
 			this.changedAt = CHANGED_AT_EDEFAULT;
 			this.changedBy = CHANGED_BY_EDEFAULT;
-			this.createdAt = "";
+			this.createdAt = CREATED_AT_EDEFAULT;
 			this.createdBy = CREATED_BY_EDEFAULT;
 			this.packageName = PACKAGE_NAME_EDEFAULT;
 			this.status = STATUS_EDEFAULT;
 			this.version = VERSION_EDEFAULT;
-			this.versionNumber = 0;
+			this.versionNumber = VERSION_NUMBER_EDEFAULT;
 		}
 
 		public virtual string getActivatedAt()
@@ -700,9 +700,8 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				this.setChangedBy(CHANGED_BY_EDEFAULT);
 				return;
 			case ResourcePackage.RESOURCE_METADATA__CREATED_AT:
-				// This resets createdAt with a value equal to CREATED_AT_EDEFAULT. Afterwards
-				// eIsSet(4) compares equal to the default and reports false.
-				this.setCreatedAt("");
+				// Afterwards eIsSet(4) compares equal to the default and reports false.
+				this.setCreatedAt(CREATED_AT_EDEFAULT);
 				return;
 			case ResourcePackage.RESOURCE_METADATA__CREATED_BY:
 				this.setCreatedBy(CREATED_BY_EDEFAULT);
