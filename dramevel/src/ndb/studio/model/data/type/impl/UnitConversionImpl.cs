@@ -47,11 +47,10 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
                 ((org.eclipse.emf.common.notify.NotificationChain) msgs2).add(eNotificationImpl);
             }
         }
-        object obj = msgs2;
-        org.eclipse.emf.common.notify.NotificationChain notificationChain = obj as org.eclipse.emf.common.notify.NotificationChain;
+        org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs2 as org.eclipse.emf.common.notify.NotificationChain;
         // A null chain is valid and returned as null; any other non-chain value is treated as a
         // broken type contract.
-        if (obj is org.eclipse.emf.common.notify.NotificationChain || obj == null) {
+        if (msgs2 is org.eclipse.emf.common.notify.NotificationChain || msgs2 == null) {
             return notificationChain;
         }
         throw new java.lang.IncompatibleClassChangeError();
@@ -77,9 +76,8 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
                 ((org.eclipse.emf.common.notify.NotificationChain) msgs2).add(eNotificationImpl);
             }
         }
-        object obj = msgs2;
-        org.eclipse.emf.common.notify.NotificationChain notificationChain = obj as org.eclipse.emf.common.notify.NotificationChain;
-        if (obj is org.eclipse.emf.common.notify.NotificationChain || obj == null) {
+        org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs2 as org.eclipse.emf.common.notify.NotificationChain;
+        if (msgs2 is org.eclipse.emf.common.notify.NotificationChain || msgs2 == null) {
             return notificationChain;
         }
         throw new java.lang.IncompatibleClassChangeError();

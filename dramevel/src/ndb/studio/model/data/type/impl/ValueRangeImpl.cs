@@ -57,11 +57,10 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
                 ((org.eclipse.emf.common.notify.NotificationChain) msgs2).add(eNotificationImpl);
             }
         }
-        object obj = msgs2;
-        org.eclipse.emf.common.notify.NotificationChain notificationChain = obj as org.eclipse.emf.common.notify.NotificationChain;
+        org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs2 as org.eclipse.emf.common.notify.NotificationChain;
         // A null chain is returned as null; any other non-chain value is rejected as a broken type
         // contract.
-        if (obj is org.eclipse.emf.common.notify.NotificationChain || obj == null) {
+        if (msgs2 is org.eclipse.emf.common.notify.NotificationChain || msgs2 == null) {
             return notificationChain;
         }
         throw new java.lang.IncompatibleClassChangeError();

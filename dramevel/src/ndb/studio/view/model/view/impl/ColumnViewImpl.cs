@@ -380,14 +380,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void setFixedClient(short newFixedClient)
 		{
-			int num = newFixedClient;
-			int oldFixedClient = fixedClient;
-			fixedClient = (short)num;
+			short oldFixedClient = fixedClient;
+			fixedClient = newFixedClient;
 			bool oldFixedClientESet = fixedClientESet;
 			fixedClientESet = true;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__FIXED_CLIENT, (short)oldFixedClient, fixedClient, !oldFixedClientESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.COLUMN_VIEW__FIXED_CLIENT, oldFixedClient, fixedClient, !oldFixedClientESet));
 			}
 		}
 		
@@ -437,13 +436,13 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual void unsetFixedClient()
 		{
-			int oldFixedClient = fixedClient;
+			short oldFixedClient = fixedClient;
 			bool oldFixedClientESet = fixedClientESet;
-			fixedClient = 0;
+			fixedClient = FIXED_CLIENT_EDEFAULT;
 			fixedClientESet = false;
 			if (eNotificationRequired())
 			{
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.COLUMN_VIEW__FIXED_CLIENT, (short)oldFixedClient, 0, oldFixedClientESet));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.UNSET, ViewPackage.COLUMN_VIEW__FIXED_CLIENT, oldFixedClient, FIXED_CLIENT_EDEFAULT, oldFixedClientESet));
 			}
 		}
 		
@@ -588,7 +587,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (dramevel.ndb.studio.model.data.type.ElementFilter)enumerator2.next();
 					// This is set when any value filter of this element filter uses the
 					// placeholder, so one message is produced per element filter, not per match.
-					int usesPlaceholder = 0;
+					bool usesPlaceholder = false;
 				var enumerator3 = elementFilter.getValueFilters().iterator();
 				while (enumerator3.hasNext())
 					{
@@ -600,7 +599,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 							dramevel.ndb.studio.model.data.filter.SingleValueFilter singleValueFilter = (dramevel.ndb.studio.model.data.filter.SingleValueFilter)valueFilter;
 							if (global::java.lang.String.instancehelper_equals(singleValueFilter.getValue(), placeholder))
 							{
-								usesPlaceholder = 1;
+								usesPlaceholder = true;
 							}
 						}
 						if (valueFilter is dramevel.ndb.studio.model.data.filter.RangeValueFilter)
@@ -608,11 +607,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 							dramevel.ndb.studio.model.data.filter.RangeValueFilter rangeValueFilter = (dramevel.ndb.studio.model.data.filter.RangeValueFilter)valueFilter;
 							if (global::java.lang.String.instancehelper_equals(rangeValueFilter.getHighValue(), placeholder))
 							{
-								usesPlaceholder = 1;
+								usesPlaceholder = true;
 							}
 							if (global::java.lang.String.instancehelper_equals(rangeValueFilter.getLowValue(), placeholder))
 							{
-								usesPlaceholder = 1;
+								usesPlaceholder = true;
 							}
 						}
 						if (valueFilter is dramevel.ndb.studio.model.data.filter.ListValueFilter)
@@ -624,12 +623,12 @@ namespace dramevel.ndb.studio.view.model.view.impl
 								dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (dramevel.ndb.studio.model.data.filter.ValueFilterOperand)enumerator4.next();
 								if (global::java.lang.String.instancehelper_equals(placeholder, valueFilterOperand.getValue()))
 								{
-									usesPlaceholder = 1;
+									usesPlaceholder = true;
 								}
 							}
 						}
 					}
-					if (usesPlaceholder != 0)
+					if (usesPlaceholder)
 					{
 						if (searchForReference)
 						{
