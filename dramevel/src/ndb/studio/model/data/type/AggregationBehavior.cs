@@ -208,14 +208,11 @@ namespace dramevel.ndb.studio.model.data.type
 		{
 			// Returns a fresh copy so that callers cannot reorder or replace entries in the shared
 			// array.
-			AggregationBehavior[] array = AggregationBehavior.enumValues;
-			AggregationBehavior[] array2 = array;
-			int num = 0;
-			int num2;
-			AggregationBehavior[] array3 = new AggregationBehavior[num2 = array2.Length];
-			AggregationBehavior[] result = array3;
-			Array.Copy(array, num, array3, 0, num2);
-			return result;
+			AggregationBehavior[] source = AggregationBehavior.enumValues;
+			int length = source.Length;
+			AggregationBehavior[] copy = new AggregationBehavior[length];
+			Array.Copy(source, 0, copy, 0, length);
+			return copy;
 		}
 
 		[LineNumberTable(1)]

@@ -217,12 +217,9 @@ namespace dramevel.ndb.studio.repository.model.resource
 			// values() returns a fresh copy on every call, so a caller that changes the returned
 			// array leaves enumValues untouched.
 			global::dramevel.ndb.studio.repository.model.resource.Version[] source = global::dramevel.ndb.studio.repository.model.resource.Version.enumValues;
-			int sourceIndex = 0;
-			dramevel.ndb.studio.repository.model.resource.Version[] array = new global::dramevel.ndb.studio.repository.model.resource.Version[source.Length];
-			global::dramevel.ndb.studio.repository.model.resource.Version[] array2 = array;
-			int num = array2.Length;
-			IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, sourceIndex, array2, 0, num);
-			return array2;
+			dramevel.ndb.studio.repository.model.resource.Version[] copy = new global::dramevel.ndb.studio.repository.model.resource.Version[source.Length];
+			IKVM.Runtime.ByteCodeHelper.arraycopy_fast(source, 0, copy, 0, copy.Length);
+			return copy;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
