@@ -121,19 +121,19 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 100, 168})]
         [IKVM.Attributes.ThrowsAttribute(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
         private void setElementAnalyticSettings(dramevel.ndb.studio.model.data.type.Element element, dramevel.ndb.studio.bi.model.cube.Measure measure, dramevel.ndb.studio.view.model.view.ViewNode viewNode) {
-            // The flag starts at 1, so a measure that is not calculated is treated as aggregated
+            // The flag starts as true, so a measure that is not calculated is treated as aggregated
             // normally. For example, a plain SUM measure maps to SUM, not FORMULA.
-            int calculateBeforeAggregation = 1;
+            bool calculateBeforeAggregation = true;
             if (measure is dramevel.ndb.studio.bi.model.cube.CalculatedMeasure) {
                 // The flag value is read even when it was never explicitly set. Only an explicitly
                 // set value is copied onto the element, but the read value still drives the
                 // aggregation behaviour below.
-                calculateBeforeAggregation = ((measure as dramevel.ndb.studio.bi.model.cube.CalculatedMeasure).isCalculateBeforeAggregation() ? 1 : 0);
+                calculateBeforeAggregation = (measure as dramevel.ndb.studio.bi.model.cube.CalculatedMeasure).isCalculateBeforeAggregation();
                 if ((measure as dramevel.ndb.studio.bi.model.cube.CalculatedMeasure).isSetCalculateBeforeAggregation()) {
-                    element.setCalculateBeforeAggregation(calculateBeforeAggregation != 0);
+                    element.setCalculateBeforeAggregation(calculateBeforeAggregation);
                 }
             }
-            element.setAggregationBehavior(getAggregationBehavior(measure.getAggregationType(), calculateBeforeAggregation != 0));
+            element.setAggregationBehavior(getAggregationBehavior(measure.getAggregationType(), calculateBeforeAggregation));
             if (measure.getExceptionAggregation() != null) {
                 java.util.Iterator dimensionalityIterator = measure.getExceptionAggregation().iterator();
                 while (dimensionalityIterator.hasNext()) {
@@ -233,16 +233,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
         [IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 157, 151, 131, 159, 6, 144, 134, 134, 144})]
         private dramevel.ndb.studio.model.data.type.AggregationBehavior getAggregationBehavior(dramevel.ndb.studio.bi.model.cube.AggregationType aggregationType, bool calculateBeforeAggregation) {
-            int calculateBefore = (calculateBeforeAggregation ? 1 : 0);
             // The switch goes through the cached ordinal map from fgj rather than the enum ordinal
             // itself, so case numbers here are the map's values, not ordinals. With
-            // calculateBefore at 0, the count and sum cases both become FORMULA. MIN and MAX
-            // ignore the flag. Any aggregation type with no map entry falls through to a null
-            // result.
+            // calculateBeforeAggregation false, the count and sum cases both become FORMULA. MIN
+            // and MAX ignore the flag. Any aggregation type with no map entry falls through to a
+            // null result.
             switch (getAggregationTypeSwitchTable()[aggregationType.ordinal()]) {
                 case 4:
                 {
-                    return calculateBefore == 0 ? dramevel.ndb.studio.model.data.type.AggregationBehavior.FORMULA : dramevel.ndb.studio.model.data.type.AggregationBehavior.COUNT;
+                    return !calculateBeforeAggregation ? dramevel.ndb.studio.model.data.type.AggregationBehavior.FORMULA : dramevel.ndb.studio.model.data.type.AggregationBehavior.COUNT;
                 }
                 
                 case 3:
@@ -257,7 +256,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 
                 case 1:
                 {
-                    return calculateBefore == 0 ? dramevel.ndb.studio.model.data.type.AggregationBehavior.FORMULA : dramevel.ndb.studio.model.data.type.AggregationBehavior.SUM;
+                    return !calculateBeforeAggregation ? dramevel.ndb.studio.model.data.type.AggregationBehavior.FORMULA : dramevel.ndb.studio.model.data.type.AggregationBehavior.SUM;
                 }
                 
             }
@@ -419,7 +418,6 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                 172, 99, 171, 136, 141})]
         [IKVM.Attributes.ThrowsAttribute(new string[] { "dramevel.ndb.studio.view.model.transformation.TransformationException" })]
         protected internal dramevel.ndb.studio.model.data.type.Element createElementForMeasure(dramevel.ndb.studio.bi.model.cube.Measure measure, dramevel.ndb.studio.view.model.view.ViewNode viewNode, bool withAnalytic, dramevel.ndb.studio.view.model.view.ColumnView view) {
-            int analytic = (withAnalytic ? 1 : 0);
             dramevel.ndb.studio.model.data.type.Element element = dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElement();
             element.setName(measure.getName());
             if (measure.getDescriptions() != null) {
@@ -437,7 +435,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             }
             // Without analytic settings the measure is only recorded for later. The element is
             // still added to the node now, so references to it can already resolve.
-            if (analytic != 0) {
+            if (withAnalytic) {
                 setElementAnalyticSettings(element, measure, viewNode);
             }
             else {
