@@ -639,14 +639,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		/// underscores. For example, "AMOUNT" qualifies, while "AMOUNT*2" does not.
 		/// </summary>
 		public virtual bool isRestrictedMeasure(global::dramevel.ndb.studio.model.data.type.Element element) {
-			int output = 0;
+			bool restricted = false;
 			if ((element.getCalculationDefinition() != null) && (element.getRestrictions().size() > 0)) {
 				global::dramevel.ndb.studio.model.data.type.Expression expression = element.getCalculationDefinition();
 				if ((expression.getFormula() != null) && global::java.lang.String.instancehelper_matches(expression.getFormula(), "[a-zA-Z0-9_]+")) {
-					output = 1;
+					restricted = true;
 				}
 			}
-			return output != 0;
+			return restricted;
 		}
 		
 		/// <summary>
@@ -711,13 +711,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 						// because adding to the restriction list while iterating it would break
 						// the iterator.
 						if (RestrictedMeasure.getRestriction().size() > 0) {
-							int output = 0;
+							bool restrictionFound = false;
 							global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 							global::java.util.Iterator iterator3 = RestrictedMeasure.getRestriction().iterator();
 							while (iterator3.hasNext()) {
 								global::dramevel.ndb.studio.bi.model.privilege.Restriction Restriction2 = (global::dramevel.ndb.studio.bi.model.privilege.Restriction) iterator3.next();
 								if ((Restriction2.getDimensionUri() != null) && global::java.lang.String.instancehelper_equals(Restriction2.getDimensionUri(), attributeViewURI)) {
-									output = 1;
+									restrictionFound = true;
 									global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter AttributeFilter2 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
 									// Attribute filters inside a dimension restriction use the
 									// base element name behind the alias, not the alias itself.
@@ -732,7 +732,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 									break;
 								}
 							}
-							if (output == 0) {
+							if (!restrictionFound) {
 								global::dramevel.ndb.studio.bi.model.privilege.Restriction Restriction3 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createRestriction();
 								Restriction3.setLogicalOperator(global::dramevel.ndb.studio.bi.model.privilege.LogicalOperator.AND);
 								Restriction3.setDimensionUri(attributeViewURI);
@@ -1225,18 +1225,18 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		}
 		
 		private bool isKeyElement(global::dramevel.ndb.studio.model.data.type.Element element, global::dramevel.ndb.studio.view.model.view.ViewNode viewNode) {
-			int isKey = 0;
+			bool isKey = false;
 			if (viewNode.getKeyElements() != null) {
 				global::java.util.Iterator iterator = viewNode.getKeyElements().iterator();
 				while (iterator.hasNext()) {
 					global::dramevel.ndb.studio.model.data.type.Element element2 = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 					if (global::java.lang.Object.instancehelper_equals(element, element2)) {
-						isKey = 1;
+						isKey = true;
 						break;
 					}
 				}
 			}
-			return isKey != 0;
+			return isKey;
 		}
 		
 		/// <summary>
