@@ -715,55 +715,55 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 							global::java.util.Iterator iterator3 = RestrictedMeasure.getRestriction().iterator();
 							while (iterator3.hasNext()) {
-								global::dramevel.ndb.studio.bi.model.privilege.Restriction Restriction2 = (global::dramevel.ndb.studio.bi.model.privilege.Restriction) iterator3.next();
-								if ((Restriction2.getDimensionUri() != null) && global::java.lang.String.instancehelper_equals(Restriction2.getDimensionUri(), attributeViewURI)) {
+								global::dramevel.ndb.studio.bi.model.privilege.Restriction existingRestriction = (global::dramevel.ndb.studio.bi.model.privilege.Restriction) iterator3.next();
+								if ((existingRestriction.getDimensionUri() != null) && global::java.lang.String.instancehelper_equals(existingRestriction.getDimensionUri(), attributeViewURI)) {
 									restrictionFound = true;
-									global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter AttributeFilter2 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
+									global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter attributeFilter = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
 									// Attribute filters inside a dimension restriction use the
 									// base element name behind the alias, not the alias itself.
 									string baseElementNameFromAlias = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
-									AttributeFilter2.setAttributeName(baseElementNameFromAlias);
+									attributeFilter.setAttributeName(baseElementNameFromAlias);
 									global::java.util.Iterator iterator4 = elementFilter.getValueFilters().iterator();
 									while (iterator4.hasNext()) {
-										global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter2 = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator4.next();
-										AttributeFilter2.getValueFilter().add(this.createValueFilter(valueFilter2));
-										Restriction2.getFilter().add(AttributeFilter2);
+										global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator4.next();
+										attributeFilter.getValueFilter().add(this.createValueFilter(valueFilter));
+										existingRestriction.getFilter().add(attributeFilter);
 									}
 									break;
 								}
 							}
 							if (!restrictionFound) {
-								global::dramevel.ndb.studio.bi.model.privilege.Restriction Restriction3 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createRestriction();
-								Restriction3.setLogicalOperator(global::dramevel.ndb.studio.bi.model.privilege.LogicalOperator.AND);
-								Restriction3.setDimensionUri(attributeViewURI);
-								Restriction3.setAttributeName(null);
-								global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter AttributeFilter3 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
-								string baseElementNameFromAlias2 = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
-								AttributeFilter3.setAttributeName(baseElementNameFromAlias2);
+								global::dramevel.ndb.studio.bi.model.privilege.Restriction newRestriction = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createRestriction();
+								newRestriction.setLogicalOperator(global::dramevel.ndb.studio.bi.model.privilege.LogicalOperator.AND);
+								newRestriction.setDimensionUri(attributeViewURI);
+								newRestriction.setAttributeName(null);
+								global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter attributeFilter = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
+								string baseElementNameFromAlias = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
+								attributeFilter.setAttributeName(baseElementNameFromAlias);
 								global::java.util.Iterator iterator5 = elementFilter.getValueFilters().iterator();
 								while (iterator5.hasNext()) {
-									global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter3 = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator5.next();
-									AttributeFilter3.getValueFilter().add(this.createValueFilter(valueFilter3));
-									Restriction3.getFilter().add(AttributeFilter3);
+									global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator5.next();
+									attributeFilter.getValueFilter().add(this.createValueFilter(valueFilter));
+									newRestriction.getFilter().add(attributeFilter);
 								}
-								((global::java.util.List) arrayList).add(Restriction3);
+								((global::java.util.List) arrayList).add(newRestriction);
 							}
 							RestrictedMeasure.getRestriction().addAll(arrayList);
 						} else {
-							global::dramevel.ndb.studio.bi.model.privilege.Restriction Restriction4 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createRestriction();
-							Restriction4.setLogicalOperator(global::dramevel.ndb.studio.bi.model.privilege.LogicalOperator.AND);
-							Restriction4.setDimensionUri(attributeViewURI);
-							Restriction4.setAttributeName(null);
-							global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter AttributeFilter4 = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
-							string baseElementNameFromAlias3 = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
-							AttributeFilter4.setAttributeName(baseElementNameFromAlias3);
+							global::dramevel.ndb.studio.bi.model.privilege.Restriction newRestriction = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createRestriction();
+							newRestriction.setLogicalOperator(global::dramevel.ndb.studio.bi.model.privilege.LogicalOperator.AND);
+							newRestriction.setDimensionUri(attributeViewURI);
+							newRestriction.setAttributeName(null);
+							global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter attributeFilter = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
+							string baseElementNameFromAlias = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
+							attributeFilter.setAttributeName(baseElementNameFromAlias);
 							global::java.util.Iterator iterator6 = elementFilter.getValueFilters().iterator();
 							while (iterator6.hasNext()) {
-								global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter4 = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator6.next();
-								AttributeFilter4.getValueFilter().add(this.createValueFilter(valueFilter4));
-								Restriction4.getFilter().add(AttributeFilter4);
+								global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator6.next();
+								attributeFilter.getValueFilter().add(this.createValueFilter(valueFilter));
+								newRestriction.getFilter().add(attributeFilter);
 							}
-							RestrictedMeasure.getRestriction().add(Restriction4);
+							RestrictedMeasure.getRestriction().add(newRestriction);
 						}
 					}
 				}
