@@ -43,8 +43,8 @@ namespace Sybase.Modeling.Reporting.Model {
 		}
 
 		/// <summary>The state of Component under the name its subclasses derive from.</summary>
-		protected class h : ObservableState {
-			protected h() {
+		protected class ComponentObservableState : ObservableState {
+			protected ComponentObservableState() {
 			}
 		}
 

@@ -87,7 +87,7 @@ namespace Sybase.Modeling.Reporting.Model
 
     #region Observable State
 
-    protected class TemplatedComponentObservableState : Component.h
+    protected class TemplatedComponentObservableState : Component.ComponentObservableState
     {
       /// <summary>
       /// A single shared instance is created in the static constructor; the member handles are

@@ -100,7 +100,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
             return classInfo;
         }
 
-        protected class CardFieldObservableState : Component.h
+        protected class CardFieldObservableState : Component.ComponentObservableState
         {
             public readonly NObject.ObservableState.MemberHandle Label;
             public readonly NObject.ObservableState.MemberHandle Value;

@@ -185,7 +185,7 @@ namespace Sybase.Modeling.Reporting.Model.Components {
             return classInfo;
         }
 
-        protected class DiagramViewObservableState : Component.h
+        protected class DiagramViewObservableState : Component.ComponentObservableState
         {
             public readonly NObject.ObservableState.MemberHandle BitmapStream;
             public readonly NObject.ObservableState.MemberHandle HtmlMap;
