@@ -13,34 +13,34 @@ namespace dramevel.db.jdbc
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{159, 176, 140, 104, 111, 106, 138, 104, 109, 105, 
 			102, 137, 233, 59, 230, 71, 168})]
-		public static System.String  stripUsernameEscaped(System.String pwd)
+		public static System.String  stripUsernameEscaped(System.String name)
 		{
-			if (pwd.Length > 0)
+			if (name.Length > 0)
 			{
-				char c = pwd[0];
-				char c2 = pwd[pwd.Length - 1];
-				if (c != '"' || c2 != '"')
+				char first = name[0];
+				char last = name[name.Length - 1];
+				if (first != '"' || last != '"')
 				{
-					pwd = pwd.ToUpper();
+					name = name.ToUpper();
 				}
 				else
 				{
 					System.Text.StringBuilder stringBuffer = new System.Text.StringBuilder(40);
 					int i = 1;
-					while (i < (pwd.Length - 1))
+					while (i < (name.Length - 1))
 					{
-						char c3 = pwd[i];
-						if (c3 == '"')
+						char ch = name[i];
+						if (ch == '"')
 						{
 							stringBuffer.Append('"');
 						}
-						stringBuffer.Append(c3);
+						stringBuffer.Append(ch);
 						i++;
 					}
-					pwd = stringBuffer.ToString();
+					name = stringBuffer.ToString();
 				}
 			}
-			return pwd;
+			return name;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -49,9 +49,9 @@ namespace dramevel.db.jdbc
 		{
 			if (str.Length > 0)
 			{
-				char c = str[0];
-				char c2 = str[str.Length - 1];
-				if (c == '"' && c2 == '"')
+				char first = str[0];
+				char last = str[str.Length - 1];
+				if (first == '"' && last == '"')
 				{
 					str = str.Substring(1, (str.Length - 1) - (1));
 				}
@@ -61,22 +61,22 @@ namespace dramevel.db.jdbc
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[LineNumberTable(new byte[]{6, 137, 104, 111, 106, 138, 177})]
-		public static System.String stripUsername(System.String pwd)
+		public static System.String stripUsername(System.String name)
 		{
-			if (pwd.Length > 0)
+			if (name.Length > 0)
 			{
-				char c = pwd[0];
-				char c2 = pwd[pwd.Length - 1];
-				if (c != '"' || c2 != '"')
+				char first = name[0];
+				char last = name[name.Length - 1];
+				if (first != '"' || last != '"')
 				{
-					pwd = pwd.ToUpper();
+					name = name.ToUpper();
 				}
 				else
 				{
-					pwd = pwd.Substring(1, (pwd.Length - 1) - (1));
+					name = name.Substring(1, (name.Length - 1) - (1));
 				}
 			}
-			return pwd;
+			return name;
 		}
 		
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -94,16 +94,15 @@ namespace dramevel.db.jdbc
 			74, 104, 105, 11, 232, 69, 105, 104, 49, 168})]
 		internal static byte[] mangle(System.String pwd, bool escaped)
 		{
-			int flag = escaped?1:0;
 			StructuredBytes structuredBytes = new StructuredBytes(18);
-			System.String str2 = stripPassword(pwd);
-			if (flag != 0)
+			System.String stripped = stripPassword(pwd);
+			if (escaped)
 			{
-				structuredBytes.putBigUnicode(str2.ToCharArray(), 0, 18);
+				structuredBytes.putBigUnicode(stripped.ToCharArray(), 0, 18);
 			}
 			else
 			{
-				structuredBytes.putString(str2, 0, 18);
+				structuredBytes.putString(stripped, 0, 18);
 			}
 			int[] intArray = structuredBytes.getIntArray(0, structuredBytes.size());
 			int[] numArray = new int[6];
@@ -113,29 +112,29 @@ namespace dramevel.db.jdbc
 			}
 			for (int i = 1; i <= 6; i++)
 			{
-				int num2;
+				int previous;
 				if (i > 1)
 				{
-					num2 = numArray[i - 2];
+					previous = numArray[i - 2];
 				}
 				else
 				{
-					num2 = 133379;
+					previous = 133379;
 				}
-				numArray[i - 1] = numArray[i - 1] + ((num2 % 61) * 16805753);
+				numArray[i - 1] = numArray[i - 1] + ((previous % 61) * 16805753);
 			}
 			for (int i = 6; i >= 1; i += - 1)
 			{
-				int num8;
+				int next;
 				if (i < 6)
 				{
-					num8 = numArray[i];
+					next = numArray[i];
 				}
 				else
 				{
-					num8 = 521;
+					next = 521;
 				}
-				numArray[i - 1] = numArray[i - 1] + ((num8 % 61) * 17072511);
+				numArray[i - 1] = numArray[i - 1] + ((next % 61) * 17072511);
 			}
 			for (int i = 0; i < 6; i++)
 			{
