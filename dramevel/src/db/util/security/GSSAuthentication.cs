@@ -33,39 +33,31 @@ namespace dramevel.db.util.security
 		{
 			// The size pass must use the same 250 threshold as the write pass, or the buffer comes
 			// out too short or too long.
-			int num = 2;
+			int offset = 2;
 			for (int i = 0; i < parts.Length; i++)
 			{
-				int num2 = parts[i].Length;
-				num += num2;
-				num += ((num2 > 250) ? 3 : 1);
+				int partLength = parts[i].Length;
+				offset += partLength;
+				offset += ((partLength > 250) ? 3 : 1);
 			}
-			StructuredBytes structuredBytes = new StructuredBytes(num);
+			StructuredBytes structuredBytes = new StructuredBytes(offset);
 			structuredBytes.putInt2(parts.Length, 0);
-			num = 2;
+			offset = 2;
 			for (int j = 0; j < parts.Length; j++)
 			{
-				int num3 = parts[j].Length;
-				if (num3 <= 250)
+				int partLength = parts[j].Length;
+				if (partLength <= 250)
 				{
-					StructuredBytes structuredBytes2 = structuredBytes;
-					int v = num3;
-					int num4 = num;
-					num++;
-					structuredBytes2.putInt1(v, num4);
+					structuredBytes.putInt1(partLength, offset++);
 				}
 				else
 				{
-					StructuredBytes structuredBytes3 = structuredBytes;
-					int v2 = 255;
-					int num5 = num;
-					num++;
-					structuredBytes3.putInt1(v2, num5);
-					structuredBytes.putInt2(num3, num);
-					num += 2;
+					structuredBytes.putInt1(255, offset++);
+					structuredBytes.putInt2(partLength, offset);
+					offset += 2;
 				}
-				structuredBytes.putBytes(parts[j], num);
-				num += num3;
+				structuredBytes.putBytes(parts[j], offset);
+				offset += partLength;
 			}
 			return structuredBytes.bytes();
 		}
@@ -114,7 +106,7 @@ namespace dramevel.db.util.security
 			}
 			// Masked with 255 so a type byte above 127 is read unsigned.
 			int communicationType = dataPartVariable.getBase().getInt1(dataPartVariable.getCurrentOffset()) & 255;
-			byte[] m_Token = null;
+			byte[] token = null;
 			// Only type 6 may arrive without a token; every other type needs at least three
 			// fields.
 			if (!dataPartVariable.nextField())
@@ -126,7 +118,7 @@ namespace dramevel.db.util.security
 			}
 			else
 			{
-				m_Token = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
+				token = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
 			}
 			// Type 2 starts a new context for the named target. The token is reset to empty so the
 			// first initSecContext call produces the client's opening token.
@@ -139,8 +131,8 @@ namespace dramevel.db.util.security
 				string targetName = dataPartVariable.getBase().getString(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
 				try
 				{
-					GSSName m_name = m_manager.createName(targetName, null);
-					m_context = m_manager.createContext(m_name, m_krb5Oid, null, 0);
+					GSSName gssName = m_manager.createName(targetName, null);
+					m_context = m_manager.createContext(gssName, m_krb5Oid, null, 0);
 					m_context.requestMutualAuth(true);
 					m_context.requestConf(true);
 					m_context.requestInteg(true);
@@ -159,7 +151,7 @@ namespace dramevel.db.util.security
 					}
 					return reject();
 				}
-				m_Token = new byte[0];
+				token = new byte[0];
 			}
 			if (communicationType == 4 || communicationType == 2)
 			{
@@ -167,7 +159,7 @@ namespace dramevel.db.util.security
 				{
 					// For type 4 this relies on m_context from an earlier type-2 round; that round
 					// is what sets it.
-					m_Token = m_context.initSecContext(m_Token, 0, m_Token.Length);
+					token = m_context.initSecContext(token, 0, token.Length);
 				}
 				catch (System.Exception caught)
 				{
@@ -185,7 +177,7 @@ namespace dramevel.db.util.security
 				}
 				// A null output token in a continuing round is treated as a protocol error,
 				// because the server expects a token of type 3 or 5.
-				if (m_Token == null)
+				if (token == null)
 				{
 					if (tracer != null)
 					{
@@ -204,7 +196,7 @@ namespace dramevel.db.util.security
 						{
 							5
 						},
-						m_Token
+						token
 					});
 				}
 				return pack(new byte[][]
@@ -214,7 +206,7 @@ namespace dramevel.db.util.security
 					{
 						3
 					},
-					m_Token
+					token
 				});
 			}
 			else
@@ -223,7 +215,7 @@ namespace dramevel.db.util.security
 				// null is returned, so it is only sent through getFinalData.
 				if (communicationType == 6)
 				{
-					if (m_Token == null)
+					if (token == null)
 					{
 						if (m_context == null || !m_context.isEstablished())
 						{
@@ -245,7 +237,7 @@ namespace dramevel.db.util.security
 					}
 					try
 					{
-						m_Token = m_context.initSecContext(m_Token, 0, m_Token.Length);
+						token = m_context.initSecContext(token, 0, token.Length);
 					}
 					catch (System.Exception caught)
 					{
@@ -271,7 +263,7 @@ namespace dramevel.db.util.security
 						}
 						return reject();
 					}
-					if (m_Token == null)
+					if (token == null)
 					{
 						m_finalData = pack(new byte[][]
 						{
@@ -290,7 +282,7 @@ namespace dramevel.db.util.security
 						{
 							5
 						},
-						m_Token
+						token
 					});
 					return null;
 				}
