@@ -78,27 +78,27 @@ namespace dramevel.db.util.security
 			return proof;
 		}
 		
-		private static void  RTESec_DumpHex(System.String a, byte[] b)
+		private static void  RTESec_DumpHex(System.String label, byte[] data)
 		{
-            System.Console.Out.WriteLine(a + ": " + Tracer.Hex2String(b));
+            System.Console.Out.WriteLine(label + ": " + Tracer.Hex2String(data));
 		}
 		public static void  maintest(System.String[] args)
 		{
 			// This is the expected hex of the proof for the fixed inputs below. The match is
 			// checked case-insensitively.
-			System.String text = "5d7f4505accba4e92c5778ea808dbc6a";
-			byte[] a = System.Text.Encoding.Default.GetBytes("der Salt");
-		    byte[] b = System.Text.Encoding.Default.GetBytes("secret");
-			byte[] c = System.Text.Encoding.Default.GetBytes("eine UserId und eine Zufallszahl");
-			byte[] d = System.Text.Encoding.Default.GetBytes("-Value und eine andere Zufallszahl");
+			System.String expectedProof = "5d7f4505accba4e92c5778ea808dbc6a";
+			byte[] salt = System.Text.Encoding.Default.GetBytes("der Salt");
+		    byte[] password = System.Text.Encoding.Default.GetBytes("secret");
+			byte[] clientkey = System.Text.Encoding.Default.GetBytes("eine UserId und eine Zufallszahl");
+			byte[] serverkey = System.Text.Encoding.Default.GetBytes("-Value und eine andere Zufallszahl");
 			try
 			{
-				byte[] array = scrammMD5(a, b, c, d);
-				RTESec_DumpHex("scrammMD5: client_proof", array);
-				System.String text2 = Tracer.Hex2String(array);
-				if (!(text.ToLower() == text2.ToLower()))
+				byte[] proof = scrammMD5(salt, password, clientkey, serverkey);
+				RTESec_DumpHex("scrammMD5: client_proof", proof);
+				System.String foundProof = Tracer.Hex2String(proof);
+				if (!(expectedProof.ToLower() == foundProof.ToLower()))
 				{
-                    System.Console.Out.WriteLine("Error wrong client proof: \nfound: " + text2 + "\nexpected " + text);
+                    System.Console.Out.WriteLine("Error wrong client proof: \nfound: " + foundProof + "\nexpected " + expectedProof);
 				}
 				else
 				{

@@ -24,7 +24,7 @@ namespace dramevel.db.util.security
 			if (this.clientchallenge == null)
 			{
 				this.clientchallenge = new byte[64];
-				int num = 10;
+				int attemptsLeft = 10;
 				for (;;)
 				{
 					try
@@ -47,8 +47,8 @@ namespace dramevel.db.util.security
 							throw;
 						}
 						this.clientchallenge = null;
-						num--;
-						if (num <= 0)
+						attemptsLeft--;
+						if (attemptsLeft <= 0)
 						{
 							throw ByteCodeHelper.MapException<System.Exception>(SQLExceptionWelriMex.generateSQLException("error.connection.challengeresponserandombytes", Throwable.instancehelper_toString(mapped)), ByteCodeHelper.MapFlags.NoRemapping);
 						}

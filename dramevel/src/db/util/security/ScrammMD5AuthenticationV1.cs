@@ -19,11 +19,11 @@ namespace dramevel.db.util.security
 			this.salt = new java.util.ArrayList();
 		}
 		
-		private static byte[] preprocessPassword(System.String a, bool b)
+		private static byte[] preprocessPassword(System.String password, bool isUnicode)
 		{
 			try
 			{
-				return System.Text.Encoding.GetEncoding("UTF-8").GetBytes(a);
+				return System.Text.Encoding.GetEncoding("UTF-8").GetBytes(password);
 			}
 			catch (System.ArgumentException)
 			{
@@ -70,9 +70,9 @@ namespace dramevel.db.util.security
 			{
 				throw SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", Tracer.Hex2String(vData));
 			}
-			byte[] arg = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
+			byte[] field = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
 			// Salts accumulate across calls, because the list is not reset.
-			this.salt.add(arg);
+			this.salt.add(field);
 			// A second field is required, because the server challenge is always the last field
 			// and cannot also be the first salt.
 			if (!dataPartVariable.nextField())
@@ -83,13 +83,13 @@ namespace dramevel.db.util.security
 			// salts.
 			while (true)
 			{
-				arg = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
+				field = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
 				if (!dataPartVariable.nextField())
 				{
-					this.serverchallenge = arg;
+					this.serverchallenge = field;
 					break;
 				}
-				this.salt.add(arg);
+				this.salt.add(field);
 			}
 			ScrammMD5Authentication.internalseed += java.lang.System.currentTimeMillis();
 		}
@@ -114,21 +114,21 @@ namespace dramevel.db.util.security
 			{
 				throw SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", Tracer.Hex2String(datapart.getBase().getBytes(0, datapart.size())));
 			}
-			byte[] arg = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
-			this.salt.add(arg);
+			byte[] field = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
+			this.salt.add(field);
 			if (!dataPartVariable.nextField())
 			{
 				throw SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", Tracer.Hex2String(datapart.getBase().getBytes(0, datapart.size())));
 			}
 			while (true)
 			{
-				arg = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
+				field = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
 				if (!dataPartVariable.nextField())
 				{
-					this.serverchallenge = arg;
+					this.serverchallenge = field;
 					break;
 				}
-				this.salt.add(arg);
+				this.salt.add(field);
 			}
 			ScrammMD5Authentication.internalseed += java.lang.System.currentTimeMillis();
 			// The result is always null. Its only effect is on salt and serverchallenge.

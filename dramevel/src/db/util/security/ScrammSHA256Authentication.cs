@@ -23,13 +23,13 @@ namespace dramevel.db.util.security
 			this.salt = new java.util.ArrayList();
 		}
 		
-		private static byte[] preprocessPassword(System.String a, bool b)
+		private static byte[] preprocessPassword(System.String password, bool isUnicode)
 		{
 			try
 			{
-				return System.Text.Encoding.GetEncoding("UTF-8").GetBytes(a);
+				return System.Text.Encoding.GetEncoding("UTF-8").GetBytes(password);
 			}
-			catch (System.ArgumentException d)
+			catch (System.ArgumentException)
 			{
 			}
 			throw SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", "UnsupportedEncodingException - character set \"UTF-8\" not supported by the java vm");
@@ -37,7 +37,7 @@ namespace dramevel.db.util.security
 		
 		protected internal override byte[] getClientProof(System.String pass, bool isUnicode)
 		{
-			byte[] b = preprocessPassword(pass, isUnicode);
+			byte[] passwordBytes = preprocessPassword(pass, isUnicode);
 			// Each entry point folds the current time into the shared seed inherited from
 			// ScrammMD5Authentication.
 			ScrammMD5Authentication.internalseed += java.lang.System.currentTimeMillis();
@@ -45,24 +45,24 @@ namespace dramevel.db.util.security
 			{
 				// Each salt contributes 33 bytes: a one-byte length plus the 32-byte SHA-256
 				// proof. With 2 salts the buffer is 2 + 66 = 68 bytes.
-				byte[] c = new byte[2 + 33 * this.salt.size()];
-				c[0] = 0;
+				byte[] proof = new byte[2 + 33 * this.salt.size()];
+				proof[0] = 0;
 				// The cast to byte wraps above 255 salts, so the count byte then no longer matches
 				// the number of proofs written.
-				c[1] = (byte) this.salt.size();
+				proof[1] = (byte) this.salt.size();
 				for (int i = 0; i < this.salt.size(); i++)
 				{
 					// Every salt is combined with the same password, client challenge and server
 					// challenge. Only the salt differs between the proofs.
-					byte[] d = SCRAMMD5.scrammSHA256((byte[]) this.salt.get(i), b, getClientchallenge(), this.serverchallenge);
-					c[2 + i * 33] = SCRAMMD5.clientProofSizeSHA256;
+					byte[] part = SCRAMMD5.scrammSHA256((byte[]) this.salt.get(i), passwordBytes, getClientchallenge(), this.serverchallenge);
+					proof[2 + i * 33] = SCRAMMD5.clientProofSizeSHA256;
 					// The proof lands one byte after its length byte, so that entry i starts at
 					// offset 2 + i*33.
-					cpy(d, 0, c, 3 + i * 33, d.Length);
+					cpy(part, 0, proof, 3 + i * 33, part.Length);
 				}
-				return c;
+				return proof;
 			}
-			catch (NoSuchAlgorithmException a)
+			catch (NoSuchAlgorithmException)
 			{
 			}
 			throw SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", "NoSuchAlgorithmException - algorithm \"SHA-256\" not supported by the java vm");
@@ -83,10 +83,10 @@ namespace dramevel.db.util.security
 			{
 				throw SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", Tracer.Hex2String(vData));
 			}
-			byte[] arg = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
+			byte[] field = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
 			// Salts are appended and never cleared, so parsing a second challenge on the same
 			// instance adds to the salts already held.
-			this.salt.add(arg);
+			this.salt.add(field);
 			// A single field is rejected, because at least one salt and the server challenge are
 			// both required.
 			if (!dataPartVariable.nextField())
@@ -97,13 +97,13 @@ namespace dramevel.db.util.security
 			// becomes serverchallenge.
 			while (true)
 			{
-				arg = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
+				field = dataPartVariable.getBase().getBytes(dataPartVariable.getCurrentOffset(), dataPartVariable.getCurrentFieldLen());
 				if (!dataPartVariable.nextField())
 				{
-					this.serverchallenge = arg;
+					this.serverchallenge = field;
 					break;
 				}
-				this.salt.add(arg);
+				this.salt.add(field);
 			}
 			ScrammMD5Authentication.internalseed += java.lang.System.currentTimeMillis();
 		}
@@ -129,21 +129,21 @@ namespace dramevel.db.util.security
 			{
 				throw SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", Tracer.Hex2String(datapart.getBase().getBytes(0, datapart.size())));
 			}
-			byte[] arg = data.getBase().getBytes(data.getCurrentOffset(), data.getCurrentFieldLen());
-			this.salt.add(arg);
+			byte[] field = data.getBase().getBytes(data.getCurrentOffset(), data.getCurrentFieldLen());
+			this.salt.add(field);
 			if (!data.nextField())
 			{
 				throw SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", Tracer.Hex2String(datapart.getBase().getBytes(0, datapart.size())));
 			}
 			while (true)
 			{
-				arg = data.getBase().getBytes(data.getCurrentOffset(), data.getCurrentFieldLen());
+				field = data.getBase().getBytes(data.getCurrentOffset(), data.getCurrentFieldLen());
 				if (!data.nextField())
 				{
-					this.serverchallenge = arg;
+					this.serverchallenge = field;
 					break;
 				}
-				this.salt.add(arg);
+				this.salt.add(field);
 			}
 			ScrammMD5Authentication.internalseed += java.lang.System.currentTimeMillis();
 			// Parsing only updates salt and serverchallenge, and null is returned in every case.
