@@ -103,8 +103,7 @@ namespace dramevel.db.util.security
                 // list size, the whole request is rebuilt from scratch.
                 for (int i = 0; i < m_authMethods.size() && !authRetry; i++)
                 {
-                    object item = m_authMethods.get(i);
-                    AbstractAuthenticationMethod authMethod = (AbstractAuthenticationMethod) item;
+                    AbstractAuthenticationMethod authMethod = (AbstractAuthenticationMethod) m_authMethods.get(i);
                     try
                     {
                         dp.putBytes(java.lang.String.instancehelper_getBytes(authMethod.getMethodName()), dp.getCurrentOffset());
@@ -145,9 +144,9 @@ namespace dramevel.db.util.security
                 dp1.nextField();
                 // If no name matches, m_method is left as the last entry tried, or as the earlier
                 // round's choice.
-                for (int i1 = 0; i1 < m_authMethods.size() && authRetry == false; i1++)
+                for (int i = 0; i < m_authMethods.size() && authRetry == false; i++)
                 {
-                    m_method = (AbstractAuthenticationMethod) m_authMethods.get(i1);
+                    m_method = (AbstractAuthenticationMethod) m_authMethods.get(i);
                     if (java.lang.String.instancehelper_equals(m_method.getMethodName(), methodName))
                     {
                         break;
@@ -215,8 +214,7 @@ namespace dramevel.db.util.security
         public virtual string getFinalDBMConnectCmd(string pwd, bool isUnicode)
         {
             // The final proof goes out as uppercase hex after the method name.
-            string cmd = "USER_RESPONSE " + m_method.getMethodName() + " " + java.lang.String.instancehelper_toUpperCase(Tracer.Hex2String(m_method.getFinalData(pwd, isUnicode)));
-            return cmd;
+            return "USER_RESPONSE " + m_method.getMethodName() + " " + java.lang.String.instancehelper_toUpperCase(Tracer.Hex2String(m_method.getFinalData(pwd, isUnicode)));
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
