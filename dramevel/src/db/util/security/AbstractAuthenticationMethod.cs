@@ -30,7 +30,7 @@ namespace dramevel.db.util.security
 
 		[Modifiers(Modifiers.Abstract)]
 		[Throws(new string[] { "java.sql.SQLException" })]
-		internal virtual byte[] getFinalData(string chosenMethod, bool serverhasExtensions)
+		internal virtual byte[] getFinalData(string password, bool isUnicode)
 		{
 			throw new AbstractMethodError("dramevel.db.util.security.AbstractAuthenticationMethod.getFinalData(Ljava.lang.String;Z)[B");
 		}
@@ -46,7 +46,7 @@ namespace dramevel.db.util.security
 			"java.sql.SQLException"
 		})]
 		[Modifiers(Modifiers.Abstract)]
-		internal virtual byte[] getInitialData(string chosenMethod)
+		internal virtual byte[] getInitialData(string password)
 		{
 			throw new AbstractMethodError("dramevel.db.util.security.AbstractAuthenticationMethod.getInitialData(Ljava.lang.String;)[B");
 		}

@@ -320,7 +320,7 @@ namespace dramevel.db.util.security
 		/// default initiator credential. Every failure, GSS or not, becomes a
 		/// gssauthenticationerror SQL exception.
 		/// </summary>
-		internal override byte[] getInitialData(string userName)
+		internal override byte[] getInitialData(string password)
 		{
 			try
 			{

@@ -23,9 +23,9 @@ namespace dramevel.db.util.security
 		/// The identity itself is the initial data. Nothing comes back to evaluate and the final
 		/// data is empty, so the server needs no password.
 		/// </summary>
-		internal override byte[] getInitialData(string userName)
+		internal override byte[] getInitialData(string password)
 		{
-			return String.instancehelper_getBytes(userName);
+			return String.instancehelper_getBytes(password);
 		}
 
 		internal override string getMethodName()

@@ -123,7 +123,7 @@ namespace dramevel.db.util.security
 			return "SCRAMMD5";
 		}
 
-		internal override byte[] getInitialData(string userName)
+		internal override byte[] getInitialData(string password)
 		{
 			return this.getClientchallenge();
 		}
