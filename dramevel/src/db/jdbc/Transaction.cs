@@ -179,7 +179,7 @@ namespace dramevel.db.jdbc
 		
 		public virtual void  setAutocommit(bool autocommit)
 		{
-			m_autocommit = (autocommit?1:0)!=0;
+			m_autocommit = autocommit;
 		}
 		
 		/// <summary>

@@ -219,10 +219,9 @@ namespace dramevel.db.jdbc.packet
 		}
 		public virtual void  addBoolOption(int option, bool optionValue)
 		{
-			int boolInt = optionValue?1:0;
 			originalMem.putInt1(option, extent);
 			originalMem.putInt1(TypeBoolean, extent + 1);
-			originalMem.putInt1((boolInt == 0)?0:1, extent + ValueOffset);
+			originalMem.putInt1(optionValue ? 1 : 0, extent + ValueOffset);
 			argCount++;
 			extent += BooleanEntrySize;
 		}

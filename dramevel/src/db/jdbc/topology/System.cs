@@ -107,9 +107,9 @@ namespace dramevel.db.jdbc.topology {
                     int port = 0;
                     string tenant_name = null;
                     double loadFactor = 0.0;
-                    int master = 0;
-                    int standby = 0;
-                    int isCurrent = 0;
+                    bool master = false;
+                    bool standby = false;
+                    bool isCurrent = false;
                     string default_services = null;
                     string isolation_level = null;
                     string role = null;
@@ -133,13 +133,13 @@ namespace dramevel.db.jdbc.topology {
                                 volumeIDRead = mo.getOptionIntValue();
                                 break;
                             case 6:
-                                master = mo.getOptionBoolValue() ? 1 : 0;
+                                master = mo.getOptionBoolValue();
                                 break;
                             case 10:
-                                standby = mo.getOptionBoolValue() ? 1 : 0;
+                                standby = mo.getOptionBoolValue();
                                 break;
                             case 7:
-                                isCurrent = mo.getOptionBoolValue() ? 1 : 0;
+                                isCurrent = mo.getOptionBoolValue();
                                 break;
                             case 11:
                                 default_services = mo.getOptionStringValue();
@@ -170,15 +170,15 @@ namespace dramevel.db.jdbc.topology {
                     {
                         // An existing entry gets master, volume, load and tenant updated in place.
                         // Standby and service type are kept from when it was added.
-                        hostLocation.setMaster(master != 0);
+                        hostLocation.setMaster(master);
                         hostLocation.setVolumeID(volumeIDRead);
                         hostLocation.setLoadfactor(loadFactor);
                         hostLocation.setTenantName(tenant_name);
                     }
                     else
-                        hostLocation = addLocation(volumeIDRead, host, tenant_name, loadFactor, master != 0, standby != 0, serviceType);
+                        hostLocation = addLocation(volumeIDRead, host, tenant_name, loadFactor, master, standby, serviceType);
                     // When several lines set the current flag, the last one wins.
-                    if (isCurrent != 0)
+                    if (isCurrent)
                         location = hostLocation;
                 }
                 while (mo.nextLine());
@@ -279,17 +279,17 @@ namespace dramevel.db.jdbc.topology {
         [LineNumberTable(new byte[] {159, 46, 99, 194, 107, 162, 108, 139, 108, 99, 109, 111, 158, 106, 99, 104, 228, 57, 235, 75, 127, 9, 237, 69, 111, 110, 135, 109, 46, 168, 142})]
         protected internal virtual void getLocationsList(ArrayList hostList, bool connectionRoutingEnabled)
         {
-            int routingEnabled = connectionRoutingEnabled ? 1 : 0;
-            int statisticServerFound = 0;
+            bool routingEnabled = connectionRoutingEnabled;
+            bool statisticServerFound = false;
             // The caller's routing request only takes effect when the engine distribution mode
             // allows it.
-            if (routingEnabled != 0 && !IsEngineConnectionRoutingOn())
-                routingEnabled = 0;
+            if (routingEnabled && !IsEngineConnectionRoutingOn())
+                routingEnabled = false;
             Enumeration enumeration = m_locations.elements();
             while (enumeration.hasMoreElements())
             {
                 Location knownLocation = (Location) enumeration.nextElement();
-                int replaced = 0;
+                bool replaced = false;
                 for (int index = 0; index < hostList.size(); ++index)
                 {
                     Location listedLocation = (Location) hostList.get(index);
@@ -298,22 +298,22 @@ namespace dramevel.db.jdbc.topology {
                     if (knownLocation.getPrimarayHostPort().equals(listedLocation.getPrimarayHostPort()) || knownLocation.isSameTarget(listedLocation))
                     {
                         hostList.set(index, knownLocation);
-                        replaced = 1;
+                        replaced = true;
                         if (knownLocation.isStatisticServer())
                         {
-                            statisticServerFound = 1;
+                            statisticServerFound = true;
                             break;
                         }
                         break;
                     }
                 }
-                if (replaced == 0 && (routingEnabled != 0 || knownLocation.isMaster() || knownLocation.isStandby()) && knownLocation.isIndexServer())
+                if (!replaced && (routingEnabled || knownLocation.isMaster() || knownLocation.isStandby()) && knownLocation.isIndexServer())
                     hostList.add(knownLocation);
             }
             // Round-robin: each call rotates the list left by m_nextlocation, then advances it.
             // Example: with 3 hosts, successive calls start at host 0, 1, 2, then wrap to 0.
             // Skipped when a statistics server was matched or the list has one entry or none.
-            if (routingEnabled != 0 && statisticServerFound == 0 && hostList.size() > 1)
+            if (routingEnabled && !statisticServerFound && hostList.size() > 1)
             {
                 // Resets when the list has shrunk below the saved offset.
                 if (m_nextlocation >= hostList.size())

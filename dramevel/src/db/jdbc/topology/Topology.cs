@@ -62,7 +62,6 @@ namespace dramevel.db.jdbc.topology
 		})]
 		public static JdbcCommunication getSession(ArrayList preferedHostList, Properties info, bool connectionRoutingEnabled, TraceControl mytrc)
 		{
-			int std_connect = connectionRoutingEnabled?1:0;
 			// The whole attempt runs under the class lock, so concurrent connects are serialized
 			// and see a stable system table and location availability flags.
 			lock (typeof(Topology))
@@ -120,7 +119,7 @@ namespace dramevel.db.jdbc.topology
 							// The same system may be reached from several preferred hosts, so it
 							// can append its locations more than once; duplicates are simply tried
 							// again.
-							system.getLocationsList(completePreferedHostList, std_connect != 0);
+							system.getLocationsList(completePreferedHostList, connectionRoutingEnabled);
 						}
 					}
 					for (Iterator iter = completePreferedHostList.iterator(); iter.hasNext(); )

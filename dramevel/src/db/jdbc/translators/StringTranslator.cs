@@ -118,8 +118,7 @@ namespace dramevel.db.jdbc.translators
 			try
 			{
 				double number = java.lang.Double.parseDouble(value);
-				int isNonZero = ((number != 0.0) ? 1 : 0);
-				return isNonZero != 0;
+				return number != 0.0;
 			}
 			catch (NumberFormatException)
 			{
