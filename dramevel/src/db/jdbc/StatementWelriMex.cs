@@ -1236,8 +1236,8 @@ namespace dramevel.db.jdbc
 		protected internal virtual bool parseResult(ReplyPacket replyPacket, string sqlCmd, DBTechTranslator[] infos, bool resetrowcount)
 		{
 			string tablename = null;
-			int queryType = 0;
-			int isRowNotFound = 0;
+			bool isQuery = false;
+			bool isRowNotFound = false;
 			Cursor cursorname = null;
 			DataPartNGDB data = null;
 			// Processing time is reset on every reply, so a value from an earlier statement is
@@ -1251,7 +1251,7 @@ namespace dramevel.db.jdbc
 				this.hasRowCount = false;
 			}
 			int functionCode = replyPacket.functionCode();
-			// The function code sets queryType for the whole reply, and queryType governs every
+			// The function code sets isQuery for the whole reply, and isQuery governs every
 			// part handled below. Codes 5, 6 and 9 mark a reply that carries result sets. Codes 1,
 			// 11 and 12 only touch transaction state. Any other code leaves the reply treated as a
 			// row-count reply.
@@ -1272,7 +1272,7 @@ namespace dramevel.db.jdbc
 			case 5:
 			case 6:
 			case 9:
-				queryType = 1;
+				isQuery = true;
 				break;
 			case 11:
 				if (base.connection.closeCursorAtCommit())
@@ -1306,13 +1306,13 @@ namespace dramevel.db.jdbc
 					if ((replyPacket.getPartAttributes() & 8) != 0)
 					{
 						this.rowsAffected = -1;
-						isRowNotFound = 1;
-						if (queryType == 0)
+						isRowNotFound = true;
+						if (!isQuery)
 						{
 							this.rowsAffected = 0;
 						}
 					}
-					if (queryType != 0 && infos != null && cursorname != null)
+					if (isQuery && infos != null && cursorname != null)
 					{
 						if (this.resultsets == null)
 						{
@@ -1325,19 +1325,19 @@ namespace dramevel.db.jdbc
 							// never receives null data.
 							data = new DataPartNGDB(new FullswapMem(new byte[0]), 0, false, false);
 						}
-						ResultSetWelriMex tmp2 = this.createResultSet(sqlCmd, tablename, cursorname, infos, isRowNotFound != 0, data);
-						this.resultsets.add(tmp2);
+						ResultSetWelriMex resultSet = this.createResultSet(sqlCmd, tablename, cursorname, infos, isRowNotFound, data);
+						this.resultsets.add(resultSet);
 						tablename = null;
 						cursorname = null;
 						infos = null;
 						data = null;
-						isRowNotFound = 0;
+						isRowNotFound = false;
 					}
 					break;
 				case 12:
 					// Row counts are only taken from non-query replies. For queries, rowsAffected
 					// keeps the -1 set at entry, as getUpdateCount expects.
-					if (queryType == 0)
+					if (!isQuery)
 					{
 						this.rowsAffected = replyPacket.rowsAffected(true);
 						this.hasRowCount = true;
@@ -1345,7 +1345,7 @@ namespace dramevel.db.jdbc
 					break;
 				case 13:
 				{
-					if (queryType != 0 && infos != null && cursorname != null)
+					if (isQuery && infos != null && cursorname != null)
 					{
 						if (this.resultsets == null)
 						{
@@ -1355,13 +1355,13 @@ namespace dramevel.db.jdbc
 						{
 							data = new DataPartNGDB(new FullswapMem(new byte[0]), 0, false, false);
 						}
-						ResultSetWelriMex tmp = this.createResultSet(sqlCmd, tablename, cursorname, infos, isRowNotFound != 0, data);
-						this.resultsets.add(tmp);
+						ResultSetWelriMex resultSet = this.createResultSet(sqlCmd, tablename, cursorname, infos, isRowNotFound, data);
+						this.resultsets.add(resultSet);
 						tablename = null;
 						cursorname = null;
 						infos = null;
 						data = null;
-						isRowNotFound = 0;
+						isRowNotFound = false;
 					}
 					Cursor cursor = replyPacket.getCursor();
 					if (cursor != null)
@@ -1400,7 +1400,7 @@ namespace dramevel.db.jdbc
 					break;
 				}
 				case 48:
-					if (queryType != 0 && infos != null && cursorname != null)
+					if (isQuery && infos != null && cursorname != null)
 					{
 						if (this.resultsets == null)
 						{
@@ -1410,13 +1410,13 @@ namespace dramevel.db.jdbc
 						{
 							data = new DataPartNGDB(new FullswapMem(new byte[0]), 0, false, false);
 						}
-						ResultSetWelriMex tmp3 = this.createResultSet(sqlCmd, tablename, cursorname, infos, isRowNotFound != 0, data);
-						this.resultsets.add(tmp3);
+						ResultSetWelriMex resultSet = this.createResultSet(sqlCmd, tablename, cursorname, infos, isRowNotFound, data);
+						this.resultsets.add(resultSet);
 						tablename = null;
 						cursorname = null;
 						infos = null;
 						data = null;
-						isRowNotFound = 0;
+						isRowNotFound = false;
 					}
 					if (infos == null)
 					{
@@ -1428,7 +1428,7 @@ namespace dramevel.db.jdbc
 			// The last pending result set has no following part to flush it, so it is emitted
 			// here. currentResultSet always points at index 0 after a query reply. getMoreResults
 			// relies on currentResultSetIndex starting at 0 for this.
-			if (queryType != 0)
+			if (isQuery)
 			{
 				if (infos != null && cursorname != null)
 				{
@@ -1440,7 +1440,7 @@ namespace dramevel.db.jdbc
 					{
 						data = new DataPartNGDB(new FullswapMem(new byte[0]), 0, false, false);
 					}
-					ResultSetWelriMex resultSet = this.createResultSet(sqlCmd, tablename, cursorname, infos, isRowNotFound != 0, data);
+					ResultSetWelriMex resultSet = this.createResultSet(sqlCmd, tablename, cursorname, infos, isRowNotFound, data);
 					this.resultsets.add(resultSet);
 				}
 				if (this.resultsets != null)
@@ -1448,7 +1448,7 @@ namespace dramevel.db.jdbc
 					this.currentResultSet = (ResultSetWelriMex)this.resultsets.get(0);
 				}
 			}
-			return queryType != 0;
+			return isQuery;
 		}
 		
 		[ThrowsAttribute(new string[] { "java.sql.SQLException" })]
