@@ -56,9 +56,7 @@ namespace dramevel.db.jdbc.trace
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static global::java.sql.ResultSet createNew(global::java.sql.ResultSet inner, object _creater, TraceControl m_trcCtlP)
         {
-            global::dramevel.db.jdbc.trace.ResultSet t =
-                    new dramevel.db.jdbc.trace.ResultSet(inner, _creater, m_trcCtlP);
-            return t;
+            return new dramevel.db.jdbc.trace.ResultSet(inner, _creater, m_trcCtlP);
         }
 
         // True exactly while _inner is a log.ResultSet created by traceOn. traceOff relies on this
@@ -154,9 +152,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual object getObject(int columnIndex, global::java.util.Map map)
         {
-            object tmpObject_0;
-            tmpObject_0 = _inner.getObject(columnIndex, map);
-            return tmpObject_0;
+            return _inner.getObject(columnIndex, map);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -164,9 +160,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws(new string[] { "java.sql.SQLException" })]
         public virtual object getObject(string columnLabel)
         {
-            object tmpObject_1;
-            tmpObject_1 = _inner.getObject(columnLabel);
-            return tmpObject_1;
+            return _inner.getObject(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -174,9 +168,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual object getObject(int columnIndex)
         {
-            object tmpObject_2;
-            tmpObject_2 = _inner.getObject(columnIndex);
-            return tmpObject_2;
+            return _inner.getObject(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -184,9 +176,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual object getObject(string columnLabel, global::java.util.Map map)
         {
-            object tmpObject_3;
-            tmpObject_3 = _inner.getObject(columnLabel, map);
-            return tmpObject_3;
+            return _inner.getObject(columnLabel, map);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -194,10 +184,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool getBoolean(int columnIndex)
         {
-            int tmp_4;
-            // Converting to int and comparing with zero returns the inner value unchanged.
-            tmp_4 = _inner.getBoolean(columnIndex) ? 1 : 0;
-            return tmp_4 != 0;
+            return _inner.getBoolean(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -205,9 +192,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool getBoolean(string columnLabel)
         {
-            int tmp_5;
-            tmp_5 = _inner.getBoolean(columnLabel) ? 1 : 0;
-            return tmp_5 != 0;
+            return _inner.getBoolean(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -215,11 +200,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual byte getByte(int columnIndex)
         {
-            int tmp_6;
-            // The value passes through sbyte and back to byte, which keeps the same 8 bits. For
-            // example, the bits 0xFF are -1 as sbyte and 255 as byte.
-            tmp_6 = (sbyte)_inner.getByte(columnIndex);
-            return (byte)tmp_6;
+            return _inner.getByte(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -227,10 +208,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual byte getByte(string columnLabel)
         {
-            int tmp_7;
-            // Same bit-preserving round trip as the index overload.
-            tmp_7 = (sbyte)_inner.getByte(columnLabel);
-            return (byte)tmp_7;
+            return _inner.getByte(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -238,9 +216,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual short getShort(int columnIndex)
         {
-            int tmp_8;
-            tmp_8 = _inner.getShort(columnIndex);
-            return (short)tmp_8;
+            return _inner.getShort(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -248,9 +224,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual short getShort(string columnLabel)
         {
-            int tmp_9;
-            tmp_9 = _inner.getShort(columnLabel);
-            return (short)tmp_9;
+            return _inner.getShort(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -258,9 +232,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual int getInt(string columnLabel)
         {
-            int tmp_10;
-            tmp_10 = _inner.getInt(columnLabel);
-            return tmp_10;
+            return _inner.getInt(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -268,9 +240,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual int getInt(int columnIndex)
         {
-            int tmp_11;
-            tmp_11 = _inner.getInt(columnIndex);
-            return tmp_11;
+            return _inner.getInt(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -278,9 +248,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual long getLong(int columnIndex)
         {
-            long tmp_12;
-            tmp_12 = _inner.getLong(columnIndex);
-            return tmp_12;
+            return _inner.getLong(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -288,9 +256,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual long getLong(string columnLabel)
         {
-            long tmp_13;
-            tmp_13 = _inner.getLong(columnLabel);
-            return tmp_13;
+            return _inner.getLong(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -298,9 +264,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual float getFloat(int columnIndex)
         {
-            float tmp_14;
-            tmp_14 = _inner.getFloat(columnIndex);
-            return tmp_14;
+            return _inner.getFloat(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -308,9 +272,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual float getFloat(string columnLabel)
         {
-            float tmp_15;
-            tmp_15 = _inner.getFloat(columnLabel);
-            return tmp_15;
+            return _inner.getFloat(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -318,9 +280,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual double getDouble(int columnIndex)
         {
-            double tmp_16;
-            tmp_16 = ((double)_inner.getDouble(columnIndex));
-            return tmp_16;
+            return (double)_inner.getDouble(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -328,9 +288,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual double getDouble(string columnLabel)
         {
-            double tmp_17;
-            tmp_17 = ((double)_inner.getDouble(columnLabel));
-            return tmp_17;
+            return (double)_inner.getDouble(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -338,9 +296,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual byte[] getBytes(string columnLabel)
         {
-            byte[] tmpArray_18;
-            tmpArray_18 = _inner.getBytes(columnLabel);
-            return tmpArray_18;
+            return _inner.getBytes(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -348,9 +304,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual byte[] getBytes(int columnIndex)
         {
-            byte[] tmpArray_19;
-            tmpArray_19 = _inner.getBytes(columnIndex);
-            return tmpArray_19;
+            return _inner.getBytes(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -358,9 +312,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Array getArray(string columnLabel)
         {
-            global::java.sql.Array tmpArray_20;
-            tmpArray_20 = _inner.getArray(columnLabel);
-            return tmpArray_20;
+            return _inner.getArray(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -368,9 +320,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Array getArray(int columnIndex)
         {
-            global::java.sql.Array tmpArray_21;
-            tmpArray_21 = _inner.getArray(columnIndex);
-            return tmpArray_21;
+            return _inner.getArray(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -378,9 +328,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool next()
         {
-            int tmp_22;
-            tmp_22 = _inner.next() ? 1 : 0;
-            return tmp_22 != 0;
+            return _inner.next();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -388,9 +336,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.net.URL getURL(int columnIndex)
         {
-            global::java.net.URL tmpClass_23;
-            tmpClass_23 = _inner.getURL(columnIndex);
-            return tmpClass_23;
+            return _inner.getURL(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -398,9 +344,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.net.URL getURL(string columnLabel)
         {
-            global::java.net.URL tmpClass_24;
-            tmpClass_24 = _inner.getURL(columnLabel);
-            return tmpClass_24;
+            return _inner.getURL(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -416,9 +360,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual int getType()
         {
-            int tmp_25;
-            tmp_25 = _inner.getType();
-            return tmp_25;
+            return _inner.getType();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -426,9 +368,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool previous()
         {
-            int tmp_26;
-            tmp_26 = _inner.previous() ? 1 : 0;
-            return tmp_26 != 0;
+            return _inner.previous();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -436,9 +376,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual string getString(int columnIndex)
         {
-            string tmpClass_27;
-            tmpClass_27 = _inner.getString(columnIndex);
-            return tmpClass_27;
+            return _inner.getString(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -446,9 +384,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual string getString(string columnLabel)
         {
-            string tmpClass_28;
-            tmpClass_28 = _inner.getString(columnLabel);
-            return tmpClass_28;
+            return _inner.getString(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -456,9 +392,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool isFirst()
         {
-            int tmp_29;
-            tmp_29 = _inner.isFirst() ? 1 : 0;
-            return tmp_29 != 0;
+            return _inner.isFirst();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -466,9 +400,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Ref getRef(string columnLabel)
         {
-            global::java.sql.Ref tmpClass_30;
-            tmpClass_30 = _inner.getRef(columnLabel);
-            return tmpClass_30;
+            return _inner.getRef(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -476,9 +408,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Ref getRef(int columnIndex)
         {
-            global::java.sql.Ref tmpClass_31;
-            tmpClass_31 = _inner.getRef(columnIndex);
-            return tmpClass_31;
+            return _inner.getRef(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -486,9 +416,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Date getDate(int columnIndex)
         {
-            global::java.sql.Date tmpClass_32;
-            tmpClass_32 = _inner.getDate(columnIndex);
-            return tmpClass_32;
+            return _inner.getDate(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -496,9 +424,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Date getDate(string columnLabel, global::java.util.Calendar cal)
         {
-            global::java.sql.Date tmpClass_33;
-            tmpClass_33 = _inner.getDate(columnLabel, cal);
-            return tmpClass_33;
+            return _inner.getDate(columnLabel, cal);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -506,9 +432,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Date getDate(string columnLabel)
         {
-            global::java.sql.Date tmpClass_34;
-            tmpClass_34 = _inner.getDate(columnLabel);
-            return tmpClass_34;
+            return _inner.getDate(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -516,9 +440,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Date getDate(int columnIndex, global::java.util.Calendar cal)
         {
-            global::java.sql.Date tmpClass_35;
-            tmpClass_35 = _inner.getDate(columnIndex, cal);
-            return tmpClass_35;
+            return _inner.getDate(columnIndex, cal);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -558,9 +480,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.math.BigDecimal getBigDecimal(int columnIndex)
         {
-            global::java.math.BigDecimal tmpClass_36;
-            tmpClass_36 = _inner.getBigDecimal(columnIndex);
-            return tmpClass_36;
+            return _inner.getBigDecimal(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -568,9 +488,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.math.BigDecimal getBigDecimal(string columnLabel, int scale)
         {
-            global::java.math.BigDecimal tmpClass_37;
-            tmpClass_37 = _inner.getBigDecimal(columnLabel, scale);
-            return tmpClass_37;
+            return _inner.getBigDecimal(columnLabel, scale);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -578,9 +496,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.math.BigDecimal getBigDecimal(int columnIndex, int scale)
         {
-            global::java.math.BigDecimal tmpClass_38;
-            tmpClass_38 = _inner.getBigDecimal(columnIndex, scale);
-            return tmpClass_38;
+            return _inner.getBigDecimal(columnIndex, scale);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -588,9 +504,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.math.BigDecimal getBigDecimal(string columnLabel)
         {
-            global::java.math.BigDecimal tmpClass_39;
-            tmpClass_39 = _inner.getBigDecimal(columnLabel);
-            return tmpClass_39;
+            return _inner.getBigDecimal(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -625,9 +539,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.io.Reader getCharacterStream(int columnIndex)
         {
-            global::java.io.Reader tmpClass_40;
-            tmpClass_40 = _inner.getCharacterStream(columnIndex);
-            return tmpClass_40;
+            return _inner.getCharacterStream(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -635,9 +547,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.io.Reader getCharacterStream(string columnLabel)
         {
-            global::java.io.Reader tmpClass_41;
-            tmpClass_41 = _inner.getCharacterStream(columnLabel);
-            return tmpClass_41;
+            return _inner.getCharacterStream(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -672,9 +582,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.io.Reader getNCharacterStream(string columnLabel)
         {
-            global::java.io.Reader tmpClass_42;
-            tmpClass_42 = _inner.getNCharacterStream(columnLabel);
-            return tmpClass_42;
+            return _inner.getNCharacterStream(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -682,9 +590,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.io.Reader getNCharacterStream(int columnIndex)
         {
-            global::java.io.Reader tmpClass_43;
-            tmpClass_43 = _inner.getNCharacterStream(columnIndex);
-            return tmpClass_43;
+            return _inner.getNCharacterStream(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -692,9 +598,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.NClob getNClob(int columnIndex)
         {
-            global::java.sql.NClob tmpClass_44;
-            tmpClass_44 = _inner.getNClob(columnIndex);
-            return tmpClass_44;
+            return _inner.getNClob(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -702,9 +606,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.NClob getNClob(string columnLabel)
         {
-            global::java.sql.NClob tmpClass_45;
-            tmpClass_45 = _inner.getNClob(columnLabel);
-            return tmpClass_45;
+            return _inner.getNClob(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -712,9 +614,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual string getNString(string columnLabel)
         {
-            string tmpClass_46;
-            tmpClass_46 = _inner.getNString(columnLabel);
-            return tmpClass_46;
+            return _inner.getNString(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -722,9 +622,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual string getNString(int columnIndex)
         {
-            string tmpClass_47;
-            tmpClass_47 = _inner.getNString(columnIndex);
-            return tmpClass_47;
+            return _inner.getNString(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -732,9 +630,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.RowId getRowId(string columnLabel)
         {
-            global::java.sql.RowId tmpClass_48;
-            tmpClass_48 = _inner.getRowId(columnLabel);
-            return tmpClass_48;
+            return _inner.getRowId(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -742,9 +638,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.RowId getRowId(int columnIndex)
         {
-            global::java.sql.RowId tmpClass_49;
-            tmpClass_49 = _inner.getRowId(columnIndex);
-            return tmpClass_49;
+            return _inner.getRowId(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -752,9 +646,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.SQLXML getSQLXML(string columnLabel)
         {
-            global::java.sql.SQLXML tmpClass_50;
-            tmpClass_50 = _inner.getSQLXML(columnLabel);
-            return tmpClass_50;
+            return _inner.getSQLXML(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -762,9 +654,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.SQLXML getSQLXML(int columnIndex)
         {
-            global::java.sql.SQLXML tmpClass_51;
-            tmpClass_51 = _inner.getSQLXML(columnIndex);
-            return tmpClass_51;
+            return _inner.getSQLXML(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -772,9 +662,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Time getTime(string columnLabel)
         {
-            global::java.sql.Time tmpClass_52;
-            tmpClass_52 = _inner.getTime(columnLabel);
-            return tmpClass_52;
+            return _inner.getTime(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -782,9 +670,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Time getTime(string columnLabel, global::java.util.Calendar cal)
         {
-            global::java.sql.Time tmpClass_53;
-            tmpClass_53 = _inner.getTime(columnLabel, cal);
-            return tmpClass_53;
+            return _inner.getTime(columnLabel, cal);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -792,9 +678,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Time getTime(int columnIndex, global::java.util.Calendar cal)
         {
-            global::java.sql.Time tmpClass_54;
-            tmpClass_54 = _inner.getTime(columnIndex, cal);
-            return tmpClass_54;
+            return _inner.getTime(columnIndex, cal);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -802,9 +686,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Time getTime(int columnIndex)
         {
-            global::java.sql.Time tmpClass_55;
-            tmpClass_55 = _inner.getTime(columnIndex);
-            return tmpClass_55;
+            return _inner.getTime(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -812,9 +694,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Timestamp getTimestamp(int columnIndex)
         {
-            global::java.sql.Timestamp tmpClass_56;
-            tmpClass_56 = _inner.getTimestamp(columnIndex);
-            return tmpClass_56;
+            return _inner.getTimestamp(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -822,9 +702,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Timestamp getTimestamp(string columnLabel)
         {
-            global::java.sql.Timestamp tmpClass_57;
-            tmpClass_57 = _inner.getTimestamp(columnLabel);
-            return tmpClass_57;
+            return _inner.getTimestamp(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -832,9 +710,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Timestamp getTimestamp(int columnIndex, global::java.util.Calendar cal)
         {
-            global::java.sql.Timestamp tmpClass_58;
-            tmpClass_58 = _inner.getTimestamp(columnIndex, cal);
-            return tmpClass_58;
+            return _inner.getTimestamp(columnIndex, cal);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -842,9 +718,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.Timestamp getTimestamp(string columnLabel, global::java.util.Calendar cal)
         {
-            global::java.sql.Timestamp tmpClass_59;
-            tmpClass_59 = _inner.getTimestamp(columnLabel, cal);
-            return tmpClass_59;
+            return _inner.getTimestamp(columnLabel, cal);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -852,9 +726,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool wasNull()
         {
-            int tmp_60;
-            tmp_60 = _inner.wasNull() ? 1 : 0;
-            return tmp_60 != 0;
+            return _inner.wasNull();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -870,9 +742,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual int getFetchDirection()
         {
-            int tmp_61;
-            tmp_61 = _inner.getFetchDirection();
-            return tmp_61;
+            return _inner.getFetchDirection();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -880,9 +750,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual int getFetchSize()
         {
-            int tmp_62;
-            tmp_62 = _inner.getFetchSize();
-            return tmp_62;
+            return _inner.getFetchSize();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -890,9 +758,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.sql.SQLWarning getWarnings()
         {
-            global::java.sql.SQLWarning tmpClass_63;
-            tmpClass_63 = _inner.getWarnings();
-            return tmpClass_63;
+            return _inner.getWarnings();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -900,9 +766,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool isClosed()
         {
-            int tmp_64;
-            tmp_64 = _inner.isClosed() ? 1 : 0;
-            return tmp_64 != 0;
+            return _inner.isClosed();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -926,9 +790,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual int getHoldability()
         {
-            int tmp_65;
-            tmp_65 = _inner.getHoldability();
-            return tmp_65;
+            return _inner.getHoldability();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -936,9 +798,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool absolute(int row)
         {
-            int tmp_66;
-            tmp_66 = _inner.absolute(row) ? 1 : 0;
-            return tmp_66 != 0;
+            return _inner.absolute(row);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -978,9 +838,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual int findColumn(string columnLabel)
         {
-            int tmp_67;
-            tmp_67 = _inner.findColumn(columnLabel);
-            return tmp_67;
+            return _inner.findColumn(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -988,9 +846,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool first()
         {
-            int tmp_68;
-            tmp_68 = _inner.first() ? 1 : 0;
-            return tmp_68 != 0;
+            return _inner.first();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -998,9 +854,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.io.InputStream getAsciiStream(int columnIndex)
         {
-            global::java.io.InputStream tmpClass_69;
-            tmpClass_69 = _inner.getAsciiStream(columnIndex);
-            return tmpClass_69;
+            return _inner.getAsciiStream(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1008,9 +862,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.io.InputStream getAsciiStream(string columnLabel)
         {
-            global::java.io.InputStream tmpClass_70;
-            tmpClass_70 = _inner.getAsciiStream(columnLabel);
-            return tmpClass_70;
+            return _inner.getAsciiStream(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1018,9 +870,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.io.InputStream getBinaryStream(int columnIndex)
         {
-            global::java.io.InputStream tmpClass_71;
-            tmpClass_71 = _inner.getBinaryStream(columnIndex);
-            return tmpClass_71;
+            return _inner.getBinaryStream(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1028,9 +878,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.io.InputStream getBinaryStream(string columnLabel)
         {
-            global::java.io.InputStream tmpClass_72;
-            tmpClass_72 = _inner.getBinaryStream(columnLabel);
-            return tmpClass_72;
+            return _inner.getBinaryStream(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1038,9 +886,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual int getConcurrency()
         {
-            int tmp_73;
-            tmp_73 = _inner.getConcurrency();
-            return tmp_73;
+            return _inner.getConcurrency();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1048,9 +894,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual string getCursorName()
         {
-            string tmpClass_74;
-            tmpClass_74 = _inner.getCursorName();
-            return tmpClass_74;
+            return _inner.getCursorName();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1058,9 +902,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual int getRow()
         {
-            int tmp_75;
-            tmp_75 = _inner.getRow();
-            return tmp_75;
+            return _inner.getRow();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1068,9 +910,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.io.InputStream getUnicodeStream(string columnLabel)
         {
-            global::java.io.InputStream tmpClass_76;
-            tmpClass_76 = _inner.getUnicodeStream(columnLabel);
-            return tmpClass_76;
+            return _inner.getUnicodeStream(columnLabel);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1078,9 +918,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual global::java.io.InputStream getUnicodeStream(int columnIndex)
         {
-            global::java.io.InputStream tmpClass_77;
-            tmpClass_77 = _inner.getUnicodeStream(columnIndex);
-            return tmpClass_77;
+            return _inner.getUnicodeStream(columnIndex);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1096,9 +934,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool isAfterLast()
         {
-            int tmp_78;
-            tmp_78 = _inner.isAfterLast() ? 1 : 0;
-            return tmp_78 != 0;
+            return _inner.isAfterLast();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1106,9 +942,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool isBeforeFirst()
         {
-            int tmp_79;
-            tmp_79 = _inner.isBeforeFirst() ? 1 : 0;
-            return tmp_79 != 0;
+            return _inner.isBeforeFirst();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1116,9 +950,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool isLast()
         {
-            int tmp_80;
-            tmp_80 = _inner.isLast() ? 1 : 0;
-            return tmp_80 != 0;
+            return _inner.isLast();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1126,9 +958,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool last()
         {
-            int tmp_81;
-            tmp_81 = _inner.last() ? 1 : 0;
-            return tmp_81 != 0;
+            return _inner.last();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1160,9 +990,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool relative(int rows)
         {
-            int tmp_82;
-            tmp_82 = _inner.relative(rows) ? 1 : 0;
-            return tmp_82 != 0;
+            return _inner.relative(rows);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1170,9 +998,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool rowDeleted()
         {
-            int tmp_83;
-            tmp_83 = _inner.rowDeleted() ? 1 : 0;
-            return tmp_83 != 0;
+            return _inner.rowDeleted();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1180,9 +1006,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool rowInserted()
         {
-            int tmp_84;
-            tmp_84 = _inner.rowInserted() ? 1 : 0;
-            return tmp_84 != 0;
+            return _inner.rowInserted();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1190,9 +1014,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool rowUpdated()
         {
-            int tmp_85;
-            tmp_85 = _inner.rowUpdated() ? 1 : 0;
-            return tmp_85 != 0;
+            return _inner.rowUpdated();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1402,9 +1224,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual void updateBoolean(int columnIndex, bool x)
         {
-            int tmp_86;
-            tmp_86 = x ? 1 : 0;
-            _inner.updateBoolean(columnIndex, tmp_86 != 0);
+            _inner.updateBoolean(columnIndex, x);
             return;
         }
 
@@ -1413,9 +1233,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual void updateBoolean(string columnLabel, bool x)
         {
-            int tmp_87;
-            tmp_87 = x ? 1 : 0;
-            _inner.updateBoolean(columnLabel, tmp_87 != 0);
+            _inner.updateBoolean(columnLabel, x);
             return;
         }
 
@@ -1424,11 +1242,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual void updateByte(int columnIndex, byte x)
         {
-            int tmp_88;
-            // The sbyte round trip keeps the bits unchanged. For example, 200 becomes -56 as sbyte
-            // and 200 again as byte.
-            tmp_88 = (sbyte)x;
-            _inner.updateByte(columnIndex, (byte)tmp_88);
+            _inner.updateByte(columnIndex, x);
             return;
         }
 
@@ -1437,10 +1251,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual void updateByte(string columnLabel, byte x)
         {
-            int tmp_89;
-            // Same bit-preserving round trip as the index overload.
-            tmp_89 = (sbyte)x;
-            _inner.updateByte(columnLabel, (byte)tmp_89);
+            _inner.updateByte(columnLabel, x);
             return;
         }
 
@@ -1891,9 +1702,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual void updateShort(int columnIndex, short x)
         {
-            int tmp_90;
-            tmp_90 = x;
-            _inner.updateShort(columnIndex, (short)tmp_90);
+            _inner.updateShort(columnIndex, x);
             return;
         }
 
@@ -1902,9 +1711,7 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual void updateShort(string columnLabel, short x)
         {
-            int tmp_91;
-            tmp_91 = x;
-            _inner.updateShort(columnLabel, (short)tmp_91);
+            _inner.updateShort(columnLabel, x);
             return;
         }
 
@@ -1969,11 +1776,9 @@ namespace dramevel.db.jdbc.trace
         [global::IKVM.Attributes.Throws("java.sql.SQLException")]
         public virtual bool isWrapperFor(java.lang.Class iface)
         {
-            int tmp_92;
             // Tests this wrapper, not the inner object. A class that only the driver object
             // implements gives false here.
-            tmp_92 = iface.isInstance((java.lang.Object)((global::java.sql.Wrapper)this))?1:0;
-            return tmp_92 != 0;
+            return iface.isInstance((java.lang.Object)((global::java.sql.Wrapper)this));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
