@@ -32,46 +32,43 @@ namespace dramevel.db.jdbc.trace.log
 						// A mapping result of null means the exception is not a java.lang.Error,
 						// so the bare rethrow keeps the original object and stack and lets the
 						// next handler out try it as a RuntimeException.
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
-						if (e2 == null)
+						java.lang.Error error = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+						if (error == null)
 						{
 							throw;
 						}
-						java.lang.Error e3 = e2;
 						// " <-!" marks the failure in the trace right after the call line, and the
 						// exception details follow it. The exception is then rethrown unchanged,
 						// so callers see the same error as without tracing.
 						m_tracer.println(" <-!");
-						m_tracer.traceException(e3);
-						throw e3;
+						m_tracer.traceException(error);
+						throw error;
 					}
 				}
-				catch (global::System.Exception e4)
+				catch (global::System.Exception e)
 				{
 					// Second layer: the exception is only traced here if it maps to a
 					// RuntimeException. Anything that maps to neither is rethrown untouched and
 					// never reaches the trace.
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
-					if (e5 == null)
+					java.lang.RuntimeException runtimeException = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					if (runtimeException == null)
 					{
 						throw;
 					}
-					java.lang.RuntimeException e6 = e5;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e6);
-					throw e6;
+					m_tracer.traceException(runtimeException);
+					throw runtimeException;
 				}
 			}
 			catch (global::java.sql.SQLException sqlException)
 			{
-				// Flag 1 is passed here while the inner layers pass 0. The catch type already
+				// NoRemapping is passed here while the inner layers pass None. The catch type already
 				// guarantees a SQLException, so there is no null check. It is traced and rethrown
 				// as the same kind, matching the declared Throws.
-				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
-				java.sql.SQLException e8 = e7;
+				java.sql.SQLException mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e8);
-                throw e8;
+				m_tracer.traceException(mapped);
+                throw mapped;
 			}
 			return result;
 		}
@@ -109,37 +106,34 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
-						if (e2 == null)
+						java.lang.Error error = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+						if (error == null)
 						{
 							throw;
 						}
-						java.lang.Error e3 = e2;
 						m_tracer.println(" <-!");
-						m_tracer.traceException(e3);
-						throw e3;
+						m_tracer.traceException(error);
+						throw error;
 					}
 				}
-				catch (global::System.Exception e4)
+				catch (global::System.Exception e)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
-					if (e5 == null)
+					java.lang.RuntimeException runtimeException = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					if (runtimeException == null)
 					{
 						throw;
 					}
-					java.lang.RuntimeException e6 = e5;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e6);
-					throw e6;
+					m_tracer.traceException(runtimeException);
+					throw runtimeException;
 				}
 			}
 			catch (global::java.sql.SQLException sqlException)
 			{
-				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
-				java.sql.SQLException e8 = e7;
+				java.sql.SQLException mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e8);
-				throw e8;
+				m_tracer.traceException(mapped);
+				throw mapped;
 			}
 			return result;
 		}
@@ -166,37 +160,34 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
-						if (e2 == null)
+						java.lang.Error error = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+						if (error == null)
 						{
 							throw;
 						}
-						java.lang.Error e3 = e2;
 						m_tracer.println(" <-!");
-						m_tracer.traceException(e3);
-						throw e3;
+						m_tracer.traceException(error);
+						throw error;
 					}
 				}
-				catch (global::System.Exception e4)
+				catch (global::System.Exception e)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
-					if (e5 == null)
+					java.lang.RuntimeException runtimeException = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					if (runtimeException == null)
 					{
 						throw;
 					}
-					java.lang.RuntimeException e6 = e5;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e6);
-					throw e6;
+					m_tracer.traceException(runtimeException);
+					throw runtimeException;
 				}
 			}
 			catch (global::java.sql.SQLException sqlException)
 			{
-				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
-				java.sql.SQLException e8 = e7;
+				java.sql.SQLException mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e8);
-				throw e8;
+				m_tracer.traceException(mapped);
+				throw mapped;
 			}
             return result;
 		}
@@ -230,37 +221,34 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
-						if (e2 == null)
+						java.lang.Error error = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+						if (error == null)
 						{
 							throw;
 						}
-						java.lang.Error e3 = e2;
 						m_tracer.println(" <-!");
-						m_tracer.traceException(e3);
-						throw e3;
+						m_tracer.traceException(error);
+						throw error;
 					}
 				}
-				catch (global::System.Exception e4)
+				catch (global::System.Exception e)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
-					if (e5 == null)
+					java.lang.RuntimeException runtimeException = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					if (runtimeException == null)
 					{
 						throw;
 					}
-					java.lang.RuntimeException e6 = e5;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e6);
-					throw e6;
+					m_tracer.traceException(runtimeException);
+					throw runtimeException;
 				}
 			}
 			catch (global::java.sql.SQLException sqlException)
 			{
-				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
-				java.sql.SQLException e8 = e7;
+				java.sql.SQLException mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e8);
-                throw e8;
+				m_tracer.traceException(mapped);
+                throw mapped;
 			}
 			return result;
 		}
@@ -292,37 +280,34 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
-						if (e2 == null)
+						java.lang.Error error = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+						if (error == null)
 						{
 							throw;
 						}
-						java.lang.Error e3 = e2;
 						m_tracer.println(" <-!");
-						m_tracer.traceException(e3);
-						throw e3;
+						m_tracer.traceException(error);
+						throw error;
 					}
 				}
-				catch (global::System.Exception e4)
+				catch (global::System.Exception e)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
-					if (e5 == null)
+					java.lang.RuntimeException runtimeException = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					if (runtimeException == null)
 					{
 						throw;
 					}
-					java.lang.RuntimeException e6 = e5;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e6);
-					throw e6;
+					m_tracer.traceException(runtimeException);
+					throw runtimeException;
 				}
 			}
 			catch (global::java.sql.SQLException sqlException)
 			{
-				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
-				java.sql.SQLException e8 = e7;
+				java.sql.SQLException mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e8);
-                throw e8;
+				m_tracer.traceException(mapped);
+                throw mapped;
 			}
 			return result;
 		}
@@ -350,37 +335,34 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
-						if (e2 == null)
+						java.lang.Error error = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+						if (error == null)
 						{
 							throw;
 						}
-						java.lang.Error e3 = e2;
 						m_tracer.println(" <-!");
-						m_tracer.traceException(e3);
-						throw e3;
+						m_tracer.traceException(error);
+						throw error;
 					}
 				}
-				catch (global::System.Exception e4)
+				catch (global::System.Exception e)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
-					if (e5 == null)
+					java.lang.RuntimeException runtimeException = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					if (runtimeException == null)
 					{
 						throw;
 					}
-					java.lang.RuntimeException e6 = e5;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e6);
-					throw e6;
+					m_tracer.traceException(runtimeException);
+					throw runtimeException;
 				}
 			}
 			catch (global::java.sql.SQLException sqlException)
 			{
-				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
-				java.sql.SQLException e8 = e7;
+				java.sql.SQLException mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e8);
-				throw e8;
+				m_tracer.traceException(mapped);
+				throw mapped;
 			}
 			return result;
 		}
@@ -412,37 +394,34 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
-						if (e2 == null)
+						java.lang.Error error = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+						if (error == null)
 						{
 							throw;
 						}
-						java.lang.Error e3 = e2;
 						m_tracer.println(" <-!");
-						m_tracer.traceException(e3);
-						throw e3;
+						m_tracer.traceException(error);
+						throw error;
 					}
 				}
-				catch (global::System.Exception e4)
+				catch (global::System.Exception e)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
-					if (e5 == null)
+					java.lang.RuntimeException runtimeException = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					if (runtimeException == null)
 					{
 						throw;
 					}
-					java.lang.RuntimeException e6 = e5;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e6);
-					throw e6;
+					m_tracer.traceException(runtimeException);
+					throw runtimeException;
 				}
 			}
 			catch (global::java.sql.SQLException sqlException)
 			{
-				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
-				java.sql.SQLException e8 = e7;
+				java.sql.SQLException mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e8);
-				throw e8;
+				m_tracer.traceException(mapped);
+				throw mapped;
 			}
 			return result;
 		}
@@ -476,37 +455,34 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
-						if (e2 == null)
+						java.lang.Error error = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+						if (error == null)
 						{
 							throw;
 						}
-						java.lang.Error e3 = e2;
 						m_tracer.println(" <-!");
-						m_tracer.traceException(e3);
-						throw e3;
+						m_tracer.traceException(error);
+						throw error;
 					}
 				}
-				catch (global::System.Exception e4)
+				catch (global::System.Exception e)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
-					if (e5 == null)
+					java.lang.RuntimeException runtimeException = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					if (runtimeException == null)
 					{
 						throw;
 					}
-					java.lang.RuntimeException e6 = e5;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e6);
-					throw e6;
+					m_tracer.traceException(runtimeException);
+					throw runtimeException;
 				}
 			}
 			catch (global::java.sql.SQLException sqlException)
 			{
-				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
-				java.sql.SQLException e8 = e7;
+				java.sql.SQLException mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e8);
-				throw e8;
+				m_tracer.traceException(mapped);
+				throw mapped;
 			}
 			return result;
 		}
@@ -533,37 +509,34 @@ namespace dramevel.db.jdbc.trace.log
 					}
 					catch (global::System.Exception e)
 					{
-						java.lang.Error e2 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, 0);
-						if (e2 == null)
+						java.lang.Error error = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.Error>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+						if (error == null)
 						{
 							throw;
 						}
-						java.lang.Error e3 = e2;
 						m_tracer.println(" <-!");
-						m_tracer.traceException(e3);
-						throw e3;
+						m_tracer.traceException(error);
+						throw error;
 					}
 				}
-				catch (global::System.Exception e4)
+				catch (global::System.Exception e)
 				{
-					java.lang.RuntimeException e5 = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e4, 0);
-					if (e5 == null)
+					java.lang.RuntimeException runtimeException = IKVM.Runtime.ByteCodeHelper.MapException<java.lang.RuntimeException>(e, IKVM.Runtime.ByteCodeHelper.MapFlags.None);
+					if (runtimeException == null)
 					{
 						throw;
 					}
-					java.lang.RuntimeException e6 = e5;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e6);
-					throw e6;
+					m_tracer.traceException(runtimeException);
+					throw runtimeException;
 				}
 			}
 			catch (global::java.sql.SQLException sqlException)
 			{
-				java.sql.SQLException e7 = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, (IKVM.Runtime.ByteCodeHelper.MapFlags) 1);
-				java.sql.SQLException e8 = e7;
+				java.sql.SQLException mapped = IKVM.Runtime.ByteCodeHelper.MapException<java.sql.SQLException>(sqlException, IKVM.Runtime.ByteCodeHelper.MapFlags.NoRemapping);
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e8);
-				throw e8;
+				m_tracer.traceException(mapped);
+				throw mapped;
 			}
 			return result;
 		}
