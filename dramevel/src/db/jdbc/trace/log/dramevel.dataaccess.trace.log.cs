@@ -40,27 +40,19 @@ namespace dramevel.db.jdbc.trace.log
 			// the trace, forwards the call to _inner, then writes "=> true" or "=> false". On
 			// failure it writes " <-!", traces the exception and rethrows it unchanged. The answer
 			// is never altered or cached, so each call reaches the inner metadata object.
-			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object inner = _inner;
-			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
 			// The prefix uses the inner object's own string form, so trace lines identify which
 			// wrapped metadata instance answered. With two connections traced at once, the lines
 			// can be told apart by that prefix.
-			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsGroupByBeyondSelect (");
-			string suffix = ")";
 			// The call line is written before the inner call, so it still appears when the inner
 			// call throws. That lets every " <-!" line be matched to the call that failed.
-			tracer.println(prefix.append(suffix).toString());
-			int result;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsGroupByBeyondSelect (").append(")").toString());
+			bool result;
 			try
 			{
-				// The boolean is held as 0 or 1 and converted back on return. This does not change
-				// the result: true from the inner object is returned as true.
-				int answer = _inner.supportsGroupByBeyondSelect() ? 1 : 0;
+				result = _inner.supportsGroupByBeyondSelect();
 				// The answer is traced only after the inner call returns normally, so an "=> "
 				// line never appears for a failed call.
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
-				result = answer;
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -79,9 +71,8 @@ namespace dramevel.db.jdbc.trace.log
 				if (isError)
 				{
 					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e);
+					m_tracer.traceException(mappedError);
 					// A bare throw rethrows the original CLR exception with its stack intact. The
 					// mapped Error is used only for tracing and is never what the caller receives.
 					throw;
@@ -95,12 +86,11 @@ namespace dramevel.db.jdbc.trace.log
 					throw;
 				}
 				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e2);
+				m_tracer.traceException(mappedRuntimeException);
 				throw;
 			}
-			return result != 0;
+			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]
@@ -137,18 +127,12 @@ namespace dramevel.db.jdbc.trace.log
 			// Same trace-forward-rethrow pattern as supportsGroupByBeyondSelect: call line first,
 			// then the result line or " <-!" with the exception, and the original exception always
 			// propagates.
-			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object inner = _inner;
-			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsGroupByUnrelated (");
-			string suffix = ")";
-			tracer.println(prefix.append(suffix).toString());
-			int result;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsGroupByUnrelated (").append(")").toString());
+			bool result;
 			try
 			{
-				int answer = _inner.supportsGroupByUnrelated() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
-				result = answer;
+				result = _inner.supportsGroupByUnrelated();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -164,9 +148,8 @@ namespace dramevel.db.jdbc.trace.log
 				if (isError)
 				{
 					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e);
+					m_tracer.traceException(mappedError);
 					throw;
 				}
 				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
@@ -175,12 +158,11 @@ namespace dramevel.db.jdbc.trace.log
 					throw;
 				}
 				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e2);
+				m_tracer.traceException(mappedRuntimeException);
 				throw;
 			}
-			return result != 0;
+			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]
@@ -217,18 +199,12 @@ namespace dramevel.db.jdbc.trace.log
 			// Same pattern: the call is logged, forwarded to _inner, and the answer logged as "=>
 			// true" or "=> false". Any SQLException, Error or RuntimeException is traced and then
 			// rethrown unchanged.
-			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object inner = _inner;
-			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsIntegrityEnhancementFacility (");
-			string suffix = ")";
-			tracer.println(prefix.append(suffix).toString());
-			int result;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsIntegrityEnhancementFacility (").append(")").toString());
+			bool result;
 			try
 			{
-				int answer = _inner.supportsIntegrityEnhancementFacility() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
-				result = answer;
+				result = _inner.supportsIntegrityEnhancementFacility();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -244,9 +220,8 @@ namespace dramevel.db.jdbc.trace.log
 				if (isError)
 				{
 					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e);
+					m_tracer.traceException(mappedError);
 					throw;
 				}
 				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
@@ -255,12 +230,11 @@ namespace dramevel.db.jdbc.trace.log
 					throw;
 				}
 				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e2);
+				m_tracer.traceException(mappedRuntimeException);
 				throw;
 			}
-			return result != 0;
+			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]
@@ -296,18 +270,12 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Same pattern: the trace records the call, then either the inner object's answer or
 			// the failure, and the caller always sees the inner result or exception.
-			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object inner = _inner;
-			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsLikeEscapeClause (");
-			string suffix = ")";
-			tracer.println(prefix.append(suffix).toString());
-			int result;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsLikeEscapeClause (").append(")").toString());
+			bool result;
 			try
 			{
-				int answer = _inner.supportsLikeEscapeClause() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
-				result = answer;
+				result = _inner.supportsLikeEscapeClause();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -323,9 +291,8 @@ namespace dramevel.db.jdbc.trace.log
 				if (isError)
 				{
 					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e);
+					m_tracer.traceException(mappedError);
 					throw;
 				}
 				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
@@ -334,12 +301,11 @@ namespace dramevel.db.jdbc.trace.log
 					throw;
 				}
 				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e2);
+				m_tracer.traceException(mappedRuntimeException);
 				throw;
 			}
-			return result != 0;
+			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
@@ -375,18 +341,12 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Same pattern: logged call, forwarded answer, and traced-then-rethrown failures. The
 			// return value is exactly what _inner reported.
-			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object inner = _inner;
-			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsLimitedOuterJoins (");
-			string suffix = ")";
-			tracer.println(prefix.append(suffix).toString());
-			int result;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsLimitedOuterJoins (").append(")").toString());
+			bool result;
 			try
 			{
-				int answer = _inner.supportsLimitedOuterJoins() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
-				result = answer;
+				result = _inner.supportsLimitedOuterJoins();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -402,9 +362,8 @@ namespace dramevel.db.jdbc.trace.log
 				if (isError)
 				{
 					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e);
+					m_tracer.traceException(mappedError);
 					throw;
 				}
 				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
@@ -413,12 +372,11 @@ namespace dramevel.db.jdbc.trace.log
 					throw;
 				}
 				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e2);
+				m_tracer.traceException(mappedRuntimeException);
 				throw;
 			}
-			return result != 0;
+			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]
@@ -454,18 +412,12 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Same pattern: call line, then "=> " with the inner answer, or " <-!" with the traced
 			// exception before rethrowing.
-			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object inner = _inner;
-			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsMinimumSQLGrammar (");
-			string suffix = ")";
-			tracer.println(prefix.append(suffix).toString());
-			int result;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsMinimumSQLGrammar (").append(")").toString());
+			bool result;
 			try
 			{
-				int answer = _inner.supportsMinimumSQLGrammar() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
-				result = answer;
+				result = _inner.supportsMinimumSQLGrammar();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -481,9 +433,8 @@ namespace dramevel.db.jdbc.trace.log
 				if (isError)
 				{
 					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e);
+					m_tracer.traceException(mappedError);
 					throw;
 				}
 				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
@@ -492,12 +443,11 @@ namespace dramevel.db.jdbc.trace.log
 					throw;
 				}
 				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e2);
+				m_tracer.traceException(mappedRuntimeException);
 				throw;
 			}
-			return result != 0;
+			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]
@@ -533,18 +483,12 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Same pattern: the inner answer passes through unchanged and is echoed to the trace.
 			// Failures are traced and rethrown.
-			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object inner = _inner;
-			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsMixedCaseIdentifiers (");
-			string suffix = ")";
-			tracer.println(prefix.append(suffix).toString());
-			int result;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsMixedCaseIdentifiers (").append(")").toString());
+			bool result;
 			try
 			{
-				int answer = _inner.supportsMixedCaseIdentifiers() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
-				result = answer;
+				result = _inner.supportsMixedCaseIdentifiers();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -560,9 +504,8 @@ namespace dramevel.db.jdbc.trace.log
 				if (isError)
 				{
 					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e);
+					m_tracer.traceException(mappedError);
 					throw;
 				}
 				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
@@ -571,12 +514,11 @@ namespace dramevel.db.jdbc.trace.log
 					throw;
 				}
 				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e2);
+				m_tracer.traceException(mappedRuntimeException);
 				throw;
 			}
-			return result != 0;
+			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]
@@ -612,18 +554,12 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Same pattern: the call, then the result or failure, goes to m_tracer, and the inner
 			// result or exception reaches the caller unchanged.
-			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object inner = _inner;
-			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsMixedCaseQuotedIdentifiers (");
-			string suffix = ")";
-			tracer.println(prefix.append(suffix).toString());
-			int result;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsMixedCaseQuotedIdentifiers (").append(")").toString());
+			bool result;
 			try
 			{
-				int answer = _inner.supportsMixedCaseQuotedIdentifiers() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
-				result = answer;
+				result = _inner.supportsMixedCaseQuotedIdentifiers();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -638,9 +574,8 @@ namespace dramevel.db.jdbc.trace.log
 				if (isError)
 				{
 					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e);
+					m_tracer.traceException(mappedError);
 					throw;
 				}
 				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
@@ -649,12 +584,11 @@ namespace dramevel.db.jdbc.trace.log
 					throw;
 				}
 				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e2);
+				m_tracer.traceException(mappedRuntimeException);
 				throw;
 			}
-			return result != 0;
+			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]
@@ -690,18 +624,12 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Same pattern: logged call forwarded to _inner, the answer echoed as "=> true" or "=>
 			// false", and failures traced then rethrown.
-			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object inner = _inner;
-			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsMultipleOpenResults (");
-			string suffix = ")";
-			tracer.println(prefix.append(suffix).toString());
-			int result;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsMultipleOpenResults (").append(")").toString());
+			bool result;
 			try
 			{
-				int answer = _inner.supportsMultipleOpenResults() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
-				result = answer;
+				result = _inner.supportsMultipleOpenResults();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -717,9 +645,8 @@ namespace dramevel.db.jdbc.trace.log
 				if (isError)
 				{
 					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e);
+					m_tracer.traceException(mappedError);
 					throw;
 				}
 				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
@@ -728,12 +655,11 @@ namespace dramevel.db.jdbc.trace.log
 					throw;
 				}
 				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e2);
+				m_tracer.traceException(mappedRuntimeException);
 				throw;
 			}
-			return result != 0;
+			return result;
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[]
@@ -769,18 +695,12 @@ namespace dramevel.db.jdbc.trace.log
 		{
 			// Same pattern: call line first, then the inner answer or the traced failure. Nothing
 			// is cached, so every call reaches _inner.
-			global::dramevel.db.util.Tracer tracer = m_tracer;
-			object inner = _inner;
-			global::java.lang.StringBuffer sb = new global::java.lang.StringBuffer();
-			global::java.lang.StringBuffer prefix = sb.append(inner).append(".supportsMultipleResultSets (");
-			string suffix = ")";
-			tracer.println(prefix.append(suffix).toString());
-			int result;
+			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".supportsMultipleResultSets (").append(")").toString());
+			bool result;
 			try
 			{
-				int answer = _inner.supportsMultipleResultSets() ? 1 : 0;
-				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(answer != 0).toString());
-				result = answer;
+				result = _inner.supportsMultipleResultSets();
+				m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 			}
 			catch (global::java.sql.SQLException ex)
 			{
@@ -796,9 +716,8 @@ namespace dramevel.db.jdbc.trace.log
 				if (isError)
 				{
 					global::java.lang.Error mappedError = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.Error>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-					global::java.lang.Error e = mappedError;
 					m_tracer.println(" <-!");
-					m_tracer.traceException(e);
+					m_tracer.traceException(mappedError);
 					throw;
 				}
 				bool isRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None) != null;
@@ -807,12 +726,11 @@ namespace dramevel.db.jdbc.trace.log
 					throw;
 				}
 				global::java.lang.RuntimeException mappedRuntimeException = global::IKVM.Runtime.ByteCodeHelper.MapException<global::java.lang.RuntimeException>(thrown, global::IKVM.Runtime.ByteCodeHelper.MapFlags.None);
-				global::java.lang.RuntimeException e2 = mappedRuntimeException;
 				m_tracer.println(" <-!");
-				m_tracer.traceException(e2);
+				m_tracer.traceException(mappedRuntimeException);
 				throw;
 			}
-			return result != 0;
+			return result;
 		}
 	}
 }
