@@ -133,19 +133,19 @@ namespace dramevel.db.jdbc.trace.log
 		public virtual bool relative(int rows)
 		{
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".relative (").append(rows).append(")").toString());
-			// The result is held as an int (1 or 0) across the try blocks. Every path that skips
+			// The result is held across the try blocks. Every path that skips
 			// assigning it ends in a throw, so the return below only ever reads an assigned value.
-			int __ret;
+			bool result;
 			try
 			{
 				try
 				{
 					try
 					{
-						__ret = _inner.relative(rows) ? 1 : 0;
+						result = _inner.relative(rows);
 						// The result is logged inside the innermost try, so a failure while
 						// writing the trace is handled like a driver failure and rethrown.
-						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(__ret != 0).toString());
+						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 					}
 					catch (global::System.Exception _ex)
 					{
@@ -178,7 +178,7 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(exc);
 				throw;
 			}
-			return __ret != 0;
+			return result;
 		}
 		/// <summary>
 		/// Traces rowDeleted. The call line is written first, then "=&gt; " with the result.
@@ -191,15 +191,15 @@ namespace dramevel.db.jdbc.trace.log
 		public virtual bool rowDeleted()
 		{
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".rowDeleted (").append(")").toString());
-			int __ret;
+			bool result;
 			try
 			{
 				try
 				{
 					try
 					{
-						__ret = _inner.rowDeleted() ? 1 : 0;
-						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(__ret != 0).toString());
+						result = _inner.rowDeleted();
+						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 					}
 					catch (global::System.Exception _ex)
 					{
@@ -232,7 +232,7 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(exc);
 				throw;
 			}
-			return __ret != 0;
+			return result;
 		}
 		/// <summary>
 		/// Traces rowInserted. It has the same result logging and exception handling as rowDeleted.
@@ -244,15 +244,15 @@ namespace dramevel.db.jdbc.trace.log
 		public virtual bool rowInserted()
 		{
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".rowInserted (").append(")").toString());
-			int __ret;
+			bool result;
 			try
 			{
 				try
 				{
 					try
 					{
-						__ret = _inner.rowInserted() ? 1 : 0;
-						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(__ret != 0).toString());
+						result = _inner.rowInserted();
+						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 					}
 					catch (global::System.Exception _ex)
 					{
@@ -285,7 +285,7 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(exc);
 				throw;
 			}
-			return __ret != 0;
+			return result;
 		}
 		/// <summary>
 		/// Traces rowUpdated. It has the same result logging and exception handling as rowDeleted.
@@ -297,15 +297,15 @@ namespace dramevel.db.jdbc.trace.log
 		public virtual bool rowUpdated()
 		{
 			m_tracer.println(new global::java.lang.StringBuffer().append(_inner).append(".rowUpdated (").append(")").toString());
-			int __ret;
+			bool result;
 			try
 			{
 				try
 				{
 					try
 					{
-						__ret = _inner.rowUpdated() ? 1 : 0;
-						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(__ret != 0).toString());
+						result = _inner.rowUpdated();
+						m_tracer.println(new global::java.lang.StringBuffer().append("=> ").append(result).toString());
 					}
 					catch (global::System.Exception _ex)
 					{
@@ -338,7 +338,7 @@ namespace dramevel.db.jdbc.trace.log
 				m_tracer.traceException(exc);
 				throw;
 			}
-			return __ret != 0;
+			return result;
 		}
 		/// <summary>
 		/// Traces updateArray by column label. The label and the array's string form both go into

@@ -226,19 +226,17 @@ namespace dramevel.db.jdbc.trace.log
 				.append(columnIndex)
 				.append(")")
 				.toString());
-			int i;
+			bool result;
 			try {
-				// The flag is kept as 1 or 0 and turned back into a bool for both the trace and
-				// the return, so both show what the inner result gave.
-				i = _inner.getBoolean(columnIndex) ? 1 : 0;
-				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(i != 0)
+				result = _inner.getBoolean(columnIndex);
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result)
 					.toString());
 			}
 			catch (System.Exception ex) {
 				traceFailure(ex);
 				throw;
 			}
-			return i != 0;
+			return result;
 		}
 		
 		[LineNumberTable(new byte[]
@@ -256,17 +254,17 @@ namespace dramevel.db.jdbc.trace.log
 				.append(columnLabel)
 				.append(")")
 				.toString());
-			int i;
+			bool result;
 			try {
-				i = _inner.getBoolean(columnLabel) ? 1 : 0;
-				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(i != 0)
+				result = _inner.getBoolean(columnLabel);
+				m_tracer.println(new java.lang.StringBuffer().append("=> ").append(result)
 					.toString());
 			}
 			catch (System.Exception ex) {
 				traceFailure(ex);
 				throw;
 			}
-			return i != 0;
+			return result;
 		}
 		
 		[LineNumberTable(new byte[]
