@@ -179,7 +179,7 @@ namespace dramevel.db.jdbc
 		protected internal virtual ReplyPacket sendSQL(string sql, int resultSetType, int resultSetConcurrency, bool parseAgain, JdbcCommunication session)
 		{
 			string cmdl = sql;
-			int qrymod = 0;
+			bool qrymod = false;
 			// 1008 is JDBC CONCUR_UPDATABLE and 1004 is TYPE_SCROLL_INSENSITIVE. Each appends a
 			// clause to the SQL text sent, without changing the caller's string. The constructor
 			// rejects both values, so through this class these branches are reached only with
@@ -187,16 +187,16 @@ namespace dramevel.db.jdbc
 			if (resultSetConcurrency == 1008)
 			{
 				cmdl = cmdl + " FOR UPDATE ";
-				qrymod = 1;
+				qrymod = true;
 			}
 			if (resultSetType == 1004)
 			{
 				cmdl = cmdl + " FOR REUSE";
-				qrymod = 1;
+				qrymod = true;
 			}
 			int maxSize = base.connection.maxStatementLength();
 			RequestPacket request;
-			if (qrymod != 0)
+			if (qrymod)
 			{
 				// Each UTF-16 char is assumed to need at most 3 bytes in CESU-8. When length*3
 				// fits under the limit, the default packet is large enough and the exact byte

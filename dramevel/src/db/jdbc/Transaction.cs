@@ -225,7 +225,7 @@ namespace dramevel.db.jdbc
 		public virtual bool setTransactionState(int functionCode, JdbcCommunication session, bool isDDLCommitted)
 		{
 			int newState;
-			int commitPerformed = 0;
+			bool commitPerformed = false;
 			// Function codes are mapped to states. Codes in the return-false group leave the state
 			// untouched and report no commit. Unlisted codes start a read transaction.
 			switch (functionCode)
@@ -268,7 +268,7 @@ namespace dramevel.db.jdbc
 					if (isDDLCommitted)
 					{
 						newState = transactionStateNone;
-						commitPerformed = 1;
+						commitPerformed = true;
 						// clear() runs before setTransactionState, so the trace that follows shows
 						// a null ID.
 						clear();
@@ -286,7 +286,7 @@ namespace dramevel.db.jdbc
 			}
 			
 			setTransactionState(newState, session);
-			return commitPerformed != 0;
+			return commitPerformed;
 		}
 		
 		public virtual int getTransactionState()

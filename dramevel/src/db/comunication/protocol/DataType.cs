@@ -563,7 +563,7 @@ namespace dramevel.db.comunication.protocol
         {
             // True only for the large object codes CLOB, NCLOB and BLOB and the two locator codes;
             // their nullable codes 153 to 160 return false.
-            int longKind = 0;
+            bool longKind = false;
             switch (dataType)
             {
                 case TypeCode_CLOB:
@@ -571,10 +571,10 @@ namespace dramevel.db.comunication.protocol
                 case TypeCode_BLOB:
                 case TypeCode_LOCATOR:
                 case TypeCode_NLOCATOR:
-                    longKind = 1;
+                    longKind = true;
                     break;
             }
-            return longKind != 0;
+            return longKind;
         }
         
         /// <summary>
@@ -587,7 +587,7 @@ namespace dramevel.db.comunication.protocol
         {
             // True only for the numeric codes TINYINT to DOUBLE, 1 to 7; DECIMAL_DIGIT_ARRAY and
             // all nullable codes return false.
-            int signed = 0;
+            bool signed = false;
             switch (dataType)
             {
                 case TypeCode_TINYINT:
@@ -597,10 +597,10 @@ namespace dramevel.db.comunication.protocol
                 case TypeCode_DECIMAL:
                 case TypeCode_REAL:
                 case TypeCode_DOUBLE:
-                    signed = 1;
+                    signed = true;
                     break;
             }
-            return signed != 0;
+            return signed;
         }
         
         [LineNumberTable(new byte[] {
