@@ -48,11 +48,11 @@ namespace dramevel.db.jdbc
 			if (m_tracer.isDistributionTraceOn() && m_transactionState >= 0)
 			{
 
-				java.lang.StringBuffer inline1 = new java.lang.StringBuffer("DISTRIBUTION: Close  Tx [");
-				String inline2 = (m_transactionID == null) ? "null" : Tracer.Hex2String(m_transactionID);
-				inline1.append(inline2);
-				inline1.append("]");
-				m_tracer.println(inline1.toString());
+				java.lang.StringBuffer message = new java.lang.StringBuffer("DISTRIBUTION: Close  Tx [");
+				String transactionId = (m_transactionID == null) ? "null" : Tracer.Hex2String(m_transactionID);
+				message.append(transactionId);
+				message.append("]");
+				m_tracer.println(message.toString());
 			}
 			
 			// Every pooled session is told to leave, whether or not it had joined.
@@ -90,13 +90,13 @@ namespace dramevel.db.jdbc
 					if (m_tracer.isDistributionTraceOn())
 					{
 
-						java.lang.StringBuffer inline3 = new java.lang.StringBuffer("DISTRIBUTION: Join Distributed Tx [");
-						String inline4 = (m_transactionID == null) ? "null" : Tracer.Hex2String(m_transactionID);
-						inline3.append(inline4);
-						inline3.append("] on session ");
-						String inline5 = session.getLocation().getAsShortString();
-						inline3.append(inline5);
-							m_tracer.println(inline3.toString());
+						java.lang.StringBuffer message = new java.lang.StringBuffer("DISTRIBUTION: Join Distributed Tx [");
+						String transactionId = (m_transactionID == null) ? "null" : Tracer.Hex2String(m_transactionID);
+						message.append(transactionId);
+						message.append("] on session ");
+						String location = session.getLocation().getAsShortString();
+						message.append(location);
+							m_tracer.println(message.toString());
 					}
 				}
 			}
@@ -156,13 +156,13 @@ namespace dramevel.db.jdbc
 					if (m_tracer.isDistributionTraceOn())
 					{
 
-						java.lang.StringBuffer inline6 = new java.lang.StringBuffer("DISTRIBUTION: Start Distributed Tx [");
-						String inline7 = (m_transactionID == null) ? "null" : Tracer.Hex2String(m_transactionID);
-						inline6.append(inline7);
-						inline6.append("] on session ");
-						String inline8 = session.getLocation().getAsShortString();
-						inline6.append(inline8);
-						m_tracer.println(inline6.toString());
+						java.lang.StringBuffer message = new java.lang.StringBuffer("DISTRIBUTION: Start Distributed Tx [");
+						String transactionId = (m_transactionID == null) ? "null" : Tracer.Hex2String(m_transactionID);
+						message.append(transactionId);
+						message.append("] on session ");
+						String location = session.getLocation().getAsShortString();
+						message.append(location);
+						m_tracer.println(message.toString());
 					}
 				}
 			}
@@ -197,18 +197,18 @@ namespace dramevel.db.jdbc
 			if (m_tracer.isDistributionTraceOn())
 			{
 
-				java.lang.StringBuffer inline9 = new java.lang.StringBuffer("DISTRIBUTION: Change Tx [");
-				String inline10 = (m_transactionID == null) ? "null" : Tracer.Hex2String(m_transactionID);
-				inline9.append(inline10);
-				inline9.append("] state to ");
+				java.lang.StringBuffer message = new java.lang.StringBuffer("DISTRIBUTION: Change Tx [");
+				String transactionId = (m_transactionID == null) ? "null" : Tracer.Hex2String(m_transactionID);
+				message.append(transactionId);
+				message.append("] state to ");
 				// newState must be 0 to 3 when tracing is on, because the names array has only
 				// four entries.
-				String inline11 = transactionStateString[m_transactionState];
-				inline9.append(inline11);
-				inline9.append(" on session ");
-				String inline12 = session.getLocation().getAsShortString();
-				inline9.append(inline12);
-				m_tracer.println(inline9.toString());
+				String stateName = transactionStateString[m_transactionState];
+				message.append(stateName);
+				message.append(" on session ");
+				String location = session.getLocation().getAsShortString();
+				message.append(location);
+				m_tracer.println(message.toString());
 			}
 		}
 		
