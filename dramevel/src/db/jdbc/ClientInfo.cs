@@ -63,11 +63,11 @@ namespace dramevel.db.jdbc
 			}
 			// A non-empty argument merges rather than replaces. Names it does not mention keep
 			// their values, e.g. stored {A=1,B=2} plus {b=3} gives {A=1,B=3}.
-			global::java.util.Enumeration enumeration2 = props.keys();
+			global::java.util.Enumeration keys = props.keys();
 			global::java.util.HashMap hashMap = null;
-			while (enumeration2.hasMoreElements())
+			while (keys.hasMoreElements())
 			{
-				string key = (string)enumeration2.nextElement();
+				string key = (string)keys.nextElement();
 				string propertyName = global::java.lang.String.instancehelper_toUpperCase(key);
 				// The original key is used for the lookup. Properties.getProperty yields null for
 				// a non-string value, and null then removes the name.

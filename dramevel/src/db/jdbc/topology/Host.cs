@@ -46,20 +46,20 @@ namespace dramevel.db.jdbc.topology
                 // Each comma-separated domain yields a qualified name, for example "db" and
                 // "corp,lan" give "db.corp" and "db.lan". Empty tokens are skipped by
                 // StringTokenizer.
-                StringTokenizer tokenizer2 = new StringTokenizer(networkDomain, ",");
-                while (tokenizer2.hasMoreTokens())
+                StringTokenizer domains = new StringTokenizer(networkDomain, ",");
+                while (domains.hasMoreTokens())
                 {
-                    string other = tokenizer2.nextToken();
-                    this.hostList.add(new StringBuffer().append(host).append(".").append(other).toString());
+                    string domain = domains.nextToken();
+                    this.hostList.add(new StringBuffer().append(host).append(".").append(domain).toString());
                 }
             }
 
 			if (ipAdresses != null)
 			{
-				StringTokenizer tokenizer3 = new StringTokenizer(ipAdresses, ",");
-				while (tokenizer3.hasMoreTokens())
+				StringTokenizer addresses = new StringTokenizer(ipAdresses, ",");
+				while (addresses.hasMoreTokens())
 				{
-					string address = tokenizer3.nextToken();
+					string address = addresses.nextToken();
 					// Loopback addresses starting with "127." are left out, so only non-loopback
 					// addresses are added.
 					bool notLoopback = !java.lang.String.instancehelper_startsWith(address, "127.");

@@ -429,20 +429,20 @@ namespace dramevel.db.jdbc.topology {
             RTEException localFaultException = null;
             int failureCount = 0;
             ArrayList hosts = new ArrayList();
-            Iterator iterator1 = preferedHostList.iterator();
-            while (iterator1.hasNext())
+            Iterator hostIterator = preferedHostList.iterator();
+            while (hostIterator.hasNext())
             {
-                Host host = (Host) iterator1.next();
+                Host host = (Host) hostIterator.next();
                 // A placeholder entry, normally replaced by a matching known location in
                 // getLocationsList.
                 Location location = new Location(0, host, "", 0.0f, false, false, 3, this);
                 hosts.add(location);
             }
             getLocationsList(hosts, connectionRoutingEnabled);
-            Iterator iterator2 = hosts.iterator();
-            while (iterator2.hasNext())
+            Iterator locationIterator = hosts.iterator();
+            while (locationIterator.hasNext())
             {
-                Location location = (Location) iterator2.next();
+                Location location = (Location) locationIterator.next();
                 try
                 {
                     return jdbcCommFactory.open(location, info, mytrc.tracer);

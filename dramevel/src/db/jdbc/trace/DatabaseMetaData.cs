@@ -132,13 +132,13 @@ namespace dramevel.db.jdbc.trace
 		{
 			// Goes through the virtual getInner, so a subclass that overrides getInner changes
 			// what is peeled here.
-			global::java.sql.DatabaseMetaData d1 = this.getInner();
+			global::java.sql.DatabaseMetaData inner = this.getInner();
 			// Peels at most one logging layer, matching the single layer that traceOn adds.
-			if (d1 is global::dramevel.db.jdbc.trace.log.DatabaseMetaData)
+			if (inner is global::dramevel.db.jdbc.trace.log.DatabaseMetaData)
 			{
-				d1 = ((global::dramevel.db.jdbc.trace.log.DatabaseMetaData) d1).getInner();
+				inner = ((global::dramevel.db.jdbc.trace.log.DatabaseMetaData) inner).getInner();
 			}
-			return d1;
+			return inner;
 		}
 		
 		// Finalization is the only place this wrapper deregisters, so the trace control may keep

@@ -152,8 +152,8 @@ namespace dramevel.db.jdbc.translators
             {
                 // java.lang.Boolean(String) is true only for "true", ignoring case. Any other
                 // text, such as "1" or "yes", becomes false rather than an error.
-                java.lang.Boolean boolean2 = new java.lang.Boolean(val);
-                result = transBooleanForInput(boolean2.booleanValue());
+                java.lang.Boolean parsed = new java.lang.Boolean(val);
+                result = transBooleanForInput(parsed.booleanValue());
             }
             return result;
         }

@@ -494,18 +494,18 @@ namespace dramevel.db.jdbc.translators
 			try
 			{
 				java.sql.Date date = java.sql.Date.valueOf(value);
-				Timestamp result2;
+				Timestamp result;
 				if (cal == null)
 				{
-					result2 = new Timestamp(date.getTime());
+					result = new Timestamp(date.getTime());
 				}
 				else
 				{
 					cal.setTime(date);
 					// A plain date has no fractional seconds, so nanos are 0.
-					result2 = DBTechTranslator.CalendarUtil.getTimestampFromCalendar(cal, 0);
+					result = DBTechTranslator.CalendarUtil.getTimestampFromCalendar(cal, 0);
 				}
-				return result2;
+				return result;
 			}
 			catch (IllegalArgumentException)
 			{

@@ -60,33 +60,33 @@ namespace dramevel.db.jdbc.translators
 			{
 				// Width is the character count of the type's maximum, so 127 gives 3, 32767 gives
 				// 5, and Long.MAX_VALUE gives 19.
-				string @string = new java.lang.Byte(127).toString();
-				return java.lang.String.instancehelper_length(@string);
+				string maxValueText = new java.lang.Byte(127).toString();
+				return java.lang.String.instancehelper_length(maxValueText);
 			}
 			case DataType.TypeCode_SMALLINT:
 			{
-				string string2 = new java.lang.Short(32767).toString();
-				return java.lang.String.instancehelper_length(string2);
+				string maxValueText = new java.lang.Short(32767).toString();
+				return java.lang.String.instancehelper_length(maxValueText);
 			}
 			case DataType.TypeCode_INT:
 			{
-				string string3 = new java.lang.Integer(2147483647).toString();
-				return java.lang.String.instancehelper_length(string3);
+				string maxValueText = new java.lang.Integer(2147483647).toString();
+				return java.lang.String.instancehelper_length(maxValueText);
 			}
 			case DataType.TypeCode_BIGINT:
 			{
-				string string4 = new java.lang.Long(9223372036854775807L).toString();
-				return java.lang.String.instancehelper_length(string4);
+				string maxValueText = new java.lang.Long(9223372036854775807L).toString();
+				return java.lang.String.instancehelper_length(maxValueText);
 			}
 			case DataType.TypeCode_REAL:
 			{
-				string string5 = new java.lang.Float(float.MaxValue).toString();
-				return java.lang.String.instancehelper_length(string5);
+				string maxValueText = new java.lang.Float(float.MaxValue).toString();
+				return java.lang.String.instancehelper_length(maxValueText);
 			}
 			case DataType.TypeCode_DOUBLE:
 			{
-				string string6 = new java.lang.Double(double.MaxValue).toString();
-				return java.lang.String.instancehelper_length(string6);
+				string maxValueText = new java.lang.Double(double.MaxValue).toString();
+				return java.lang.String.instancehelper_length(maxValueText);
 			}
 			case DataType.TypeCode_DECIMAL:
 				break;
