@@ -123,9 +123,9 @@ namespace dramevel.db.jdbcext
 			}
 			if ("dramevel.db.jdbcext.DataSourceSAP".Equals(reference.getClassName(), StringComparison.Ordinal))
 			{
-				java.util.Properties properties2 = this.propertiesFromRef(reference);
+				java.util.Properties properties = this.propertiesFromRef(reference);
 				DataSourceSAP dataSourceSAP = new DataSourceSAP();
-				dataSourceSAP.setProperties(properties2);
+				dataSourceSAP.setProperties(properties);
 				return dataSourceSAP;
 			}
 			return null;

@@ -67,12 +67,12 @@ namespace dramevel.db.jdbcext
 			{
 				if (this.lastClientConnection != null)
 				{
-					object temp;
+					object previous;
 					// A handle still alive here was never closed by its user; handing out a new
 					// one reclaims the physical connection from it first.
-					if ( (temp = this.lastClientConnection.get()) != null )
+					if ( (previous = this.lastClientConnection.get()) != null )
 					{
-						PooledConnectionSAP.PooledClientConnectionWelriMex pooledClientConnectionWelriMex = (PooledConnectionSAP.PooledClientConnectionWelriMex) temp;
+						PooledConnectionSAP.PooledClientConnectionWelriMex pooledClientConnectionWelriMex = (PooledConnectionSAP.PooledClientConnectionWelriMex) previous;
 						dramevel.db.jdbc.ConnectionWelriMex connectionWelriMex = this.physicalConnection as dramevel.db.jdbc.ConnectionWelriMex;
 						int statementCount = pooledClientConnectionWelriMex.statementContainer.size();
 						// Statements are kept as weak references, so entries whose statement was
@@ -99,12 +99,12 @@ namespace dramevel.db.jdbcext
 						pooledClientConnectionWelriMex.closed = true;
 					}
 				}
-				PooledConnectionSAP.PooledClientConnectionWelriMex pooledClientConnectionWelriMex2;
+				PooledConnectionSAP.PooledClientConnectionWelriMex handle;
 				// Only the newest logical connection is tracked, and only weakly, so an abandoned
 				// handle can still be collected and finalized; the previous handle was
 				// force-closed above before this one replaces it.
-				this.lastClientConnection = new java.lang.@ref.WeakReference(pooledClientConnectionWelriMex2 = new PooledConnectionSAP.PooledClientConnectionWelriMex(this, null));
-				return pooledClientConnectionWelriMex2;
+				this.lastClientConnection = new java.lang.@ref.WeakReference(handle = new PooledConnectionSAP.PooledClientConnectionWelriMex(this, null));
+				return handle;
 			}
 		}
 		
@@ -200,10 +200,10 @@ namespace dramevel.db.jdbcext
 					return (dramevel.db.jdbc.ConnectionWelriMex) this.pooledConnection.physicalConnection;
 				}
 				// A tracing wrapper is unwrapped one level to reach the ConnectionWelriMex inside it.
-				dramevel.db.jdbc.trace.log.Connection connection2 = this.pooledConnection.physicalConnection as dramevel.db.jdbc.trace.log.Connection;
-				if (connection2 != null)
+				dramevel.db.jdbc.trace.log.Connection tracedConnection = this.pooledConnection.physicalConnection as dramevel.db.jdbc.trace.log.Connection;
+				if (tracedConnection != null)
 				{
-					return connection2.getInner() as dramevel.db.jdbc.ConnectionWelriMex;
+					return tracedConnection.getInner() as dramevel.db.jdbc.ConnectionWelriMex;
 				}
 				return null;
 			}

@@ -127,12 +127,12 @@ namespace dramevel.db.util
 			try
 			{
 				Class @class = this.getClass();
-				string text = @class.getResource("/com/sap/db/util/VersionInfo.class").toString();
+				string url = @class.getResource("/com/sap/db/util/VersionInfo.class").toString();
 				// Replaces the class path with the manifest path. For example,
 				// "jar:file:/lib/a.jar!/com/sap/db/util/VersionInfo.class" becomes
 				// "jar:file:/lib/a.jar!/META-INF/MANIFEST.MF".
-				text = text.Substring(0, text.IndexOf("com/sap/db/util/VersionInfo.class")) + "META-INF/MANIFEST.MF";
-				Manifest manifest = new Manifest(new URL(text).openStream());
+				url = url.Substring(0, url.IndexOf("com/sap/db/util/VersionInfo.class")) + "META-INF/MANIFEST.MF";
+				Manifest manifest = new Manifest(new URL(url).openStream());
 				Attributes mainAttributes = manifest.getMainAttributes();
 				this.githash = mainAttributes.getValue("Commit-Hash");
 				// This reads the named entry section, not the main attributes. If the section is
@@ -152,21 +152,21 @@ namespace dramevel.db.util
 			catch (System.Exception)
 			{
 			}
-			StringBuffer stringBuffer2 = new StringBuffer();
+			StringBuffer prefix = new StringBuffer();
 			try
 			{
-				Package package2 = Package.getPackage(packageName);
-				if (package2 != null)
+				Package pkg = Package.getPackage(packageName);
+				if (pkg != null)
 				{
-					stringBuffer2.append("package ");
-					stringBuffer2.append(package2.getName());
-					stringBuffer2.append(", ");
-					stringBuffer2.append(package2.getImplementationTitle());
-					stringBuffer2.append(", ");
-					stringBuffer2.append(package2.getImplementationVendor());
-					stringBuffer2.append(", ");
-					this.packagePrefix = stringBuffer2.toString();
-					this.parseOldVersion(package2.getImplementationVersion());
+					prefix.append("package ");
+					prefix.append(pkg.getName());
+					prefix.append(", ");
+					prefix.append(pkg.getImplementationTitle());
+					prefix.append(", ");
+					prefix.append(pkg.getImplementationVendor());
+					prefix.append(", ");
+					this.packagePrefix = prefix.toString();
+					this.parseOldVersion(pkg.getImplementationVersion());
 					return;
 				}
 			}
