@@ -84,31 +84,9 @@ namespace dramevel.db.jdbc.translators
 				// The stored value is seconds plus one, so one is taken off first, e.g. 3724
 				// becomes 3723, which is 1 h 2 min 3 s.
 				int remaining = mem.getInt4(this.bufpos_output) - 1;
-				int number = remaining;
-				int divisor = 60;
-				int secondsRemainder;
-				if (divisor == -1)
-				{
-					secondsRemainder = 0;
-				}
-				else
-				{
-					secondsRemainder = number % divisor;
-				}
-				int seconds = secondsRemainder;
+				int seconds = remaining % 60;
 				remaining /= 60;
-				int number2 = remaining;
-				int divisor2 = 60;
-				int minutesRemainder;
-				if (divisor2 == -1)
-				{
-					minutesRemainder = 0;
-				}
-				else
-				{
-					minutesRemainder = number2 % divisor2;
-				}
-				int minutes = minutesRemainder;
+				int minutes = remaining % 60;
 				int hours = remaining / 60;
 				// The date part is the current time rounded down to a whole number of days. The
 				// time read from the buffer then replaces its hours, minutes and seconds.
@@ -144,31 +122,9 @@ namespace dramevel.db.jdbc.translators
 				// The stored value is seconds plus one, e.g. 3724 becomes 3723, which gives
 				// Time(1, 2, 3).
 				int remaining = mem.getInt4(this.bufpos_output) - 1;
-				int number = remaining;
-				int divisor = 60;
-				int secondsRemainder;
-				if (divisor == -1)
-				{
-					secondsRemainder = 0;
-				}
-				else
-				{
-					secondsRemainder = number % divisor;
-				}
-				int seconds = secondsRemainder;
+				int seconds = remaining % 60;
 				remaining /= 60;
-				int number2 = remaining;
-				int divisor2 = 60;
-				int minutesRemainder;
-				if (divisor2 == -1)
-				{
-					minutesRemainder = 0;
-				}
-				else
-				{
-					minutesRemainder = number2 % divisor2;
-				}
-				int minutes = minutesRemainder;
+				int minutes = remaining % 60;
 				int hours = remaining / 60;
 				time = new Time(hours, minutes, seconds);
 				if (cal != null)
