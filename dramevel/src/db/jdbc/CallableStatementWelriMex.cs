@@ -334,30 +334,30 @@ namespace dramevel.db.jdbc
                 global::java.util.Collections.sort(this.inputLongs, CallableStatementWelriMex.putvalComparator);
             bool hasMoreData = false;
             Enumeration enumeration = this.inputLongs.elements();
-            int val = 0;
+            int longIndex = 0;
             while (enumeration.hasMoreElements())
             {
-                Putval m_val = (Putval)enumeration.nextElement();
+                Putval putval = (Putval)enumeration.nextElement();
                 // A value that has already reached its end, for instance because it was sent in an
                 // earlier batch row, is replaced by a fresh copy. If the copy is also at its end,
                 // the stream cannot be read again and the execute fails.
-                if (m_val.atEnd())
+                if (putval.atEnd())
                 {
-                    m_val = (Putval)m_val.cloneForBatch();
-                    if (m_val.atEnd())
+                    putval = (Putval)putval.cloneForBatch();
+                    if (putval.atEnd())
                         throw dramevel.db.jdbc.exceptions.SQLExceptionWelriMex.generateSQLException("error.stream.isatend");
                 }
                 // The running index counts only long values. It is the position in the sorted
                 // list, not the parameter number.
-                m_val.transferStream(dataPart, val);
-                if (!m_val.atEnd())
+                putval.transferStream(dataPart, longIndex);
+                if (!putval.atEnd())
                     hasMoreData = true;
                 // After the first chunk each value waits for its descriptor to be refreshed from
                 // the reply. That refresh is what makes isDescriptorUpdated true for the putval
                 // loop.
-                m_val.setNeedsDescriptorUpdate();
-                m_val.setState(2);
-                ++val;
+                putval.setNeedsDescriptorUpdate();
+                putval.setState(2);
+                ++longIndex;
             }
             // True means at least one value still has data left after the first request. The
             // caller has to follow up with putval requests.
@@ -679,8 +679,8 @@ namespace dramevel.db.jdbc
             Enumeration enumeration = inpLongs.elements();
             while (enumeration.hasMoreElements())
             {
-                Putval m_val = (Putval)enumeration.nextElement();
-                m_val.reset();
+                Putval putval = (Putval)enumeration.nextElement();
+                putval.reset();
             }
         }
 

@@ -92,8 +92,8 @@ namespace dramevel.db.jdbc.translators
 
 		public override bool getBoolean(SQLParamController controller, DataPart mem)
 		{
-			double temp = (double)getDouble(controller, mem);
-			return !(temp == 0.0);
+			double value = (double)getDouble(controller, mem);
+			return !(value == 0.0);
 		}
 
 		public override byte getByte(SQLParamController controller, DataPart mem)

@@ -191,9 +191,9 @@ namespace dramevel.db.util.printf
 
 				if (precision == -2)
 				{
-					var number2 = (Number)@params.nextElement();
+					var number = (Number)@params.nextElement();
 
-					actualPrecision = number2.intValue();
+					actualPrecision = number.intValue();
 				}
 
 				value = @params.nextElement();
