@@ -143,12 +143,12 @@ namespace dramevel.db.jdbc
 					numArray[i] = - numArray[i];
 				}
 			}
-			StructuredBytes structuredBytes2 = new StructuredBytes(24);
+			StructuredBytes mangled = new StructuredBytes(24);
 			for (int i = 0; i < 6; i++)
 			{
-				structuredBytes2.putInt4(numArray[i], i * 4);
+				mangled.putInt4(numArray[i], i * 4);
 			}
-			return structuredBytes2.bytes();
+			return mangled.bytes();
 		}
 	}
 }

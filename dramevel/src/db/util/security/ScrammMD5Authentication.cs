@@ -158,34 +158,34 @@ namespace dramevel.db.util.security
 				if (vData.nextField())
 				{
 					StructuredBytes.ensureInitialized();
-					DataPartVariable dataPartVariable2 = new DataPartVariable(new StructuredBytes(vData.getBase().getBytes(vData.getCurrentOffset(), vData.getCurrentFieldLen())), 1);
-					if (!dataPartVariable2.nextField())
+					DataPartVariable options = new DataPartVariable(new StructuredBytes(vData.getBase().getBytes(vData.getCurrentOffset(), vData.getCurrentFieldLen())), 1);
+					if (!options.nextField())
 					{
 						throw ByteCodeHelper.MapException<System.Exception>(SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", Tracer.Hex2String(vData.getBase().getBytes(0, vData.size()))), ByteCodeHelper.MapFlags.NoRemapping);
 					}
 					do
 					{
-						if (String.instancehelper_equals(dataPartVariable2.getBase().getString(dataPartVariable2.getCurrentOffset(), dataPartVariable2.getCurrentFieldLen()), "maxpasswordlen"))
+						if (String.instancehelper_equals(options.getBase().getString(options.getCurrentOffset(), options.getCurrentFieldLen()), "maxpasswordlen"))
 						{
-							if (!dataPartVariable2.nextField())
+							if (!options.nextField())
 							{
 								throw ByteCodeHelper.MapException<System.Exception>(SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", Tracer.Hex2String(vData.getBase().getBytes(0, vData.size()))), ByteCodeHelper.MapFlags.NoRemapping);
 							}
 							try
 							{
-								this.maxpasswordLen = Integer.parseInt(dataPartVariable2.getBase().getString(dataPartVariable2.getCurrentOffset(), dataPartVariable2.getCurrentFieldLen()));
+								this.maxpasswordLen = Integer.parseInt(options.getBase().getString(options.getCurrentOffset(), options.getCurrentFieldLen()));
 							}
 							catch (NumberFormatException)
 							{
 								throw ByteCodeHelper.MapException<System.Exception>(SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", Tracer.Hex2String(vData.getBase().getBytes(0, vData.size()))), ByteCodeHelper.MapFlags.NoRemapping);
 							}
 						}
-						else if (!dataPartVariable2.nextField())
+						else if (!options.nextField())
 						{
 							throw ByteCodeHelper.MapException<System.Exception>(SQLExceptionWelriMex.generateSQLException("error.connection.wrongserverchallengereceived", Tracer.Hex2String(vData.getBase().getBytes(0, vData.size()))), ByteCodeHelper.MapFlags.NoRemapping);
 						}
 					}
-					while (dataPartVariable2.nextField());
+					while (options.nextField());
 				}
 			}
 			ScrammMD5Authentication.internalseed += java.lang.System.currentTimeMillis();
