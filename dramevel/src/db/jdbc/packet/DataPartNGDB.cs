@@ -112,7 +112,7 @@ namespace dramevel.db.jdbc.packet
 			// whole slot has extent already moved past it.
 			switch (dataFormat.getDataTypeCode(currentFieldCount))
 			{
-			case 1:
+			case DataType.TypeCode_TINYINT:
 				if (0 == mem.getUInt1(extent))
 				{
 					extent++;
@@ -125,7 +125,7 @@ namespace dramevel.db.jdbc.packet
 					// wide unless the full datatype set is supported.
 					return isCompleteDatatypeSupported ? 1 : 8;
 				}
-			case 2:
+			case DataType.TypeCode_SMALLINT:
 				if (0 == mem.getUInt1(extent))
 				{
 					extent++;
@@ -136,7 +136,7 @@ namespace dramevel.db.jdbc.packet
 					extent++;
 					return isCompleteDatatypeSupported ? 2 : 8;
 				}
-			case 3:
+			case DataType.TypeCode_INT:
 				if (0 == mem.getUInt1(extent))
 				{
 					extent++;
@@ -149,7 +149,7 @@ namespace dramevel.db.jdbc.packet
 				}
 			// Zero and one reserved value both mean NULL for this type; a non-NULL value has no
 			// prefix, so extent stays on the 4-byte payload.
-			case 64:
+			case DataType.TypeCode_SECONDTIME:
 				attrib = mem.getInt4(extent);
 				// NULL - value
 				if (attrib == 86402 || 0 == attrib)
@@ -161,7 +161,7 @@ namespace dramevel.db.jdbc.packet
 				{
 					return 4;
 				}
-			case 63:
+			case DataType.TypeCode_DAYDATE:
 				attrib = mem.getInt4(extent);
 				// NULL - value
 				if (attrib == 3652062 || 0 == attrib)
@@ -173,7 +173,7 @@ namespace dramevel.db.jdbc.packet
 				{
 					return 4;
 				}
-			case 4:
+			case DataType.TypeCode_BIGINT:
 				if (0 == mem.getUInt1(extent))
 				{
 					extent++;
@@ -186,7 +186,7 @@ namespace dramevel.db.jdbc.packet
 				}
 			// Same rule with an 8-byte slot: zero or the reserved value means NULL, and the whole
 			// slot is skipped.
-			case 61:
+			case DataType.TypeCode_LONGDATE:
 				val = mem.getInt8(extent);
 				// NULL - value
 				if (val == 3155380704000000001L || val == 0L)
@@ -198,7 +198,7 @@ namespace dramevel.db.jdbc.packet
 				{
 					return 8;
 				}
-			case 62:
+			case DataType.TypeCode_SECONDDATE:
 				val = mem.getInt8(extent);
 				// NULL - value
 				if (val == 315538070401L || val == 0L)
@@ -210,7 +210,7 @@ namespace dramevel.db.jdbc.packet
 				{
 					return 8;
 				}
-			case 5:
+			case DataType.TypeCode_DECIMAL:
 				// NULL is detected from bits 4 to 6 of the last of the 16 bytes all being set, and
 				// the whole 16-byte slot is then skipped.
 				if (112 == ((sbyte)mem.getInt1(extent + 15) & 112))
@@ -222,7 +222,7 @@ namespace dramevel.db.jdbc.packet
 				{
 					return 16;
 				}
-			case 7:
+			case DataType.TypeCode_DOUBLE:
 				if (-1L == mem.getInt8(extent))
 				{
 					extent += 8;
@@ -232,7 +232,7 @@ namespace dramevel.db.jdbc.packet
 				{
 					return 8;
 				}
-			case 6:
+			case DataType.TypeCode_REAL:
 				if (-1 == mem.getInt4(extent))
 				{
 					extent += 4;
@@ -242,18 +242,18 @@ namespace dramevel.db.jdbc.packet
 				{
 					return 4;
 				}
-			case 8:
-			case 9:
-			case 10:
-			case 11:
-			case 12:
-			case 13:
-			case 29:
-			case 30:
-			case 33:
-			case 35:
-			case 52:
-			case 55:
+			case DataType.TypeCode_CHAR:
+			case DataType.TypeCode_VARCHAR1:
+			case DataType.TypeCode_NCHAR:
+			case DataType.TypeCode_NVARCHAR:
+			case DataType.TypeCode_BINARY:
+			case DataType.TypeCode_VARBINARY:
+			case DataType.TypeCode_STRING:
+			case DataType.TypeCode_NSTRING:
+			case DataType.TypeCode_BSTRING:
+			case DataType.TypeCode_VARCHAR2:
+			case DataType.TypeCode_SHORTTEXT:
+			case DataType.TypeCode_ALPHANUM:
 				// Variable-length prefix: a value up to 245 is the length itself, 246 means a
 				// 2-byte length follows, 247 a 4-byte length, and 255 marks NULL with no payload.
 				// For example, prefix 246 followed by 300 gives 300 payload bytes after a 3-byte
@@ -285,7 +285,7 @@ namespace dramevel.db.jdbc.packet
 					throw SQLExceptionWelriMex.generateSQLException("error.internal.illegalFieldLength");
 				}
 				return attrib;
-			case 15:
+			case DataType.TypeCode_TIME:
 				if (isCompleteDatatypeSupported)
 				{
 					// With full datatype support a NULL is marked by a clear high bit in the first
@@ -317,7 +317,7 @@ namespace dramevel.db.jdbc.packet
 						return 8;
 					}
 				}
-			case 14:
+			case DataType.TypeCode_DATE:
 				if (isCompleteDatatypeSupported)
 				{
 					attrib = (sbyte)mem.getInt1(extent + 1) & 128;
@@ -346,7 +346,7 @@ namespace dramevel.db.jdbc.packet
 						return 8;
 					}
 				}
-			case 16:
+			case DataType.TypeCode_TIMESTAMP:
 				attrib = (sbyte)mem.getInt1(extent + 1) & 128;
 				origlen = (sbyte)mem.getInt1(extent + 4) & 128;
 				// NULL-value, several cases are possible
@@ -359,12 +359,12 @@ namespace dramevel.db.jdbc.packet
 				{
 					return 8;
 				}
-			case 25:
-			case 26:
-			case 27:
-			case 31:
-			case 32:
-			case 51:
+			case DataType.TypeCode_CLOB:
+			case DataType.TypeCode_NCLOB:
+			case DataType.TypeCode_BLOB:
+			case DataType.TypeCode_LOCATOR:
+			case DataType.TypeCode_NLOCATOR:
+			case DataType.TypeCode_TEXT:
 				// LOB-style fields: a 1 in the second byte marks NULL and only 2 bytes are
 				// skipped; otherwise the field is a 32-byte header plus the 4-byte length stored
 				// at offset 28.
@@ -503,18 +503,18 @@ namespace dramevel.db.jdbc.packet
 			// plus 128; some types use fixed marker bytes instead.
 			switch (datatypecode)
 			{
-			case 55:
-				retcode = base.putInt1(136, extent);
+			case DataType.TypeCode_ALPHANUM:
+				retcode = base.putInt1(DataType.TypeCode_CHAR_NULL, extent);
 				break;
-			case 61:
-			case 62:
-				retcode = base.putInt1(144, extent);
+			case DataType.TypeCode_LONGDATE:
+			case DataType.TypeCode_SECONDDATE:
+				retcode = base.putInt1(DataType.TypeCode_TIMESTAMP_NULL, extent);
 				break;
-			case 63:
-				retcode = base.putInt1(142, extent);
+			case DataType.TypeCode_DAYDATE:
+				retcode = base.putInt1(DataType.TypeCode_DATE_NULL, extent);
 				break;
-			case 64:
-				retcode = base.putInt1(143, extent);
+			case DataType.TypeCode_SECONDTIME:
+				retcode = base.putInt1(DataType.TypeCode_TIME_NULL, extent);
 				break;
 			default:
 				retcode = base.putInt1(datatypecode + 128, extent);

@@ -1030,11 +1030,11 @@ namespace dramevel.db.jdbc.translators
         public override int getScale()
         {
             sbyte type = (sbyte)this.dataType;
-            if (type == 4)
+            if (type == DataType.TypeCode_BIGINT)
             {
                 return 0;
             }
-            if (type == 5)
+            if (type == DataType.TypeCode_DECIMAL)
             {
                 // 32767 in fraction marks a DECIMAL column with no fixed scale, which is reported
                 // as 0 and so routes transBigDecimalForInput to the 16-byte form.
@@ -1048,19 +1048,19 @@ namespace dramevel.db.jdbc.translators
             sbyte type = (sbyte)this.dataType;
             switch (type)
             {
-            case 14:
-            case 63:
+            case DataType.TypeCode_DATE:
+            case DataType.TypeCode_DAYDATE:
             {
                 return 10;
             }
-            case 15:
-            case 64:
+            case DataType.TypeCode_TIME:
+            case DataType.TypeCode_SECONDTIME:
             {
                 return 8;
             }
-            case 16:
-            case 61:
-            case 62:
+            case DataType.TypeCode_TIMESTAMP:
+            case DataType.TypeCode_LONGDATE:
+            case DataType.TypeCode_SECONDDATE:
             {
                 return 23;
             }
