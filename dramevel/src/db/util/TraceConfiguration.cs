@@ -166,9 +166,9 @@ namespace dramevel.db.util
 			props.put("TRACE FILE", this.traceFileName);
 			props.put("TRACE SIZE", java.lang.String.valueOf(this.traceSize));
 			props.put("STOP ON ERROR", java.lang.String.valueOf(this.stopOnError));
-			props.put("TRACE API", (!this.m_traceLevel.get(0)) ? "0" : "1");
-			props.put("TRACE PACKET", (!this.m_traceLevel.get(1)) ? "0" : "1");
-			props.put("TRACE DISTRIBUTION", (!this.m_traceLevel.get(2)) ? "0" : "1");
+			props.put("TRACE API", (!this.m_traceLevel.get(JDBC_TRACE_LEVEL_API)) ? "0" : "1");
+			props.put("TRACE PACKET", (!this.m_traceLevel.get(JDBC_TRACE_LEVEL_PACKET)) ? "0" : "1");
+			props.put("TRACE DISTRIBUTION", (!this.m_traceLevel.get(JDBC_TRACE_LEVEL_DISTRIBUTION)) ? "0" : "1");
 			java.io.File file = new java.io.File(TraceConfiguration.getConfigPath() + "jdbctracesettings.ini");
 			// getConfigPath already creates the folder; this also covers a folder removed since
 			// then.
@@ -229,9 +229,9 @@ namespace dramevel.db.util
 				}
 				@out.println("limited to " + traceSize + " " + unit);
 			}
-			@out.print("  TRACE API          : " + ((!this.m_traceLevel.get(0)) ? "off" : "on") + "\n");
-			@out.print("  TRACE PACKET       : " + ((!this.m_traceLevel.get(1)) ? "off" : "on") + "\n");
-			@out.print("  TRACE DISTRIBUTION : " + ((!this.m_traceLevel.get(2)) ? "off" : "on") + "\n");
+			@out.print("  TRACE API          : " + ((!this.m_traceLevel.get(JDBC_TRACE_LEVEL_API)) ? "off" : "on") + "\n");
+			@out.print("  TRACE PACKET       : " + ((!this.m_traceLevel.get(JDBC_TRACE_LEVEL_PACKET)) ? "off" : "on") + "\n");
+			@out.print("  TRACE DISTRIBUTION : " + ((!this.m_traceLevel.get(JDBC_TRACE_LEVEL_DISTRIBUTION)) ? "off" : "on") + "\n");
 			@out.print("  Stop on error      : " + ((this.getStopOnError() != 0) ? java.lang.String.valueOf(this.getStopOnError()) : "disabled") + "\n" + "  Shared memory file : " + TraceConfiguration.getConfigPath() + "jdbctrace.shm" + "\n" + "  Files will be created in path " + this.getTraceFolder() + ".\n");
 		}
 
@@ -300,17 +300,17 @@ namespace dramevel.db.util
 				// survive it.
 				if (java.lang.String.instancehelper_equals(traceon, "1"))
 				{
-					this.m_traceLevel.set(0);
+					this.m_traceLevel.set(JDBC_TRACE_LEVEL_API);
 				}
 				traceon = props.getProperty("TRACE PACKET", "1");
 				if (java.lang.String.instancehelper_equals(traceon, "1"))
 				{
-					this.m_traceLevel.set(1);
+					this.m_traceLevel.set(JDBC_TRACE_LEVEL_PACKET);
 				}
 				traceon = props.getProperty("TRACE DISTRIBUTION", "0");
 				if (java.lang.String.instancehelper_equals(traceon, "1"))
 				{
-					this.m_traceLevel.set(2);
+					this.m_traceLevel.set(JDBC_TRACE_LEVEL_DISTRIBUTION);
 				}
 			}
 			catch (System.Exception ex)
@@ -329,8 +329,8 @@ namespace dramevel.db.util
 				this.stopOnError = 0;
 				// Defaults enable API and packet tracing and leave distribution off, matching the
 				// defaults used when the keys are missing.
-				this.m_traceLevel.set(0);
-				this.m_traceLevel.set(1);
+				this.m_traceLevel.set(JDBC_TRACE_LEVEL_API);
+				this.m_traceLevel.set(JDBC_TRACE_LEVEL_PACKET);
 			}
 		}
 

@@ -40,7 +40,7 @@ namespace dramevel.db.util
 
 		public virtual void setTraceLevel(java.util.BitSet level) { traceLevel = level ?? new java.util.BitSet(); }
 
-		public virtual bool isDistributionTraceOn() { return stream != null && traceLevel.get(2); }
+		public virtual bool isDistributionTraceOn() { return stream != null && traceLevel.get(TraceConfiguration.JDBC_TRACE_LEVEL_DISTRIBUTION); }
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void open()
