@@ -458,102 +458,102 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (eClass.getClassifierID())
 			{
-				case 1:
+				case CalculationPackage.AGGREGATION_VIEW:
 				{
 					return createAggregationView();
 				}
 
-				case 2:
+				case CalculationPackage.ATTRIBUTE_MAPPING:
 				{
 					return createAttributeMapping();
 				}
 
-				case 3:
+				case CalculationPackage.CALCULATED_VIEW_ATTRIBUTE:
 				{
 					return createCalculatedViewAttribute();
 				}
 
-				case 4:
+				case CalculationPackage.CALCULATED_VIEW_ATTRIBUTES:
 				{
 					return createCalculatedViewAttributes();
 				}
 
-				case 5:
+				case CalculationPackage.CALCULATION_SCENARIO:
 				{
 					return createCalculationScenario();
 				}
 
-				case 6:
+				case CalculationPackage.CALCULATION_VIEW:
 				{
 					return createCalculationView();
 				}
 
-				case 7:
+				case CalculationPackage.CALCULATION_VIEWS:
 				{
 					return createCalculationViews();
 				}
 
-				case 8:
+				case CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING:
 				{
 					return createConstantAttributeMapping();
 				}
 
-				case 9:
+				case CalculationPackage.DATA_SOURCE:
 				{
 					return createDataSource();
 				}
 
-				case 10:
+				case CalculationPackage.DATA_SOURCES:
 				{
 					return createDataSources();
 				}
 
-				case 11:
+				case CalculationPackage.INPUT:
 				{
 					return createInput();
 				}
 
-				case 12:
+				case CalculationPackage.JOIN_ATTRIBUTE:
 				{
 					return createJoinAttribute();
 				}
 
-				case 13:
+				case CalculationPackage.JOIN_VIEW:
 				{
 					return createJoinView();
 				}
 
-				case 14:
+				case CalculationPackage.LSCRIPT_VIEW:
 				{
 					return createLScriptView();
 				}
 
-				case 16:
+				case CalculationPackage.PROJECTION_VIEW:
 				{
 					return createProjectionView();
 				}
 
-				case 18:
+				case CalculationPackage.SQL_SCRIPT_VIEW:
 				{
 					return createSqlScriptView();
 				}
 
-				case 19:
+				case CalculationPackage.UNION_VIEW:
 				{
 					return createUnionView();
 				}
 
-				case 20:
+				case CalculationPackage.VIEW_ATTRIBUTE:
 				{
 					return createViewAttribute();
 				}
 
-				case 21:
+				case CalculationPackage.VIEW_ATTRIBUTES:
 				{
 					return createViewAttributes();
 				}
 
-				case 22:
+				case CalculationPackage.ROOT_CALCULATION:
 				{
 					return createRootCalculation();
 				}
@@ -576,37 +576,37 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-				case 23:
+				case CalculationPackage.CALCULATION_SCENARIO_TYPE:
 				{
 					return createCalculationScenarioTypeFromString(eDataType, initialValue);
 				}
 
-				case 24:
+				case CalculationPackage.CALCULATION_VIEW_TYPE:
 				{
 					return createCalculationViewTypeFromString(eDataType, initialValue);
 				}
 
-				case 25:
+				case CalculationPackage.DATA_SOURCE_TYPE:
 				{
 					return createDataSourceTypeFromString(eDataType, initialValue);
 				}
 
-				case 26:
+				case CalculationPackage.CALCULATION_SCENARIO_TYPE_OBJECT:
 				{
 					return createCalculationScenarioTypeObjectFromString(eDataType, initialValue);
 				}
 
-				case 27:
+				case CalculationPackage.CALCULATION_VIEW_TYPE_OBJECT:
 				{
 					return createCalculationViewTypeObjectFromString(eDataType, initialValue);
 				}
 
-				case 28:
+				case CalculationPackage.DATA_SOURCE_TYPE_OBJECT:
 				{
 					return createDataSourceTypeObjectFromString(eDataType, initialValue);
 				}
 
-				case 29:
+				case CalculationPackage.VIEW_ATTRIBUTE_NAME:
 				{
 					return createViewAttributeNameFromString(eDataType, initialValue);
 				}
@@ -629,37 +629,37 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-				case 23:
+				case CalculationPackage.CALCULATION_SCENARIO_TYPE:
 				{
 					return convertCalculationScenarioTypeToString(eDataType, instanceValue);
 				}
 
-				case 24:
+				case CalculationPackage.CALCULATION_VIEW_TYPE:
 				{
 					return convertCalculationViewTypeToString(eDataType, instanceValue);
 				}
 
-				case 25:
+				case CalculationPackage.DATA_SOURCE_TYPE:
 				{
 					return convertDataSourceTypeToString(eDataType, instanceValue);
 				}
 
-				case 26:
+				case CalculationPackage.CALCULATION_SCENARIO_TYPE_OBJECT:
 				{
 					return convertCalculationScenarioTypeObjectToString(eDataType, instanceValue);
 				}
 
-				case 27:
+				case CalculationPackage.CALCULATION_VIEW_TYPE_OBJECT:
 				{
 					return convertCalculationViewTypeObjectToString(eDataType, instanceValue);
 				}
 
-				case 28:
+				case CalculationPackage.DATA_SOURCE_TYPE_OBJECT:
 				{
 					return convertDataSourceTypeObjectToString(eDataType, instanceValue);
 				}
 
-				case 29:
+				case CalculationPackage.VIEW_ATTRIBUTE_NAME:
 				{
 					return convertViewAttributeNameToString(eDataType, instanceValue);
 				}

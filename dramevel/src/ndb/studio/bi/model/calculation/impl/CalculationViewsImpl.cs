@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// notification cascade.
 			return featureID switch
 			{
-				0 => ((org.eclipse.emf.ecore.util.InternalEList)getCalculationView()).basicRemove(otherEnd, msgs), 
+				CalculationPackage.CALCULATION_VIEWS__CALCULATION_VIEW => ((org.eclipse.emf.ecore.util.InternalEList)getCalculationView()).basicRemove(otherEnd, msgs), 
 				_ => base.eInverseRemove(otherEnd, featureID, msgs), 
 			};
 		}
@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			return featureID switch
 			{
-				0 => getCalculationView(), 
+				CalculationPackage.CALCULATION_VIEWS__CALCULATION_VIEW => getCalculationView(), 
 				_ => base.eGet(featureID, resolve, coreType), 
 			};
 		}
@@ -142,7 +142,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// false.
 			return featureID switch
 			{
-				0 => calculationView != null && !calculationView.isEmpty(), 
+				CalculationPackage.CALCULATION_VIEWS__CALCULATION_VIEW => calculationView != null && !calculationView.isEmpty(), 
 				_ => base.eIsSet(featureID), 
 			};
 		}

@@ -154,8 +154,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			return featureID switch
 			{
-				1 => java.lang.Boolean.valueOf(isNull()), 
-				2 => getValue(), 
+				CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__NULL => java.lang.Boolean.valueOf(isNull()), 
+				CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__VALUE => getValue(), 
 				_ => base.eGet(featureID, resolve, coreType), 
 			};
 		}

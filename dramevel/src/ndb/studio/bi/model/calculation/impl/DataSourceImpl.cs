@@ -243,7 +243,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			return featureID switch
 			{
-				5 => basicSetColumnObject(null, msgs), 
+				CalculationPackage.DATA_SOURCE__COLUMN_OBJECT => basicSetColumnObject(null, msgs), 
 				_ => base.eInverseRemove(otherEnd, featureID, msgs), 
 			};
 		}
@@ -258,9 +258,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			return featureID switch
 			{
-				4 => getResourceUri(), 
-				5 => getColumnObject(), 
-				6 => getType(), 
+				CalculationPackage.DATA_SOURCE__RESOURCE_URI => getResourceUri(), 
+				CalculationPackage.DATA_SOURCE__COLUMN_OBJECT => getColumnObject(), 
+				CalculationPackage.DATA_SOURCE__TYPE => getType(), 
 				_ => base.eGet(featureID, resolve, coreType), 
 			};
 		}

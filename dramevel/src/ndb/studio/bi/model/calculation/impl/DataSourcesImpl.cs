@@ -68,7 +68,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// removed from this list through basicRemove.
 			return featureID switch
 			{
-				0 => ((org.eclipse.emf.ecore.util.InternalEList)getDataSource()).basicRemove(otherEnd, msgs), 
+				CalculationPackage.DATA_SOURCES__DATA_SOURCE => ((org.eclipse.emf.ecore.util.InternalEList)getDataSource()).basicRemove(otherEnd, msgs), 
 				_ => base.eInverseRemove(otherEnd, featureID, msgs), 
 			};
 		}
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			return featureID switch
 			{
-				0 => getDataSource(), 
+				CalculationPackage.DATA_SOURCES__DATA_SOURCE => getDataSource(), 
 				_ => base.eGet(featureID, resolve, coreType), 
 			};
 		}
@@ -137,7 +137,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 		{
 			return featureID switch
 			{
-				0 => dataSource != null && !dataSource.isEmpty(), 
+				CalculationPackage.DATA_SOURCES__DATA_SOURCE => dataSource != null && !dataSource.isEmpty(), 
 				_ => base.eIsSet(featureID), 
 			};
 		}

@@ -324,7 +324,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 				// instead of falling through to defaultCase.
 				switch (classifierID)
 				{
-					case 0:
+					case CalculationPackage.ABSTRACT_ATTRIBUTE_MAPPING:
 						{
 							AbstractAttributeMapping typedObject = (AbstractAttributeMapping)theEObject;
 							object result = this.caseAbstractAttributeMapping(typedObject);
@@ -339,7 +339,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 						}
 					// AggregationView goes to CalculationView first, then Node, then
 					// IExpressionBased, then the ID, description and name handlers.
-					case 1:
+					case CalculationPackage.AGGREGATION_VIEW:
 						{
 							AggregationView typedObject = (AggregationView)theEObject;
 							object result = this.caseAggregationView(typedObject);
@@ -377,7 +377,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 							}
 							return result;
 						}
-					case 2:
+					case CalculationPackage.ATTRIBUTE_MAPPING:
 						{
 							AttributeMapping typedObject = (AttributeMapping)theEObject;
 							object result = this.caseAttributeMapping(typedObject);
@@ -394,7 +394,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 					// CalculatedViewAttribute tries ViewAttribute before the ICalculated,
 					// IDatatyped and IExpressionBased interfaces. A caseViewAttribute override
 					// therefore shadows those interface handlers for this type.
-					case 3:
+					case CalculationPackage.CALCULATED_VIEW_ATTRIBUTE:
 						{
 							CalculatedViewAttribute typedObject = (CalculatedViewAttribute)theEObject;
 							object result = this.caseCalculatedViewAttribute(typedObject);
@@ -426,7 +426,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 						}
 					// Container types such as this one have no parent handlers. If the specific
 					// handler returns null, the result goes straight to defaultCase.
-					case 4:
+					case CalculationPackage.CALCULATED_VIEW_ATTRIBUTES:
 						{
 							CalculatedViewAttributes typedObject = (CalculatedViewAttributes)theEObject;
 							object result = this.caseCalculatedViewAttributes(typedObject);
@@ -439,7 +439,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 					// This type has the longest chain: thirteen handlers are tried before
 					// defaultCase. The first one that returns a non-null value wins, so moving a
 					// call up or down changes which override answers for a scenario.
-					case 5:
+					case CalculationPackage.CALCULATION_SCENARIO:
 						{
 							CalculationScenario typedObject = (CalculationScenario)theEObject;
 							object result = this.caseCalculationScenario(typedObject);
@@ -499,7 +499,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 						}
 					// This is the same chain as the concrete view types, minus their own first
 					// step. It applies to objects whose exact classifier is CalculationView.
-					case 6:
+					case CalculationPackage.CALCULATION_VIEW:
 						{
 							CalculationView typedObject = (CalculationView)theEObject;
 							object result = this.caseCalculationView(typedObject);
@@ -533,7 +533,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 							}
 							return result;
 						}
-					case 7:
+					case CalculationPackage.CALCULATION_VIEWS:
 						{
 							CalculationViews typedObject = (CalculationViews)theEObject;
 							object result = this.caseCalculationViews(typedObject);
@@ -543,7 +543,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 							}
 							return result;
 						}
-					case 8:
+					case CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING:
 						{
 							ConstantAttributeMapping typedObject = (ConstantAttributeMapping)theEObject;
 							object result = this.caseConstantAttributeMapping(typedObject);
@@ -559,7 +559,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 						}
 					// Unlike the view types, DataSource skips IExpressionBased and goes straight
 					// from Node to the ID and description handlers.
-					case 9:
+					case CalculationPackage.DATA_SOURCE:
 						{
 							DataSource typedObject = (DataSource)theEObject;
 							object result = this.caseDataSource(typedObject);
@@ -589,7 +589,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 							}
 							return result;
 						}
-					case 10:
+					case CalculationPackage.DATA_SOURCES:
 						{
 							DataSources typedObject = (DataSources)theEObject;
 							object result = this.caseDataSources(typedObject);
@@ -599,7 +599,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 							}
 							return result;
 						}
-					case 11:
+					case CalculationPackage.INPUT:
 						{
 							Input typedObject = (Input)theEObject;
 							object result = this.caseInput(typedObject);
@@ -609,7 +609,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 							}
 							return result;
 						}
-					case 12:
+					case CalculationPackage.JOIN_ATTRIBUTE:
 						{
 							JoinAttribute typedObject = (JoinAttribute)theEObject;
 							object result = this.caseJoinAttribute(typedObject);
@@ -619,7 +619,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 							}
 							return result;
 						}
-					case 13:
+					case CalculationPackage.JOIN_VIEW:
 						{
 							JoinView typedObject = (JoinView)theEObject;
 							object result = this.caseJoinView(typedObject);
@@ -661,7 +661,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 					// ScriptView, CalculationView, the IMultiVariableEnabled interface, then Node
 					// and the description and name types. An override of caseScriptView therefore
 					// also catches LScriptView objects unless caseLScriptView answers first.
-					case 14:
+					case CalculationPackage.LSCRIPT_VIEW:
 						{
 							LScriptView typedObject = (LScriptView)theEObject;
 							object result = this.caseLScriptView(typedObject);
@@ -709,7 +709,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 						}
 					// Node skips IExpressionBased, so only objects reached through a view
 					// classifier see caseIExpressionBased on this path.
-					case 15:
+					case CalculationPackage.NODE:
 						{
 							Node typedObject = (Node)theEObject;
 							object result = this.caseNode(typedObject);
@@ -735,7 +735,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 							}
 							return result;
 						}
-					case 16:
+					case CalculationPackage.PROJECTION_VIEW:
 						{
 							ProjectionView typedObject = (ProjectionView)theEObject;
 							object result = this.caseProjectionView(typedObject);
@@ -775,7 +775,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 						}
 					// ScriptView puts IMultiVariableEnabled after CalculationView and before Node.
 					// The same order is repeated for its subtypes, 14 and 18.
-					case 17:
+					case CalculationPackage.SCRIPT_VIEW:
 						{
 							ScriptView typedObject = (ScriptView)theEObject;
 							object result = this.caseScriptView(typedObject);
@@ -819,7 +819,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 						}
 					// This case mirrors case 14: the specific handler first, then ScriptView and
 					// its chain.
-					case 18:
+					case CalculationPackage.SQL_SCRIPT_VIEW:
 						{
 							SqlScriptView typedObject = (SqlScriptView)theEObject;
 							object result = this.caseSqlScriptView(typedObject);
@@ -865,7 +865,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 							}
 							return result;
 						}
-					case 19:
+					case CalculationPackage.UNION_VIEW:
 						{
 							UnionView typedObject = (UnionView)theEObject;
 							object result = this.caseUnionView(typedObject);
@@ -906,7 +906,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 					// A plain ViewAttribute tries IDatatyped and INamedObject but never
 					// ICalculated or IExpressionBased. Those are reached only through
 					// CalculatedViewAttribute.
-					case 20:
+					case CalculationPackage.VIEW_ATTRIBUTE:
 						{
 							ViewAttribute typedObject = (ViewAttribute)theEObject;
 							object result = this.caseViewAttribute(typedObject);
@@ -924,7 +924,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 							}
 							return result;
 						}
-					case 21:
+					case CalculationPackage.VIEW_ATTRIBUTES:
 						{
 							ViewAttributes typedObject = (ViewAttributes)theEObject;
 							object result = this.caseViewAttributes(typedObject);
@@ -936,7 +936,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.util
 						}
 					// This is the highest number handled. Any number added after it falls to the
 					// default branch until a case is written for it.
-					case 22:
+					case CalculationPackage.ROOT_CALCULATION:
 						{
 							RootCalculation typedObject = (RootCalculation)theEObject;
 							object result = this.caseRootCalculation(typedObject);
