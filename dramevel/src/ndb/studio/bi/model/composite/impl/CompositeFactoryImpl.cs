@@ -153,19 +153,19 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			int classifierID = eClass.getClassifierID();
 			switch (classifierID)
 			{
-			case 0:
+			case CompositePackage.COMPOSITE_ATTRIBUTES:
 				return createCompositeAttributes();
-			case 1:
+			case CompositePackage.COMPOSITE_VIEW:
 				return createCompositeView();
-			case 2:
+			case CompositePackage.COMPOSITE_VIEWS:
 				return createCompositeViews();
-			case 4:
+			case CompositePackage.ROOT_COMPOSITE:
 				return createRootComposite();
-			case 5:
+			case CompositePackage.SCENARIO:
 				return createScenario();
-			case 6:
+			case CompositePackage.SCRIPT_PARTS:
 				return createScriptParts();
-			case 7:
+			case CompositePackage.SCRIPT_VIEW:
 				return createScriptView();
 			default:
 			{
@@ -185,9 +185,9 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			int classifierID = eDataType.getClassifierID();
 			switch (classifierID)
 			{
-			case 8:
+			case CompositePackage.COMPOSITE_OPERATION:
 				return createCompositeOperationFromString(eDataType, initialValue);
-			case 9:
+			case CompositePackage.COMPOSITE_OPERATION_OBJECT:
 				return createCompositeOperationObjectFromString(eDataType, initialValue);
 			default:
 			{
@@ -205,9 +205,9 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			int classifierID = eDataType.getClassifierID();
 			switch (classifierID)
 			{
-			case 8:
+			case CompositePackage.COMPOSITE_OPERATION:
 				return convertCompositeOperationToString(eDataType, instanceValue);
-			case 9:
+			case CompositePackage.COMPOSITE_OPERATION_OBJECT:
 				return convertCompositeOperationObjectToString(eDataType, instanceValue);
 			default:
 			{

@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.bi.model.composite.util
 			object result;
 			switch (classifierID)
 			{
-				case 0:
+				case CompositePackage.COMPOSITE_ATTRIBUTES:
 					compositeAttributes = (CompositeAttributes)(object)theEObject;
 					result = caseCompositeAttributes(compositeAttributes);
 					if (result == null)
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.bi.model.composite.util
 						result = defaultCase(theEObject);
 					}
 					return result;
-				case 1:
+				case CompositePackage.COMPOSITE_VIEW:
 				{
 					CompositeView compositeView = (CompositeView)(object)theEObject;
 					result = caseCompositeView(compositeView);
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.bi.model.composite.util
 					}
 					return result;
 				}
-				case 2:
+				case CompositePackage.COMPOSITE_VIEWS:
 				{
 					CompositeViews compositeViews = (CompositeViews)(object)theEObject;
 					result = caseCompositeViews(compositeViews);
@@ -136,7 +136,7 @@ namespace dramevel.ndb.studio.bi.model.composite.util
 					}
 					return result;
 				}
-				case 3:
+				case CompositePackage.NODE:
 				{
 					Node node = (Node)(object)theEObject;
 					result = caseNode(node);
@@ -162,7 +162,7 @@ namespace dramevel.ndb.studio.bi.model.composite.util
 					}
 					return result;
 				}
-				case 4:
+				case CompositePackage.ROOT_COMPOSITE:
 				{
 					RootComposite rootComposite = (RootComposite)(object)theEObject;
 					result = caseRootComposite(rootComposite);
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.bi.model.composite.util
 					}
 					return result;
 				}
-				case 5:
+				case CompositePackage.SCENARIO:
 				{
 					Scenario scenario = (Scenario)(object)theEObject;
 					result = caseScenario(scenario);
@@ -234,7 +234,7 @@ namespace dramevel.ndb.studio.bi.model.composite.util
 					}
 					return result;
 				}
-				case 6:
+				case CompositePackage.SCRIPT_PARTS:
 				{
 					ScriptParts scriptParts = (ScriptParts)(object)theEObject;
 					result = caseScriptParts(scriptParts);
@@ -244,7 +244,7 @@ namespace dramevel.ndb.studio.bi.model.composite.util
 					}
 					return result;
 				}
-				case 7:
+				case CompositePackage.SCRIPT_VIEW:
 				{
 					ScriptView scriptView = (ScriptView)(object)theEObject;
 					result = caseScriptView(scriptView);
