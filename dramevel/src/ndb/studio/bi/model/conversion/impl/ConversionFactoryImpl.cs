@@ -89,11 +89,11 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
       // conversion.
       switch (eClass.getClassifierID())
       {
-        case 1:
+        case ConversionPackage.CURRENCY_CONVERSION:
           return this.createCurrencyConversion();
-        case 2:
+        case ConversionPackage.PARAMETERIZATION:
           return this.createParameterization();
-        case 3:
+        case ConversionPackage.UNIT_CONVERSION:
           return this.createUnitConversion();
         // Id 0, the Conversion class, falls here too, so it cannot be instantiated through create.
         default:

@@ -397,11 +397,11 @@ namespace dramevel.ndb.studio.bi.model.conversion.util
             // every other ID, including 0, passes with no check.
             switch (classifierID)
             {
-                case 1:
+                case ConversionPackage.CURRENCY_CONVERSION:
                     // The cast relies on the caller sending an ID that matches the value's class;
                     // a mismatch throws InvalidCastException.
                     return validateCurrencyConversion((CurrencyConversion) value, diagnostics, context);
-                case 2:
+                case ConversionPackage.PARAMETERIZATION:
                     return validateParameterization((Parameterization) value, diagnostics, context);
                 default:
                     return true;
