@@ -103,7 +103,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
       // field is cleared here; the other end's side is not called back again.
       switch (featureID)
       {
-        case 13:
+        case CubePackage.BASE_MEASURE__MEASURE_MAPPING:
           return this.basicSetMeasureMapping(null, msgs);
         default:
           return base.eInverseRemove(otherEnd, featureID, msgs);

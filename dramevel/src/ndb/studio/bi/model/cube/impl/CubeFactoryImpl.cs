@@ -307,29 +307,29 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// to stay in step with the package's ordering, or the wrong class is built.
 			switch (eClass.getClassifierID())
 			{
-				case 0:
+				case CubePackage.BASE_MEASURE:
 					return createBaseMeasure();
-				case 1:
+				case CubePackage.BASE_MEASURES:
 					return createBaseMeasures();
-				case 2:
+				case CubePackage.CALCULATED_MEASURE:
 					return createCalculatedMeasure();
-				case 3:
+				case CubePackage.CALCULATED_MEASURES:
 					return createCalculatedMeasures();
-				case 4:
+				case CubePackage.CUBE:
 					return createCube();
-				case 5:
+				case CubePackage.LOCAL_DIMENSIONS:
 					return createLocalDimensions();
-				case 6:
+				case CubePackage.MEASURE:
 					return createMeasure();
-				case 7:
+				case CubePackage.MEASURE_DIMENSIONALITY:
 					return createMeasureDimensionality();
-				case 8:
+				case CubePackage.MEASURE_GROUP:
 					return createMeasureGroup();
-				case 9:
+				case CubePackage.RESTRICTED_MEASURE:
 					return createRestrictedMeasure();
-				case 10:
+				case CubePackage.RESTRICTED_MEASURES:
 					return createRestrictedMeasures();
-				case 11:
+				case CubePackage.ROOT_CUBE:
 					return createRootCube();
 				// Data types (IDs 12 and up) and classes from other packages end up here. Such
 				// values must go through createFromString instead.
@@ -349,21 +349,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// plain types and 16 to 19 their Object wrappers.
 			switch (eDataType.getClassifierID())
 			{
-				case 12:
+				case CubePackage.AGGREGATION_TYPE:
 					return createAggregationTypeFromString(eDataType, initialValue);
-				case 13:
+				case CubePackage.CALCULATED_MEASURE_TYPE:
 					return createCalculatedMeasureTypeFromString(eDataType, initialValue);
-				case 14:
+				case CubePackage.EXCEPTION_AGGREGATION_TYPE:
 					return createExceptionAggregationTypeFromString(eDataType, initialValue);
-				case 15:
+				case CubePackage.MEASURE_TYPE:
 					return createMeasureTypeFromString(eDataType, initialValue);
-				case 16:
+				case CubePackage.AGGREGATION_TYPE_OBJECT:
 					return createAggregationTypeObjectFromString(eDataType, initialValue);
-				case 17:
+				case CubePackage.CALCULATED_MEASURE_TYPE_OBJECT:
 					return createCalculatedMeasureTypeObjectFromString(eDataType, initialValue);
-				case 18:
+				case CubePackage.EXCEPTION_AGGREGATION_TYPE_OBJECT:
 					return createExceptionAggregationTypeObjectFromString(eDataType, initialValue);
-				case 19:
+				case CubePackage.MEASURE_TYPE_OBJECT:
 					return createMeasureTypeObjectFromString(eDataType, initialValue);
 				// Class IDs 0 to 11 are rejected here, as are data types that this package does
 				// not define.
@@ -383,21 +383,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// through the matching case there.
 			switch (eDataType.getClassifierID())
 			{
-				case 12:
+				case CubePackage.AGGREGATION_TYPE:
 					return convertAggregationTypeToString(eDataType, instanceValue);
-				case 13:
+				case CubePackage.CALCULATED_MEASURE_TYPE:
 					return convertCalculatedMeasureTypeToString(eDataType, instanceValue);
-				case 14:
+				case CubePackage.EXCEPTION_AGGREGATION_TYPE:
 					return convertExceptionAggregationTypeToString(eDataType, instanceValue);
-				case 15:
+				case CubePackage.MEASURE_TYPE:
 					return convertMeasureTypeToString(eDataType, instanceValue);
-				case 16:
+				case CubePackage.AGGREGATION_TYPE_OBJECT:
 					return convertAggregationTypeObjectToString(eDataType, instanceValue);
-				case 17:
+				case CubePackage.CALCULATED_MEASURE_TYPE_OBJECT:
 					return convertCalculatedMeasureTypeObjectToString(eDataType, instanceValue);
-				case 18:
+				case CubePackage.EXCEPTION_AGGREGATION_TYPE_OBJECT:
 					return convertExceptionAggregationTypeObjectToString(eDataType, instanceValue);
-				case 19:
+				case CubePackage.MEASURE_TYPE_OBJECT:
 					return convertMeasureTypeObjectToString(eDataType, instanceValue);
 				default:
 				{

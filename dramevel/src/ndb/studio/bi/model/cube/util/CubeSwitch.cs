@@ -251,7 +251,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 				// For a BaseMeasure, caseMeasure is tried right after caseBaseMeasure. So an
 				// override of caseMeasure also catches BaseMeasure, CalculatedMeasure and
 				// RestrictedMeasure unless their own handler answers first.
-				case 0: 
+				case CubePackage.BASE_MEASURE: 
 				{
 					BaseMeasure baseMeasure = (BaseMeasure) theEObject;
 					System.Object result = caseBaseMeasure(baseMeasure);
@@ -278,7 +278,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 				// The plural container classes (BaseMeasures, CalculatedMeasures, LocalDimensions,
 				// MeasureDimensionality, RestrictedMeasures, RootCube) have no supertype handlers.
 				// They go straight from their own case to defaultCase.
-				case 1: 
+				case CubePackage.BASE_MEASURES: 
 				{
 					BaseMeasures baseMeasures = (BaseMeasures) theEObject;
 					System.Object result = caseBaseMeasures(baseMeasures);
@@ -292,7 +292,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 				// and caseLogicalColumn comes before caseIDatatyped and caseIExpressionBased. A
 				// non-null caseMeasure therefore hides all the later interface handlers for this
 				// class.
-				case 2: 
+				case CubePackage.CALCULATED_MEASURE: 
 				{
 					CalculatedMeasure calculatedMeasure = (CalculatedMeasure) theEObject;
 					System.Object result = caseCalculatedMeasure(calculatedMeasure);
@@ -320,7 +320,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 					return result;
 				}
 				
-				case 3: 
+				case CubePackage.CALCULATED_MEASURES: 
 				{
 					CalculatedMeasures calculatedMeasures = (CalculatedMeasures) theEObject;
 					System.Object result = caseCalculatedMeasures(calculatedMeasures);
@@ -334,7 +334,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 				// down to caseINamedObject, in the same order. If the order in one of them
 				// changes, a handler in that chain can answer for one class and be skipped for the
 				// other.
-				case 4: 
+				case CubePackage.CUBE: 
 				{
 					Cube cube = (Cube) theEObject;
 					System.Object result = caseCube(cube);
@@ -368,7 +368,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 					return result;
 				}
 				
-				case 5: 
+				case CubePackage.LOCAL_DIMENSIONS: 
 				{
 					LocalDimensions localDimensions = (LocalDimensions) theEObject;
 					System.Object result = caseLocalDimensions(localDimensions);
@@ -378,7 +378,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 					return result;
 				}
 				
-				case 6: 
+				case CubePackage.MEASURE: 
 				{
 					Measure measure = (Measure) theEObject;
 					System.Object result = caseMeasure(measure);
@@ -398,7 +398,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 					return result;
 				}
 				
-				case 7: 
+				case CubePackage.MEASURE_DIMENSIONALITY: 
 				{
 					MeasureDimensionality measureDimensionality = (MeasureDimensionality) theEObject;
 					System.Object result = caseMeasureDimensionality(measureDimensionality);
@@ -410,7 +410,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 				
 				// MeasureGroup tries caseLogicalObject before the shared chain. Cube does not
 				// include it.
-				case 8: 
+				case CubePackage.MEASURE_GROUP: 
 				{
 					MeasureGroup measureGroup = (MeasureGroup) theEObject;
 					System.Object result = caseMeasureGroup(measureGroup);
@@ -446,7 +446,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 					return result;
 				}
 				
-				case 9: 
+				case CubePackage.RESTRICTED_MEASURE: 
 				{
 					RestrictedMeasure restrictedMeasure = (RestrictedMeasure) theEObject;
 					System.Object result = caseRestrictedMeasure(restrictedMeasure);
@@ -468,7 +468,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 					return result;
 				}
 				
-				case 10: 
+				case CubePackage.RESTRICTED_MEASURES: 
 				{
 					RestrictedMeasures restrictedMeasures = (RestrictedMeasures) theEObject;
 					System.Object result = caseRestrictedMeasures(restrictedMeasures);
@@ -478,7 +478,7 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 					return result;
 				}
 				
-				case 11: 
+				case CubePackage.ROOT_CUBE: 
 				{
 					RootCube rootCube = (RootCube) theEObject;
 					System.Object result = caseRootCube(rootCube);

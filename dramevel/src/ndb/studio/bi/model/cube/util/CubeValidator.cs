@@ -135,48 +135,48 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 			// of 20 or more.
 			switch (classifierID)
 			{
-			case 0:
+			case CubePackage.BASE_MEASURE:
 				result = this.validateBaseMeasure((BaseMeasure)value, diagnostics, context);
 				break;
-			case 1:
+			case CubePackage.BASE_MEASURES:
 				result = this.validateBaseMeasures((BaseMeasures)value, diagnostics, context);
 				break;
-			case 2:
+			case CubePackage.CALCULATED_MEASURE:
 				result = this.validateCalculatedMeasure((CalculatedMeasure)value, diagnostics, context);
 				break;
-			case 3:
+			case CubePackage.CALCULATED_MEASURES:
 				result = this.validateCalculatedMeasures((CalculatedMeasures)value, diagnostics, context);
 				break;
-			case 4:
+			case CubePackage.CUBE:
 				result = this.validateCube((Cube)value, diagnostics, context);
 				break;
-			case 6:
+			case CubePackage.MEASURE:
 				result = this.validateMeasure((Measure)value, diagnostics, context);
 				break;
-			case 8:
+			case CubePackage.MEASURE_GROUP:
 				result = this.validateMeasureGroup((MeasureGroup)value, diagnostics, context);
 				break;
-			case 9:
+			case CubePackage.RESTRICTED_MEASURE:
 				result = this.validateRestrictedMeasure((RestrictedMeasure)value, diagnostics, context);
 				break;
-			case 10:
+			case CubePackage.RESTRICTED_MEASURES:
 				result = this.validateRestrictedMeasures((RestrictedMeasures)value, diagnostics, context);
 				break;
-			case 11:
+			case CubePackage.ROOT_CUBE:
 				result = this.validateRootCube((RootCube)value, diagnostics, context);
 				break;
-			case 12:
+			case CubePackage.AGGREGATION_TYPE:
 				result = this.validateAggregationType((AggregationType)value, diagnostics, context);
 				break;
-			case 15:
+			case CubePackage.MEASURE_TYPE:
 				result = this.validateMeasureType((MeasureType)value, diagnostics, context);
 				break;
-			case 16:
+			case CubePackage.AGGREGATION_TYPE_OBJECT:
 				// IDs 12 and 16 both cast to AggregationType, and IDs 15 and 19 both cast to
 				// MeasureType. The Object variants take the same Java type as the plain ones.
 				result = this.validateAggregationTypeObject((AggregationType)value, diagnostics, context);
 				break;
-			case 19:
+			case CubePackage.MEASURE_TYPE_OBJECT:
 				result = this.validateMeasureTypeObject((MeasureType)value, diagnostics, context);
 				break;
 			// Any ID without a case counts as valid rather than failing.
