@@ -571,73 +571,73 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// as well as a create method.
 			switch (eClass.getClassifierID())
 			{
-			case 1:
+			case DatafoundationPackage.ALIAS_WITH_DESCRIPTION:
 				return createAliasWithDescription();
-			case 2:
+			case DatafoundationPackage.ATTRIBUTE:
 				return createAttribute();
-			case 3:
+			case DatafoundationPackage.ATTRIBUTE_NAMES:
 				return createAttributeNames();
-			case 4:
+			case DatafoundationPackage.ATTRIBUTE_REFS:
 				return createAttributeRefs();
-			case 5:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP:
 				return createAttributeRelationship();
-			case 6:
+			case DatafoundationPackage.ATTRIBUTES:
 				return createAttributes();
-			case 8:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTE:
 				return createCalculatedAttribute();
-			case 9:
+			case DatafoundationPackage.CALCULATED_ATTRIBUTES:
 				return createCalculatedAttributes();
-			case 10:
+			case DatafoundationPackage.CALCULATION:
 				return createCalculation();
-			case 11:
+			case DatafoundationPackage.COLUMN_FILTER:
 				return createColumnFilter();
-			case 12:
+			case DatafoundationPackage.COLUMN_MAPPING:
 				return createColumnMapping();
-			case 13:
+			case DatafoundationPackage.COLUMNS:
 				return createColumns();
-			case 14:
+			case DatafoundationPackage.CONSUMPTION_RESOURCE:
 				return createConsumptionResource();
-			case 15:
+			case DatafoundationPackage.COORDINATES:
 				return createCoordinates();
-			case 16:
+			case DatafoundationPackage.DATA_FOUNDATION:
 				return createDataFoundation();
-			case 17:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE:
 				return createFeaturedAttributeReference();
-			case 18:
+			case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCES:
 				return createFeaturedAttributeReferences();
-			case 26:
+			case DatafoundationPackage.JOIN:
 				return createJoin();
-			case 27:
+			case DatafoundationPackage.JOIN_PROPERTIES:
 				return createJoinProperties();
-			case 28:
+			case DatafoundationPackage.JOINS:
 				return createJoins();
-			case 29:
+			case DatafoundationPackage.LAYOUT:
 				return createLayout();
-			case 31:
+			case DatafoundationPackage.LOGICAL_JOIN:
 				return createLogicalJoin();
-			case 32:
+			case DatafoundationPackage.LOGICAL_JOINS:
 				return createLogicalJoins();
-			case 33:
+			case DatafoundationPackage.LOGICAL_OBJECT:
 				return createLogicalObject();
-			case 34:
+			case DatafoundationPackage.PROJECTION_DETAIL:
 				return createProjectionDetail();
-			case 35:
+			case DatafoundationPackage.PROJECTION_DETAILS:
 				return createProjectionDetails();
-			case 36:
+			case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE:
 				return createQualifiedAttributeReference();
-			case 37:
+			case DatafoundationPackage.RECTANGLE_SIZE:
 				return createRectangleSize();
-			case 38:
+			case DatafoundationPackage.RECTANGULAR_SHAPE:
 				return createRectangularShape();
-			case 39:
+			case DatafoundationPackage.SHAPE:
 				return createShape();
-			case 40:
+			case DatafoundationPackage.SHAPES:
 				return createShapes();
-			case 41:
+			case DatafoundationPackage.TABLE_PROXIES:
 				return createTableProxies();
-			case 42:
+			case DatafoundationPackage.TABLE_PROXY:
 				return createTableProxy();
-			case 43:
+			case DatafoundationPackage.ROOT_DATA_FOUNDATION:
 				return createRootDataFoundation();
 			default:
 			{
@@ -657,55 +657,55 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// id outside 44 to 68 throws rather than returning null.
 			switch (eDataType.getClassifierID())
 			{
-			case 44:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP_TYPE:
 				return createAttributeRelationshipTypeFromString(eDataType, initialValue);
-			case 45:
+			case DatafoundationPackage.COLUMN_TYPE:
 				return createColumnTypeFromString(eDataType, initialValue);
-			case 46:
+			case DatafoundationPackage.CONSTANTS:
 				return createConstantsFromString(eDataType, initialValue);
-			case 47:
+			case DatafoundationPackage.CONSUMPTION_USAGE:
 				return createConsumptionUsageFromString(eDataType, initialValue);
-			case 48:
+			case DatafoundationPackage.DEPLOYMENT_TYPE:
 				return createDeploymentTypeFromString(eDataType, initialValue);
-			case 49:
+			case DatafoundationPackage.JOIN_OPERATOR:
 				return createJoinOperatorFromString(eDataType, initialValue);
-			case 50:
+			case DatafoundationPackage.LANGUAGE:
 				return createLanguageFromString(eDataType, initialValue);
-			case 51:
+			case DatafoundationPackage.MODEL_OBJECT_TYPE:
 				return createModelObjectTypeFromString(eDataType, initialValue);
-			case 52:
+			case DatafoundationPackage.OPERAND_TYPE:
 				return createOperandTypeFromString(eDataType, initialValue);
-			case 53:
+			case DatafoundationPackage.STATUS:
 				return createStatusFromString(eDataType, initialValue);
-			case 54:
+			case DatafoundationPackage.VISIBILITY:
 				return createVisibilityFromString(eDataType, initialValue);
-			case 55:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP_TYPE_OBJECT:
 				return createAttributeRelationshipTypeObjectFromString(eDataType, initialValue);
-			case 56:
+			case DatafoundationPackage.BI_NAME:
 				return createBINameFromString(eDataType, initialValue);
-			case 57:
+			case DatafoundationPackage.CLIENT:
 				return createClientFromString(eDataType, initialValue);
-			case 58:
+			case DatafoundationPackage.COLUMN_TYPE_OBJECT:
 				return createColumnTypeObjectFromString(eDataType, initialValue);
-			case 59:
+			case DatafoundationPackage.CONSTANTS_OBJECT:
 				return createConstantsObjectFromString(eDataType, initialValue);
-			case 60:
+			case DatafoundationPackage.CONSUMPTION_USAGE_OBJECT:
 				return createConsumptionUsageObjectFromString(eDataType, initialValue);
-			case 61:
+			case DatafoundationPackage.DEPLOYMENT_TYPE_OBJECT:
 				return createDeploymentTypeObjectFromString(eDataType, initialValue);
-			case 62:
+			case DatafoundationPackage.EXPRESSION:
 				return createExpressionFromString(eDataType, initialValue);
-			case 63:
+			case DatafoundationPackage.JOIN_OPERATOR_OBJECT:
 				return createJoinOperatorObjectFromString(eDataType, initialValue);
-			case 64:
+			case DatafoundationPackage.LANGUAGE_OBJECT:
 				return createLanguageObjectFromString(eDataType, initialValue);
-			case 65:
+			case DatafoundationPackage.MODEL_OBJECT_TYPE_OBJECT:
 				return createModelObjectTypeObjectFromString(eDataType, initialValue);
-			case 66:
+			case DatafoundationPackage.OPERAND_TYPE_OBJECT:
 				return createOperandTypeObjectFromString(eDataType, initialValue);
-			case 67:
+			case DatafoundationPackage.STATUS_OBJECT:
 				return createStatusObjectFromString(eDataType, initialValue);
-			case 68:
+			case DatafoundationPackage.VISIBILITY_OBJECT:
 				return createVisibilityObjectFromString(eDataType, initialValue);
 			default:
 			{
@@ -723,55 +723,55 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			// case here throws on save, so the text would not round-trip.
 			switch (eDataType.getClassifierID())
 			{
-			case 44:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP_TYPE:
 				return convertAttributeRelationshipTypeToString(eDataType, instanceValue);
-			case 45:
+			case DatafoundationPackage.COLUMN_TYPE:
 				return convertColumnTypeToString(eDataType, instanceValue);
-			case 46:
+			case DatafoundationPackage.CONSTANTS:
 				return convertConstantsToString(eDataType, instanceValue);
-			case 47:
+			case DatafoundationPackage.CONSUMPTION_USAGE:
 				return convertConsumptionUsageToString(eDataType, instanceValue);
-			case 48:
+			case DatafoundationPackage.DEPLOYMENT_TYPE:
 				return convertDeploymentTypeToString(eDataType, instanceValue);
-			case 49:
+			case DatafoundationPackage.JOIN_OPERATOR:
 				return convertJoinOperatorToString(eDataType, instanceValue);
-			case 50:
+			case DatafoundationPackage.LANGUAGE:
 				return convertLanguageToString(eDataType, instanceValue);
-			case 51:
+			case DatafoundationPackage.MODEL_OBJECT_TYPE:
 				return convertModelObjectTypeToString(eDataType, instanceValue);
-			case 52:
+			case DatafoundationPackage.OPERAND_TYPE:
 				return convertOperandTypeToString(eDataType, instanceValue);
-			case 53:
+			case DatafoundationPackage.STATUS:
 				return convertStatusToString(eDataType, instanceValue);
-			case 54:
+			case DatafoundationPackage.VISIBILITY:
 				return convertVisibilityToString(eDataType, instanceValue);
-			case 55:
+			case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP_TYPE_OBJECT:
 				return convertAttributeRelationshipTypeObjectToString(eDataType, instanceValue);
-			case 56:
+			case DatafoundationPackage.BI_NAME:
 				return convertBINameToString(eDataType, instanceValue);
-			case 57:
+			case DatafoundationPackage.CLIENT:
 				return convertClientToString(eDataType, instanceValue);
-			case 58:
+			case DatafoundationPackage.COLUMN_TYPE_OBJECT:
 				return convertColumnTypeObjectToString(eDataType, instanceValue);
-			case 59:
+			case DatafoundationPackage.CONSTANTS_OBJECT:
 				return convertConstantsObjectToString(eDataType, instanceValue);
-			case 60:
+			case DatafoundationPackage.CONSUMPTION_USAGE_OBJECT:
 				return convertConsumptionUsageObjectToString(eDataType, instanceValue);
-			case 61:
+			case DatafoundationPackage.DEPLOYMENT_TYPE_OBJECT:
 				return convertDeploymentTypeObjectToString(eDataType, instanceValue);
-			case 62:
+			case DatafoundationPackage.EXPRESSION:
 				return convertExpressionToString(eDataType, instanceValue);
-			case 63:
+			case DatafoundationPackage.JOIN_OPERATOR_OBJECT:
 				return convertJoinOperatorObjectToString(eDataType, instanceValue);
-			case 64:
+			case DatafoundationPackage.LANGUAGE_OBJECT:
 				return convertLanguageObjectToString(eDataType, instanceValue);
-			case 65:
+			case DatafoundationPackage.MODEL_OBJECT_TYPE_OBJECT:
 				return convertModelObjectTypeObjectToString(eDataType, instanceValue);
-			case 66:
+			case DatafoundationPackage.OPERAND_TYPE_OBJECT:
 				return convertOperandTypeObjectToString(eDataType, instanceValue);
-			case 67:
+			case DatafoundationPackage.STATUS_OBJECT:
 				return convertStatusObjectToString(eDataType, instanceValue);
-			case 68:
+			case DatafoundationPackage.VISIBILITY_OBJECT:
 				return convertVisibilityObjectToString(eDataType, instanceValue);
 			default:
 			{

@@ -1145,7 +1145,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			// InvalidCastException.
 			switch (classifierID)
 			{
-			    case 0:
+			    case DatafoundationPackage.ABSTRACT_ATTRIBUTE:
 			    {
 			        // The cast happens before any handler runs. An object whose runtime type does
 			        // not implement AbstractAttribute fails here, not inside a handler.
@@ -1170,7 +1170,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        // handlers.
 			        return result;
 			    }
-			    case 1:
+			    case DatafoundationPackage.ALIAS_WITH_DESCRIPTION:
 			    {
 			        AliasWithDescription aliasWithDescription = (AliasWithDescription)theEObject;
 			        // AliasWithDescription has no model supertypes in this switch, so only its own
@@ -1179,7 +1179,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 2:
+			    case DatafoundationPackage.ATTRIBUTE:
 			    {
 			        Attribute attribute = (Attribute)theEObject;
 			        object result = caseAttribute(attribute);
@@ -1195,35 +1195,35 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 3:
+			    case DatafoundationPackage.ATTRIBUTE_NAMES:
 			    {
 			        AttributeNames attributeNames = (AttributeNames)theEObject;
 			        object result = caseAttributeNames(attributeNames);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 4:
+			    case DatafoundationPackage.ATTRIBUTE_REFS:
 			    {
 			        AttributeRefs attributeRefs = (AttributeRefs)theEObject;
 			        object result = caseAttributeRefs(attributeRefs);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 5:
+			    case DatafoundationPackage.ATTRIBUTE_RELATIONSHIP:
 			    {
 			        AttributeRelationship attributeRelationship = (AttributeRelationship)theEObject;
 			        object result = caseAttributeRelationship(attributeRelationship);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 6:
+			    case DatafoundationPackage.ATTRIBUTES:
 			    {
 			        Attributes attributes = (Attributes)theEObject;
 			        object result = caseAttributes(attributes);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 7:
+			    case DatafoundationPackage.BI_RESOURCE:
 			    {
 			        BIResource biResource = (BIResource)theEObject;
 			        object result = caseBIResource(biResource);
@@ -1245,7 +1245,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 8:
+			    case DatafoundationPackage.CALCULATED_ATTRIBUTE:
 			    {
 			        CalculatedAttribute calculatedAttribute = (CalculatedAttribute)theEObject;
 			        object result = caseCalculatedAttribute(calculatedAttribute);
@@ -1261,14 +1261,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 9:
+			    case DatafoundationPackage.CALCULATED_ATTRIBUTES:
 			    {
 			        CalculatedAttributes calculatedAttributes = (CalculatedAttributes)theEObject;
 			        object result = caseCalculatedAttributes(calculatedAttributes);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 10:
+			    case DatafoundationPackage.CALCULATION:
 			    {
 			        Calculation calculation = (Calculation)theEObject;
 			        object result = caseCalculation(calculation);
@@ -1281,14 +1281,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 11:
+			    case DatafoundationPackage.COLUMN_FILTER:
 			    {
 			        ColumnFilter columnFilter = (ColumnFilter)theEObject;
 			        object result = caseColumnFilter(columnFilter);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 12:
+			    case DatafoundationPackage.COLUMN_MAPPING:
 			    {
 			        ColumnMapping columnMapping = (ColumnMapping)theEObject;
 			        object result = caseColumnMapping(columnMapping);
@@ -1300,28 +1300,28 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 13:
+			    case DatafoundationPackage.COLUMNS:
 			    {
 			        Columns columns = (Columns)theEObject;
 			        object result = caseColumns(columns);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 14:
+			    case DatafoundationPackage.CONSUMPTION_RESOURCE:
 			    {
 			        ConsumptionResource consumptionResource = (ConsumptionResource)theEObject;
 			        object result = caseConsumptionResource(consumptionResource);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 15:
+			    case DatafoundationPackage.COORDINATES:
 			    {
 			        Coordinates coordinates = (Coordinates)theEObject;
 			        object result = caseCoordinates(coordinates);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 16:
+			    case DatafoundationPackage.DATA_FOUNDATION:
 			    {
 			        DataFoundation dataFoundation = (DataFoundation)theEObject;
 			        object result = caseDataFoundation(dataFoundation);
@@ -1344,7 +1344,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 17:
+			    case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE:
 			    {
 			        FeaturedAttributeReference featuredAttributeReference = (FeaturedAttributeReference)theEObject;
 			        object result = caseFeaturedAttributeReference(featuredAttributeReference);
@@ -1356,14 +1356,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 18:
+			    case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCES:
 			    {
 			        FeaturedAttributeReferences featuredAttributeReferences = (FeaturedAttributeReferences)theEObject;
 			        object result = caseFeaturedAttributeReferences(featuredAttributeReferences);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 19:
+			    case DatafoundationPackage.ICALCULATED:
 			    {
 			        // ICalculated repeats the Calculation chain without caseCalculation, so
 			        // overriding caseICalculated also affects Calculation objects that
@@ -1376,28 +1376,28 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 20:
+			    case DatafoundationPackage.ICALCULATION_DETAIL:
 			    {
 			        ICalculationDetail icalculationDetail = (ICalculationDetail)theEObject;
 			        object result = caseICalculationDetail(icalculationDetail);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 21:
+			    case DatafoundationPackage.ICALCULATION_DETAILS:
 			    {
 			        ICalculationDetails icalculationDetails = (ICalculationDetails)theEObject;
 			        object result = caseICalculationDetails(icalculationDetails);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 22:
+			    case DatafoundationPackage.ICONSUMABLE_OBJECT:
 			    {
 			        IConsumableObject iconsumableObject = (IConsumableObject)theEObject;
 			        object result = caseIConsumableObject(iconsumableObject);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 23:
+			    case DatafoundationPackage.IDATATYPED:
 			    {
 			        IDatatyped idatatyped = (IDatatyped)theEObject;
 			        object result = caseIDatatyped(idatatyped);
@@ -1407,14 +1407,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 24:
+			    case DatafoundationPackage.IEXPRESSION_BASED:
 			    {
 			        IExpressionBased iexpressionBased = (IExpressionBased)theEObject;
 			        object result = caseIExpressionBased(iexpressionBased);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 25:
+			    case DatafoundationPackage.INFORMATION_MODEL:
 			    {
 			        InformationModel informationModel = (InformationModel)theEObject;
 			        object result = caseInformationModel(informationModel);
@@ -1433,28 +1433,28 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 26:
+			    case DatafoundationPackage.JOIN:
 			    {
 			        Join join = (Join)theEObject;
 			        object result = caseJoin(join);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 27:
+			    case DatafoundationPackage.JOIN_PROPERTIES:
 			    {
 			        JoinProperties joinProperties = (JoinProperties)theEObject;
 			        object result = caseJoinProperties(joinProperties);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 28:
+			    case DatafoundationPackage.JOINS:
 			    {
 			        Joins joins = (Joins)theEObject;
 			        object result = caseJoins(joins);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 29:
+			    case DatafoundationPackage.LAYOUT:
 			    {
 			        Layout layout = (Layout)theEObject;
 			        object result = caseLayout(layout);
@@ -1465,7 +1465,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 30:
+			    case DatafoundationPackage.LOGICAL_COLUMN:
 			    {
 			        LogicalColumn logicalColumn = (LogicalColumn)theEObject;
 			        object result = caseLogicalColumn(logicalColumn);
@@ -1478,21 +1478,21 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 31:
+			    case DatafoundationPackage.LOGICAL_JOIN:
 			    {
 			        LogicalJoin logicalJoin = (LogicalJoin)theEObject;
 			        object result = caseLogicalJoin(logicalJoin);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 32:
+			    case DatafoundationPackage.LOGICAL_JOINS:
 			    {
 			        LogicalJoins logicalJoins = (LogicalJoins)theEObject;
 			        object result = caseLogicalJoins(logicalJoins);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 33:
+			    case DatafoundationPackage.LOGICAL_OBJECT:
 			    {
 			        LogicalObject logicalObject = (LogicalObject)theEObject;
 			        object result = caseLogicalObject(logicalObject);
@@ -1515,35 +1515,35 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 34:
+			    case DatafoundationPackage.PROJECTION_DETAIL:
 			    {
 			        ProjectionDetail projectionDetail = (ProjectionDetail)theEObject;
 			        object result = caseProjectionDetail(projectionDetail);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 35:
+			    case DatafoundationPackage.PROJECTION_DETAILS:
 			    {
 			        ProjectionDetails projectionDetails = (ProjectionDetails)theEObject;
 			        object result = caseProjectionDetails(projectionDetails);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 36:
+			    case DatafoundationPackage.QUALIFIED_ATTRIBUTE_REFERENCE:
 			    {
 			        QualifiedAttributeReference qualifiedAttributeReference = (QualifiedAttributeReference)theEObject;
 			        object result = caseQualifiedAttributeReference(qualifiedAttributeReference);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 37:
+			    case DatafoundationPackage.RECTANGLE_SIZE:
 			    {
 			        RectangleSize rectangleSize = (RectangleSize)theEObject;
 			        object result = caseRectangleSize(rectangleSize);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 38:
+			    case DatafoundationPackage.RECTANGULAR_SHAPE:
 			    {
 			        RectangularShape rectangularShape = (RectangularShape)theEObject;
 			        object result = caseRectangularShape(rectangularShape);
@@ -1553,35 +1553,35 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 39:
+			    case DatafoundationPackage.SHAPE:
 			    {
 			        Shape shape = (Shape)theEObject;
 			        object result = caseShape(shape);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 40:
+			    case DatafoundationPackage.SHAPES:
 			    {
 			        Shapes shapes = (Shapes)theEObject;
 			        object result = caseShapes(shapes);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 41:
+			    case DatafoundationPackage.TABLE_PROXIES:
 			    {
 			        TableProxies tableProxies = (TableProxies)theEObject;
 			        object result = caseTableProxies(tableProxies);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 42:
+			    case DatafoundationPackage.TABLE_PROXY:
 			    {
 			        TableProxy tableProxy = (TableProxy)theEObject;
 			        object result = caseTableProxy(tableProxy);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 43:
+			    case DatafoundationPackage.ROOT_DATA_FOUNDATION:
 			    {
 			        RootDataFoundation rootDataFoundation = (RootDataFoundation)theEObject;
 			        object result = caseRootDataFoundation(rootDataFoundation);
