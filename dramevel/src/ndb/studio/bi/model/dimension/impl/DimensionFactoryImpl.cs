@@ -238,57 +238,57 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             switch (eClass.getClassifierID())
             {
-                case 0:
+                case DimensionPackage.ATTRIBUTE_PARENT_PAIR:
                 {
                     return createAttributeParentPair();
                 }
                 
-                case 1:
+                case DimensionPackage.DERIVED_DIMENSION:
                 {
                     return createDerivedDimension();
                 }
                 
-                case 2:
+                case DimensionPackage.DIMENSION:
                 {
                     return createDimension();
                 }
                 
-                case 3:
+                case DimensionPackage.EXTERNAL_HIERARCHY:
                 {
                     return createExternalHierarchy();
                 }
                 
-                case 4:
+                case DimensionPackage.HIERARCHIES:
                 {
                     return createHierarchies();
                 }
                 
-                case 7:
+                case DimensionPackage.LEVEL:
                 {
                     return createLevel();
                 }
                 
-                case 8:
+                case DimensionPackage.LEVELED_HIERARCHY:
                 {
                     return createLeveledHierarchy();
                 }
                 
-                case 9:
+                case DimensionPackage.LEVELS:
                 {
                     return createLevels();
                 }
                 
-                case 10:
+                case DimensionPackage.LOCAL_DIMENSION:
                 {
                     return createLocalDimension();
                 }
                 
-                case 11:
+                case DimensionPackage.PARENT_CHILD_HIERARCHY:
                 {
                     return createParentChildHierarchy();
                 }
                 
-                case 12:
+                case DimensionPackage.ROOT_DIMENSION:
                 {
                     return createRootDimension();
                 }
@@ -311,22 +311,22 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             switch (eDataType.getClassifierID())
             {
-                case 13:
+                case DimensionPackage.DIMENSION_TYPE:
                 {
                     return createDimensionTypeFromString(eDataType, initialValue);
                 }
                 
-                case 14:
+                case DimensionPackage.HIERARCHY_TYPE:
                 {
                     return createHierarchyTypeFromString(eDataType, initialValue);
                 }
                 
-                case 15:
+                case DimensionPackage.DIMENSION_TYPE_OBJECT:
                 {
                     return createDimensionTypeObjectFromString(eDataType, initialValue);
                 }
                 
-                case 16:
+                case DimensionPackage.HIERARCHY_TYPE_OBJECT:
                 {
                     return createHierarchyTypeObjectFromString(eDataType, initialValue);
                 }
@@ -350,22 +350,22 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
         {
             switch (eDataType.getClassifierID())
             {
-                case 13:
+                case DimensionPackage.DIMENSION_TYPE:
                 {
                     return convertDimensionTypeToString(eDataType, instanceValue);
                 }
                 
-                case 14:
+                case DimensionPackage.HIERARCHY_TYPE:
                 {
                     return convertHierarchyTypeToString(eDataType, instanceValue);
                 }
                 
-                case 15:
+                case DimensionPackage.DIMENSION_TYPE_OBJECT:
                 {
                     return convertDimensionTypeObjectToString(eDataType, instanceValue);
                 }
                 
-                case 16:
+                case DimensionPackage.HIERARCHY_TYPE_OBJECT:
                 {
                     return convertHierarchyTypeObjectToString(eDataType, instanceValue);
                 }

@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					NotificationChain msgs)
 		{
 			switch (featureID) {
-				case 0:
+				case DimensionPackage.LEVELS__LEVEL:
 					return ((InternalEList)getLevel()).basicRemove(otherEnd, msgs);
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -114,7 +114,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					bool coreType)
 		{
 			switch (featureID) {
-				case 0:
+				case DimensionPackage.LEVELS__LEVEL:
 					return getLevel();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					System.Object newValue)
 		{
 			switch (featureID) {
-				case 0:
+				case DimensionPackage.LEVELS__LEVEL:
 					this.getLevel().clear();
 					this.getLevel().addAll((global::java.util.Collection)newValue);
 					return;
@@ -151,7 +151,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					int featureID)
 		{
 			switch (featureID) {
-				case 0:
+				case DimensionPackage.LEVELS__LEVEL:
 					this.getLevel().clear();
 					return;
 			}
@@ -169,7 +169,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					int featureID)
 		{
 			switch (featureID) {
-				case 0:
+				case DimensionPackage.LEVELS__LEVEL:
 					return level != null && !level.isEmpty();
 			}
 			return base.eIsSet(featureID);

@@ -296,7 +296,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID)
 			{
-				case 3 :
+				case DimensionPackage.LOCAL_DIMENSION__HIERARCHIES :
 					return this.basicSetHierarchies(null, msgs);
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -316,13 +316,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID)
 			{
-				case 2 :
+				case DimensionPackage.LOCAL_DIMENSION__ATTRIBUTE_REF :
 					return this.getAttributeRef();
-				case 3 :
+				case DimensionPackage.LOCAL_DIMENSION__HIERARCHIES :
 					return this.getHierarchies();
-				case 4 :
+				case DimensionPackage.LOCAL_DIMENSION__DEFAULT_MEMBER :
 					return this.getDefaultMember();
-				case 5 :
+				case DimensionPackage.LOCAL_DIMENSION__DIMENSION_TYPE :
 					return this.getDimensionType();
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -341,17 +341,17 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID)
 			{
-				case 2 :
+				case DimensionPackage.LOCAL_DIMENSION__ATTRIBUTE_REF :
 					this.getAttributeRef().clear();
 					this.getAttributeRef().addAll((global::java.util.Collection)newValue);
 					return;
-				case 3 :
+				case DimensionPackage.LOCAL_DIMENSION__HIERARCHIES :
 					this.setHierarchies((Hierarchies)newValue);
 					return;
-				case 4 :
+				case DimensionPackage.LOCAL_DIMENSION__DEFAULT_MEMBER :
 					this.setDefaultMember((string)newValue);
 					return;
-				case 5 :
+				case DimensionPackage.LOCAL_DIMENSION__DIMENSION_TYPE :
 					this.setDimensionType((DimensionType)newValue);
 					return;
 			}
@@ -370,16 +370,16 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID)
 			{
-				case 2 :
+				case DimensionPackage.LOCAL_DIMENSION__ATTRIBUTE_REF :
 					this.getAttributeRef().clear();
 					return;
-				case 3 :
+				case DimensionPackage.LOCAL_DIMENSION__HIERARCHIES :
 					this.setHierarchies(null);
 					return;
-				case 4 :
+				case DimensionPackage.LOCAL_DIMENSION__DEFAULT_MEMBER :
 					this.setDefaultMember(DEFAULT_MEMBER_EDEFAULT);
 					return;
-				case 5 :
+				case DimensionPackage.LOCAL_DIMENSION__DIMENSION_TYPE :
 					this.unsetDimensionType();
 					return;
 			}
@@ -398,13 +398,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		{
 			switch (featureID)
 			{
-				case 2 :
+				case DimensionPackage.LOCAL_DIMENSION__ATTRIBUTE_REF :
 					return this.attributeRef != null && !this.attributeRef.isEmpty();
-				case 3 :
+				case DimensionPackage.LOCAL_DIMENSION__HIERARCHIES :
 					return this.hierarchies != null;
-				case 4 :
+				case DimensionPackage.LOCAL_DIMENSION__DEFAULT_MEMBER :
 					return DEFAULT_MEMBER_EDEFAULT == null ? defaultMember != null : !global::java.lang.String.instancehelper_equals(DEFAULT_MEMBER_EDEFAULT, defaultMember);
-				case 5 :
+				case DimensionPackage.LOCAL_DIMENSION__DIMENSION_TYPE :
 					return this.isSetDimensionType();
 			}
 			return base.eIsSet(featureID);

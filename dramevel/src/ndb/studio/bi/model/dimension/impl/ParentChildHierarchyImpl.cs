@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					NotificationChain msgs)
 		{
 			switch (featureID) {
-				case 6:
+				case DimensionPackage.PARENT_CHILD_HIERARCHY__ATTRIBUTE_PARENT_PAIR:
 					return ((InternalEList)getAttributeParentPair()).basicRemove(otherEnd, msgs);
 			}
 			return base.eInverseRemove(otherEnd, featureID, msgs);
@@ -174,9 +174,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					bool coreType)
 		{
 			switch (featureID) {
-				case 6:
+				case DimensionPackage.PARENT_CHILD_HIERARCHY__ATTRIBUTE_PARENT_PAIR:
 					return this.getAttributeParentPair();
-				case 7:
+				case DimensionPackage.PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE:
 					if (resolve) return this.getParentAttribute();
 					return this.basicGetParentAttribute();
 			}
@@ -195,11 +195,11 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					System.Object newValue)
 		{
 			switch (featureID) {
-				case 6:
+				case DimensionPackage.PARENT_CHILD_HIERARCHY__ATTRIBUTE_PARENT_PAIR:
 					this.getAttributeParentPair().clear();
 					this.getAttributeParentPair().addAll((global::java.util.Collection)newValue);
 					return;
-				case 7:
+				case DimensionPackage.PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE:
 					this.setParentAttribute((dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)newValue);
 					return;
 			}
@@ -217,10 +217,10 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					int featureID)
 		{
 			switch (featureID) {
-				case 6:
+				case DimensionPackage.PARENT_CHILD_HIERARCHY__ATTRIBUTE_PARENT_PAIR:
 					this.getAttributeParentPair().clear();
 					return;
-				case 7:
+				case DimensionPackage.PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE:
 					this.setParentAttribute(null);
 					return;
 			}
@@ -238,9 +238,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					int featureID)
 		{
 			switch (featureID) {
-				case 6:
+				case DimensionPackage.PARENT_CHILD_HIERARCHY__ATTRIBUTE_PARENT_PAIR:
 					return this.attributeParentPair != null && !this.attributeParentPair.isEmpty();
-				case 7:
+				case DimensionPackage.PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE:
 					return this.parentAttribute != null;
 			}
 			return base.eIsSet(featureID);

@@ -345,7 +345,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 			// with no case here go straight to defaultCase.
 			switch (classifierID)
 			{
-			case 0:
+			case DimensionPackage.ATTRIBUTE_PARENT_PAIR:
 			{
 				AttributeParentPair attributeParentPair = (AttributeParentPair)theEObject;
 				result = this.caseAttributeParentPair(attributeParentPair);
@@ -355,7 +355,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 1:
+			case DimensionPackage.DERIVED_DIMENSION:
 			{
 				// Derived dimensions try their own case first and then every Dimension fallback in
 				// the same order as case 2. A non-null caseDimension result therefore handles both
@@ -431,7 +431,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 2:
+			case DimensionPackage.DIMENSION:
 			{
 				// Same chain as the derived case, minus its first step. Keep the two orders in
 				// step when the type hierarchy changes.
@@ -499,7 +499,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 3:
+			case DimensionPackage.EXTERNAL_HIERARCHY:
 			{
 				// External hierarchies fall back to caseHierarchy, then the shared
 				// ID-and-description chain also used by the hierarchy cases 5, 8 and 11.
@@ -537,7 +537,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 4:
+			case DimensionPackage.HIERARCHIES:
 			{
 				// Hierarchies, Levels, Level, IDimension and RootDimension have no supertype
 				// cases. They fall back directly to defaultCase.
@@ -549,7 +549,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 5:
+			case DimensionPackage.HIERARCHY:
 			{
 				Hierarchy hierarchy = (Hierarchy)theEObject;
 				result = this.caseHierarchy(hierarchy);
@@ -579,7 +579,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 6:
+			case DimensionPackage.IDIMENSION:
 			{
 				IDimension idimension = (IDimension)theEObject;
 				result = this.caseIDimension(idimension);
@@ -589,7 +589,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 7:
+			case DimensionPackage.LEVEL:
 			{
 				Level level = (Level)theEObject;
 				result = this.caseLevel(level);
@@ -599,7 +599,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 8:
+			case DimensionPackage.LEVELED_HIERARCHY:
 			{
 				LeveledHierarchy leveledHierarchy = (LeveledHierarchy)theEObject;
 				result = this.caseLeveledHierarchy(leveledHierarchy);
@@ -633,7 +633,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 9:
+			case DimensionPackage.LEVELS:
 			{
 				Levels levels = (Levels)theEObject;
 				result = this.caseLevels(levels);
@@ -643,7 +643,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 10:
+			case DimensionPackage.LOCAL_DIMENSION:
 			{
 				// A local dimension is not a Dimension here. It never reaches caseDimension or
 				// caseLogicalObject. Its chain goes from the ID-with-description case to
@@ -676,7 +676,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 11:
+			case DimensionPackage.PARENT_CHILD_HIERARCHY:
 			{
 				ParentChildHierarchy parentChildHierarchy = (ParentChildHierarchy)theEObject;
 				result = this.caseParentChildHierarchy(parentChildHierarchy);
@@ -710,7 +710,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.util
 				}
 				break;
 			}
-			case 12:
+			case DimensionPackage.ROOT_DIMENSION:
 			{
 				// The root is matched only by caseRootDimension. The dimension it holds is not
 				// visited, so callers must switch on getDimension themselves.
