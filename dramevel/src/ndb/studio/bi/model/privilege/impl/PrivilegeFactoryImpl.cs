@@ -196,17 +196,17 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 		{
 			switch (eClass.getClassifierID())
 			{
-				case 0:
+				case PrivilegePackage.ANALYTIC_PRIVILEGE:
 					return createAnalyticPrivilege();
-				case 1:
+				case PrivilegePackage.ATTRIBUTE_FILTER:
 					return createAttributeFilter();
-				case 3:
+				case PrivilegePackage.RESTRICTION:
 					return createRestriction();
-				case 4:
+				case PrivilegePackage.RESTRICTION_NODE:
 					return createRestrictionNode();
-				case 5:
+				case PrivilegePackage.ROOT_PRIVILEGE:
 					return createRootPrivilege();
-				case 6:
+				case PrivilegePackage.SECURED_MODELS:
 					return createSecuredModels();
 				default:
 				{
@@ -229,9 +229,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			// the same result.
 			switch (eDataType.getClassifierID())
 			{
-				case 7:
+				case PrivilegePackage.LOGICAL_OPERATOR:
 					return createLogicalOperatorFromString(eDataType, initialValue);
-				case 8:
+				case PrivilegePackage.LOGICAL_OPERATOR_OBJECT:
 					return createLogicalOperatorObjectFromString(eDataType, initialValue);
 				default:
 				{
@@ -254,9 +254,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			// the same value.
 			switch (eDataType.getClassifierID())
 			{
-				case 7:
+				case PrivilegePackage.LOGICAL_OPERATOR:
 					return convertLogicalOperatorToString(eDataType, instanceValue);
-				case 8:
+				case PrivilegePackage.LOGICAL_OPERATOR_OBJECT:
 					return convertLogicalOperatorObjectToString(eDataType, instanceValue);
 				default:
 				{

@@ -220,7 +220,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.util
 			switch (classifierID)
 			{
 					
-				case 0: 
+				case PrivilegePackage.ANALYTIC_PRIVILEGE: 
 				{
 					// The cast relies on the classifier ID matching the object's class; a mismatch
 					// throws an invalid cast here.
@@ -255,7 +255,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.util
 					return result;
 				}
 
-				case 1: 
+				case PrivilegePackage.ATTRIBUTE_FILTER: 
 				{
 					AttributeFilter attributeFilter = (AttributeFilter) theEObject;
 					// An attribute filter is also tried as a plain filter before the default, so a
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.util
 					return result;
 				}
 
-				case 2: 
+				case PrivilegePackage.FILTER: 
 				{
 					Filter filter = (Filter) theEObject;
 					object result = caseFilter(filter);
@@ -278,7 +278,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.util
 					return result;
 				}
 
-				case 3: 
+				case PrivilegePackage.RESTRICTION: 
 				{
 					Restriction restriction = (Restriction) theEObject;
 					// A restriction is tried as a restriction node next, so caseRestrictionNode
@@ -291,7 +291,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.util
 					return result;
 				}
 
-				case 4: 
+				case PrivilegePackage.RESTRICTION_NODE: 
 				{
 					RestrictionNode restrictionNode = (RestrictionNode) theEObject;
 					object result = caseRestrictionNode(restrictionNode);
@@ -300,7 +300,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.util
 					return result;
 				}
 
-				case 5: 
+				case PrivilegePackage.ROOT_PRIVILEGE: 
 				{
 					RootPrivilege rootPrivilege = (RootPrivilege) theEObject;
 					// Root privileges and secured models have no parent type in this package, so
@@ -311,7 +311,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.util
 					return result;
 				}
 
-				case 6: 
+				case PrivilegePackage.SECURED_MODELS: 
 				{
 					dramevel.ndb.studio.bi.model.privilege.SecuredModels securedModels = (dramevel.ndb.studio.bi.model.privilege.SecuredModels) theEObject;
 					object result = caseSecuredModels(securedModels);
