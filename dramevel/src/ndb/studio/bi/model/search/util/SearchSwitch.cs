@@ -119,7 +119,7 @@ namespace dramevel.ndb.studio.bi.model.search.util
 			// handler.
 			switch (classifierID)
 			{
-			case 0:
+			case SearchPackage.ATTRIBUTE_REFERENCE:
 			{
 				global::dramevel.ndb.studio.bi.model.search.AttributeReference attributeReference = (global::dramevel.ndb.studio.bi.model.search.AttributeReference)theEObject;
 				result = this.caseAttributeReference(attributeReference);
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.bi.model.search.util
 				}
 				return result;
 			}
-			case 1:
+			case SearchPackage.ATTRIBUTE_REFERENCE_ORDERED:
 			{
 				global::dramevel.ndb.studio.bi.model.search.AttributeReferenceOrdered attributeReferenceOrdered = (global::dramevel.ndb.studio.bi.model.search.AttributeReferenceOrdered)theEObject;
 				// An ordered reference is also an attribute reference, so a null from the more
@@ -145,7 +145,7 @@ namespace dramevel.ndb.studio.bi.model.search.util
 				}
 				return result;
 			}
-			case 2:
+			case SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES:
 			{
 				global::dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties searchableAttributeProperties = (global::dramevel.ndb.studio.bi.model.search.SearchableAttributeProperties)theEObject;
 				result = this.caseSearchableAttributeProperties(searchableAttributeProperties);
@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.bi.model.search.util
 				}
 				return result;
 			}
-			case 3:
+			case SearchPackage.SEARCHABLE_OBJECT_PROPERTIES:
 			{
 				global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties searchableObjectProperties = (global::dramevel.ndb.studio.bi.model.search.SearchableObjectProperties)theEObject;
 				result = this.caseSearchableObjectProperties(searchableObjectProperties);
@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.bi.model.search.util
 				}
 				return result;
 			}
-			case 4:
+			case SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE:
 			{
 				global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference uiAreaAttributeReference = (global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReference)theEObject;
 				result = this.caseUiAreaAttributeReference(uiAreaAttributeReference);
@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.bi.model.search.util
 				}
 				return result;
 			}
-			case 5:
+			case SearchPackage.UI_AREA_ATTRIBUTE_REFERENCES:
 			{
 				global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences uiAreaAttributeReferences = (global::dramevel.ndb.studio.bi.model.search.UiAreaAttributeReferences)theEObject;
 				result = this.caseUiAreaAttributeReferences(uiAreaAttributeReferences);
@@ -185,7 +185,7 @@ namespace dramevel.ndb.studio.bi.model.search.util
 				}
 				return result;
 			}
-			case 6:
+			case SearchPackage.UI_AREAS:
 			{
 				global::dramevel.ndb.studio.bi.model.search.UiAreas uiAreas = (global::dramevel.ndb.studio.bi.model.search.UiAreas)theEObject;
 				result = this.caseUiAreas(uiAreas);
