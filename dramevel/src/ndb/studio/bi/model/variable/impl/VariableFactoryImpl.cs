@@ -312,16 +312,16 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			// that numbering shifts, this switch creates the wrong type.
 			switch (eClass.getClassifierID())
 			{
-			case 1: return createConstantVariableMapping();
-			case 2: return createDerivationRule();
-			case 5: return createLocalVariable();
-			case 6: return createLocalVariables();
-			case 7: return createSelection();
-			case 8: return createValueDomain();
-			case 9: return createValueListEntry();
-			case 10: return createVariableMapping();
-			case 11: return createVariableMappings();
-			case 12: return createVariableProperties();
+			case VariablePackage.CONSTANT_VARIABLE_MAPPING: return createConstantVariableMapping();
+			case VariablePackage.DERIVATION_RULE: return createDerivationRule();
+			case VariablePackage.LOCAL_VARIABLE: return createLocalVariable();
+			case VariablePackage.LOCAL_VARIABLES: return createLocalVariables();
+			case VariablePackage.SELECTION: return createSelection();
+			case VariablePackage.VALUE_DOMAIN: return createValueDomain();
+			case VariablePackage.VALUE_LIST_ENTRY: return createValueListEntry();
+			case VariablePackage.VARIABLE_MAPPING: return createVariableMapping();
+			case VariablePackage.VARIABLE_MAPPINGS: return createVariableMappings();
+			case VariablePackage.VARIABLE_PROPERTIES: return createVariableProperties();
 			default:
 				throw new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder("The class '").append(eClass.getName()).append("' is not a valid classifier").toString());
 			}
@@ -335,13 +335,13 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			// Any other ID throws, so no other data type of this package can be parsed here.
 			switch (eDataType.getClassifierID())
 			{
-			case 13:
+			case VariablePackage.SELECTION_TYPE:
 				return createSelectionTypeFromString(eDataType, initialValue);
-			case 14:
+			case VariablePackage.VALUE_TYPE:
 				return createValueTypeFromString(eDataType, initialValue);
-			case 15:
+			case VariablePackage.SELECTION_TYPE_OBJECT:
 				return createSelectionTypeObjectFromString(eDataType, initialValue);
-			case 16:
+			case VariablePackage.VALUE_TYPE_OBJECT:
 				return createValueTypeObjectFromString(eDataType, initialValue);
 			default:
 				throw new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString());
@@ -356,13 +356,13 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			// or a value written out by this method can no longer be read back.
 			switch (eDataType.getClassifierID())
 			{
-			case 13:
+			case VariablePackage.SELECTION_TYPE:
 				return convertSelectionTypeToString(eDataType, instanceValue);
-			case 14:
+			case VariablePackage.VALUE_TYPE:
 				return convertValueTypeToString(eDataType, instanceValue);
-			case 15:
+			case VariablePackage.SELECTION_TYPE_OBJECT:
 				return convertSelectionTypeObjectToString(eDataType, instanceValue);
-			case 16:
+			case VariablePackage.VALUE_TYPE_OBJECT:
 				return convertValueTypeObjectToString(eDataType, instanceValue);
 			default:
 				throw new global::java.lang.IllegalArgumentException(new global::java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString());

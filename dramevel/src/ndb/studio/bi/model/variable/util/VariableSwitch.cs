@@ -193,7 +193,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 			// reaches.
 			switch (classifierID)
 			{
-			case 0:
+			case VariablePackage.ABSTRACT_VARIABLE_MAPPING:
 			{
 				AbstractVariableMapping abstractVariableMapping = (AbstractVariableMapping)(object)theEObject;
 				object result = caseAbstractVariableMapping(abstractVariableMapping);
@@ -203,7 +203,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 1:
+			case VariablePackage.CONSTANT_VARIABLE_MAPPING:
 			{
 				ConstantVariableMapping constantVariableMapping = (ConstantVariableMapping)(object)theEObject;
 				object result = caseConstantVariableMapping(constantVariableMapping);
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 2:
+			case VariablePackage.DERIVATION_RULE:
 			{
 				DerivationRule derivationRule = (DerivationRule)(object)theEObject;
 				object result = caseDerivationRule(derivationRule);
@@ -229,7 +229,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 3:
+			case VariablePackage.IMULTI_VARIABLE_ENABLED:
 			{
 				IMultiVariableEnabled iMultiVariableEnabled = (IMultiVariableEnabled)(object)theEObject;
 				object result = caseIMultiVariableEnabled(iMultiVariableEnabled);
@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 4:
+			case VariablePackage.IVARIABLE_ENABLED:
 			{
 				IVariableEnabled iVariableEnabled = (IVariableEnabled)(object)theEObject;
 				object result = caseIVariableEnabled(iVariableEnabled);
@@ -249,7 +249,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 5:
+			case VariablePackage.LOCAL_VARIABLE:
 			{
 				LocalVariable localVariable = (LocalVariable)(object)theEObject;
 				object result = caseLocalVariable(localVariable);
@@ -277,7 +277,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 6:
+			case VariablePackage.LOCAL_VARIABLES:
 			{
 				LocalVariables localVariables = (LocalVariables)(object)theEObject;
 				object result = caseLocalVariables(localVariables);
@@ -287,7 +287,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 7:
+			case VariablePackage.SELECTION:
 			{
 				Selection selection = (Selection)(object)theEObject;
 				object result = caseSelection(selection);
@@ -297,7 +297,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 8:
+			case VariablePackage.VALUE_DOMAIN:
 			{
 				ValueDomain valueDomain = (ValueDomain)(object)theEObject;
 				object result = caseValueDomain(valueDomain);
@@ -307,7 +307,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 9:
+			case VariablePackage.VALUE_LIST_ENTRY:
 			{
 				ValueListEntry valueListEntry = (ValueListEntry)(object)theEObject;
 				object result = caseValueListEntry(valueListEntry);
@@ -335,7 +335,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 10:
+			case VariablePackage.VARIABLE_MAPPING:
 			{
 				VariableMapping variableMapping = (VariableMapping)(object)theEObject;
 				object result = caseVariableMapping(variableMapping);
@@ -355,7 +355,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 11:
+			case VariablePackage.VARIABLE_MAPPINGS:
 			{
 				VariableMappings variableMappings = (VariableMappings)(object)theEObject;
 				object result = caseVariableMappings(variableMappings);
@@ -365,7 +365,7 @@ namespace dramevel.ndb.studio.bi.model.variable.util
 				}
 				return result;
 			}
-			case 12:
+			case VariablePackage.VARIABLE_PROPERTIES:
 			{
 				VariableProperties variableProperties = (VariableProperties)(object)theEObject;
 				object result = caseVariableProperties(variableProperties);
