@@ -35,7 +35,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// The list is created on first access and owned by this object as containment
 				// feature 0; a list item gets this object as its container.
-				calculatedViewAttribute = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<CalculatedViewAttribute>.Value, this, 0);
+				calculatedViewAttribute = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<CalculatedViewAttribute>.Value, this, CalculationPackage.CALCULATED_VIEW_ATTRIBUTES__CALCULATED_VIEW_ATTRIBUTE);
 			}
 			return calculatedViewAttribute;
 		}

@@ -219,9 +219,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
                 // EMF marks the opposite end of a containment link on this object (-17 for feature
                 // 16).
                 if (this.dataSources != null)
-                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.dataSources).eInverseRemove(this, -17, null, null);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.dataSources).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.CALCULATION_SCENARIO__DATA_SOURCES, null, null);
                 if (newDataSources != null)
-                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newDataSources).eInverseAdd(this, -17, null, msgs);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newDataSources).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.CALCULATION_SCENARIO__DATA_SOURCES, null, msgs);
                 // The field is written after the inverse calls so that their notifications come
                 // before this one in the chain.
                 msgs = this.basicSetDataSources(newDataSources, msgs);
@@ -240,9 +240,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.calculationViews != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.calculationViews).eInverseRemove(this, -18, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.calculationViews).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.CALCULATION_SCENARIO__CALCULATION_VIEWS, null, null);
 				if (newCalculationViews != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newCalculationViews).eInverseAdd(this, -18, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newCalculationViews).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.CALCULATION_SCENARIO__CALCULATION_VIEWS, null, msgs);
 				msgs = this.basicSetCalculationViews(newCalculationViews, msgs);
 				if (msgs != null)
 					msgs.dispatch();
@@ -259,9 +259,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.logicalModel != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.logicalModel).eInverseRemove(this, -19, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.logicalModel).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.CALCULATION_SCENARIO__LOGICAL_MODEL, null, null);
 				if (newLogicalModel != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newLogicalModel).eInverseAdd(this, -19, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newLogicalModel).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.CALCULATION_SCENARIO__LOGICAL_MODEL, null, msgs);
 				msgs = this.basicSetLogicalModel(newLogicalModel, msgs);
 				if (msgs != null)
 					msgs.dispatch();
@@ -278,9 +278,9 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.layout != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.layout).eInverseRemove(this, -20, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) this.layout).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.CALCULATION_SCENARIO__LAYOUT, null, null);
 				if (newLayout != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newLayout).eInverseAdd(this, -20, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) (object) newLayout).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.CALCULATION_SCENARIO__LAYOUT, null, msgs);
 				msgs = this.basicSetLayout(newLayout, msgs);
 				if (msgs != null)
 					msgs.dispatch();

@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// A containment list moves added inputs into this view and takes them away from
 				// any earlier container.
-				input = new EObjectContainmentEList(ClassLiteral<Input>.Value, this, 4);
+				input = new EObjectContainmentEList(ClassLiteral<Input>.Value, this, CalculationPackage.CALCULATION_VIEW__INPUT);
 			}
 			EList result = input;
 			return result;

@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// Feature ID 0 ties this list to this owner, so adding a view makes this object
 				// its container and removes it from any previous container.
-				calculationView = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<CalculationView>.Value, this, 0);
+				calculationView = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<CalculationView>.Value, this, CalculationPackage.CALCULATION_VIEWS__CALCULATION_VIEW);
 			}
 			return calculationView;
 		}

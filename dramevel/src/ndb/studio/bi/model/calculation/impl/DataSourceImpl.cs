@@ -148,11 +148,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 					// The old column object is detached before the new one is attached; -6 is
 					// minus one less than feature ID 5, which marks this as the non-containment,
 					// opposite-side form of the call.
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)columnObject).eInverseRemove(this, -6, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)columnObject).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.DATA_SOURCE__COLUMN_OBJECT, null, null);
 				}
 				if (newColumnObject != null)
 				{
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newColumnObject).eInverseAdd(this, -6, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newColumnObject).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.DATA_SOURCE__COLUMN_OBJECT, null, msgs);
 				}
 				// The field is assigned only after both inverse calls, and all queued
 				// notifications go out together in one dispatch.

@@ -52,7 +52,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				// Feature ID 0 makes this object the container of each added data source, so
 				// adding a source here takes it out of its previous container.
-				dataSource = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<DataSource>.Value, this, 0);
+				dataSource = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<DataSource>.Value, this, CalculationPackage.DATA_SOURCES__DATA_SOURCE);
 			}
 			return dataSource;
 		}

@@ -26,7 +26,7 @@ public virtual global::org.eclipse.emf.common.util.EList getMapping()
 		{
 			// A containment list makes this object the container of each mapping, so adding a
 			// mapping that lives under another container moves it here.
-			mapping = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping>.Value, this, 0);
+			mapping = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping>.Value, this, CalculationPackage.INPUT__MAPPING);
 		}
 		return mapping;
 	}

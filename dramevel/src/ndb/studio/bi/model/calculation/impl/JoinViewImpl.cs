@@ -23,7 +23,7 @@ public virtual global::org.eclipse.emf.common.util.EList getJoinAttribute()
 		{
 			// The id 7 given here must match the id eInverseRemove switches on, or removals of
 			// join attributes would fall through to the base class.
-			this.joinAttribute = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.calculation.JoinAttribute>.Value, this, 7);
+			this.joinAttribute = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.calculation.JoinAttribute>.Value, this, CalculationPackage.JOIN_VIEW__JOIN_ATTRIBUTE);
 		}
 		return this.joinAttribute;
 	}

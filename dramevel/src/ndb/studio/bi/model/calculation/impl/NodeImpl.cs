@@ -143,11 +143,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				NotificationChain notificationChain = null;
 				if (viewAttributes != null)
 				{
-					notificationChain = ((InternalEObject)viewAttributes).eInverseRemove(this, -3, null, null);
+					notificationChain = ((InternalEObject)viewAttributes).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.NODE__VIEW_ATTRIBUTES, null, null);
 				}
 				if (newViewAttributes != null)
 				{
-					notificationChain = ((InternalEObject)newViewAttributes).eInverseAdd(this, -3, null, notificationChain);
+					notificationChain = ((InternalEObject)newViewAttributes).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.NODE__VIEW_ATTRIBUTES, null, notificationChain);
 				}
 				notificationChain = basicSetViewAttributes(newViewAttributes, notificationChain);
 				if (notificationChain != null)
@@ -182,11 +182,11 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				NotificationChain notificationChain = null;
 				if (calculatedViewAttributes != null)
 				{
-					notificationChain = ((InternalEObject)calculatedViewAttributes).eInverseRemove(this, -4, null, null);
+					notificationChain = ((InternalEObject)calculatedViewAttributes).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES, null, null);
 				}
 				if (newCalculatedViewAttributes != null)
 				{
-					notificationChain = ((InternalEObject)newCalculatedViewAttributes).eInverseAdd(this, -4, null, notificationChain);
+					notificationChain = ((InternalEObject)newCalculatedViewAttributes).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES, null, notificationChain);
 				}
 				notificationChain = basicSetCalculatedViewAttributes(newCalculatedViewAttributes, notificationChain);
 				if (notificationChain != null)

@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			// feature 4, so added ValueFilter objects become owned by this attribute, and removing
 			// them from the list detaches them.
 			if (this.filter == null)
-				this.filter = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter>.Value, this, 4);
+				this.filter = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter>.Value, this, CalculationPackage.VIEW_ATTRIBUTE__FILTER);
 			return this.filter;
 		}
 		

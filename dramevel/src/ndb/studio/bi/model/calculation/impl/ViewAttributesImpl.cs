@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			
             if (viewAttribute == null)
             {
-                viewAttribute = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.calculation.ViewAttribute>.Value, this, 0);
+                viewAttribute = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.calculation.ViewAttribute>.Value, this, CalculationPackage.VIEW_ATTRIBUTES__VIEW_ATTRIBUTE);
             }
             return viewAttribute;
 		}
