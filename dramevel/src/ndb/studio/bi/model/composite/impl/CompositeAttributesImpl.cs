@@ -55,7 +55,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			if (attribute == null)
 			{
-				attribute = new EObjectContainmentEList(ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.Attribute>.Value, this, 0);
+				attribute = new EObjectContainmentEList(ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.Attribute>.Value, this, CompositePackage.COMPOSITE_ATTRIBUTES__ATTRIBUTE);
 			}
 
 			return attribute;
@@ -68,7 +68,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 		{
 			if (measure == null)
 			{
-				measure = new EObjectContainmentEList(ClassLiteral<Measure>.Value, this, 1);
+				measure = new EObjectContainmentEList(ClassLiteral<Measure>.Value, this, CompositePackage.COMPOSITE_ATTRIBUTES__MEASURE);
 			}
 
 			return measure;

@@ -35,7 +35,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			{
 				// A containment list; adding a view removes it from any previous container, and
 				// removing it clears its container.
-				this.compositeView = new EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<CompositeView>.Value, this, 0);
+				this.compositeView = new EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<CompositeView>.Value, this, CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW);
 			}
 
 			return this.compositeView;

@@ -67,12 +67,12 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				{
 					// -3 is the opposite-feature id for feature 2, in the form EMF uses for
 					// containment with no reverse reference (-1 minus 2).
-					notifications = ((InternalEObject)compositeAttributes).eInverseRemove(this, -3, null, null);
+					notifications = ((InternalEObject)compositeAttributes).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CompositePackage.NODE__COMPOSITE_ATTRIBUTES, null, null);
 				}
 
 				if (newCompositeAttributes != null)
 				{
-					notifications = ((InternalEObject)newCompositeAttributes).eInverseAdd(this, -3, null, notifications);
+					notifications = ((InternalEObject)newCompositeAttributes).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CompositePackage.NODE__COMPOSITE_ATTRIBUTES, null, notifications);
 				}
 
 				notifications = this.basicSetCompositeAttributes(newCompositeAttributes, notifications);

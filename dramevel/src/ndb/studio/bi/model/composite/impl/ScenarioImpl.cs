@@ -142,14 +142,14 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
                 if (this.compositeViews != null)
                 {
                     global::org.eclipse.emf.ecore.InternalEObject internalEobject = (global::org.eclipse.emf.ecore.InternalEObject) this.compositeViews;
-                    // Feature id -17 is the negated id 16 (-1 - 16), which marks the call as
-                    // coming from the container side.
-                    notificationChain1 = internalEobject.eInverseRemove(this, -17, null, null);
+                    // The opposite feature id (-1 - 16) is the negated id of the compositeViews
+                    // feature, which marks the call as coming from the container side.
+                    notificationChain1 = internalEobject.eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCENARIO__COMPOSITE_VIEWS, null, null);
                 }
                 if (newCompositeViews != null)
                 {
                     global::org.eclipse.emf.ecore.InternalEObject internalEobject = (global::org.eclipse.emf.ecore.InternalEObject) newCompositeViews;
-                    notificationChain1 = internalEobject.eInverseAdd(this, -17, null, notificationChain1);
+                    notificationChain1 = internalEobject.eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCENARIO__COMPOSITE_VIEWS, null, notificationChain1);
                 }
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetCompositeViews(newCompositeViews, notificationChain1);
                 if (notificationChain2 == null)

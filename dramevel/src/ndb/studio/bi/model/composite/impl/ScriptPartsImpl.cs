@@ -20,7 +20,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         public virtual global::org.eclipse.emf.common.util.EList getScriptPart()
         {
             if (this.scriptPart == null)
-                this.scriptPart = new global::org.eclipse.emf.ecore.util.EDataTypeEList(global::ikvm.@internal.ClassLiteral<string>.Value, this, 0);
+                this.scriptPart = new global::org.eclipse.emf.ecore.util.EDataTypeEList(global::ikvm.@internal.ClassLiteral<string>.Value, this, CompositePackage.SCRIPT_PARTS__SCRIPT_PART);
             return this.scriptPart;
         }
 

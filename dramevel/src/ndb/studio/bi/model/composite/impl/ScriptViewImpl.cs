@@ -201,11 +201,11 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 					// The old value is detached before the new one is attached, so both inverse
 					// notifications join one chain. The negative ID -6 is the opposite-end form of
 					// feature 5 used for containment.
-					msgs = ((InternalEObject)this.scriptParts).eInverseRemove((InternalEObject)(object)this, -6, null, null);
+					msgs = ((InternalEObject)this.scriptParts).eInverseRemove((InternalEObject)(object)this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS, null, null);
 				}
 				if (newScriptParts != null)
 				{
-					msgs = ((InternalEObject)newScriptParts).eInverseAdd((InternalEObject)(object)this, -6, null, msgs);
+					msgs = ((InternalEObject)newScriptParts).eInverseAdd((InternalEObject)(object)this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS, null, msgs);
 				}
 				// The field is written only after both inverse calls, and the whole chain is
 				// dispatched once at the end so listeners see a consistent state.
@@ -234,11 +234,11 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				{
 					// -7 is the opposite-end form of feature 6. The old function is removed from
 					// this container before the new one is added.
-					msgs = ((InternalEObject)this.function).eInverseRemove((InternalEObject)(object)this, -7, null, null);
+					msgs = ((InternalEObject)this.function).eInverseRemove((InternalEObject)(object)this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCRIPT_VIEW__FUNCTION, null, null);
 				}
 				if (newFunction != null)
 				{
-					msgs = ((InternalEObject)newFunction).eInverseAdd((InternalEObject)(object)this, -7, null, msgs);
+					msgs = ((InternalEObject)newFunction).eInverseAdd((InternalEObject)(object)this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCRIPT_VIEW__FUNCTION, null, msgs);
 				}
 				msgs = basicSetFunction(newFunction, msgs);
 				if (msgs != null)
@@ -265,11 +265,11 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 				{
 					// -8 is the opposite-end form of feature 7, following the same remove-then-add
 					// order as the other containment setters.
-					msgs = ((InternalEObject)this.table).eInverseRemove((InternalEObject)(object)this, -8, null, null);
+					msgs = ((InternalEObject)this.table).eInverseRemove((InternalEObject)(object)this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCRIPT_VIEW__TABLE, null, null);
 				}
 				if (newTable != null)
 				{
-					msgs = ((InternalEObject)newTable).eInverseAdd((InternalEObject)(object)this, -8, null, msgs);
+					msgs = ((InternalEObject)newTable).eInverseAdd((InternalEObject)(object)this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCRIPT_VIEW__TABLE, null, msgs);
 				}
 				msgs = basicSetTable(newTable, msgs);
 				if (msgs != null)
