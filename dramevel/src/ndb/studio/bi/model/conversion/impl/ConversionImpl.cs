@@ -81,9 +81,9 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			{
 				NotificationChain msgs = null;
 				if (this.client != null)
-					msgs = ((InternalEObject) this.client).eInverseRemove(this, - 1, null, null);
+					msgs = ((InternalEObject) this.client).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - ConversionPackage.CONVERSION__CLIENT, null, null);
 				if (newClient != null)
-					msgs = ((InternalEObject) newClient).eInverseAdd(this, - 1, null, msgs);
+					msgs = ((InternalEObject) newClient).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - ConversionPackage.CONVERSION__CLIENT, null, msgs);
 				// The field is assigned only after both inverse updates, and all notifications are
 				// gathered in one chain and dispatched together at the end.
 				msgs = basicSetClient(newClient, msgs);
@@ -100,9 +100,9 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 			{
 				NotificationChain msgs = null;
 				if (this.schema != null)
-					msgs = ((InternalEObject) this.schema).eInverseRemove(this, - 2, null, null);
+					msgs = ((InternalEObject) this.schema).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - ConversionPackage.CONVERSION__SCHEMA, null, null);
 				if (newSchema != null)
-					msgs = ((InternalEObject) newSchema).eInverseAdd(this, - 2, null, msgs);
+					msgs = ((InternalEObject) newSchema).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - ConversionPackage.CONVERSION__SCHEMA, null, msgs);
 				msgs = basicSetSchema(newSchema, msgs);
 				if (msgs != null)
 					msgs.dispatch();

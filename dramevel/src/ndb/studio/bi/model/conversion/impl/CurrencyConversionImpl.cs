@@ -198,11 +198,11 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 					// child gains one. -1 - 3 = -4 marks the container side of feature 3 for EMF's
 					// inverse calls, so it must stay in step with the 3 used in
 					// basicSetSourceCurrency.
-					notificationChain = ((InternalEObject)sourceCurrency).eInverseRemove(this, -4, null, null);
+					notificationChain = ((InternalEObject)sourceCurrency).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, null, null);
 				}
 				if (newSourceCurrency != null)
 				{
-					notificationChain = ((InternalEObject)newSourceCurrency).eInverseAdd(this, -4, null, notificationChain);
+					notificationChain = ((InternalEObject)newSourceCurrency).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, null, notificationChain);
 				}
 				// Every notification is gathered in one chain and sent only after the field holds
 				// the new value, so observers never see a half-finished swap.
@@ -255,11 +255,11 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 				{
 					// The -7 is -1 - 6, the container-side id for feature 6 (target currency); it
 					// has to change together with the 6 in basicSetTargetCurrency.
-					notificationChain = ((InternalEObject)targetCurrency).eInverseRemove(this, -7, null, null);
+					notificationChain = ((InternalEObject)targetCurrency).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY, null, null);
 				}
 				if (newTargetCurrency != null)
 				{
-					notificationChain = ((InternalEObject)newTargetCurrency).eInverseAdd(this, -7, null, notificationChain);
+					notificationChain = ((InternalEObject)newTargetCurrency).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY, null, notificationChain);
 				}
 				notificationChain = basicSetTargetCurrency(newTargetCurrency, notificationChain);
 				if (notificationChain != null)
@@ -282,11 +282,11 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 				{
 					// The -8 is -1 - 7, the container-side id for feature 7 (reference date); it
 					// has to change together with the 7 in basicSetReferenceDate.
-					notificationChain = ((InternalEObject)referenceDate).eInverseRemove(this, -8, null, null);
+					notificationChain = ((InternalEObject)referenceDate).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE, null, null);
 				}
 				if (newReferenceDate != null)
 				{
-					notificationChain = ((InternalEObject)newReferenceDate).eInverseAdd(this, -8, null, notificationChain);
+					notificationChain = ((InternalEObject)newReferenceDate).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE, null, notificationChain);
 				}
 				notificationChain = basicSetReferenceDate(newReferenceDate, notificationChain);
 				if (notificationChain != null)
