@@ -61,9 +61,9 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
         // back-reference is cleared before the new one is set. Both calls add their notifications
         // to the same chain.
         if (this.measureMapping != null)
-          msgs = ((org.eclipse.emf.ecore.InternalEObject) this.measureMapping).eInverseRemove(this, -14, null, msgs);
+          msgs = ((org.eclipse.emf.ecore.InternalEObject) this.measureMapping).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CubePackage.BASE_MEASURE__MEASURE_MAPPING, null, msgs);
         if (newMeasureMapping != null)
-          msgs = ((org.eclipse.emf.ecore.InternalEObject) newMeasureMapping).eInverseAdd(this, -14, null, msgs);
+          msgs = ((org.eclipse.emf.ecore.InternalEObject) newMeasureMapping).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CubePackage.BASE_MEASURE__MEASURE_MAPPING, null, msgs);
         // The local field is assigned only after both inverse updates have run. The chain is
         // dispatched once, so listeners see one batch of changes rather than a partly updated
         // link.

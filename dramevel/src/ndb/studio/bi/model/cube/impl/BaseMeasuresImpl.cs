@@ -27,7 +27,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				// The containment list makes this object the container of each measure added, and
 				// 0 is the feature ID the switches below use for it.
-				this.measure = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<BaseMeasure>.Value, this, 0);
+				this.measure = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<BaseMeasure>.Value, this, CubePackage.BASE_MEASURES__MEASURE);
 			}
 			return this.measure;
 		}

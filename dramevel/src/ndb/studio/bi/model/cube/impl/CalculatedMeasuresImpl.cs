@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				// Created lazily, so an object that never touched its measures holds no list.
 				// Containment list: adding a measure makes this object its container.
-				measure = new EObjectContainmentEList(ClassLiteral<CalculatedMeasure>.Value, this, 0);
+				measure = new EObjectContainmentEList(ClassLiteral<CalculatedMeasure>.Value, this, CubePackage.CALCULATED_MEASURES__MEASURE);
 			}
 			return measure;
 		}

@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				// The list is created lazily and owns its QualifiedAttributeReference elements;
 				// the 0 passed here is the feature ID that eGet, eSet, eUnset and eInverseRemove
 				// use for this list.
-				attribute = new EObjectContainmentEList(ClassLiteral<QualifiedAttributeReference>.Value, this, 0);
+				attribute = new EObjectContainmentEList(ClassLiteral<QualifiedAttributeReference>.Value, this, CubePackage.MEASURE_DIMENSIONALITY__ATTRIBUTE);
 			}
 			return attribute;
 		}

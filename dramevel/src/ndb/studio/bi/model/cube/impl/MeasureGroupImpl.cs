@@ -409,11 +409,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				// The negative feature id is the EMF convention for a containment reference seen
 				// from the child side: minus one minus the feature id 20.
-				notificationChain = ((InternalEObject)this.baseMeasures).eInverseRemove(this, -21, null, null);
+				notificationChain = ((InternalEObject)this.baseMeasures).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__BASE_MEASURES, null, null);
 			}
 			if (newBaseMeasures != null)
 			{
-				notificationChain = ((InternalEObject)newBaseMeasures).eInverseAdd(this, -21, null, notificationChain);
+				notificationChain = ((InternalEObject)newBaseMeasures).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__BASE_MEASURES, null, notificationChain);
 			}
 			notificationChain = this.basicSetBaseMeasures(newBaseMeasures, notificationChain);
 			if (notificationChain != null)
@@ -450,11 +450,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			NotificationChain notificationChain = null;
 			if (this.calculatedMeasures != null)
 			{
-				notificationChain = ((InternalEObject)this.calculatedMeasures).eInverseRemove(this, -22, null, null);
+				notificationChain = ((InternalEObject)this.calculatedMeasures).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__CALCULATED_MEASURES, null, null);
 			}
 			if (newCalculatedMeasures != null)
 			{
-				notificationChain = ((InternalEObject)newCalculatedMeasures).eInverseAdd(this, -22, null, notificationChain);
+				notificationChain = ((InternalEObject)newCalculatedMeasures).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__CALCULATED_MEASURES, null, notificationChain);
 			}
 			notificationChain = this.basicSetCalculatedMeasures(newCalculatedMeasures, notificationChain);
 			if (notificationChain != null)
@@ -491,11 +491,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			NotificationChain notificationChain = null;
 			if (this.restrictedMeasures != null)
 			{
-				notificationChain = ((InternalEObject)this.restrictedMeasures).eInverseRemove(this, -23, null, null);
+				notificationChain = ((InternalEObject)this.restrictedMeasures).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES, null, null);
 			}
 			if (newRestrictedMeasures != null)
 			{
-				notificationChain = ((InternalEObject)newRestrictedMeasures).eInverseAdd(this, -23, null, notificationChain);
+				notificationChain = ((InternalEObject)newRestrictedMeasures).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES, null, notificationChain);
 			}
 			notificationChain = this.basicSetRestrictedMeasures(newRestrictedMeasures, notificationChain);
 			if (notificationChain != null)
@@ -532,11 +532,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			NotificationChain notificationChain = null;
 			if (this.localDimensions != null)
 			{
-				notificationChain = ((InternalEObject)this.localDimensions).eInverseRemove(this, -25, null, null);
+				notificationChain = ((InternalEObject)this.localDimensions).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS, null, null);
 			}
 			if (newLocalDimensions != null)
 			{
-				notificationChain = ((InternalEObject)newLocalDimensions).eInverseAdd(this, -25, null, notificationChain);
+				notificationChain = ((InternalEObject)newLocalDimensions).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS, null, notificationChain);
 			}
 			notificationChain = this.basicSetLocalDimensions(newLocalDimensions, notificationChain);
 			if (notificationChain != null)
@@ -573,11 +573,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			NotificationChain notificationChain = null;
 			if (this.sharedDimensions != null)
 			{
-				notificationChain = ((InternalEObject)this.sharedDimensions).eInverseRemove(this, -26, null, null);
+				notificationChain = ((InternalEObject)this.sharedDimensions).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS, null, null);
 			}
 			if (newSharedDimensions != null)
 			{
-				notificationChain = ((InternalEObject)newSharedDimensions).eInverseAdd(this, -26, null, notificationChain);
+				notificationChain = ((InternalEObject)newSharedDimensions).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS, null, notificationChain);
 			}
 			notificationChain = this.basicSetSharedDimensions(newSharedDimensions, notificationChain);
 			if (notificationChain != null)
@@ -614,11 +614,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			NotificationChain notificationChain = null;
 			if (this.layout != null)
 			{
-				notificationChain = ((InternalEObject)this.layout).eInverseRemove(this, -28, null, null);
+				notificationChain = ((InternalEObject)this.layout).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__LAYOUT, null, null);
 			}
 			if (newLayout != null)
 			{
-				notificationChain = ((InternalEObject)newLayout).eInverseAdd(this, -28, null, notificationChain);
+				notificationChain = ((InternalEObject)newLayout).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE_GROUP__LAYOUT, null, notificationChain);
 			}
 			notificationChain = this.basicSetLayout(newLayout, notificationChain);
 			if (notificationChain != null)

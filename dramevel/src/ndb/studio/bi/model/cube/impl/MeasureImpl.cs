@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			if (this.exceptionAggregation == null)
 			{
-				this.exceptionAggregation = new EObjectContainmentEList(ClassLiteral<MeasureDimensionality>.Value, this, 10);
+				this.exceptionAggregation = new EObjectContainmentEList(ClassLiteral<MeasureDimensionality>.Value, this, CubePackage.MEASURE__EXCEPTION_AGGREGATION);
 			}
 			return this.exceptionAggregation;
 		}
@@ -186,11 +186,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				NotificationChain notificationChain = null;
 				if (this.unitCurrencyAttribute != null)
 				{
-					notificationChain = ((InternalEObject)this.unitCurrencyAttribute).eInverseRemove(this, -6, null, null);
+					notificationChain = ((InternalEObject)this.unitCurrencyAttribute).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, null, null);
 				}
 				if (newUnitCurrencyAttribute != null)
 				{
-					notificationChain = ((InternalEObject)newUnitCurrencyAttribute).eInverseAdd(this, -6, null, notificationChain);
+					notificationChain = ((InternalEObject)newUnitCurrencyAttribute).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, null, notificationChain);
 				}
 				notificationChain = this.basicSetUnitCurrencyAttribute(newUnitCurrencyAttribute, notificationChain);
 				if (notificationChain != null)
@@ -248,11 +248,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				NotificationChain notificationChain = null;
 				if (this.currencyConversion != null)
 				{
-					notificationChain = ((InternalEObject)this.currencyConversion).eInverseRemove(this, -9, null, null);
+					notificationChain = ((InternalEObject)this.currencyConversion).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE__CURRENCY_CONVERSION, null, null);
 				}
 				if (newCurrencyConversion != null)
 				{
-					notificationChain = ((InternalEObject)newCurrencyConversion).eInverseAdd(this, -9, null, notificationChain);
+					notificationChain = ((InternalEObject)newCurrencyConversion).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE__CURRENCY_CONVERSION, null, notificationChain);
 				}
 				notificationChain = this.basicSetCurrencyConversion(newCurrencyConversion, notificationChain);
 				if (notificationChain != null)
@@ -279,11 +279,11 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				NotificationChain notificationChain = null;
 				if (this.unitConversion != null)
 				{
-					notificationChain = ((InternalEObject)this.unitConversion).eInverseRemove(this, -10, null, null);
+					notificationChain = ((InternalEObject)this.unitConversion).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE__UNIT_CONVERSION, null, null);
 				}
 				if (newUnitConversion != null)
 				{
-					notificationChain = ((InternalEObject)newUnitConversion).eInverseAdd(this, -10, null, notificationChain);
+					notificationChain = ((InternalEObject)newUnitConversion).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CubePackage.MEASURE__UNIT_CONVERSION, null, notificationChain);
 				}
 				notificationChain = this.basicSetUnitConversion(newUnitConversion, notificationChain);
 				if (notificationChain != null)

@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
                 // Feature ID 13 must match the one used in eGet, eSet, eUnset, eIsSet and
                 // eInverseRemove, because the list reports its changes and inverse removals under
                 // this ID.
-                restriction = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<dramevel.ndb.studio.bi.model.privilege.Restriction>.Value, this, 13);
+                restriction = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<dramevel.ndb.studio.bi.model.privilege.Restriction>.Value, this, CubePackage.RESTRICTED_MEASURE__RESTRICTION);
             }
             return restriction;
         }
@@ -91,7 +91,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
                 baseAttribute = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)(object)eResolveProxy(oldBaseAttribute);
                 // A RESOLVE notification is sent only when resolution actually produced a
                 // different object, so listeners never see a no-op resolve.
-                if (baseAttribute != oldBaseAttribute && eNotificationRequired()) eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, 14, oldBaseAttribute, baseAttribute));
+                if (baseAttribute != oldBaseAttribute && eNotificationRequired()) eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, CubePackage.RESTRICTED_MEASURE__BASE_ATTRIBUTE, oldBaseAttribute, baseAttribute));
             }
             return baseAttribute;
         }
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             if (baseMeasure != null && baseMeasure.eIsProxy()) {
                 org.eclipse.emf.ecore.InternalEObject oldBaseMeasure = (org.eclipse.emf.ecore.InternalEObject)(object)baseMeasure;
                 baseMeasure = (dramevel.ndb.studio.bi.model.cube.BaseMeasure)(object)eResolveProxy(oldBaseMeasure);
-                if (baseMeasure != oldBaseMeasure && eNotificationRequired()) eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, 15, oldBaseMeasure, baseMeasure));
+                if (baseMeasure != oldBaseMeasure && eNotificationRequired()) eNotify(new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, CubePackage.RESTRICTED_MEASURE__BASE_MEASURE, oldBaseMeasure, baseMeasure));
             }
             return baseMeasure;
         }

@@ -46,7 +46,7 @@ namespace dramevel.ndb.studio.bi.model.cube.impl {
             if (measure == null) {
                 // Feature ID 0 ties this containment list to the switches below; a measure added
                 // here is removed from any container it had before.
-                measure = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<dramevel.ndb.studio.bi.model.cube.RestrictedMeasure>.Value, this, 0);
+                measure = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<dramevel.ndb.studio.bi.model.cube.RestrictedMeasure>.Value, this, CubePackage.RESTRICTED_MEASURES__MEASURE);
             }
 
             return measure;
