@@ -168,7 +168,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			if (attributeRelationship == null)
 			{
-				attributeRelationship = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.AttributeRelationship>.Value, this, 6);
+				attributeRelationship = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.AttributeRelationship>.Value, this, DatafoundationPackage.ABSTRACT_ATTRIBUTE__ATTRIBUTE_RELATIONSHIP);
 			}
 			return attributeRelationship;
 		}
@@ -286,11 +286,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (searchProperties != null)
 				{
-					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove(this, -8, null, null);
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES, null, null);
 				}
 				if (newSearchProperties != null)
 				{
-					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd(this, -8, null, notificationChain);
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ABSTRACT_ATTRIBUTE__SEARCH_PROPERTIES, null, notificationChain);
 				}
 				notificationChain = basicSetSearchProperties(newSearchProperties, notificationChain);
 				if (notificationChain != null)
@@ -320,11 +320,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (currencyConversion != null)
 				{
-					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)currencyConversion).eInverseRemove(this, -9, null, null);
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)currencyConversion).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION, null, null);
 				}
 				if (newCurrencyConversion != null)
 				{
-					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newCurrencyConversion).eInverseAdd(this, -9, null, notificationChain);
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newCurrencyConversion).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ABSTRACT_ATTRIBUTE__CURRENCY_CONVERSION, null, notificationChain);
 				}
 				notificationChain = basicSetCurrencyConversion(newCurrencyConversion, notificationChain);
 				if (notificationChain != null)
@@ -354,11 +354,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (unitConversion != null)
 				{
-					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)unitConversion).eInverseRemove(this, -10, null, null);
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)unitConversion).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION, null, null);
 				}
 				if (newUnitConversion != null)
 				{
-					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newUnitConversion).eInverseAdd(this, -10, null, notificationChain);
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newUnitConversion).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ABSTRACT_ATTRIBUTE__UNIT_CONVERSION, null, notificationChain);
 				}
 				notificationChain = basicSetUnitConversion(newUnitConversion, notificationChain);
 				if (notificationChain != null)

@@ -102,13 +102,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					// The -1 value marks this as the container-side end of feature 0. Detaching
 					// the old child first keeps it from still pointing at this object as its
 					// container.
-					notificationChain = ((InternalEObject)this.descriptions).eInverseRemove(this, -1, null, null);
+					notificationChain = ((InternalEObject)this.descriptions).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS, null, null);
 				}
 				if (newDescriptions != null)
 				{
 					// Attaching the new child may take it out of its previous container, and those
 					// notifications join the same chain.
-					notificationChain = ((InternalEObject)newDescriptions).eInverseAdd(this, -1, null, notificationChain);
+					notificationChain = ((InternalEObject)newDescriptions).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ALIAS_WITH_DESCRIPTION__DESCRIPTIONS, null, notificationChain);
 				}
 				notificationChain = this.basicSetDescriptions(newDescriptions, notificationChain);
 				if (notificationChain != null)

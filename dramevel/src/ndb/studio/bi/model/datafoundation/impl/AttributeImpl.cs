@@ -148,11 +148,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					// The -18 value marks this as the container end of feature 17. The old mapping
 					// is detached before the new one is attached, so its container link does not
 					// go stale.
-					notificationChain = ((InternalEObject)this.keyMapping).eInverseRemove(this, -18, null, null);
+					notificationChain = ((InternalEObject)this.keyMapping).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ATTRIBUTE__KEY_MAPPING, null, null);
 				}
 				if (newKeyMapping != null)
 				{
-					notificationChain = ((InternalEObject)newKeyMapping).eInverseAdd(this, -18, null, notificationChain);
+					notificationChain = ((InternalEObject)newKeyMapping).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ATTRIBUTE__KEY_MAPPING, null, notificationChain);
 				}
 				// Every notification from the detach, attach and field change is sent in one
 				// dispatch after the state is final.
@@ -184,11 +184,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				{
 					// The -19 value marks this as the container end of feature 18. This follows
 					// the same detach-then-attach order as setKeyMapping.
-					notificationChain = ((InternalEObject)this.descriptionMapping).eInverseRemove(this, -19, null, null);
+					notificationChain = ((InternalEObject)this.descriptionMapping).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING, null, null);
 				}
 				if (newDescriptionMapping != null)
 				{
-					notificationChain = ((InternalEObject)newDescriptionMapping).eInverseAdd(this, -19, null, notificationChain);
+					notificationChain = ((InternalEObject)newDescriptionMapping).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.ATTRIBUTE__DESCRIPTION_MAPPING, null, notificationChain);
 				}
 				notificationChain = this.basicSetDescriptionMapping(newDescriptionMapping, notificationChain);
 				if (notificationChain != null)

@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// The list is created on first access and is never replaced afterwards, so callers
 				// may keep the returned reference. Feature ID 0 here ties list notifications to
 				// this object's attributeName feature.
-				attributeName = new EDataTypeEList(global::ikvm.@internal.ClassLiteral<String>.Value, this, 0);
+				attributeName = new EDataTypeEList(global::ikvm.@internal.ClassLiteral<String>.Value, this, DatafoundationPackage.ATTRIBUTE_NAMES__ATTRIBUTE_NAME);
 			}
 			return attributeName;
 		}

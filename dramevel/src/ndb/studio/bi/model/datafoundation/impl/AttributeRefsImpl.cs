@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// This is a resolving list of non-contained references. Attributes added here stay
 				// owned by their own container, and proxies are resolved when elements are read.
-				attributeRef = new EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<Attribute>.Value, this, 0);
+				attributeRef = new EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<Attribute>.Value, this, DatafoundationPackage.ATTRIBUTE_REFS__ATTRIBUTE_REF);
 			}
 			return attributeRef;
 		}

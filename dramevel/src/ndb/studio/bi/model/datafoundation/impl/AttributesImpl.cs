@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// A containment list makes this object the container of every attribute added.
 				// Adding an attribute takes it out of its previous container.
-				attribute = new EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<Attribute>.Value, this, 0);
+				attribute = new EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<Attribute>.Value, this, DatafoundationPackage.ATTRIBUTES__ATTRIBUTE);
 			}
 			return attribute;
 		}

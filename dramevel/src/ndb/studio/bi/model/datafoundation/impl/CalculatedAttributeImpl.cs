@@ -141,14 +141,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 					// The negative ID is the containment convention, minus one minus this
 					// feature's ID (17 gives -18), and it tells the old calculation which feature
 					// of this container is releasing it.
-					notificationChain = ((InternalEObject)(object)keyCalculation).eInverseRemove(this, -18, null, null);
+					notificationChain = ((InternalEObject)(object)keyCalculation).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, null, null);
 				}
 				if (newKeyCalculation != null)
 				{
 					// The new calculation is attached only after the old one is detached, and both
 					// notifications are merged into one chain so that listeners receive them
 					// together.
-					notificationChain = ((InternalEObject)(object)newKeyCalculation).eInverseAdd(this, -18, null, notificationChain);
+					notificationChain = ((InternalEObject)(object)newKeyCalculation).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, null, notificationChain);
 				}
 				// The field changes only after inverse add and remove have run, so every queued
 				// notification is dispatched at once below.
@@ -188,11 +188,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				{
 					// The -19 follows the same pattern as the key case: minus one minus feature ID
 					// 18.
-					notificationChain = ((InternalEObject)(object)descriptionCalculation).eInverseRemove(this, -19, null, null);
+					notificationChain = ((InternalEObject)(object)descriptionCalculation).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, null, null);
 				}
 				if (newDescriptionCalculation != null)
 				{
-					notificationChain = ((InternalEObject)(object)newDescriptionCalculation).eInverseAdd(this, -19, null, notificationChain);
+					notificationChain = ((InternalEObject)(object)newDescriptionCalculation).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, null, notificationChain);
 				}
 				notificationChain = basicSetDescriptionCalculation(newDescriptionCalculation, notificationChain);
 				if (notificationChain != null)

@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// A containment list sets this object as the container of each added attribute and
 				// detaches the attribute from any previous container.
-				calculatedAttribute = new EObjectContainmentEList(ClassLiteral<CalculatedAttribute>.Value, this, 0);
+				calculatedAttribute = new EObjectContainmentEList(ClassLiteral<CalculatedAttribute>.Value, this, DatafoundationPackage.CALCULATED_ATTRIBUTES__CALCULATED_ATTRIBUTE);
 			}
 			return calculatedAttribute;
 		}

@@ -123,11 +123,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				NotificationChain notificationChain = null;
 				if (valueFilter != null)
 				{
-					notificationChain = ((InternalEObject)(object)valueFilter).eInverseRemove(this, -1, null, null);
+					notificationChain = ((InternalEObject)(object)valueFilter).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, null, null);
 				}
 				if (newValueFilter != null)
 				{
-					notificationChain = ((InternalEObject)(object)newValueFilter).eInverseAdd(this, -1, null, notificationChain);
+					notificationChain = ((InternalEObject)(object)newValueFilter).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, null, notificationChain);
 				}
 				notificationChain = basicSetValueFilter(newValueFilter, notificationChain);
 				if (notificationChain != null)

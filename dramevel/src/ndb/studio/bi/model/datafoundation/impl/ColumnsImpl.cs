@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			if (columnName == null)
 			{
 				// Feature id 0 ties list changes to the column name feature when notifying.
-				columnName = new EDataTypeEList(ClassLiteral<java.lang.String>.Value, this, 0);
+				columnName = new EDataTypeEList(ClassLiteral<java.lang.String>.Value, this, DatafoundationPackage.COLUMNS__COLUMN_NAME);
 			}
 			return columnName;
 		}

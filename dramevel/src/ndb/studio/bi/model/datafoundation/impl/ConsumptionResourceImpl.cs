@@ -79,11 +79,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				if (this.sqlObject != null)
 				{
 					// Feature id -1 is passed to both ends of the link.
-					notificationChain = ((InternalEObject)(object)this.sqlObject).eInverseRemove(this, -1, null, null);
+					notificationChain = ((InternalEObject)(object)this.sqlObject).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, null, null);
 				}
 				if (newSqlObject != null)
 				{
-					notificationChain = ((InternalEObject)(object)newSqlObject).eInverseAdd(this, -1, null, notificationChain);
+					notificationChain = ((InternalEObject)(object)newSqlObject).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, null, notificationChain);
 				}
 				notificationChain = basicSetSqlObject(newSqlObject, notificationChain);
 				if (notificationChain != null)

@@ -120,9 +120,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.tableProxies != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.tableProxies).eInverseRemove(this, -9, (global::System.Type) null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.tableProxies).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES, (global::System.Type) null, msgs);
 				if (newTableProxies != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) newTableProxies).eInverseAdd(this, -9, (global::System.Type) null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) newTableProxies).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES, (global::System.Type) null, msgs);
 				msgs = this.basicSetTableProxies(newTableProxies, msgs);
 				// Notifications from the whole handover are sent only after every step has run.
 				if (msgs != null)
@@ -144,9 +144,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.joins != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.joins).eInverseRemove(this, -10, (global::System.Type) null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.joins).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.DATA_FOUNDATION__JOINS, (global::System.Type) null, msgs);
 				if (newJoins != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) newJoins).eInverseAdd(this, -10, (global::System.Type) null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) newJoins).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.DATA_FOUNDATION__JOINS, (global::System.Type) null, msgs);
 				msgs = this.basicSetJoins(newJoins, msgs);
 				if (msgs != null)
 					msgs.dispatch();
@@ -167,9 +167,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.layout != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.layout).eInverseRemove(this, -11, (global::System.Type) null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) this.layout).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.DATA_FOUNDATION__LAYOUT, (global::System.Type) null, msgs);
 				if (newLayout != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) newLayout).eInverseAdd(this, -11, (global::System.Type) null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) newLayout).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.DATA_FOUNDATION__LAYOUT, (global::System.Type) null, msgs);
 				msgs = this.basicSetLayout(newLayout, msgs);
 				if (msgs != null)
 					msgs.dispatch();

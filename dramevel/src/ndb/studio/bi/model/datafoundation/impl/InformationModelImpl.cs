@@ -181,9 +181,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
                 // The old child is detached first so its container link is cleared before the new
                 // child claims this feature.
                 if (defaultSchema != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)defaultSchema).eInverseRemove(this, -9, null, null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)defaultSchema).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA, null, null);
                 if (newDefaultSchema != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newDefaultSchema).eInverseAdd(this, -9, null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newDefaultSchema).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA, null, notificationChain1);
                 // Stores the value and appends this object's own SET event to the chain built by
                 // the detach and attach.
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetDefaultSchema(newDefaultSchema, notificationChain1);
@@ -211,9 +211,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
                 if (searchProperties != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove(this, -10, null, null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES, null, null);
                 if (newSearchProperties != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd(this, -10, null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES, null, notificationChain1);
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetSearchProperties(newSearchProperties, notificationChain1);
                 if (notificationChain2 == null)
                     return;
@@ -235,9 +235,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
                 if (localVariables != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)localVariables).eInverseRemove(this, -11, null, null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)localVariables).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES, null, null);
                 if (newLocalVariables != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newLocalVariables).eInverseAdd(this, -11, null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newLocalVariables).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES, null, notificationChain1);
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetLocalVariables(newLocalVariables, notificationChain1);
                 if (notificationChain2 == null)
                     return;
@@ -259,9 +259,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             {
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
                 if (variableMappings != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)variableMappings).eInverseRemove(this, -12, null, null);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)variableMappings).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS, null, null);
                 if (newVariableMappings != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newVariableMappings).eInverseAdd(this, -12, null, notificationChain1);
+                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newVariableMappings).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS, null, notificationChain1);
                 global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetVariableMappings(newVariableMappings, notificationChain1);
                 if (notificationChain2 == null)
                     return;

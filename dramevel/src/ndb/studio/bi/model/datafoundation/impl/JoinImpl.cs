@@ -180,10 +180,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 					// In EMF's convention, -1 addresses feature 0 (left table) as a containment
 					// without an opposite. The other setters use -2 through -6 for features 1
 					// through 5 in the same way.
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.leftTable).eInverseRemove(this, -1, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.leftTable).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__LEFT_TABLE, null, null);
 				}
 				if (newLeftTable != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newLeftTable).eInverseAdd(this, -1, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newLeftTable).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__LEFT_TABLE, null, msgs);
 				}
 				// The field is assigned only here, after the inverse calls, so a failure in
 				// eInverseRemove or eInverseAdd leaves the old value in place.
@@ -205,10 +205,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (newRightTable != this.rightTable) {
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.rightTable != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.rightTable).eInverseRemove(this, -2, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.rightTable).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__RIGHT_TABLE, null, null);
 				}
 				if (newRightTable != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newRightTable).eInverseAdd(this, -2, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newRightTable).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__RIGHT_TABLE, null, msgs);
 				}
 				msgs = this.basicSetRightTable(newRightTable, msgs);
 				if (msgs != null) {
@@ -224,10 +224,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (newLeftColumns != this.leftColumns) {
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.leftColumns != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.leftColumns).eInverseRemove(this, -3, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.leftColumns).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__LEFT_COLUMNS, null, null);
 				}
 				if (newLeftColumns != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newLeftColumns).eInverseAdd(this, -3, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newLeftColumns).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__LEFT_COLUMNS, null, msgs);
 				}
 				msgs = this.basicSetLeftColumns(newLeftColumns, msgs);
 				if (msgs != null) {
@@ -243,10 +243,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (newRightColumns != this.rightColumns) {
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.rightColumns != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.rightColumns).eInverseRemove(this, -4, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.rightColumns).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__RIGHT_COLUMNS, null, null);
 				}
 				if (newRightColumns != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newRightColumns).eInverseAdd(this, -4, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newRightColumns).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__RIGHT_COLUMNS, null, msgs);
 				}
 				msgs = this.basicSetRightColumns(newRightColumns, msgs);
 				if (msgs != null) {
@@ -262,10 +262,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (newProperties != this.properties) {
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.properties != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.properties).eInverseRemove(this, -5, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.properties).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__PROPERTIES, null, null);
 				}
 				if (newProperties != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newProperties).eInverseAdd(this, -5, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__PROPERTIES, null, msgs);
 				}
 				msgs = this.basicSetProperties(newProperties, msgs);
 				if (msgs != null) {
@@ -281,10 +281,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 			if (newTemporalJoinProperties != this.temporalJoinProperties) {
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.temporalJoinProperties != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.temporalJoinProperties).eInverseRemove(this, -6, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)this.temporalJoinProperties).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, null, null);
 				}
 				if (newTemporalJoinProperties != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newTemporalJoinProperties).eInverseAdd(this, -6, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newTemporalJoinProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, null, msgs);
 				}
 				msgs = this.basicSetTemporalJoinProperties(newTemporalJoinProperties, msgs);
 				if (msgs != null) {

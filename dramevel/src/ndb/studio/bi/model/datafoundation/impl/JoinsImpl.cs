@@ -39,7 +39,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// A containment list: adding a join makes this object its container and takes it
 				// out of any previous container.
-				join = new EObjectContainmentEList(ClassLiteral<Join>.Value, this, 0);
+				join = new EObjectContainmentEList(ClassLiteral<Join>.Value, this, DatafoundationPackage.JOINS__JOIN);
 			}
 			return join;
 		}

@@ -136,11 +136,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// starting a new chain. The new child's inverse-add then extends that chain, so
 				// listeners see detach, attach and the feature change in one dispatch.
 				if (size != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)size).eInverseRemove(this, -2, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)size).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LAYOUT__SIZE, null, null);
 				// A negative feature id tells the child that this container holds it through a
 				// feature of its own. For example, -2 means container feature 1, which is size.
 				if (newSize != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newSize).eInverseAdd(this, -2, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newSize).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LAYOUT__SIZE, null, msgs);
 				// The field is written only after both inverse calls have run, and the queued
 				// notifications are dispatched once at the end.
 				msgs = basicSetSize(newSize, msgs);
@@ -159,9 +159,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (viewPaneUpperLeftCoordinates != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)viewPaneUpperLeftCoordinates).eInverseRemove(this, -3, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)viewPaneUpperLeftCoordinates).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LAYOUT__VIEW_PANE_UPPER_LEFT_COORDINATES, null, null);
 				if (newViewPaneUpperLeftCoordinates != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newViewPaneUpperLeftCoordinates).eInverseAdd(this, -3, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newViewPaneUpperLeftCoordinates).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LAYOUT__VIEW_PANE_UPPER_LEFT_COORDINATES, null, msgs);
 				msgs = basicSetViewPaneUpperLeftCoordinates(newViewPaneUpperLeftCoordinates, msgs);
 				if (msgs != null)
 					msgs.dispatch();
@@ -178,9 +178,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (shapes != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)shapes).eInverseRemove(this, -4, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)shapes).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LAYOUT__SHAPES, null, null);
 				if (newShapes != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)newShapes).eInverseAdd(this, -4, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)newShapes).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LAYOUT__SHAPES, null, msgs);
 				msgs = basicSetShapes(newShapes, msgs);
 				if (msgs != null)
 					msgs.dispatch();

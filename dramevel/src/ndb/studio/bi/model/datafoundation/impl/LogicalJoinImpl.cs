@@ -163,10 +163,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                     // stands for feature 4 (associatedAttributeFeatures). That number has to stay
                     // in step with the case 4 branch of eInverseRemove, or the old child will not
                     // be detached correctly.
-                    msgs = ((InternalEObject)this.associatedAttributeFeatures).eInverseRemove(this, -5, null, null);
+                    msgs = ((InternalEObject)this.associatedAttributeFeatures).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES, null, null);
                 }
                 if (newAssociatedAttributeFeatures != null) {
-                    msgs = ((InternalEObject)newAssociatedAttributeFeatures).eInverseAdd(this, -5, null, msgs);
+                    msgs = ((InternalEObject)newAssociatedAttributeFeatures).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES, null, msgs);
                 }
                 // The basic setter runs last, so its own notification is appended after the
                 // inverse remove and inverse add. The whole chain is then dispatched only once.
@@ -254,10 +254,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                     // -1 is the encoded opposite of feature 0 (attributes). The old child is
                     // released before the new one is attached, and both notifications collect in
                     // msgs so that listeners receive them together in a single dispatch.
-                    msgs = ((InternalEObject)this.attributes).eInverseRemove(this, -1, null, null);
+                    msgs = ((InternalEObject)this.attributes).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES, null, null);
                 }
                 if (newAttributes != null) {
-                    msgs = ((InternalEObject)newAttributes).eInverseAdd(this, -1, null, msgs);
+                    msgs = ((InternalEObject)newAttributes).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_JOIN__ATTRIBUTES, null, msgs);
                 }
                 msgs = this.basicSetAttributes(newAttributes, msgs);
                 if (msgs != null) {
@@ -281,10 +281,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 if (this.associatedAttributeNames != null) {
                     // -2 is the encoded opposite of feature 1 (associatedAttributeNames). It must
                     // match case 1 in eInverseRemove.
-                    msgs = ((InternalEObject)this.associatedAttributeNames).eInverseRemove(this, -2, null, null);
+                    msgs = ((InternalEObject)this.associatedAttributeNames).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES, null, null);
                 }
                 if (newAssociatedAttributeNames != null) {
-                    msgs = ((InternalEObject)newAssociatedAttributeNames).eInverseAdd(this, -2, null, msgs);
+                    msgs = ((InternalEObject)newAssociatedAttributeNames).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES, null, msgs);
                 }
                 msgs = this.basicSetAssociatedAttributeNames(newAssociatedAttributeNames, msgs);
                 if (msgs != null) {
@@ -306,10 +306,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 if (this.properties != null) {
                     // -3 is the encoded opposite of feature 2 (properties). It must match case 2
                     // in eInverseRemove.
-                    msgs = ((InternalEObject)this.properties).eInverseRemove(this, -3, null, null);
+                    msgs = ((InternalEObject)this.properties).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_JOIN__PROPERTIES, null, null);
                 }
                 if (newProperties != null) {
-                    msgs = ((InternalEObject)newProperties).eInverseAdd(this, -3, null, msgs);
+                    msgs = ((InternalEObject)newProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_JOIN__PROPERTIES, null, msgs);
                 }
                 msgs = this.basicSetProperties(newProperties, msgs);
                 if (msgs != null) {
@@ -331,10 +331,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 if (this.temporalJoinProperties != null) {
                     // -4 is the encoded opposite of feature 3 (temporalJoinProperties). It must
                     // match case 3 in eInverseRemove.
-                    msgs = ((InternalEObject)this.temporalJoinProperties).eInverseRemove(this, -4, null, null);
+                    msgs = ((InternalEObject)this.temporalJoinProperties).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES, null, null);
                 }
                 if (newTemporalJoinProperties != null) {
-                    msgs = ((InternalEObject)newTemporalJoinProperties).eInverseAdd(this, -4, null, msgs);
+                    msgs = ((InternalEObject)newTemporalJoinProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES, null, msgs);
                 }
                 msgs = this.basicSetTemporalJoinProperties(newTemporalJoinProperties, msgs);
                 if (msgs != null) {

@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Feature ID 0 ties the list to this object's first feature; eInverseRemove, eGet,
 				// eSet, eUnset and eIsSet all switch on the same number.
-				logicalJoin = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.LogicalJoin>.Value, this, 0);
+				logicalJoin = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.LogicalJoin>.Value, this, DatafoundationPackage.LOGICAL_JOINS__LOGICAL_JOIN);
 			}
 			return logicalJoin;
 		}

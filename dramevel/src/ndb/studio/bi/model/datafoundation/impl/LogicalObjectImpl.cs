@@ -295,11 +295,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.attributes != null)
 				{
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.attributes).eInverseRemove(this, -17, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.attributes).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_OBJECT__ATTRIBUTES, null, null);
 				}
 				if (newAttributes != null)
 				{
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newAttributes).eInverseAdd(this, -17, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newAttributes).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_OBJECT__ATTRIBUTES, null, msgs);
 				}
 				msgs = this.basicSetAttributes(newAttributes, msgs);
 				if (msgs != null)
@@ -323,11 +323,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.calculatedAttributes != null)
 				{
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.calculatedAttributes).eInverseRemove(this, -18, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.calculatedAttributes).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_OBJECT__CALCULATED_ATTRIBUTES, null, null);
 				}
 				if (newCalculatedAttributes != null)
 				{
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newCalculatedAttributes).eInverseAdd(this, -18, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newCalculatedAttributes).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_OBJECT__CALCULATED_ATTRIBUTES, null, msgs);
 				}
 				msgs = this.basicSetCalculatedAttributes(newCalculatedAttributes, msgs);
 				if (msgs != null)
@@ -351,11 +351,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				if (this.privateDataFoundation != null)
 				{
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.privateDataFoundation).eInverseRemove(this, -20, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.privateDataFoundation).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_OBJECT__PRIVATE_DATA_FOUNDATION, null, null);
 				}
 				if (newPrivateDataFoundation != null)
 				{
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newPrivateDataFoundation).eInverseAdd(this, -20, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newPrivateDataFoundation).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.LOGICAL_OBJECT__PRIVATE_DATA_FOUNDATION, null, msgs);
 				}
 				msgs = this.basicSetPrivateDataFoundation(newPrivateDataFoundation, msgs);
 				if (msgs != null)

@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Feature ID 0 ties the list to this object's only feature; every generic accessor
 				// below switches on it.
-				projectionDetails = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.ProjectionDetail>.Value, this, 0);
+				projectionDetails = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.ProjectionDetail>.Value, this, DatafoundationPackage.PROJECTION_DETAILS__PROJECTION_DETAILS);
 			}
 			return projectionDetails;
 		}

@@ -76,12 +76,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// The old size is detached first so it no longer points back to this shape as its
 				// container.
 				if ((this.size != null))
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) this.size).eInverseRemove(this, - 8, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) this.size).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.RECTANGULAR_SHAPE__SIZE, null, msgs);
 				
 				// Attaching the new size moves it out of any previous container, so one size is
 				// never held by two shapes.
 				if ((newSize != null))
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) newSize).eInverseAdd(this, - 8, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) newSize).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.RECTANGULAR_SHAPE__SIZE, null, msgs);
 				
 				// The field is written only after both ends are updated, and all queued
 				// notifications are sent together afterwards.

@@ -228,13 +228,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				{
 					// Detaching the old corner first and attaching the new one second keeps both
 					// notifications in one chain, so they are all dispatched together at the end.
-					notificationChain = ((InternalEObject)this.upperLeftCorner).eInverseRemove(this, -1, null, null);
+					notificationChain = ((InternalEObject)this.upperLeftCorner).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER, null, null);
 				}
 				if (newUpperLeftCorner != null)
 				{
 					// The negative feature id follows the EMF convention that the inverse end is
 					// this object's own containment feature, feature 0 encoded as -1-0.
-					notificationChain = ((InternalEObject)newUpperLeftCorner).eInverseAdd(this, -1, null, notificationChain);
+					notificationChain = ((InternalEObject)newUpperLeftCorner).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.SHAPE__UPPER_LEFT_CORNER, null, notificationChain);
 				}
 				notificationChain = this.basicSetUpperLeftCorner(newUpperLeftCorner, notificationChain);
 				if (notificationChain != null)
@@ -272,11 +272,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				NotificationChain notificationChain = null;
 				if (this.rectangleSize != null)
 				{
-					notificationChain = ((InternalEObject)this.rectangleSize).eInverseRemove(this, -2, null, null);
+					notificationChain = ((InternalEObject)this.rectangleSize).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.SHAPE__RECTANGLE_SIZE, null, null);
 				}
 				if (newRectangleSize != null)
 				{
-					notificationChain = ((InternalEObject)newRectangleSize).eInverseAdd(this, -2, null, notificationChain);
+					notificationChain = ((InternalEObject)newRectangleSize).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.SHAPE__RECTANGLE_SIZE, null, notificationChain);
 				}
 				notificationChain = this.basicSetRectangleSize(newRectangleSize, notificationChain);
 				if (notificationChain != null)

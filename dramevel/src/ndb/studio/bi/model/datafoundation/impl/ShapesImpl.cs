@@ -37,7 +37,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// A containment list: adding a shape makes this object its container and takes it
 				// out of any former container.
-				this.shape = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.Shape>.Value, this, 0);
+				this.shape = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.Shape>.Value, this, DatafoundationPackage.SHAPES__SHAPE);
 			}
 			
 			return this.shape;

@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// A containment list: each proxy belongs to at most one parent, and adding it
 				// detaches it from a former parent.
-				this.tableProxy = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.TableProxy>.Value, this, 0);
+				this.tableProxy = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.TableProxy>.Value, this, DatafoundationPackage.TABLE_PROXIES__TABLE_PROXY);
 			}
 			
 			return this.tableProxy;

@@ -73,7 +73,7 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				// Containment list with feature id 1, matching the column filter case in
 				// eInverseRemove.
-				this.columnFilter = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter>.Value, this, 1);
+				this.columnFilter = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.bi.model.datafoundation.ColumnFilter>.Value, this, DatafoundationPackage.TABLE_PROXY__COLUMN_FILTER);
 			}
 			
 			return this.columnFilter;
@@ -108,11 +108,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
 				// Detach the old table name first so it no longer refers back to this proxy.
 				if ((this.table != null))
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) this.table).eInverseRemove(this, - 1, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) this.table).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.TABLE_PROXY__TABLE, null, msgs);
 				
 				// Attaching the new name may take it away from its previous owner.
 				if ((newTable != null))
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) newTable).eInverseAdd(this, - 1, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject) newTable).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.TABLE_PROXY__TABLE, null, msgs);
 				
 				// All notifications, own and from both ends, are sent together once the field has
 				// changed.
