@@ -115,13 +115,13 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 					// inverse reference is cleared before the new link is made. The negative id
 					// follows the EMF convention for "the feature on the other end that points
 					// back at this object", derived from feature 25 here.
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.baseDimension).eInverseRemove(this, -26, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)this.baseDimension).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION, null, null);
 				}
 				if (newBaseDimension != null)
 				{
 					// The chain from the removal is passed on, so the old side's and the new
 					// side's notifications are all collected into one chain.
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newBaseDimension).eInverseAdd(this, -26, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newBaseDimension).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION, null, msgs);
 				}
 				// The local field is set last, after both inverse sides have been updated. Its own
 				// SET notification is appended to the same chain.

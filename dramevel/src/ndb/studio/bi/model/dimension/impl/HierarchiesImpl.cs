@@ -62,7 +62,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			if (hierarchy == null)
 			{
-				hierarchy = (new EObjectContainmentEList(ikvm.@internal.ClassLiteral<Hierarchy>.Value, this, 0));
+				hierarchy = (new EObjectContainmentEList(ikvm.@internal.ClassLiteral<Hierarchy>.Value, this, DimensionPackage.HIERARCHIES__HIERARCHY));
 			}
 			return hierarchy;
 		}

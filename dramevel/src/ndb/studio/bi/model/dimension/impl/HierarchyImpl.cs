@@ -218,7 +218,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		{
 			if (consumptionResource == null)
 			{
-				consumptionResource = (new EObjectContainmentEList(ikvm.@internal.ClassLiteral<ConsumptionResource>.Value, this, 2));
+				consumptionResource = (new EObjectContainmentEList(ikvm.@internal.ClassLiteral<ConsumptionResource>.Value, this, DimensionPackage.HIERARCHY__CONSUMPTION_RESOURCE));
 			}
 			return consumptionResource;
 		}

@@ -89,9 +89,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
             {
         global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (this.levels != null)
-                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)this.levels).eInverseRemove(this, -7, null, null);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)this.levels).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DimensionPackage.LEVELED_HIERARCHY__LEVELS, null, null);
                 if (newLevels != null)
-                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newLevels).eInverseAdd(this, -7, null, msgs);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newLevels).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DimensionPackage.LEVELED_HIERARCHY__LEVELS, null, msgs);
                 msgs = this.basicSetLevels(newLevels, msgs);
                 // All queued notifications are sent at the end, once both ends are consistent.
                 if (msgs != null)

@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		)
 		{
 			if (level == null) {
-				level = new EObjectContainmentEList(ClassLiteral<Level>.Value, this, 0);
+				level = new EObjectContainmentEList(ClassLiteral<Level>.Value, this, DimensionPackage.LEVELS__LEVEL);
 			}
 			return level;
 		}

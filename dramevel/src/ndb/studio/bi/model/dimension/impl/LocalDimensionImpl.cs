@@ -149,7 +149,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		)
 		{
 			if (attributeRef == null) {
-				attributeRef = new EObjectResolvingEList(ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute>.Value, this, 2);
+				attributeRef = new EObjectResolvingEList(ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute>.Value, this, DimensionPackage.LOCAL_DIMENSION__ATTRIBUTE_REF);
 			}
 			return attributeRef;
 		}
@@ -189,9 +189,9 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 					if ((newHierarchies != hierarchies)) {
 			NotificationChain msgs = null;
 			if ((hierarchies != null))
-				msgs = ((InternalEObject)hierarchies).eInverseRemove(this, -4, null, msgs);
+				msgs = ((InternalEObject)hierarchies).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DimensionPackage.LOCAL_DIMENSION__HIERARCHIES, null, msgs);
 			if ((newHierarchies != null))
-				msgs = ((InternalEObject)newHierarchies).eInverseAdd(this, -4, null, msgs);
+				msgs = ((InternalEObject)newHierarchies).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DimensionPackage.LOCAL_DIMENSION__HIERARCHIES, null, msgs);
 			msgs = basicSetHierarchies(newHierarchies, msgs);
 			if ((msgs != null))
 				msgs.dispatch();

@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl {
 		)
 		{
 			if (attributeParentPair == null) {
-				attributeParentPair = new EObjectContainmentEList(ClassLiteral<AttributeParentPair>.Value, this, 6);
+				attributeParentPair = new EObjectContainmentEList(ClassLiteral<AttributeParentPair>.Value, this, DimensionPackage.PARENT_CHILD_HIERARCHY__ATTRIBUTE_PARENT_PAIR);
 			}
 			return attributeParentPair;
 		}
