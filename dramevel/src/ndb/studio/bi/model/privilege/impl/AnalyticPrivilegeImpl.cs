@@ -116,7 +116,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
             // The list is created on first access, so eIsSet must test the field for null rather
             // than call this getter.
             if (validity == null)
-                validity = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter>.Value, this, 9);
+                validity = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter>.Value, this, PrivilegePackage.ANALYTIC_PRIVILEGE__VALIDITY);
             return validity;
 		}
 		
@@ -133,7 +133,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
             // This is a containment list with feature ID 10, so adding a restriction here moves it
             // out of any previous container.
             if (restriction == null)
-                restriction = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<Restriction>.Value, this, 10);
+                restriction = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<Restriction>.Value, this, PrivilegePackage.ANALYTIC_PRIVILEGE__RESTRICTION);
             return restriction;
 		}
 		
@@ -163,9 +163,9 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 				// The old child is detached first; negative IDs (-1 - 8 = -9) are EMF's encoding
 				// for a container feature on the opposite end.
 				if (securedModels != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) securedModels).eInverseRemove(this, - 9, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) securedModels).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - PrivilegePackage.ANALYTIC_PRIVILEGE__SECURED_MODELS, null, null);
 				if (newSecuredModels != null)
-					msgs = ((org.eclipse.emf.ecore.InternalEObject) newSecuredModels).eInverseAdd(this, - 9, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject) newSecuredModels).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - PrivilegePackage.ANALYTIC_PRIVILEGE__SECURED_MODELS, null, msgs);
 				// The field is set only after both inverse calls, so all three notifications leave
 				// in one dispatch.
 				msgs = basicSetSecuredModels(newSecuredModels, msgs);

@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
             // Feature ID 0 is Value Filter and feature ID 1 is Attribute Name in every switch
             // below.
             if (valueFilter == null)
-                valueFilter = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter>.Value, this, 0);
+                valueFilter = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter>.Value, this, PrivilegePackage.ATTRIBUTE_FILTER__VALUE_FILTER);
             return valueFilter;
 		}
 		

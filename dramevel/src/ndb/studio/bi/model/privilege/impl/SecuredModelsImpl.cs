@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			{
 				// Feature ID 0 ties list changes to the modelUri feature, so additions and
 				// removals notify as that feature.
-				modelUri = new org.eclipse.emf.ecore.util.EDataTypeEList(ClassLiteral<string>.Value, this, 0);
+				modelUri = new org.eclipse.emf.ecore.util.EDataTypeEList(ClassLiteral<string>.Value, this, PrivilegePackage.SECURED_MODELS__MODEL_URI);
 			}
 			return modelUri;
 		}
