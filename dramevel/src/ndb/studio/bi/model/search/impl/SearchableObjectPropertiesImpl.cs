@@ -119,11 +119,11 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				NotificationChain notificationChains = null;
 				if (uiAreas != null)
 				{
-					notificationChains = ((InternalEObject)uiAreas).eInverseRemove(this, -1, null, null);
+					notificationChains = ((InternalEObject)uiAreas).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS, null, null);
 				}
 				if (newUiAreas != null)
 				{
-					notificationChains = ((InternalEObject)newUiAreas).eInverseAdd(this, -1, null, notificationChains);
+					notificationChains = ((InternalEObject)newUiAreas).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS, null, notificationChains);
 				}
 				notificationChains = basicSetUiAreas(newUiAreas, notificationChains);
 				if (notificationChains != null)

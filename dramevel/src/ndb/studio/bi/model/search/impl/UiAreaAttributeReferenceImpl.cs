@@ -119,11 +119,11 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				NotificationChain notificationChains = null;
 				if (attributeReference != null)
 				{
-					notificationChains = ((InternalEObject)attributeReference).eInverseRemove(this, -1, null, null);
+					notificationChains = ((InternalEObject)attributeReference).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE, null, null);
 				}
 				if (newAttributeReference != null)
 				{
-					notificationChains = ((InternalEObject)newAttributeReference).eInverseAdd(this, -1, null, notificationChains);
+					notificationChains = ((InternalEObject)newAttributeReference).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE, null, notificationChains);
 				}
 				notificationChains = basicSetAttributeReference(newAttributeReference, notificationChains);
 				if (notificationChains != null)

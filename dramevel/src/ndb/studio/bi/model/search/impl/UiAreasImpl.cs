@@ -202,11 +202,11 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				// Removing the old child first gives it the chance to clear its container link
 				// before the slot is replaced.
 				if (this.title != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.title).eInverseRemove(this, -1, (global::System.Type) null, null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.title).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__TITLE, (global::System.Type) null, null);
 				// Passing null clears the slot: the old child is detached and no new one is
 				// attached.
 				if (newTitle != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newTitle).eInverseAdd(this, -1, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newTitle).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__TITLE, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetTitle(newTitle, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -224,9 +224,9 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			if (newSummary != this.summary) {
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.summary != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.summary).eInverseRemove(this, -2, (global::System.Type) null, null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.summary).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__SUMMARY, (global::System.Type) null, null);
 				if (newSummary != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newSummary).eInverseAdd(this, -2, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newSummary).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__SUMMARY, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetSummary(newSummary, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -244,9 +244,9 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			if (newDetails != this.details) {
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.details != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.details).eInverseRemove(this, -3, (global::System.Type) null, null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.details).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__DETAILS, (global::System.Type) null, null);
 				if (newDetails != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newDetails).eInverseAdd(this, -3, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newDetails).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__DETAILS, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetDetails(newDetails, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -264,9 +264,9 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			if (newDetailImage != this.detailImage) {
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.detailImage != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.detailImage).eInverseRemove(this, -4, (global::System.Type) null, null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.detailImage).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__DETAIL_IMAGE, (global::System.Type) null, null);
 				if (newDetailImage != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newDetailImage).eInverseAdd(this, -4, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newDetailImage).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__DETAIL_IMAGE, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetDetailImage(newDetailImage, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -284,9 +284,9 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			if (newThumbnail != this.thumbnail) {
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.thumbnail != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.thumbnail).eInverseRemove(this, -5, (global::System.Type) null, null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.thumbnail).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__THUMBNAIL, (global::System.Type) null, null);
 				if (newThumbnail != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newThumbnail).eInverseAdd(this, -5, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newThumbnail).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__THUMBNAIL, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetThumbnail(newThumbnail, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
@@ -304,9 +304,9 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			if (newIcon != this.icon) {
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (this.icon != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.icon).eInverseRemove(this, -6, (global::System.Type) null, null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) this.icon).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__ICON, (global::System.Type) null, null);
 				if (newIcon != null)
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newIcon).eInverseAdd(this, -6, (global::System.Type) null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject) newIcon).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - SearchPackage.UI_AREAS__ICON, (global::System.Type) null, notificationChain);
 				notificationChain = this.basicSetIcon(newIcon, notificationChain);
 				if (notificationChain != null)
 					notificationChain.dispatch();
