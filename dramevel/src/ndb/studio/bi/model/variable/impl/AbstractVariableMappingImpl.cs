@@ -112,11 +112,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
                 // order would let the old object keep a back reference during the update.
                 if (targetVariable != null)
                 {
-                    notificationChain = ((InternalEObject)targetVariable).eInverseRemove(this, -1, null, notificationChain);
+                    notificationChain = ((InternalEObject)targetVariable).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - VariablePackage.ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE, null, notificationChain);
                 }
                 if (newTargetVariable != null)
                 {
-                    notificationChain = ((InternalEObject)newTargetVariable).eInverseAdd(this, -1, null, notificationChain);
+                    notificationChain = ((InternalEObject)newTargetVariable).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - VariablePackage.ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE, null, notificationChain);
                 }
                 // The field is assigned last, after both ends have been notified of the change.
                 notificationChain = basicSetTargetVariable(newTargetVariable, notificationChain);

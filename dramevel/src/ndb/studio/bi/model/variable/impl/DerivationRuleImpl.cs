@@ -72,7 +72,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
         {
             if (this.columnFilter == null)
             {
-                this.columnFilter = new EObjectContainmentEList(ClassLiteral<ColumnFilter>.Value, this, 1);
+                this.columnFilter = new EObjectContainmentEList(ClassLiteral<ColumnFilter>.Value, this, VariablePackage.DERIVATION_RULE__COLUMN_FILTER);
             }
             return this.columnFilter;
         }
@@ -98,11 +98,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
                 // new column points back at this rule.
                 if (this.resultColumn != null)
                 {
-                    notificationChain = ((InternalEObject)this.resultColumn).eInverseRemove(this, -1, null, notificationChain);
+                    notificationChain = ((InternalEObject)this.resultColumn).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - VariablePackage.DERIVATION_RULE__RESULT_COLUMN, null, notificationChain);
                 }
                 if (newResultColumn != null)
                 {
-                    notificationChain = ((InternalEObject)newResultColumn).eInverseAdd(this, -1, null, notificationChain);
+                    notificationChain = ((InternalEObject)newResultColumn).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - VariablePackage.DERIVATION_RULE__RESULT_COLUMN, null, notificationChain);
                 }
                 notificationChain = basicSetResultColumn(newResultColumn, notificationChain);
                 if (notificationChain != null)

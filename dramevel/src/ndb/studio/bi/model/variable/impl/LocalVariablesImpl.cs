@@ -30,7 +30,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 		{
             if (this.variable == null)
             {
-                this.variable = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<LocalVariable>.Value, this, 0);
+                this.variable = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<LocalVariable>.Value, this, VariablePackage.LOCAL_VARIABLES__VARIABLE);
             }
             return this.variable;
         }

@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			{
 				// Containment list with feature ID 1, so entries added here get this domain as
 				// their container.
-				this.listEntry = new EObjectContainmentEList(ClassLiteral<ValueListEntry>.Value, this, 1);
+				this.listEntry = new EObjectContainmentEList(ClassLiteral<ValueListEntry>.Value, this, VariablePackage.VALUE_DOMAIN__LIST_ENTRY);
 			}
 			return this.listEntry;
 		}
@@ -89,11 +89,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 				{
 					// Uses the opposite feature ID -1, which marks this object as the container of
 					// the attribute.
-					notificationChain = ((InternalEObject)this.attribute).eInverseRemove(this, -1, null, null);
+					notificationChain = ((InternalEObject)this.attribute).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - VariablePackage.VALUE_DOMAIN__ATTRIBUTE, null, null);
 				}
 				if (newAttribute != null)
 				{
-					notificationChain = ((InternalEObject)newAttribute).eInverseAdd(this, -1, null, notificationChain);
+					notificationChain = ((InternalEObject)newAttribute).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - VariablePackage.VALUE_DOMAIN__ATTRIBUTE, null, notificationChain);
 				}
 				notificationChain = basicSetAttribute(newAttribute, notificationChain);
 				if (notificationChain != null)

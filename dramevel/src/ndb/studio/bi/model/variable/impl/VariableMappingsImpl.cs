@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			{
 				// Feature number 0 ties the list to the mapping feature; as a containment list it
 				// takes ownership of added mappings and sets this object as their container.
-				this.mapping = new EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<AbstractVariableMapping>.Value, this, 0);
+				this.mapping = new EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<AbstractVariableMapping>.Value, this, VariablePackage.VARIABLE_MAPPINGS__MAPPING);
 			}
 			return this.mapping;
 		}

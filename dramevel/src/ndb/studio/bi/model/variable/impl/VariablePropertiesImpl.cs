@@ -256,13 +256,13 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 {
                     // A negative feature ID tells EMF the link is an opposite-less containment: -1
                     // minus 4 equals -5 for feature 4.
-                    notificationChain = ((InternalEObject)this.valueDomain).eInverseRemove(this, -5, null, null);
+                    notificationChain = ((InternalEObject)this.valueDomain).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN, null, null);
                 }
                 if (newValueDomain != null)
                 {
                     // eInverseAdd also removes the new child from any former container, so one
                     // ValueDomain cannot sit in two objects at once.
-                    notificationChain = ((InternalEObject)newValueDomain).eInverseAdd(this, -5, null, notificationChain);
+                    notificationChain = ((InternalEObject)newValueDomain).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN, null, notificationChain);
                 }
                 notificationChain = basicSetValueDomain(newValueDomain, notificationChain);
                 // The chain is null only when no notification was queued, for example when there
@@ -287,11 +287,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 NotificationChain notificationChain = null;
                 if (this.selection != null)
                 {
-                    notificationChain = ((InternalEObject)this.selection).eInverseRemove(this, -6, null, null);
+                    notificationChain = ((InternalEObject)this.selection).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - VariablePackage.VARIABLE_PROPERTIES__SELECTION, null, null);
                 }
                 if (newSelection != null)
                 {
-                    notificationChain = ((InternalEObject)newSelection).eInverseAdd(this, -6, null, notificationChain);
+                    notificationChain = ((InternalEObject)newSelection).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - VariablePackage.VARIABLE_PROPERTIES__SELECTION, null, notificationChain);
                 }
                 notificationChain = basicSetSelection(newSelection, notificationChain);
                 if (notificationChain != null)
@@ -314,11 +314,11 @@ namespace dramevel.ndb.studio.bi.model.variable.impl {
                 NotificationChain notificationChain = null;
                 if (this.derivationRule != null)
                 {
-                    notificationChain = ((InternalEObject)this.derivationRule).eInverseRemove(this, -7, null, null);
+                    notificationChain = ((InternalEObject)this.derivationRule).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE, null, null);
                 }
                 if (newDerivationRule != null)
                 {
-                    notificationChain = ((InternalEObject)newDerivationRule).eInverseAdd(this, -7, null, notificationChain);
+                    notificationChain = ((InternalEObject)newDerivationRule).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE, null, notificationChain);
                 }
                 notificationChain = basicSetDerivationRule(newDerivationRule, notificationChain);
                 if (notificationChain != null)
