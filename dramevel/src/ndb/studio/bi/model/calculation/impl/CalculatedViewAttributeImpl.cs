@@ -244,8 +244,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				switch (derivedFeatureID)
 				{
-				case 10:
-					return 4;
+				case CalculationPackage.CALCULATED_VIEW_ATTRIBUTE__FORMULA:
+					return dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.ICALCULATED__FORMULA;
 				default:
 					return -1;
 				}
@@ -278,8 +278,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				{
 				// Inverse of eBaseStructuralFeatureID: ICalculated feature 4 maps back to local
 				// feature 10.
-				case 4:
-					return 10;
+				case dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.ICALCULATED__FORMULA:
+					return CalculationPackage.CALCULATED_VIEW_ATTRIBUTE__FORMULA;
 				default:
 					return -1;
 				}

@@ -212,8 +212,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				switch (derivedFeatureID)
 				{
-				case 7:
-					return 0;
+				case CalculationPackage.SCRIPT_VIEW__LOCAL_VARIABLE:
+					return dramevel.ndb.studio.bi.model.variable.VariablePackage.IMULTI_VARIABLE_ENABLED__LOCAL_VARIABLE;
 				default:
 					return -1;
 				}
@@ -234,8 +234,8 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				switch (baseFeatureID)
 				{
-				case 0:
-					return 7;
+				case dramevel.ndb.studio.bi.model.variable.VariablePackage.IMULTI_VARIABLE_ENABLED__LOCAL_VARIABLE:
+					return CalculationPackage.SCRIPT_VIEW__LOCAL_VARIABLE;
 				default:
 					return -1;
 				}

@@ -624,14 +624,14 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				switch (derivedFeatureID)
 				{
-					case 0:
-						return 0;
-					case 1:
-						return 1;
-					case 2:
-						return 2;
-					case 3:
-						return 3;
+					case CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE:
+						return DatafoundationPackage.IDATATYPED__COLUMN_STORE_DATATYPE;
+					case CalculationPackage.VIEW_ATTRIBUTE__DATATYPE:
+						return DatafoundationPackage.IDATATYPED__DATATYPE;
+					case CalculationPackage.VIEW_ATTRIBUTE__LENGTH:
+						return DatafoundationPackage.IDATATYPED__LENGTH;
+					case CalculationPackage.VIEW_ATTRIBUTE__SCALE:
+						return DatafoundationPackage.IDATATYPED__SCALE;
 					default:
 						return -1;
 				}
@@ -651,14 +651,14 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 			{
 				switch (baseFeatureID)
 				{
-					case 0:
-						return 0;
-					case 1:
-						return 1;
-					case 2:
-						return 2;
-					case 3:
-						return 3;
+					case DatafoundationPackage.IDATATYPED__COLUMN_STORE_DATATYPE:
+						return CalculationPackage.VIEW_ATTRIBUTE__COLUMN_STORE_DATATYPE;
+					case DatafoundationPackage.IDATATYPED__DATATYPE:
+						return CalculationPackage.VIEW_ATTRIBUTE__DATATYPE;
+					case DatafoundationPackage.IDATATYPED__LENGTH:
+						return CalculationPackage.VIEW_ATTRIBUTE__LENGTH;
+					case DatafoundationPackage.IDATATYPED__SCALE:
+						return CalculationPackage.VIEW_ATTRIBUTE__SCALE;
 					default:
 						return -1;
 				}

@@ -484,34 +484,34 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.IDatatyped>.Value)
 			{
 				int result;
-				if (derivedFeatureID != 13)
+				if (derivedFeatureID != CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE)
 				{
-					if (derivedFeatureID != 14)
+					if (derivedFeatureID != CubePackage.CALCULATED_MEASURE__DATATYPE)
 					{
-						if (derivedFeatureID != 15)
+						if (derivedFeatureID != CubePackage.CALCULATED_MEASURE__LENGTH)
 						{
-							if (derivedFeatureID != 16)
+							if (derivedFeatureID != CubePackage.CALCULATED_MEASURE__SCALE)
 							{
 								result = -1;
 							}
 							else
 							{
-								result = 3;
+								result = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.IDATATYPED__SCALE;
 							}
 						}
 						else
 						{
-							result = 2;
+							result = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.IDATATYPED__LENGTH;
 						}
 					}
 					else
 					{
-						result = 1;
+						result = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.IDATATYPED__DATATYPE;
 					}
 				}
 				else
 				{
-					result = 0;
+					result = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.IDATATYPED__COLUMN_STORE_DATATYPE;
 				}
 				return result;
 			}
@@ -526,9 +526,9 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			// maps to -1.
 			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.ICalculated>.Value)
 			{
-				if (derivedFeatureID == 17)
+				if (derivedFeatureID == CubePackage.CALCULATED_MEASURE__FORMULA)
 				{
-					result2 = 4;
+					result2 = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.ICALCULATED__FORMULA;
 				}
 				else
 				{
@@ -548,34 +548,34 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.IDatatyped>.Value)
 			{
 				int result;
-				if (baseFeatureID != 0)
+				if (baseFeatureID != dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.IDATATYPED__COLUMN_STORE_DATATYPE)
 				{
-					if (baseFeatureID != 1)
+					if (baseFeatureID != dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.IDATATYPED__DATATYPE)
 					{
-						if (baseFeatureID != 2)
+						if (baseFeatureID != dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.IDATATYPED__LENGTH)
 						{
-							if (baseFeatureID != 3)
+							if (baseFeatureID != dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.IDATATYPED__SCALE)
 							{
 								result = -1;
 							}
 							else
 							{
-								result = 16;
+								result = CubePackage.CALCULATED_MEASURE__SCALE;
 							}
 						}
 						else
 						{
-							result = 15;
+							result = CubePackage.CALCULATED_MEASURE__LENGTH;
 						}
 					}
 					else
 					{
-						result = 14;
+						result = CubePackage.CALCULATED_MEASURE__DATATYPE;
 					}
 				}
 				else
 				{
-					result = 13;
+					result = CubePackage.CALCULATED_MEASURE__COLUMN_STORE_DATATYPE;
 				}
 				return result;
 			}
@@ -586,9 +586,9 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			int result2;
 			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.ICalculated>.Value)
 			{
-				if (baseFeatureID == 4)
+				if (baseFeatureID == dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.ICALCULATED__FORMULA)
 				{
-					result2 = 17;
+					result2 = CubePackage.CALCULATED_MEASURE__FORMULA;
 				}
 				else
 				{

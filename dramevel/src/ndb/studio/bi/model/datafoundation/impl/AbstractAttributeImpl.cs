@@ -902,8 +902,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				switch (derivedFeatureID)
 				{
-				case 5:
-					return 0;
+				case DatafoundationPackage.ABSTRACT_ATTRIBUTE__LOCAL_VARIABLE:
+					return dramevel.ndb.studio.bi.model.variable.VariablePackage.IVARIABLE_ENABLED__LOCAL_VARIABLE;
 				}
 				return -1;
 			}
@@ -926,8 +926,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				switch (baseFeatureID)
 				{
-				case 0:
-					return 5;
+				case dramevel.ndb.studio.bi.model.variable.VariablePackage.IVARIABLE_ENABLED__LOCAL_VARIABLE:
+					return DatafoundationPackage.ABSTRACT_ATTRIBUTE__LOCAL_VARIABLE;
 				}
 				return -1;
 			}

@@ -241,8 +241,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				switch (derivedFeatureID)
 				{
-				case 2:
-					return 0;
+				case DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__LOCAL_VARIABLE:
+					return global::dramevel.ndb.studio.bi.model.variable.VariablePackage.IVARIABLE_ENABLED__LOCAL_VARIABLE;
 				}
 				return -1;
 			}
@@ -257,8 +257,8 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			{
 				switch (baseFeatureID)
 				{
-				case 0:
-					return 2;
+				case global::dramevel.ndb.studio.bi.model.variable.VariablePackage.IVARIABLE_ENABLED__LOCAL_VARIABLE:
+					return DatafoundationPackage.FEATURED_ATTRIBUTE_REFERENCE__LOCAL_VARIABLE;
 				}
 				return -1;
 			}

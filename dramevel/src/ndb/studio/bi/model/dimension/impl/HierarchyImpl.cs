@@ -530,8 +530,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 				switch (derivedFeatureID)
 				{
-					case 2:
-						return 0;
+					case DimensionPackage.HIERARCHY__CONSUMPTION_RESOURCE:
+						return dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.ICONSUMABLE_OBJECT__CONSUMPTION_RESOURCE;
 					default:
 						return -1;
 				}
@@ -552,8 +552,8 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			{
 				switch (baseFeatureID)
 				{
-					case 0:
-						return 2;
+					case dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.ICONSUMABLE_OBJECT__CONSUMPTION_RESOURCE:
+						return DimensionPackage.HIERARCHY__CONSUMPTION_RESOURCE;
 					default:
 						return -1;
 				}

@@ -122,8 +122,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			{
 				switch (derivedFeatureID)
 				{
-				case 2:
-					return 0;
+				case VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE:
+					return VariablePackage.IVARIABLE_ENABLED__LOCAL_VARIABLE;
 				default:
 					return -1;
 				}
@@ -143,8 +143,8 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			{
 				switch (baseFeatureID)
 				{
-				case 0:
-					return 2;
+				case VariablePackage.IVARIABLE_ENABLED__LOCAL_VARIABLE:
+					return VariablePackage.VARIABLE_MAPPING__LOCAL_VARIABLE;
 				default:
 					return -1;
 				}
