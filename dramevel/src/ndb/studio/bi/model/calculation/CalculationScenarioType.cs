@@ -121,12 +121,12 @@ namespace dramevel.ndb.studio.bi.model.calculation
 		{
 			switch (value)
 			{
-				case 0:
+				case SCRIPT_BASED_VALUE:
 				{
 					return global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.SCRIPT_BASED;
 				}
 				
-				case 1:
+				case TREE_BASED_VALUE:
 				{
 					return global::dramevel.ndb.studio.bi.model.calculation.CalculationScenarioType.TREE_BASED;
 				}

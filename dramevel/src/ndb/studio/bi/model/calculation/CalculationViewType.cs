@@ -121,17 +121,17 @@ namespace dramevel.ndb.studio.bi.model.calculation
 		{
 			switch (value)
 			{
-				case 0:
+				case SYSTEM_DERIVED_VALUE:
 				{
 					return global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType.SYSTEM_DERIVED;
 				}
 				
-				case 1:
+				case AGGREGATION_VALUE:
 				{
 					return global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType.AGGREGATION;
 				}
 				
-				case 2:
+				case PROJECTION_VALUE:
 				{
 					return global::dramevel.ndb.studio.bi.model.calculation.CalculationViewType.PROJECTION;
 				}

@@ -135,27 +135,27 @@ namespace dramevel.ndb.studio.bi.model.calculation
 		{
 			switch (value)
 			{
-				case 0:
+				case ATTRIBUTE_VIEW_VALUE:
 				{
 					return global::dramevel.ndb.studio.bi.model.calculation.DataSourceType.ATTRIBUTE_VIEW;
 				}
 				
-				case 1:
+				case ANALYTIC_VIEW_VALUE:
 				{
 					return global::dramevel.ndb.studio.bi.model.calculation.DataSourceType.ANALYTIC_VIEW;
 				}
 				
-				case 2:
+				case CALCULATION_VIEW_VALUE:
 				{
 					return global::dramevel.ndb.studio.bi.model.calculation.DataSourceType.CALCULATION_VIEW;
 				}
 				
-				case 3:
+				case DATA_BASE_TABLE_VALUE:
 				{
 					return global::dramevel.ndb.studio.bi.model.calculation.DataSourceType.DATA_BASE_TABLE;
 				}
 				
-				case 4:
+				case DATA_BASE_VIEW_VALUE:
 				{
 					return global::dramevel.ndb.studio.bi.model.calculation.DataSourceType.DATA_BASE_VIEW;
 				}

@@ -137,11 +137,11 @@ namespace dramevel.ndb.studio.bi.model.composite
 		{
 			switch (value)
 			{
-			case 0:
+			case JOIN_VALUE:
 				return JOIN;
-			case 1:
+			case UNION_VALUE:
 				return UNION;
-			case 2:
+			case SCRIPT_VALUE:
 				return SCRIPT;
 			default:
 				return null;

@@ -136,22 +136,22 @@ namespace dramevel.ndb.studio.bi.model.cube
 			switch (value)
 			{
 			
-			case 0: 
+			case SUM_VALUE: 
 			{
 				return dramevel.ndb.studio.bi.model.cube.AggregationType.SUM;
 			}
 			
-			case 1: 
+			case MIN_VALUE: 
 			{
 				return dramevel.ndb.studio.bi.model.cube.AggregationType.MIN;
 			}
 			
-			case 2: 
+			case MAX_VALUE: 
 			{
 				return dramevel.ndb.studio.bi.model.cube.AggregationType.MAX;
 			}
 			
-			case 3: 
+			case COUNT_VALUE: 
 			{
 				return dramevel.ndb.studio.bi.model.cube.AggregationType.COUNT;
 			}

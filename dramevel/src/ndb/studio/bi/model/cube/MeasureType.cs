@@ -212,11 +212,11 @@ namespace dramevel.ndb.studio.bi.model.cube
 		{
 			switch (value)
 			{
-			case 0:
+			case AMOUNT_VALUE:
 				return MeasureType.AMOUNT;
-			case 1:
+			case QUANTITY_VALUE:
 				return MeasureType.QUANTITY;
-			case 2:
+			case SIMPLE_VALUE:
 				return MeasureType.SIMPLE;
 			default:
 				return null;

@@ -100,9 +100,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 			// Only SYSTEM_VALUE and MANUAL_VALUE map to constants; any other number gives null.
 			switch (value)
 			{
-			case 0:
+			case SYSTEM_VALUE:
 				return AttributeRelationshipType.SYSTEM;
-			case 1:
+			case MANUAL_VALUE:
 				return AttributeRelationshipType.MANUAL;
 			}
 			return null;

@@ -144,13 +144,13 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 			// constructor; any number outside 0 to 3 returns null.
 			switch (value)
 			{
-				case 0:
+				case INFORMATION_MODEL_VALUE:
 					return INFORMATION_MODEL;
-				case 1:
+				case DIMENSION_VALUE:
 					return DIMENSION;
-				case 2:
+				case JOIN_VIEW_VALUE:
 					return JOIN_VIEW;
-				case 3:
+				case ANALYTICAL_PRIVILEGE_VALUE:
 					return ANALYTICAL_PRIVILEGE;
 				default:
 					return null;

@@ -314,27 +314,27 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
 			// negative values included, falls through to null.
 			switch (value)
 			{
-				case 0:
+				case INFORMATION_MODEL_DATA_VALUE:
 				{
 					return INFORMATION_MODEL_DATA;
 				}
 
-				case 1:
+				case DIMENSION_DATA_VALUE:
 				{
 					return DIMENSION_DATA;
 				}
 
-				case 2:
+				case PRIVILEGE_VALUE:
 				{
 					return PRIVILEGE;
 				}
 
-				case 3:
+				case HIERARCHY_VALUE:
 				{
 					return HIERARCHY;
 				}
 
-				case 4:
+				case OLAP_VIEW_VALUE:
 				{
 					return OLAP_VIEW;
 				}

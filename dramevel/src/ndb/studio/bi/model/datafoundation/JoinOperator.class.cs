@@ -196,21 +196,21 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
         {
             switch (value)
             {
-                case 0:
+                case EQUAL_VALUE:
                     return EQUAL;
-                case 1:
+                case NOT_EQUAL_VALUE:
                     return NOT_EQUAL;
-                case 2:
+                case GREATER_VALUE:
                     return GREATER;
-                case 3:
+                case GREATER_OR_EQUAL_VALUE:
                     return GREATER_OR_EQUAL;
-                case 4:
+                case LESS_VALUE:
                     return LESS;
-                case 5:
+                case LESS_OR_EQUAL_VALUE:
                     return LESS_OR_EQUAL;
-                case 6:
+                case COMPLEX_VALUE:
                     return COMPLEX;
-                case 7:
+                case UNKNOWN_VALUE:
                     return UNKNOWN;
                 default:
                     return null;

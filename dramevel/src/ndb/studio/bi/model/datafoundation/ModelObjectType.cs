@@ -160,9 +160,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
         // is null.
         public static global::dramevel.ndb.studio.bi.model.datafoundation.ModelObjectType @get(int value) {
             switch (value) {
-                case 0:
+                case CATALOG_VALUE:
                     return CATALOG;
-                case 1:
+                case REPOSITORY_VALUE:
                     return REPOSITORY;
                 default:
                     return null;

@@ -182,17 +182,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
         {
             switch (value)
             {
-                case 0:
+                case ATTRIBUTE_VALUE:
                     return ATTRIBUTE;
-                case 1:
+                case BASE_MEASURE_VALUE:
                     return BASE_MEASURE;
-                case 2:
+                case RESTRICTED_MEASURE_VALUE:
                     return RESTRICTED_MEASURE;
-                case 3:
+                case CALCULATED_ATTRIBUTE_VALUE:
                     return CALCULATED_ATTRIBUTE;
-                case 4:
+                case CALCULATED_MEASURE_VALUE:
                     return CALCULATED_MEASURE;
-                case 5:
+                case VARIABLE_VALUE:
                     return VARIABLE;
                 default:
                     return null;

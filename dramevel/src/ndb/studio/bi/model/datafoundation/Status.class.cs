@@ -140,9 +140,9 @@ namespace dramevel.ndb.studio.bi.model.datafoundation
         {
             switch (value)
             {
-                case 0:
+                case OK_VALUE:
                     return OK;
-                case 1:
+                case INCONSISTENT_VALUE:
                     return INCONSISTENT;
                 default:
                     return null;

@@ -177,11 +177,11 @@ namespace dramevel.ndb.studio.bi.model.datafoundation {
         public static Constants get(int value)
         {
             switch (value) {
-                case 0:
+                case DYNAMIC_VALUE:
                     return DYNAMIC;
-                case 1:
+                case CROSS_CLIENT_VALUE:
                     return CROSS_CLIENT;
-                case 2:
+                case BASE_OLAP_COLUMNE_VIEW_SUFFIX_VALUE:
                     return BASE_OLAP_COLUMNE_VIEW_SUFFIX;
                 default:
                     return null;

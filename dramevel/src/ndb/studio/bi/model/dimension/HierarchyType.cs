@@ -149,17 +149,17 @@ namespace dramevel.ndb.studio.bi.model.dimension
 		{
 			switch (value)
 			{
-			    case 0:
+			    case LEVELED_VALUE:
 			    {
 				    return LEVELED;
 			    }
 			    
-			    case 1:
+			    case EXTERNAL_VALUE:
 			    {
 				    return global::dramevel.ndb.studio.bi.model.dimension.HierarchyType.EXTERNAL;
 			    }
 			    
-			    case 2:
+			    case PARENT_CHILD_VALUE:
 			    {
 				    return PARENT_CHILD;
 			    }

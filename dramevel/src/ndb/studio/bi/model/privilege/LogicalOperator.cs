@@ -141,9 +141,9 @@ namespace dramevel.ndb.studio.bi.model.privilege
 		{
 			switch (value)
 			{
-				case 0:
+				case AND_VALUE:
 					return AND;
-				case 1:
+				case OR_VALUE:
 					return OR;
 				default:
 					return null;

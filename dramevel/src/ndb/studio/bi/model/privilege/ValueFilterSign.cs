@@ -165,8 +165,8 @@ namespace dramevel.ndb.studio.bi.model.privilege
 		{
 			switch (value)
 			{
-				case 0:  return INCLUDING;
-				case 1:  return EXCLUDING;
+				case INCLUDING_VALUE:  return INCLUDING;
+				case EXCLUDING_VALUE:  return EXCLUDING;
 			}
 			return null;
 		}

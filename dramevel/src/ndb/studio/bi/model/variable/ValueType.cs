@@ -219,15 +219,15 @@ namespace dramevel.ndb.studio.bi.model.variable
 			// result.
 			switch (value)
 			{
-			case 0:
+			case EMPTY_VALUE:
 				return global::dramevel.ndb.studio.bi.model.variable.ValueType.EMPTY;
-			case 1:
+			case CURRENCY_VALUE:
 				return global::dramevel.ndb.studio.bi.model.variable.ValueType.CURRENCY;
-			case 2:
+			case DATE_VALUE:
 				return global::dramevel.ndb.studio.bi.model.variable.ValueType.DATE;
-			case 3:
+			case ATTRIBUTE_VALUE_VALUE:
 				return global::dramevel.ndb.studio.bi.model.variable.ValueType.ATTRIBUTE_VALUE;
-			case 4:
+			case STATIC_LIST_VALUE:
 				return global::dramevel.ndb.studio.bi.model.variable.ValueType.STATIC_LIST;
 			default:
 				return null;

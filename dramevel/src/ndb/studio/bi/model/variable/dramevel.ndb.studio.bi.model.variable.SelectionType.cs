@@ -168,11 +168,11 @@ namespace dramevel.ndb.studio.bi.model.variable {
         public static SelectionType get(int value)
         {
             switch (value) {
-                case 0:
+                case SINGLE_VALUE_VALUE:
                     return SINGLE_VALUE;
-                case 1:
+                case INTERVAL_VALUE:
                     return INTERVAL;
-                case 2:
+                case RANGE_VALUE:
                     return RANGE;
                 default:
                     return null;
