@@ -192,130 +192,130 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl {
 			isCreated = true;
 
 			// Create classes and their features
-			abstractAttributeMappingEClass = createEClass(0);
-			createEAttribute(abstractAttributeMappingEClass, 0);
+			abstractAttributeMappingEClass = createEClass(CalculationPackage.ABSTRACT_ATTRIBUTE_MAPPING);
+			createEAttribute(abstractAttributeMappingEClass, CalculationPackage.ABSTRACT_ATTRIBUTE_MAPPING__TARGET);
 
-			aggregationViewEClass = createEClass(1);
+			aggregationViewEClass = createEClass(CalculationPackage.AGGREGATION_VIEW);
 
-			attributeMappingEClass = createEClass(2);
-			createEAttribute(attributeMappingEClass, 1);
+			attributeMappingEClass = createEClass(CalculationPackage.ATTRIBUTE_MAPPING);
+			createEAttribute(attributeMappingEClass, CalculationPackage.ATTRIBUTE_MAPPING__SOURCE);
 
-			calculatedViewAttributeEClass = createEClass(3);
+			calculatedViewAttributeEClass = createEClass(CalculationPackage.CALCULATED_VIEW_ATTRIBUTE);
 
-			calculatedViewAttributesEClass = createEClass(4);
-			createEReference(calculatedViewAttributesEClass, 0);
+			calculatedViewAttributesEClass = createEClass(CalculationPackage.CALCULATED_VIEW_ATTRIBUTES);
+			createEReference(calculatedViewAttributesEClass, CalculationPackage.CALCULATED_VIEW_ATTRIBUTES__CALCULATED_VIEW_ATTRIBUTE);
 
-			calculationScenarioEClass = createEClass(5);
+			calculationScenarioEClass = createEClass(CalculationPackage.CALCULATION_SCENARIO);
 			// Feature IDs count inherited features first. CalculationScenario inherits 16 features
 			// from its supertypes, so ID 16 is its first own feature, dataSources, at local index
 			// 0. ID 20, calculationScenarioType, is local index 4, which is the index
 			// getCalculationScenario_CalculationScenarioType reads.
-			createEReference(calculationScenarioEClass, 16);
-			createEReference(calculationScenarioEClass, 17);
-			createEReference(calculationScenarioEClass, 18);
-			createEReference(calculationScenarioEClass, 19);
-			createEAttribute(calculationScenarioEClass, 20);
-			createEAttribute(calculationScenarioEClass, 21);
-			createEAttribute(calculationScenarioEClass, 22);
-			createEAttribute(calculationScenarioEClass, 23);
-			createEAttribute(calculationScenarioEClass, 24);
-			createEAttribute(calculationScenarioEClass, 25);
-			createEAttribute(calculationScenarioEClass, 26);
+			createEReference(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__DATA_SOURCES);
+			createEReference(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__CALCULATION_VIEWS);
+			createEReference(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__LOGICAL_MODEL);
+			createEReference(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__LAYOUT);
+			createEAttribute(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__CALCULATION_SCENARIO_TYPE);
+			createEAttribute(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__COUNT_STAR_ATTRIBUTE_NAME);
+			createEAttribute(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__ENFORCE_SQL_EXECUTION);
+			createEAttribute(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__EXECUTION_SEMANTIC);
+			createEAttribute(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__OUTPUT_VIEW_TYPE);
+			createEAttribute(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__RUN_WITH_INVOKER_PRIVILEGES);
+			createEAttribute(calculationScenarioEClass, CalculationPackage.CALCULATION_SCENARIO__SCRIPT_PARAMETERS_CASE_SENSITIVE);
 
-			calculationViewEClass = createEClass(6);
+			calculationViewEClass = createEClass(CalculationPackage.CALCULATION_VIEW);
 			// CalculationView's first supertype is Node, which has 4 features: 2 inherited plus
 			// viewAttributes and calculatedViewAttributes at IDs 2 and 3. So input starts at ID 4,
 			// and filter and defaultView follow at 5 and 6.
-			createEReference(calculationViewEClass, 4);
-			createEAttribute(calculationViewEClass, 5);
-			createEAttribute(calculationViewEClass, 6);
+			createEReference(calculationViewEClass, CalculationPackage.CALCULATION_VIEW__INPUT);
+			createEAttribute(calculationViewEClass, CalculationPackage.CALCULATION_VIEW__FILTER);
+			createEAttribute(calculationViewEClass, CalculationPackage.CALCULATION_VIEW__DEFAULT_VIEW);
 
-			calculationViewsEClass = createEClass(7);
-			createEReference(calculationViewsEClass, 0);
+			calculationViewsEClass = createEClass(CalculationPackage.CALCULATION_VIEWS);
+			createEReference(calculationViewsEClass, CalculationPackage.CALCULATION_VIEWS__CALCULATION_VIEW);
 
-			constantAttributeMappingEClass = createEClass(8);
-			createEAttribute(constantAttributeMappingEClass, 1);
-			createEAttribute(constantAttributeMappingEClass, 2);
+			constantAttributeMappingEClass = createEClass(CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING);
+			createEAttribute(constantAttributeMappingEClass, CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__NULL);
+			createEAttribute(constantAttributeMappingEClass, CalculationPackage.CONSTANT_ATTRIBUTE_MAPPING__VALUE);
 
-			dataSourceEClass = createEClass(9);
+			dataSourceEClass = createEClass(CalculationPackage.DATA_SOURCE);
 			// DataSource also extends Node, so its own features also start at ID 4 and map to
 			// local indexes 0 to 2.
-			createEAttribute(dataSourceEClass, 4);
-			createEReference(dataSourceEClass, 5);
-			createEAttribute(dataSourceEClass, 6);
+			createEAttribute(dataSourceEClass, CalculationPackage.DATA_SOURCE__RESOURCE_URI);
+			createEReference(dataSourceEClass, CalculationPackage.DATA_SOURCE__COLUMN_OBJECT);
+			createEAttribute(dataSourceEClass, CalculationPackage.DATA_SOURCE__TYPE);
 
-			dataSourcesEClass = createEClass(10);
-			createEReference(dataSourcesEClass, 0);
+			dataSourcesEClass = createEClass(CalculationPackage.DATA_SOURCES);
+			createEReference(dataSourcesEClass, CalculationPackage.DATA_SOURCES__DATA_SOURCE);
 
-			inputEClass = createEClass(11);
-			createEReference(inputEClass, 0);
-			createEAttribute(inputEClass, 1);
-			createEReference(inputEClass, 2);
+			inputEClass = createEClass(CalculationPackage.INPUT);
+			createEReference(inputEClass, CalculationPackage.INPUT__MAPPING);
+			createEAttribute(inputEClass, CalculationPackage.INPUT__MAP_ALL);
+			createEReference(inputEClass, CalculationPackage.INPUT__NODE);
 
-			joinAttributeEClass = createEClass(12);
-			createEAttribute(joinAttributeEClass, 0);
+			joinAttributeEClass = createEClass(CalculationPackage.JOIN_ATTRIBUTE);
+			createEAttribute(joinAttributeEClass, CalculationPackage.JOIN_ATTRIBUTE__NAME);
 
-			joinViewEClass = createEClass(13);
+			joinViewEClass = createEClass(CalculationPackage.JOIN_VIEW);
 			// JoinView extends CalculationView, which has 7 features (4 from Node plus 3 of its
 			// own), so joinAttribute starts at ID 7.
-			createEReference(joinViewEClass, 7);
-			createEAttribute(joinViewEClass, 8);
-			createEAttribute(joinViewEClass, 9);
-			createEAttribute(joinViewEClass, 10);
+			createEReference(joinViewEClass, CalculationPackage.JOIN_VIEW__JOIN_ATTRIBUTE);
+			createEAttribute(joinViewEClass, CalculationPackage.JOIN_VIEW__CARDINALITY);
+			createEAttribute(joinViewEClass, CalculationPackage.JOIN_VIEW__JOIN_TYPE);
+			createEAttribute(joinViewEClass, CalculationPackage.JOIN_VIEW__LANGUAGE_COLUMN);
 
-			lScriptViewEClass = createEClass(14);
+			lScriptViewEClass = createEClass(CalculationPackage.LSCRIPT_VIEW);
 
-			nodeEClass = createEClass(15);
+			nodeEClass = createEClass(CalculationPackage.NODE);
 			// IDs 2 and 3 mean Node inherits two features from EcoreIDObjectWithDescription.
 			// Changing that supertype's features shifts every ID in the Node hierarchy.
-			createEReference(nodeEClass, 2);
-			createEReference(nodeEClass, 3);
+			createEReference(nodeEClass, CalculationPackage.NODE__VIEW_ATTRIBUTES);
+			createEReference(nodeEClass, CalculationPackage.NODE__CALCULATED_VIEW_ATTRIBUTES);
 
-			projectionViewEClass = createEClass(16);
+			projectionViewEClass = createEClass(CalculationPackage.PROJECTION_VIEW);
 
-			scriptViewEClass = createEClass(17);
+			scriptViewEClass = createEClass(CalculationPackage.SCRIPT_VIEW);
 			// ScriptView inherits the 7 features of CalculationView plus those of
 			// IMultiVariableEnabled, so its one own feature, definition, has ID 8.
-			createEAttribute(scriptViewEClass, 8);
+			createEAttribute(scriptViewEClass, CalculationPackage.SCRIPT_VIEW__DEFINITION);
 
-			sqlScriptViewEClass = createEClass(18);
+			sqlScriptViewEClass = createEClass(CalculationPackage.SQL_SCRIPT_VIEW);
 
-			unionViewEClass = createEClass(19);
+			unionViewEClass = createEClass(CalculationPackage.UNION_VIEW);
 
-			viewAttributeEClass = createEClass(20);
+			viewAttributeEClass = createEClass(CalculationPackage.VIEW_ATTRIBUTE);
 			// ViewAttribute's own features start at ID 4 because of the features inherited from
 			// INamedObject and IDatatyped. The order of these calls fixes the get(0) to get(5)
 			// indexes used by the getViewAttribute_* accessors.
-			createEReference(viewAttributeEClass, 4);
-			createEAttribute(viewAttributeEClass, 5);
-			createEAttribute(viewAttributeEClass, 6);
-			createEAttribute(viewAttributeEClass, 7);
-			createEAttribute(viewAttributeEClass, 8);
-			createEAttribute(viewAttributeEClass, 9);
+			createEReference(viewAttributeEClass, CalculationPackage.VIEW_ATTRIBUTE__FILTER);
+			createEAttribute(viewAttributeEClass, CalculationPackage.VIEW_ATTRIBUTE__AGGREGATION_TYPE);
+			createEAttribute(viewAttributeEClass, CalculationPackage.VIEW_ATTRIBUTE__ID);
+			createEAttribute(viewAttributeEClass, CalculationPackage.VIEW_ATTRIBUTE__IS_MEASURE);
+			createEAttribute(viewAttributeEClass, CalculationPackage.VIEW_ATTRIBUTE__KEEP_FLAG);
+			createEAttribute(viewAttributeEClass, CalculationPackage.VIEW_ATTRIBUTE__ORDER);
 
-			viewAttributesEClass = createEClass(21);
-			createEReference(viewAttributesEClass, 0);
-			createEAttribute(viewAttributesEClass, 1);
+			viewAttributesEClass = createEClass(CalculationPackage.VIEW_ATTRIBUTES);
+			createEReference(viewAttributesEClass, CalculationPackage.VIEW_ATTRIBUTES__VIEW_ATTRIBUTE);
+			createEAttribute(viewAttributesEClass, CalculationPackage.VIEW_ATTRIBUTES__ALL_VIEW_ATTRIBUTES);
 
 			// The document root class has no supertypes, so its features start at ID 0. The get(0)
 			// to get(3) accessors for mixed, xMLNSPrefixMap, xSISchemaLocation and scenario depend
 			// on this order.
-			rootCalculationEClass = createEClass(22);
-			createEAttribute(rootCalculationEClass, 0);
-			createEReference(rootCalculationEClass, 1);
-			createEReference(rootCalculationEClass, 2);
-			createEReference(rootCalculationEClass, 3);
+			rootCalculationEClass = createEClass(CalculationPackage.ROOT_CALCULATION);
+			createEAttribute(rootCalculationEClass, CalculationPackage.ROOT_CALCULATION__MIXED);
+			createEReference(rootCalculationEClass, CalculationPackage.ROOT_CALCULATION__XMLNS_PREFIX_MAP);
+			createEReference(rootCalculationEClass, CalculationPackage.ROOT_CALCULATION__XSI_SCHEMA_LOCATION);
+			createEReference(rootCalculationEClass, CalculationPackage.ROOT_CALCULATION__SCENARIO);
 
 			// Create enums
-			calculationScenarioTypeEEnum = createEEnum(23);
-			calculationViewTypeEEnum = createEEnum(24);
-			dataSourceTypeEEnum = createEEnum(25);
+			calculationScenarioTypeEEnum = createEEnum(CalculationPackage.CALCULATION_SCENARIO_TYPE);
+			calculationViewTypeEEnum = createEEnum(CalculationPackage.CALCULATION_VIEW_TYPE);
+			dataSourceTypeEEnum = createEEnum(CalculationPackage.DATA_SOURCE_TYPE);
 
 			// Create data types
-			calculationScenarioTypeObjectEDataType = createEDataType(26);
-			calculationViewTypeObjectEDataType = createEDataType(27);
-			dataSourceTypeObjectEDataType = createEDataType(28);
-			viewAttributeNameEDataType = createEDataType(29);
+			calculationScenarioTypeObjectEDataType = createEDataType(CalculationPackage.CALCULATION_SCENARIO_TYPE_OBJECT);
+			calculationViewTypeObjectEDataType = createEDataType(CalculationPackage.CALCULATION_VIEW_TYPE_OBJECT);
+			dataSourceTypeObjectEDataType = createEDataType(CalculationPackage.DATA_SOURCE_TYPE_OBJECT);
+			viewAttributeNameEDataType = createEDataType(CalculationPackage.VIEW_ATTRIBUTE_NAME);
 		}
 
 		/// <summary>

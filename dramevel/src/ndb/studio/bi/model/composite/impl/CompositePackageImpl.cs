@@ -85,38 +85,38 @@ namespace dramevel.ndb.studio.bi.model.composite.impl
 			// count inherited features first. For example, CompositeView's only own feature gets
 			// id 3 because Node's features come before it. ScriptView's own features start at 4
 			// because CompositeView's come before them.
-			compositeAttributesEClass = createEClass(0);
+			compositeAttributesEClass = createEClass(CompositePackage.COMPOSITE_ATTRIBUTES);
 			// The order of the create calls for each class fixes the index of each feature in
 			// getEStructuralFeatures(). The get_X accessors below read those indexes directly, so
 			// reordering these calls breaks them.
-			createEReference(compositeAttributesEClass, 0);
-			createEReference(compositeAttributesEClass, 1);
-			createEAttribute(compositeAttributesEClass, 2);
-			compositeViewEClass = createEClass(1);
-			createEAttribute(compositeViewEClass, 3);
-			compositeViewsEClass = createEClass(2);
-			createEReference(compositeViewsEClass, 0);
-			nodeEClass = createEClass(3);
-			createEReference(nodeEClass, 2);
-			rootCompositeEClass = createEClass(4);
-			createEAttribute(rootCompositeEClass, 0);
-			createEReference(rootCompositeEClass, 1);
-			createEReference(rootCompositeEClass, 2);
-			createEReference(rootCompositeEClass, 3);
-			scenarioEClass = createEClass(5);
+			createEReference(compositeAttributesEClass, CompositePackage.COMPOSITE_ATTRIBUTES__ATTRIBUTE);
+			createEReference(compositeAttributesEClass, CompositePackage.COMPOSITE_ATTRIBUTES__MEASURE);
+			createEAttribute(compositeAttributesEClass, CompositePackage.COMPOSITE_ATTRIBUTES__ALL_ATTRIBUTES);
+			compositeViewEClass = createEClass(CompositePackage.COMPOSITE_VIEW);
+			createEAttribute(compositeViewEClass, CompositePackage.COMPOSITE_VIEW__DEFAULT_VIEW);
+			compositeViewsEClass = createEClass(CompositePackage.COMPOSITE_VIEWS);
+			createEReference(compositeViewsEClass, CompositePackage.COMPOSITE_VIEWS__COMPOSITE_VIEW);
+			nodeEClass = createEClass(CompositePackage.NODE);
+			createEReference(nodeEClass, CompositePackage.NODE__COMPOSITE_ATTRIBUTES);
+			rootCompositeEClass = createEClass(CompositePackage.ROOT_COMPOSITE);
+			createEAttribute(rootCompositeEClass, CompositePackage.ROOT_COMPOSITE__MIXED);
+			createEReference(rootCompositeEClass, CompositePackage.ROOT_COMPOSITE__XMLNS_PREFIX_MAP);
+			createEReference(rootCompositeEClass, CompositePackage.ROOT_COMPOSITE__XSI_SCHEMA_LOCATION);
+			createEReference(rootCompositeEClass, CompositePackage.ROOT_COMPOSITE__SCENARIO);
+			scenarioEClass = createEClass(CompositePackage.SCENARIO);
 			// Id 16 follows every feature inherited through Scenario's three supertypes. If a
 			// supertype gains features, or the supertype order in initializePackageContents
 			// changes, this id has to move with it.
-			createEReference(scenarioEClass, 16);
-			scriptPartsEClass = createEClass(6);
-			createEAttribute(scriptPartsEClass, 0);
-			scriptViewEClass = createEClass(7);
-			createEAttribute(scriptViewEClass, 4);
-			createEReference(scriptViewEClass, 5);
-			createEReference(scriptViewEClass, 6);
-			createEReference(scriptViewEClass, 7);
-			compositeOperationEEnum = createEEnum(8);
-			compositeOperationObjectEDataType = createEDataType(9);
+			createEReference(scenarioEClass, CompositePackage.SCENARIO__COMPOSITE_VIEWS);
+			scriptPartsEClass = createEClass(CompositePackage.SCRIPT_PARTS);
+			createEAttribute(scriptPartsEClass, CompositePackage.SCRIPT_PARTS__SCRIPT_PART);
+			scriptViewEClass = createEClass(CompositePackage.SCRIPT_VIEW);
+			createEAttribute(scriptViewEClass, CompositePackage.SCRIPT_VIEW__DEFINITION);
+			createEReference(scriptViewEClass, CompositePackage.SCRIPT_VIEW__SCRIPT_PARTS);
+			createEReference(scriptViewEClass, CompositePackage.SCRIPT_VIEW__FUNCTION);
+			createEReference(scriptViewEClass, CompositePackage.SCRIPT_VIEW__TABLE);
+			compositeOperationEEnum = createEEnum(CompositePackage.COMPOSITE_OPERATION);
+			compositeOperationObjectEDataType = createEDataType(CompositePackage.COMPOSITE_OPERATION_OBJECT);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]

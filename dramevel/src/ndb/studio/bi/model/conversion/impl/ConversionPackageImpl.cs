@@ -28,31 +28,31 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 				// the inheritance chain. Conversion owns 0 to 2, so CurrencyConversion starts at 3
 				// and UnitConversion starts at 3 as well. The getters below read by local list
 				// position, so the order of calls here fixes those positions.
-				conversionEClass = createEClass(0);
-				createEReference(conversionEClass, 0);
-				createEReference(conversionEClass, 1);
-				createEAttribute(conversionEClass, 2);
+				conversionEClass = createEClass(ConversionPackage.CONVERSION);
+				createEReference(conversionEClass, ConversionPackage.CONVERSION__CLIENT);
+				createEReference(conversionEClass, ConversionPackage.CONVERSION__SCHEMA);
+				createEAttribute(conversionEClass, ConversionPackage.CONVERSION__ERROR_HANDLING);
 				// The six features run 3 to 8 and land at local positions 0 to 5: 3 is
 				// sourceCurrency, 4 is erpDecimalShift, 5 is round, 6 is targetCurrency, 7 is
 				// referenceDate and 8 is exchangeRateType. Reordering these calls would change
 				// which feature each getCurrencyConversion_ getter returns.
-				currencyConversionEClass = createEClass(1);
-				createEReference(currencyConversionEClass, 3);
-				createEAttribute(currencyConversionEClass, 4);
-				createEAttribute(currencyConversionEClass, 5);
-				createEReference(currencyConversionEClass, 6);
-				createEReference(currencyConversionEClass, 7);
-				createEAttribute(currencyConversionEClass, 8);
+				currencyConversionEClass = createEClass(ConversionPackage.CURRENCY_CONVERSION);
+				createEReference(currencyConversionEClass, ConversionPackage.CURRENCY_CONVERSION__SOURCE_CURRENCY);
+				createEAttribute(currencyConversionEClass, ConversionPackage.CURRENCY_CONVERSION__ERP_DECIMAL_SHIFT);
+				createEAttribute(currencyConversionEClass, ConversionPackage.CURRENCY_CONVERSION__ROUND);
+				createEReference(currencyConversionEClass, ConversionPackage.CURRENCY_CONVERSION__TARGET_CURRENCY);
+				createEReference(currencyConversionEClass, ConversionPackage.CURRENCY_CONVERSION__REFERENCE_DATE);
+				createEAttribute(currencyConversionEClass, ConversionPackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE);
 				// Parameterization starts at ID 1 rather than 0, so its two features are 1 and 2.
 				// They are read back at local positions 0 and 1, value and attribute.
-				parameterizationEClass = createEClass(2);
-				createEAttribute(parameterizationEClass, 1);
-				createEReference(parameterizationEClass, 2);
+				parameterizationEClass = createEClass(ConversionPackage.PARAMETERIZATION);
+				createEAttribute(parameterizationEClass, ConversionPackage.PARAMETERIZATION__VALUE);
+				createEReference(parameterizationEClass, ConversionPackage.PARAMETERIZATION__ATTRIBUTE);
 				// Local position 0 is sourceUnit and position 1 is targetUnit, matching
 				// getUnitConversion_SourceUnit and getUnitConversion_TargetUnit.
-				unitConversionEClass = createEClass(3);
-				createEReference(unitConversionEClass, 3);
-				createEReference(unitConversionEClass, 4);
+				unitConversionEClass = createEClass(ConversionPackage.UNIT_CONVERSION);
+				createEReference(unitConversionEClass, ConversionPackage.UNIT_CONVERSION__SOURCE_UNIT);
+				createEReference(unitConversionEClass, ConversionPackage.UNIT_CONVERSION__TARGET_UNIT);
 			}
 		}
 

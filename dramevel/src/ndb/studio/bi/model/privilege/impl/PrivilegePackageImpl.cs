@@ -63,38 +63,38 @@ namespace dramevel.ndb.studio.bi.model.privilege.impl
 			// type at 8. Each feature's getter below reads by position in its own class's feature
 			// list, so the creation order here fixes those positions. Reordering these calls
 			// silently breaks every getter.
-			analyticPrivilegeEClass = createEClass(0);
+			analyticPrivilegeEClass = createEClass(PrivilegePackage.ANALYTIC_PRIVILEGE);
 			// The feature ids start at 8 because they count features inherited from BIResource,
 			// which is added as a supertype during initialization, and 8 inherited features come
 			// first. Locally these are still positions 0, 1 and 2, which is what
 			// getAnalyticPrivilege_SecuredModels, getAnalyticPrivilege_Validity and
 			// getAnalyticPrivilege_Restriction read.
-			createEReference(analyticPrivilegeEClass, 8);
-			createEReference(analyticPrivilegeEClass, 9);
-			createEReference(analyticPrivilegeEClass, 10);
-			attributeFilterEClass = createEClass(1);
-			createEReference(attributeFilterEClass, 0);
-			createEAttribute(attributeFilterEClass, 1);
-			filterEClass = createEClass(2);
-			restrictionEClass = createEClass(3);
+			createEReference(analyticPrivilegeEClass, PrivilegePackage.ANALYTIC_PRIVILEGE__SECURED_MODELS);
+			createEReference(analyticPrivilegeEClass, PrivilegePackage.ANALYTIC_PRIVILEGE__VALIDITY);
+			createEReference(analyticPrivilegeEClass, PrivilegePackage.ANALYTIC_PRIVILEGE__RESTRICTION);
+			attributeFilterEClass = createEClass(PrivilegePackage.ATTRIBUTE_FILTER);
+			createEReference(attributeFilterEClass, PrivilegePackage.ATTRIBUTE_FILTER__VALUE_FILTER);
+			createEAttribute(attributeFilterEClass, PrivilegePackage.ATTRIBUTE_FILTER__ATTRIBUTE_NAME);
+			filterEClass = createEClass(PrivilegePackage.FILTER);
+			restrictionEClass = createEClass(PrivilegePackage.RESTRICTION);
 			// Ids 2 to 4 follow the two features inherited from RestrictionNode, which are filter
 			// at 0 and logicalOperator at 1. The local positions are 0 to 2.
-			createEAttribute(restrictionEClass, 2);
-			createEAttribute(restrictionEClass, 3);
-			createEAttribute(restrictionEClass, 4);
-			restrictionNodeEClass = createEClass(4);
-			createEReference(restrictionNodeEClass, 0);
-			createEAttribute(restrictionNodeEClass, 1);
-			rootPrivilegeEClass = createEClass(5);
-			createEAttribute(rootPrivilegeEClass, 0);
-			createEReference(rootPrivilegeEClass, 1);
-			createEReference(rootPrivilegeEClass, 2);
-			createEReference(rootPrivilegeEClass, 3);
-			securedModelsEClass = createEClass(6);
-			createEAttribute(securedModelsEClass, 0);
-			createEAttribute(securedModelsEClass, 1);
-			logicalOperatorEEnum = createEEnum(7);
-			logicalOperatorObjectEDataType = createEDataType(8);
+			createEAttribute(restrictionEClass, PrivilegePackage.RESTRICTION__DIMENSION_URI);
+			createEAttribute(restrictionEClass, PrivilegePackage.RESTRICTION__ATTRIBUTE_NAME);
+			createEAttribute(restrictionEClass, PrivilegePackage.RESTRICTION__ORIGIN_INFORMATION_MODEL_URI);
+			restrictionNodeEClass = createEClass(PrivilegePackage.RESTRICTION_NODE);
+			createEReference(restrictionNodeEClass, PrivilegePackage.RESTRICTION_NODE__FILTER);
+			createEAttribute(restrictionNodeEClass, PrivilegePackage.RESTRICTION_NODE__LOGICAL_OPERATOR);
+			rootPrivilegeEClass = createEClass(PrivilegePackage.ROOT_PRIVILEGE);
+			createEAttribute(rootPrivilegeEClass, PrivilegePackage.ROOT_PRIVILEGE__MIXED);
+			createEReference(rootPrivilegeEClass, PrivilegePackage.ROOT_PRIVILEGE__XMLNS_PREFIX_MAP);
+			createEReference(rootPrivilegeEClass, PrivilegePackage.ROOT_PRIVILEGE__XSI_SCHEMA_LOCATION);
+			createEReference(rootPrivilegeEClass, PrivilegePackage.ROOT_PRIVILEGE__ANALYTIC_PRIVILEGE);
+			securedModelsEClass = createEClass(PrivilegePackage.SECURED_MODELS);
+			createEAttribute(securedModelsEClass, PrivilegePackage.SECURED_MODELS__MODEL_URI);
+			createEAttribute(securedModelsEClass, PrivilegePackage.SECURED_MODELS__ALL_INFORMATION_MODELS);
+			logicalOperatorEEnum = createEEnum(PrivilegePackage.LOGICAL_OPERATOR);
+			logicalOperatorObjectEDataType = createEDataType(PrivilegePackage.LOGICAL_OPERATOR_OBJECT);
 		}
 
 		[LineNumberTable(new byte[] 

@@ -87,61 +87,61 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 			// Classifier ids are fixed: classes 0 to 6, then data types 7 to 25. They must stay
 			// contiguous and in this order, because the ids used by the interface and the factory
 			// follow it.
-			this.attributeReferenceEClass = createEClass(0);
+			this.attributeReferenceEClass = createEClass(SearchPackage.ATTRIBUTE_REFERENCE);
 			// Feature ids are per class. The getters below read features by list position, so each
 			// class's features must be created in ascending id order.
-			createEReference(attributeReferenceEClass, 0);
-			attributeReferenceOrderedEClass = createEClass(1);
-			createEAttribute(attributeReferenceOrderedEClass, 1);
-			searchableAttributePropertiesEClass = createEClass(2);
+			createEReference(attributeReferenceEClass, SearchPackage.ATTRIBUTE_REFERENCE__ATTRIBUTE);
+			attributeReferenceOrderedEClass = createEClass(SearchPackage.ATTRIBUTE_REFERENCE_ORDERED);
+			createEAttribute(attributeReferenceOrderedEClass, SearchPackage.ATTRIBUTE_REFERENCE_ORDERED__ORDER);
+			searchableAttributePropertiesEClass = createEClass(SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES);
 			// SearchableAttributeProperties features 0 to 9, in order: rankingWeight,
 			// freestyleSearch, fuzzinessThreshold, attributeSearch, interactiveNavigation,
 			// valueHelp, searchResponse, externalIdentifier, defaultFuzziness, usedSynonymList.
 			// The getters use indices 0 to 9.
-			createEAttribute(searchableAttributePropertiesEClass, 0);
-			createEAttribute(searchableAttributePropertiesEClass, 1);
-			createEAttribute(searchableAttributePropertiesEClass, 2);
-			createEAttribute(searchableAttributePropertiesEClass, 3);
-			createEAttribute(searchableAttributePropertiesEClass, 4);
-			createEAttribute(searchableAttributePropertiesEClass, 5);
-			createEAttribute(searchableAttributePropertiesEClass, 6);
-			createEAttribute(searchableAttributePropertiesEClass, 7);
-			createEAttribute(searchableAttributePropertiesEClass, 8);
-			createEAttribute(searchableAttributePropertiesEClass, 9);
-			searchableObjectPropertiesEClass = createEClass(3);
-			createEReference(searchableObjectPropertiesEClass, 0);
-			uiAreaAttributeReferenceEClass = createEClass(4);
-			createEReference(uiAreaAttributeReferenceEClass, 0);
-			uiAreaAttributeReferencesEClass = createEClass(5);
-			createEReference(uiAreaAttributeReferencesEClass, 0);
+			createEAttribute(searchableAttributePropertiesEClass, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__RANKING_WEIGHT);
+			createEAttribute(searchableAttributePropertiesEClass, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FREESTYLE_SEARCH);
+			createEAttribute(searchableAttributePropertiesEClass, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__FUZZINESS_THRESHOLD);
+			createEAttribute(searchableAttributePropertiesEClass, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__ATTRIBUTE_SEARCH);
+			createEAttribute(searchableAttributePropertiesEClass, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__INTERACTIVE_NAVIGATION);
+			createEAttribute(searchableAttributePropertiesEClass, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__VALUE_HELP);
+			createEAttribute(searchableAttributePropertiesEClass, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__SEARCH_RESPONSE);
+			createEAttribute(searchableAttributePropertiesEClass, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__EXTERNAL_IDENTIFIER);
+			createEAttribute(searchableAttributePropertiesEClass, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__DEFAULT_FUZZINESS);
+			createEAttribute(searchableAttributePropertiesEClass, SearchPackage.SEARCHABLE_ATTRIBUTE_PROPERTIES__USED_SYNONYM_LIST);
+			searchableObjectPropertiesEClass = createEClass(SearchPackage.SEARCHABLE_OBJECT_PROPERTIES);
+			createEReference(searchableObjectPropertiesEClass, SearchPackage.SEARCHABLE_OBJECT_PROPERTIES__UI_AREAS);
+			uiAreaAttributeReferenceEClass = createEClass(SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE);
+			createEReference(uiAreaAttributeReferenceEClass, SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE);
+			uiAreaAttributeReferencesEClass = createEClass(SearchPackage.UI_AREA_ATTRIBUTE_REFERENCES);
+			createEReference(uiAreaAttributeReferencesEClass, SearchPackage.UI_AREA_ATTRIBUTE_REFERENCES__ATTRIBUTE_REFERENCE);
 			// UiAreas features 0 to 5 are title, summary, details, detailImage, thumbnail and
 			// icon, matching getUiAreas_Title through getUiAreas_Icon.
-			uiAreasEClass = createEClass(6);
-			createEReference(uiAreasEClass, 0);
-			createEReference(uiAreasEClass, 1);
-			createEReference(uiAreasEClass, 2);
-			createEReference(uiAreasEClass, 3);
-			createEReference(uiAreasEClass, 4);
-			createEReference(uiAreasEClass, 5);
-			attributeSearchEDataType = createEDataType(7);
-			attributeSearchObjectEDataType = createEDataType(8);
-			defaultFuzzinessEDataType = createEDataType(9);
-			defaultFuzzinessObjectEDataType = createEDataType(10);
-			externalIdentifierEDataType = createEDataType(11);
-			externalIdentifierObjectEDataType = createEDataType(12);
-			freestyleSearchEDataType = createEDataType(13);
-			freestyleSearchObjectEDataType = createEDataType(14);
-			fuzzinessFactorEDataType = createEDataType(15);
-			fuzzinessFactorObjectEDataType = createEDataType(16);
-			interactiveNavigationEDataType = createEDataType(17);
-			interactiveNavigationObjectEDataType = createEDataType(18);
-			rankingWeightEDataType = createEDataType(19);
-			rankingWeightObjectEDataType = createEDataType(20);
-			searchResponseEDataType = createEDataType(21);
-			searchResponseObjectEDataType = createEDataType(22);
-			usedSynonymListEDataType = createEDataType(23);
-			valueHelpEDataType = createEDataType(24);
-			valueHelpObjectEDataType = createEDataType(25);
+			uiAreasEClass = createEClass(SearchPackage.UI_AREAS);
+			createEReference(uiAreasEClass, SearchPackage.UI_AREAS__TITLE);
+			createEReference(uiAreasEClass, SearchPackage.UI_AREAS__SUMMARY);
+			createEReference(uiAreasEClass, SearchPackage.UI_AREAS__DETAILS);
+			createEReference(uiAreasEClass, SearchPackage.UI_AREAS__DETAIL_IMAGE);
+			createEReference(uiAreasEClass, SearchPackage.UI_AREAS__THUMBNAIL);
+			createEReference(uiAreasEClass, SearchPackage.UI_AREAS__ICON);
+			attributeSearchEDataType = createEDataType(SearchPackage.ATTRIBUTE_SEARCH);
+			attributeSearchObjectEDataType = createEDataType(SearchPackage.ATTRIBUTE_SEARCH_OBJECT);
+			defaultFuzzinessEDataType = createEDataType(SearchPackage.DEFAULT_FUZZINESS);
+			defaultFuzzinessObjectEDataType = createEDataType(SearchPackage.DEFAULT_FUZZINESS_OBJECT);
+			externalIdentifierEDataType = createEDataType(SearchPackage.EXTERNAL_IDENTIFIER);
+			externalIdentifierObjectEDataType = createEDataType(SearchPackage.EXTERNAL_IDENTIFIER_OBJECT);
+			freestyleSearchEDataType = createEDataType(SearchPackage.FREESTYLE_SEARCH);
+			freestyleSearchObjectEDataType = createEDataType(SearchPackage.FREESTYLE_SEARCH_OBJECT);
+			fuzzinessFactorEDataType = createEDataType(SearchPackage.FUZZINESS_FACTOR);
+			fuzzinessFactorObjectEDataType = createEDataType(SearchPackage.FUZZINESS_FACTOR_OBJECT);
+			interactiveNavigationEDataType = createEDataType(SearchPackage.INTERACTIVE_NAVIGATION);
+			interactiveNavigationObjectEDataType = createEDataType(SearchPackage.INTERACTIVE_NAVIGATION_OBJECT);
+			rankingWeightEDataType = createEDataType(SearchPackage.RANKING_WEIGHT);
+			rankingWeightObjectEDataType = createEDataType(SearchPackage.RANKING_WEIGHT_OBJECT);
+			searchResponseEDataType = createEDataType(SearchPackage.SEARCH_RESPONSE);
+			searchResponseObjectEDataType = createEDataType(SearchPackage.SEARCH_RESPONSE_OBJECT);
+			usedSynonymListEDataType = createEDataType(SearchPackage.USED_SYNONYM_LIST);
+			valueHelpEDataType = createEDataType(SearchPackage.VALUE_HELP);
+			valueHelpObjectEDataType = createEDataType(SearchPackage.VALUE_HELP_OBJECT);
 		}
 
 		[LineNumberTable(new byte[] {162, 244, 105, 167, 107, 107, 171, 245, 71, 183, 122, 159, 16, 122, 159, 9, 122, 127, 13, 127, 9, 127, 9, 127, 9, 127, 9, 127, 9, 127, 9, 127, 9, 127, 9, 159, 9, 122, 159, 11, 122, 159, 11, 122, 159, 11, 122, 127, 11, 127, 11, 127, 11, 127, 11, 127, 11, 191, 11, 121, 121, 121, 121, 121, 121, 121, 121, 121, 121, 121, 121, 121, 121, 121, 121, 121, 121, 185, 204, 102})]

@@ -29,59 +29,59 @@ namespace dramevel.ndb.studio.bi.model.variable.impl
 			// Each createEClass/createEEnum/createEDataType argument is the classifier ID. IDs run
 			// 0..16 in this order and must stay in step with the ID constants the package
 			// interface exposes; inserting a classifier here shifts every later ID.
-			this.abstractVariableMappingEClass = createEClass(0);
+			this.abstractVariableMappingEClass = createEClass(VariablePackage.ABSTRACT_VARIABLE_MAPPING);
 			// Feature IDs count inherited features too. The getters below instead index the
 			// class's own feature list (getEStructuralFeatures().get(n)), so the order of these
 			// create calls also fixes what each getter returns.
-			createEReference(this.abstractVariableMappingEClass, 0);
-			createEReference(this.abstractVariableMappingEClass, 1);
-			this.constantVariableMappingEClass = createEClass(1);
+			createEReference(this.abstractVariableMappingEClass, VariablePackage.ABSTRACT_VARIABLE_MAPPING__TARGET_VARIABLE);
+			createEReference(this.abstractVariableMappingEClass, VariablePackage.ABSTRACT_VARIABLE_MAPPING__DATA_SOURCE);
+			this.constantVariableMappingEClass = createEClass(VariablePackage.CONSTANT_VARIABLE_MAPPING);
 			// ID 2, not 0: ConstantVariableMapping inherits targetVariable (0) and dataSource (1)
 			// from AbstractVariableMapping, so its own first feature is ID 2.
 			// getConstantVariableMapping_Value still reads local index 0.
-			createEAttribute(this.constantVariableMappingEClass, 2);
-			this.derivationRuleEClass = createEClass(2);
-			createEReference(this.derivationRuleEClass, 0);
-			createEReference(this.derivationRuleEClass, 1);
-			this.iMultiVariableEnabledEClass = createEClass(3);
-			createEReference(this.iMultiVariableEnabledEClass, 0);
-			this.iVariableEnabledEClass = createEClass(4);
-			createEReference(this.iVariableEnabledEClass, 0);
-			this.localVariableEClass = createEClass(5);
+			createEAttribute(this.constantVariableMappingEClass, VariablePackage.CONSTANT_VARIABLE_MAPPING__VALUE);
+			this.derivationRuleEClass = createEClass(VariablePackage.DERIVATION_RULE);
+			createEReference(this.derivationRuleEClass, VariablePackage.DERIVATION_RULE__RESULT_COLUMN);
+			createEReference(this.derivationRuleEClass, VariablePackage.DERIVATION_RULE__COLUMN_FILTER);
+			this.iMultiVariableEnabledEClass = createEClass(VariablePackage.IMULTI_VARIABLE_ENABLED);
+			createEReference(this.iMultiVariableEnabledEClass, VariablePackage.IMULTI_VARIABLE_ENABLED__LOCAL_VARIABLE);
+			this.iVariableEnabledEClass = createEClass(VariablePackage.IVARIABLE_ENABLED);
+			createEReference(this.iVariableEnabledEClass, VariablePackage.IVARIABLE_ENABLED__LOCAL_VARIABLE);
+			this.localVariableEClass = createEClass(VariablePackage.LOCAL_VARIABLE);
 			// Numbering starts at 2 because LocalVariable's supertype from the resource package
 			// contributes the first two feature IDs. variableProperties is local index 0 and
 			// parameter is local index 1.
-			createEReference(this.localVariableEClass, 2);
-			createEAttribute(this.localVariableEClass, 3);
-			this.localVariablesEClass = createEClass(6);
-			createEReference(this.localVariablesEClass, 0);
-			this.selectionEClass = createEClass(7);
-			createEAttribute(this.selectionEClass, 0);
-			createEAttribute(this.selectionEClass, 1);
-			this.valueDomainEClass = createEClass(8);
-			createEReference(this.valueDomainEClass, 0);
-			createEReference(this.valueDomainEClass, 1);
-			createEAttribute(this.valueDomainEClass, 2);
-			this.valueListEntryEClass = createEClass(9);
+			createEReference(this.localVariableEClass, VariablePackage.LOCAL_VARIABLE__VARIABLE_PROPERTIES);
+			createEAttribute(this.localVariableEClass, VariablePackage.LOCAL_VARIABLE__PARAMETER);
+			this.localVariablesEClass = createEClass(VariablePackage.LOCAL_VARIABLES);
+			createEReference(this.localVariablesEClass, VariablePackage.LOCAL_VARIABLES__VARIABLE);
+			this.selectionEClass = createEClass(VariablePackage.SELECTION);
+			createEAttribute(this.selectionEClass, VariablePackage.SELECTION__MULTI_LINE);
+			createEAttribute(this.selectionEClass, VariablePackage.SELECTION__TYPE);
+			this.valueDomainEClass = createEClass(VariablePackage.VALUE_DOMAIN);
+			createEReference(this.valueDomainEClass, VariablePackage.VALUE_DOMAIN__ATTRIBUTE);
+			createEReference(this.valueDomainEClass, VariablePackage.VALUE_DOMAIN__LIST_ENTRY);
+			createEAttribute(this.valueDomainEClass, VariablePackage.VALUE_DOMAIN__TYPE);
+			this.valueListEntryEClass = createEClass(VariablePackage.VALUE_LIST_ENTRY);
 			// ValueListEntry and VariableMapping declare no features of their own; everything they
 			// carry comes from the supertypes added in initializePackageContents.
-			this.variableMappingEClass = createEClass(10);
-			this.variableMappingsEClass = createEClass(11);
-			createEReference(this.variableMappingsEClass, 0);
-			this.variablePropertiesEClass = createEClass(12);
+			this.variableMappingEClass = createEClass(VariablePackage.VARIABLE_MAPPING);
+			this.variableMappingsEClass = createEClass(VariablePackage.VARIABLE_MAPPINGS);
+			createEReference(this.variableMappingsEClass, VariablePackage.VARIABLE_MAPPINGS__MAPPING);
+			this.variablePropertiesEClass = createEClass(VariablePackage.VARIABLE_PROPERTIES);
 			// Numbering starts at 4 because the IDatatyped supertype from the data-foundation
 			// package supplies four features ahead of these. Local indices 0..4 map to IDs 4..8.
-			createEReference(this.variablePropertiesEClass, 4);
-			createEReference(this.variablePropertiesEClass, 5);
-			createEReference(this.variablePropertiesEClass, 6);
-			createEAttribute(this.variablePropertiesEClass, 7);
-			createEAttribute(this.variablePropertiesEClass, 8);
+			createEReference(this.variablePropertiesEClass, VariablePackage.VARIABLE_PROPERTIES__VALUE_DOMAIN);
+			createEReference(this.variablePropertiesEClass, VariablePackage.VARIABLE_PROPERTIES__SELECTION);
+			createEReference(this.variablePropertiesEClass, VariablePackage.VARIABLE_PROPERTIES__DERIVATION_RULE);
+			createEAttribute(this.variablePropertiesEClass, VariablePackage.VARIABLE_PROPERTIES__DEFAULT_VALUE);
+			createEAttribute(this.variablePropertiesEClass, VariablePackage.VARIABLE_PROPERTIES__MANDATORY);
 			// The enums and data types share the classifier ID sequence with the classes, which is
 			// why they continue at 13 rather than restarting at 0.
-			this.selectionTypeEEnum = createEEnum(13);
-			this.valueTypeEEnum = createEEnum(14);
-			this.selectionTypeObjectEDataType = createEDataType(15);
-			this.valueTypeObjectEDataType = createEDataType(16);
+			this.selectionTypeEEnum = createEEnum(VariablePackage.SELECTION_TYPE);
+			this.valueTypeEEnum = createEEnum(VariablePackage.VALUE_TYPE);
+			this.selectionTypeObjectEDataType = createEDataType(VariablePackage.SELECTION_TYPE_OBJECT);
+			this.valueTypeObjectEDataType = createEDataType(VariablePackage.VALUE_TYPE_OBJECT);
 		}
 
 		public virtual void initializePackageContents()
