@@ -81,75 +81,75 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 			// Classifier IDs 0 to 16 are passed in the same order as the classifier getters in the
 			// package interface. They must stay dense and in step with those constants, or lookups
 			// by classifier ID will return the wrong type.
-			this.attributeParentPairEClass = this.createEClass(0);
-			this.createEReference(this.attributeParentPairEClass, 0);
-			this.createEReference(this.attributeParentPairEClass, 1);
-			this.derivedDimensionEClass = this.createEClass(1);
+			this.attributeParentPairEClass = this.createEClass(DimensionPackage.ATTRIBUTE_PARENT_PAIR);
+			this.createEReference(this.attributeParentPairEClass, DimensionPackage.ATTRIBUTE_PARENT_PAIR__ATTRIBUTE);
+			this.createEReference(this.attributeParentPairEClass, DimensionPackage.ATTRIBUTE_PARENT_PAIR__PARENT_ATTRIBUTE);
+			this.derivedDimensionEClass = this.createEClass(DimensionPackage.DERIVED_DIMENSION);
 			// Feature IDs count inherited features, so DerivedDimension starts at 24 after the
 			// features it gets from Dimension and that class's supertypes. The getters below still
 			// index the class's own feature list from 0, so here 24 is local index 0 and 25 is
 			// local index 1.
-			this.createEAttribute(this.derivedDimensionEClass, 24);
-			this.createEReference(this.derivedDimensionEClass, 25);
-			this.dimensionEClass = this.createEClass(2);
+			this.createEAttribute(this.derivedDimensionEClass, DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION_URI);
+			this.createEReference(this.derivedDimensionEClass, DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION);
+			this.dimensionEClass = this.createEClass(DimensionPackage.DIMENSION);
 			// Dimension's own features start at 20 because features inherited from its supertypes
 			// come first. The creation order, hierarchies then defaultMember then derived then
 			// dimensionType, fixes the local indexes 0 to 3 used by the getDimension_ getters.
-			this.createEReference(this.dimensionEClass, 20);
-			this.createEAttribute(this.dimensionEClass, 21);
-			this.createEAttribute(this.dimensionEClass, 22);
-			this.createEAttribute(this.dimensionEClass, 23);
-			this.externalHierarchyEClass = this.createEClass(3);
+			this.createEReference(this.dimensionEClass, DimensionPackage.DIMENSION__HIERARCHIES);
+			this.createEAttribute(this.dimensionEClass, DimensionPackage.DIMENSION__DEFAULT_MEMBER);
+			this.createEAttribute(this.dimensionEClass, DimensionPackage.DIMENSION__DERIVED);
+			this.createEAttribute(this.dimensionEClass, DimensionPackage.DIMENSION__DIMENSION_TYPE);
+			this.externalHierarchyEClass = this.createEClass(DimensionPackage.EXTERNAL_HIERARCHY);
 			// The three hierarchy subclasses each start their own features at 6, after the six
 			// features inherited from Hierarchy's supertypes and Hierarchy itself.
-			this.createEReference(this.externalHierarchyEClass, 6);
-			this.hierarchiesEClass = this.createEClass(4);
-			this.createEReference(this.hierarchiesEClass, 0);
-			this.hierarchyEClass = this.createEClass(5);
-			this.createEAttribute(this.hierarchyEClass, 3);
-			this.createEAttribute(this.hierarchyEClass, 4);
-			this.createEAttribute(this.hierarchyEClass, 5);
+			this.createEReference(this.externalHierarchyEClass, DimensionPackage.EXTERNAL_HIERARCHY__HIERARCHY_TABLE_NAME);
+			this.hierarchiesEClass = this.createEClass(DimensionPackage.HIERARCHIES);
+			this.createEReference(this.hierarchiesEClass, DimensionPackage.HIERARCHIES__HIERARCHY);
+			this.hierarchyEClass = this.createEClass(DimensionPackage.HIERARCHY);
+			this.createEAttribute(this.hierarchyEClass, DimensionPackage.HIERARCHY__AGGREGATE_ALL_NODES);
+			this.createEAttribute(this.hierarchyEClass, DimensionPackage.HIERARCHY__DEFAULT_MEMBER);
+			this.createEAttribute(this.hierarchyEClass, DimensionPackage.HIERARCHY__WITH_ROOT_NODE);
 			// IDimension gets no structural features here. Its accessors are declared as
 			// operations during initialization.
-			this.iDimensionEClass = this.createEClass(6);
-			this.levelEClass = this.createEClass(7);
+			this.iDimensionEClass = this.createEClass(DimensionPackage.IDIMENSION);
+			this.levelEClass = this.createEClass(DimensionPackage.LEVEL);
 			// Level declares its features in the order descriptions, id, levelAttribute,
 			// levelType, order. getLevel_* reads them back by position 0 to 4, so reordering these
 			// calls silently swaps what those getters return.
-			this.createEReference(this.levelEClass, 0);
-			this.createEAttribute(this.levelEClass, 1);
-			this.createEReference(this.levelEClass, 2);
-			this.createEAttribute(this.levelEClass, 3);
-			this.createEAttribute(this.levelEClass, 4);
-			this.leveledHierarchyEClass = this.createEClass(8);
-			this.createEReference(this.leveledHierarchyEClass, 6);
-			this.createEAttribute(this.leveledHierarchyEClass, 7);
-			this.levelsEClass = this.createEClass(9);
-			this.createEReference(this.levelsEClass, 0);
-			this.localDimensionEClass = this.createEClass(10);
+			this.createEReference(this.levelEClass, DimensionPackage.LEVEL__DESCRIPTIONS);
+			this.createEAttribute(this.levelEClass, DimensionPackage.LEVEL__ID);
+			this.createEReference(this.levelEClass, DimensionPackage.LEVEL__LEVEL_ATTRIBUTE);
+			this.createEAttribute(this.levelEClass, DimensionPackage.LEVEL__LEVEL_TYPE);
+			this.createEAttribute(this.levelEClass, DimensionPackage.LEVEL__ORDER);
+			this.leveledHierarchyEClass = this.createEClass(DimensionPackage.LEVELED_HIERARCHY);
+			this.createEReference(this.leveledHierarchyEClass, DimensionPackage.LEVELED_HIERARCHY__LEVELS);
+			this.createEAttribute(this.leveledHierarchyEClass, DimensionPackage.LEVELED_HIERARCHY__NODE_STYLE);
+			this.levelsEClass = this.createEClass(DimensionPackage.LEVELS);
+			this.createEReference(this.levelsEClass, DimensionPackage.LEVELS__LEVEL);
+			this.localDimensionEClass = this.createEClass(DimensionPackage.LOCAL_DIMENSION);
 			// LocalDimension starts at 2, after the two features inherited from its repository
 			// supertype. That places attributeRef at local index 0 and dimensionType at local
 			// index 3.
-			this.createEReference(this.localDimensionEClass, 2);
-			this.createEReference(this.localDimensionEClass, 3);
-			this.createEAttribute(this.localDimensionEClass, 4);
-			this.createEAttribute(this.localDimensionEClass, 5);
-			this.parentChildHierarchyEClass = this.createEClass(11);
-			this.createEReference(this.parentChildHierarchyEClass, 6);
-			this.createEReference(this.parentChildHierarchyEClass, 7);
-			this.rootDimensionEClass = this.createEClass(12);
+			this.createEReference(this.localDimensionEClass, DimensionPackage.LOCAL_DIMENSION__ATTRIBUTE_REF);
+			this.createEReference(this.localDimensionEClass, DimensionPackage.LOCAL_DIMENSION__HIERARCHIES);
+			this.createEAttribute(this.localDimensionEClass, DimensionPackage.LOCAL_DIMENSION__DEFAULT_MEMBER);
+			this.createEAttribute(this.localDimensionEClass, DimensionPackage.LOCAL_DIMENSION__DIMENSION_TYPE);
+			this.parentChildHierarchyEClass = this.createEClass(DimensionPackage.PARENT_CHILD_HIERARCHY);
+			this.createEReference(this.parentChildHierarchyEClass, DimensionPackage.PARENT_CHILD_HIERARCHY__ATTRIBUTE_PARENT_PAIR);
+			this.createEReference(this.parentChildHierarchyEClass, DimensionPackage.PARENT_CHILD_HIERARCHY__PARENT_ATTRIBUTE);
+			this.rootDimensionEClass = this.createEClass(DimensionPackage.ROOT_DIMENSION);
 			// RootDimension has no supertypes, so its feature IDs and local indexes agree: 0
 			// through 3.
-			this.createEAttribute(this.rootDimensionEClass, 0);
-			this.createEReference(this.rootDimensionEClass, 1);
-			this.createEReference(this.rootDimensionEClass, 2);
-			this.createEReference(this.rootDimensionEClass, 3);
+			this.createEAttribute(this.rootDimensionEClass, DimensionPackage.ROOT_DIMENSION__MIXED);
+			this.createEReference(this.rootDimensionEClass, DimensionPackage.ROOT_DIMENSION__XMLNS_PREFIX_MAP);
+			this.createEReference(this.rootDimensionEClass, DimensionPackage.ROOT_DIMENSION__XSI_SCHEMA_LOCATION);
+			this.createEReference(this.rootDimensionEClass, DimensionPackage.ROOT_DIMENSION__DIMENSION);
 			// Enums and data types share the classifier ID sequence with the classes, continuing
 			// from 13 after the last class.
-			this.dimensionTypeEEnum = this.createEEnum(13);
-			this.hierarchyTypeEEnum = this.createEEnum(14);
-			this.dimensionTypeObjectEDataType = this.createEDataType(15);
-			this.hierarchyTypeObjectEDataType = this.createEDataType(16);
+			this.dimensionTypeEEnum = this.createEEnum(DimensionPackage.DIMENSION_TYPE);
+			this.hierarchyTypeEEnum = this.createEEnum(DimensionPackage.HIERARCHY_TYPE);
+			this.dimensionTypeObjectEDataType = this.createEDataType(DimensionPackage.DIMENSION_TYPE_OBJECT);
+			this.hierarchyTypeObjectEDataType = this.createEDataType(DimensionPackage.HIERARCHY_TYPE_OBJECT);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
