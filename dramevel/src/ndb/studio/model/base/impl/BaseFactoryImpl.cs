@@ -853,35 +853,35 @@ namespace dramevel.ndb.studio.model.@base.impl
             // 6, reaches the default branch and throws.
             switch (eClass.getClassifierID())
             {
-                case 0:  {
+                case pscal.BasePackage.TEMPORAL_JOIN_PROPERTIES:  {
                         return createTemporalJoinProperties();
                     }
 
-                case 2:  {
+                case pscal.BasePackage.DESCRIPTIONS:  {
                         return createDescriptions();
                     }
 
-                case 3:  {
+                case pscal.BasePackage.END_USER_TEXTS:  {
                         return createEndUserTexts();
                     }
 
-                case 5:  {
+                case pscal.BasePackage.COMMENT:  {
                         return createComment();
                     }
 
-                case 7:  {
+                case pscal.BasePackage.LOCALIZED_DESCRIPTION:  {
                         return createLocalizedDescription();
                     }
 
-                case 8:  {
+                case pscal.BasePackage.SCHEMA_MAPPING_BASED_OBJECT:  {
                         return createSchemaMappingBasedObject();
                     }
 
-                case 9:  {
+                case pscal.BasePackage.QUALIFIED_SQL_OBJECT_NAME:  {
                         return createQualifiedSQLObjectName();
                     }
 
-                case 10:  {
+                case pscal.BasePackage.QUALIFIED_COLUMN_OBJECT_NAME:  {
                         return createQualifiedColumnObjectName();
                     }
 
@@ -917,57 +917,57 @@ namespace dramevel.ndb.studio.model.@base.impl
             {
                 // IDs 11 to 21 are enumerations. Their parsers throw on an unknown literal instead
                 // of returning null.
-                case 11:  {
+                case pscal.BasePackage.EXECUTION_SEMANTIC:  {
                         return
                           createExecutionSemanticFromString(eDataType, initialValue);
                     }
 
-                case 12:  {
+                case pscal.BasePackage.ERROR_HANDLING:  {
                         return
                           createErrorHandlingFromString(eDataType, initialValue);
                     }
 
-                case 13:  {
+                case pscal.BasePackage.JOIN_TYPE:  {
                         return
                           createJoinTypeFromString(eDataType, initialValue);
                     }
 
-                case 14:  {
+                case pscal.BasePackage.CARDINALITY:  {
                         return
                           createCardinalityFromString(eDataType, initialValue);
                     }
 
-                case 15:  {
+                case pscal.BasePackage.TEMPORAL_CONDITION:  {
                         return
                           createTemporalConditionFromString(eDataType, initialValue);
                     }
 
-                case 16:  {
+                case pscal.BasePackage.LEVEL_TYPE:  {
                         return
                           createLevelTypeFromString(eDataType, initialValue);
                     }
 
-                case 17:  {
+                case pscal.BasePackage.NODE_STYLE:  {
                         return
                           createNodeStyleFromString(eDataType, initialValue);
                     }
 
-                case 18:  {
+                case pscal.BasePackage.CONVERSION_METHOD:  {
                         return
                           createConversionMethodFromString(eDataType, initialValue);
                     }
 
-                case 19:  {
+                case pscal.BasePackage.TEXT_TYPE:  {
                         return
                           createTextTypeFromString(eDataType, initialValue);
                     }
 
-                case 20:  {
+                case pscal.BasePackage.TEXT_ID:  {
                         return
                           createTextIDFromString(eDataType, initialValue);
                     }
 
-                case 21:  {
+                case pscal.BasePackage.TERMINOLOGY_DOMAIN:  {
                         return
                           createTerminologyDomainFromString(
                             eDataType, initialValue);
@@ -975,79 +975,79 @@ namespace dramevel.ndb.studio.model.@base.impl
 
                 // IDs 22 to 24 are array types. They use the base parser overload that takes only
                 // the string and ignores the data type.
-                case 22:  {
+                case pscal.BasePackage.BOOLEAN_ARRAY:  {
                         return
                           createBooleanArrayFromString(eDataType, initialValue);
                     }
 
-                case 23:  {
+                case pscal.BasePackage.LONG_ARRAY:  {
                         return
                           createLongArrayFromString(eDataType, initialValue);
                     }
 
-                case 24:  {
+                case pscal.BasePackage.STRING_ARRAY:  {
                         return
                           createStringArrayFromString(eDataType, initialValue);
                     }
 
                 // IDs 25 to 30 and 33 are strings checked against XML Schema types, and 34 is an
                 // int. The XML type factory applies the lexical rules of those types.
-                case 25:  {
+                case pscal.BasePackage.ISO_LANGUAGE:  {
                         return
                           createIsoLanguageFromString(eDataType, initialValue);
                     }
 
-                case 26:  {
+                case pscal.BasePackage.TIMESTAMP:  {
                         return
                           createTimestampFromString(eDataType, initialValue);
                     }
 
-                case 27:  {
+                case pscal.BasePackage.CURRENCY:  {
                         return
                           createCurrencyFromString(eDataType, initialValue);
                     }
 
-                case 28:  {
+                case pscal.BasePackage.EXCHANGE_RATE_TYPE:  {
                         return
                           createExchangeRateTypeFromString(eDataType, initialValue);
                     }
 
-                case 29:  {
+                case pscal.BasePackage.UNIT:  {
                         return
                           createUnitFromString(eDataType, initialValue);
                     }
 
-                case 30:  {
+                case pscal.BasePackage.ABAP_NAME:  {
                         return
                           createAbapNameFromString(eDataType, initialValue);
                     }
 
                 // IDs 31, 32 and 35 use the generic base conversion for the given data type.
-                case 31:  {
+                case pscal.BasePackage.SQL_TIMESTAMP:  {
                         return
                           createSQLTimestampFromString(eDataType, initialValue);
                     }
 
-                case 32:  {
+                case pscal.BasePackage.CONNECTION:  {
                         return
                           createConnectionFromString(eDataType, initialValue);
                     }
 
-                case 33:  {
+                case pscal.BasePackage.DB_NAME:  {
                         return
                           createDbNameFromString(eDataType, initialValue);
                     }
 
-                case 34:  {
+                case pscal.BasePackage.ORDER:  {
                         return createOrderFromString(eDataType, initialValue);
                     }
 
-                case 35:  {
+                case pscal.BasePackage.DEFAULT_MEMBER:  {
                         return
                           createDefaultMemberFromString(eDataType, initialValue);
                     }
 
-                case 36:  {
+                case pscal.BasePackage.DESCRIPTION:  {
                         return
                           createDescriptionFromString(eDataType, initialValue);
                     }
@@ -1082,127 +1082,127 @@ namespace dramevel.ndb.studio.model.@base.impl
             {
                 // Enumeration IDs 11 to 21 are written with ToString, which gives the literal that
                 // the matching get accepts on the way back in.
-                case 11:  {
+                case pscal.BasePackage.EXECUTION_SEMANTIC:  {
                         return
                           convertExecutionSemanticToString(eDataType, instanceValue);
                     }
 
-                case 12:  {
+                case pscal.BasePackage.ERROR_HANDLING:  {
                         return
                           convertErrorHandlingToString(eDataType, instanceValue);
                     }
 
-                case 13:  {
+                case pscal.BasePackage.JOIN_TYPE:  {
                         return
                           convertJoinTypeToString(eDataType, instanceValue);
                     }
 
-                case 14:  {
+                case pscal.BasePackage.CARDINALITY:  {
                         return
                           convertCardinalityToString(eDataType, instanceValue);
                     }
 
-                case 15:  {
+                case pscal.BasePackage.TEMPORAL_CONDITION:  {
                         return
                           convertTemporalConditionToString(eDataType, instanceValue);
                     }
 
-                case 16:  {
+                case pscal.BasePackage.LEVEL_TYPE:  {
                         return
                           convertLevelTypeToString(eDataType, instanceValue);
                     }
 
-                case 17:  {
+                case pscal.BasePackage.NODE_STYLE:  {
                         return
                           convertNodeStyleToString(eDataType, instanceValue);
                     }
 
-                case 18:  {
+                case pscal.BasePackage.CONVERSION_METHOD:  {
                         return
                           convertConversionMethodToString(eDataType, instanceValue);
                     }
 
-                case 19:  {
+                case pscal.BasePackage.TEXT_TYPE:  {
                         return
                           convertTextTypeToString(eDataType, instanceValue);
                     }
 
-                case 20:  {
+                case pscal.BasePackage.TEXT_ID:  {
                         return
                           convertTextIDToString(eDataType, instanceValue);
                     }
 
-                case 21:  {
+                case pscal.BasePackage.TERMINOLOGY_DOMAIN:  {
                         return
                           convertTerminologyDomainToString(eDataType, instanceValue);
                     }
 
-                case 22:  {
+                case pscal.BasePackage.BOOLEAN_ARRAY:  {
                         return
                           convertBooleanArrayToString(eDataType, instanceValue);
                     }
 
-                case 23:  {
+                case pscal.BasePackage.LONG_ARRAY:  {
                         return convertLongArrayToString(eDataType, instanceValue);
                     }
 
-                case 24:  {
+                case pscal.BasePackage.STRING_ARRAY:  {
                         return
                           convertStringArrayToString(eDataType, instanceValue);
                     }
 
-                case 25:  {
+                case pscal.BasePackage.ISO_LANGUAGE:  {
                         return
                           convertIsoLanguageToString(eDataType, instanceValue);
                     }
 
-                case 26:  {
+                case pscal.BasePackage.TIMESTAMP:  {
                         return convertTimestampToString(eDataType, instanceValue);
                     }
 
-                case 27:  {
+                case pscal.BasePackage.CURRENCY:  {
                         return convertCurrencyToString(eDataType, instanceValue);
                     }
 
-                case 28:  {
+                case pscal.BasePackage.EXCHANGE_RATE_TYPE:  {
                         return
                           convertExchangeRateTypeToString(
                             eDataType, instanceValue);
                     }
 
-                case 29:  {
+                case pscal.BasePackage.UNIT:  {
                         return convertUnitToString(eDataType, instanceValue);
                     }
 
-                case 30:  {
+                case pscal.BasePackage.ABAP_NAME:  {
                         return
                           convertAbapNameToString(eDataType, instanceValue);
                     }
 
-                case 31:  {
+                case pscal.BasePackage.SQL_TIMESTAMP:  {
                         return
                           convertSQLTimestampToString(eDataType, instanceValue);
                     }
 
-                case 32:  {
+                case pscal.BasePackage.CONNECTION:  {
                         return
                           convertConnectionToString(eDataType, instanceValue);
                     }
 
-                case 33:  {
+                case pscal.BasePackage.DB_NAME:  {
                         return convertDbNameToString(eDataType, instanceValue);
                     }
 
-                case 34:  {
+                case pscal.BasePackage.ORDER:  {
                         return convertOrderToString(eDataType, instanceValue);
                     }
 
-                case 35:  {
+                case pscal.BasePackage.DEFAULT_MEMBER:  {
                         return
                           convertDefaultMemberToString(eDataType, instanceValue);
                     }
 
-                case 36:  {
+                case pscal.BasePackage.DESCRIPTION:  {
                         return
                           convertDescriptionToString(eDataType, instanceValue);
                     }

@@ -76,7 +76,7 @@ namespace dramevel.ndb.studio.model.@base.util
 			// runs.
 			switch (classifierID)
 			{
-				case 0:
+				case BasePackage.TEMPORAL_JOIN_PROPERTIES:
 				{
 					TemporalJoinProperties temporalJoinProperties = (TemporalJoinProperties)theEObject;
 					object result = caseTemporalJoinProperties(temporalJoinProperties);
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.model.@base.util
 					}
 					return result;
 				}
-				case 1:
+				case BasePackage.INAMED_OBJECT:
 				{
 					INamedObject iNamedObject = (INamedObject)theEObject;
 					object result = caseINamedObject(iNamedObject);
@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.model.@base.util
 					}
 					return result;
 				}
-				case 2:
+				case BasePackage.DESCRIPTIONS:
 				{
 					Descriptions descriptions = (Descriptions)theEObject;
 					object result = caseDescriptions(descriptions);
@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.model.@base.util
 					}
 					return result;
 				}
-				case 3:
+				case BasePackage.END_USER_TEXTS:
 				{
 					EndUserTexts endUserTexts = (EndUserTexts)theEObject;
 					object result = caseEndUserTexts(endUserTexts);
@@ -116,7 +116,7 @@ namespace dramevel.ndb.studio.model.@base.util
 					}
 					return result;
 				}
-				case 4:
+				case BasePackage.IOBJECT_WITH_END_USER_TEXTS:
 				{
 					IObjectWithEndUserTexts iObjectWithEndUserTexts = (IObjectWithEndUserTexts)theEObject;
 					object result = caseIObjectWithEndUserTexts(iObjectWithEndUserTexts);
@@ -126,7 +126,7 @@ namespace dramevel.ndb.studio.model.@base.util
 					}
 					return result;
 				}
-				case 5:
+				case BasePackage.COMMENT:
 				{
 					Comment comment = (Comment)theEObject;
 					object result = caseComment(comment);
@@ -136,7 +136,7 @@ namespace dramevel.ndb.studio.model.@base.util
 					}
 					return result;
 				}
-				case 6:
+				case BasePackage.IOBJECT_WITH_DESCRIPTION:
 				{
 					IObjectWithDescription iObjectWithDescription = (IObjectWithDescription)theEObject;
 					object result = caseIObjectWithDescription(iObjectWithDescription);
@@ -146,7 +146,7 @@ namespace dramevel.ndb.studio.model.@base.util
 					}
 					return result;
 				}
-				case 7:
+				case BasePackage.LOCALIZED_DESCRIPTION:
 				{
 					LocalizedDescription localizedDescription = (LocalizedDescription)theEObject;
 					object result = caseLocalizedDescription(localizedDescription);
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.model.@base.util
 					}
 					return result;
 				}
-				case 8:
+				case BasePackage.SCHEMA_MAPPING_BASED_OBJECT:
 				{
 					SchemaMappingBasedObject schemaMappingBasedObject = (SchemaMappingBasedObject)theEObject;
 					object result = caseSchemaMappingBasedObject(schemaMappingBasedObject);
@@ -168,7 +168,7 @@ namespace dramevel.ndb.studio.model.@base.util
 				}
 				// A qualified SQL object name is tried as itself first and then as a schema
 				// mapping based object. The first non-null result wins.
-				case 9:
+				case BasePackage.QUALIFIED_SQL_OBJECT_NAME:
 				{
 					QualifiedSQLObjectName qualifiedSQLObjectName = (QualifiedSQLObjectName)theEObject;
 					object result = caseQualifiedSQLObjectName(qualifiedSQLObjectName);
@@ -185,7 +185,7 @@ namespace dramevel.ndb.studio.model.@base.util
 				// The most specific type goes first: qualified column name, then qualified SQL
 				// name, then schema mapping based object, then defaultCase. Changing this order
 				// changes which override answers first.
-				case 10:
+				case BasePackage.QUALIFIED_COLUMN_OBJECT_NAME:
 				{
 					QualifiedColumnObjectName qualifiedColumnObjectName = (QualifiedColumnObjectName)theEObject;
 					object result = caseQualifiedColumnObjectName(qualifiedColumnObjectName);
