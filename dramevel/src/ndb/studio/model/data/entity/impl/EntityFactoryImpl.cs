@@ -229,7 +229,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		{
 			switch (eClass.getClassifierID())
 			{
-				case 0:
+				case EntityPackage.ENTITY:
 					return createEntity();
 				default:
 					var message = new java.lang.StringBuilder("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
@@ -247,17 +247,17 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-				case 1:
+				case EntityPackage.DATA_CATEGORY:
 					return createDataCategoryFromString(eDataType, initialValue);
-				case 2:
+				case EntityPackage.DIMENSION_TYPE:
 					return createDimensionTypeFromString(eDataType, initialValue);
-				case 3:
+				case EntityPackage.TABLE_TYPE:
 					return createTableTypeFromString(eDataType, initialValue);
-				case 4:
+				case EntityPackage.DATA_CATEGORY_OBJECT:
 					return createDataCategoryObjectFromString(eDataType, initialValue);
-				case 5:
+				case EntityPackage.DIMENSION_TYPE_OBJECT:
 					return createDimensionTypeObjectFromString(eDataType, initialValue);
-				case 6:
+				case EntityPackage.TABLE_TYPE_OBJECT:
 					return createTableTypeObjectFromString(eDataType, initialValue);
 				default:
 					var message = new java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
@@ -270,17 +270,17 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-				case 1:
+				case EntityPackage.DATA_CATEGORY:
 					return convertDataCategoryToString(eDataType, instanceValue);
-				case 2:
+				case EntityPackage.DIMENSION_TYPE:
 					return convertDimensionTypeToString(eDataType, instanceValue);
-				case 3:
+				case EntityPackage.TABLE_TYPE:
 					return convertTableTypeToString(eDataType, instanceValue);
-				case 4:
+				case EntityPackage.DATA_CATEGORY_OBJECT:
 					return convertDataCategoryObjectToString(eDataType, instanceValue);
-				case 5:
+				case EntityPackage.DIMENSION_TYPE_OBJECT:
 					return convertDimensionTypeObjectToString(eDataType, instanceValue);
-				case 6:
+				case EntityPackage.TABLE_TYPE_OBJECT:
 					return convertTableTypeObjectToString(eDataType, instanceValue);
 				default:
 				    var message =

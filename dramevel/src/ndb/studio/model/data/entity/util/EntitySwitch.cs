@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.model.data.entity.util
 		{
 			switch (classifierID)
 			{
-				case 0:
+				case EntityPackage.ENTITY:
 					{
 						// The cast assumes classifier ID 0 is always Entity in this package.
 						dramevel.ndb.studio.model.data.entity.Entity entity = (dramevel.ndb.studio.model.data.entity.Entity)theEObject;
