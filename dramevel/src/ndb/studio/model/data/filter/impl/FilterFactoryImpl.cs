@@ -56,13 +56,13 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			switch (eClass.getClassifierID())
 			{
-			case 0:
+			case FilterPackage.LIST_VALUE_FILTER:
 				return this.createListValueFilter();
-			case 1:
+			case FilterPackage.RANGE_VALUE_FILTER:
 				return this.createRangeValueFilter();
-			case 2:
+			case FilterPackage.SINGLE_VALUE_FILTER:
 				return this.createSingleValueFilter();
-			case 4:
+			case FilterPackage.VALUE_FILTER_OPERAND:
 				return this.createValueFilterOperand();
 			default:
 				string message = new java.lang.StringBuilder("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
@@ -77,9 +77,9 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-			case 5:
+			case FilterPackage.VALUE_FILTER_OPERATOR:
 				return this.createValueFilterOperatorFromString(eDataType, initialValue);
-			case 6:
+			case FilterPackage.VALUE_FILTER_OPERATOR_OBJECT:
 				return this.createValueFilterOperatorObjectFromString(eDataType, initialValue);
 			default:
 				string message = new java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
@@ -94,9 +94,9 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-			case 5:
+			case FilterPackage.VALUE_FILTER_OPERATOR:
 				return this.convertValueFilterOperatorToString(eDataType, instanceValue);
-			case 6:
+			case FilterPackage.VALUE_FILTER_OPERATOR_OBJECT:
 				return this.convertValueFilterOperatorObjectToString(eDataType, instanceValue);
 			default:
 				string message = new java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();

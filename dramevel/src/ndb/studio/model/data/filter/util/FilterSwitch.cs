@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.model.data.filter.util
 			// through to defaultCase.
 			switch (classifierID)
 			{
-			case 0:
+			case FilterPackage.LIST_VALUE_FILTER:
 			{
 				ListValueFilter listValueFilter = (ListValueFilter)theEObject;
 				object o = caseListValueFilter(listValueFilter);
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.model.data.filter.util
 				}
 				return o;
 			}
-			case 1:
+			case FilterPackage.RANGE_VALUE_FILTER:
 			{
 				RangeValueFilter rangeValueFilter = (RangeValueFilter)theEObject;
 				object o = caseRangeValueFilter(rangeValueFilter);
@@ -118,7 +118,7 @@ namespace dramevel.ndb.studio.model.data.filter.util
 				}
 				return o;
 			}
-			case 2:
+			case FilterPackage.SINGLE_VALUE_FILTER:
 			{
 				SingleValueFilter singleValueFilter = (SingleValueFilter)theEObject;
 				object o = caseSingleValueFilter(singleValueFilter);
@@ -132,7 +132,7 @@ namespace dramevel.ndb.studio.model.data.filter.util
 				}
 				return o;
 			}
-			case 3:
+			case FilterPackage.VALUE_FILTER:
 			{
 				ValueFilter valueFilter = (ValueFilter)theEObject;
 				object o = caseValueFilter(valueFilter);
@@ -142,7 +142,7 @@ namespace dramevel.ndb.studio.model.data.filter.util
 				}
 				return o;
 			}
-			case 4:
+			case FilterPackage.VALUE_FILTER_OPERAND:
 			{
 				// An operand has no filter supertype, so it goes straight to defaultCase.
 				ValueFilterOperand valueFilterOperand = (ValueFilterOperand)theEObject;
