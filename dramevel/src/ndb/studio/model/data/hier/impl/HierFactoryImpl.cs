@@ -18,13 +18,13 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 		{
 			switch (eClass.getClassifierID())
 			{
-			case 1:
+			case HierPackage.LEVEL:
 				return this.createLevel();
-			case 2:
+			case HierPackage.LEVELED_HIERARCHY:
 				return this.createLeveledHierarchy();
-			case 3:
+			case HierPackage.PARENT_CHILD_HIERARCHY:
 				return this.createParentChildHierarchy();
-			case 4:
+			case HierPackage.PARENT_DEFINITION:
 				return this.createParentDefinition();
 			default:
 				string message = new global::java.lang.StringBuilder("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();

@@ -215,7 +215,7 @@ namespace dramevel.ndb.studio.model.data.hier.util
 			// default case.
 			switch (classifierID)
 			{
-			case 0:
+			case HierPackage.INLINE_HIERARCHY:
 			{
 				InlineHierarchy inlineHierarchy = (InlineHierarchy)theEObject;
 				object result = this.caseInlineHierarchy(inlineHierarchy);
@@ -244,7 +244,7 @@ namespace dramevel.ndb.studio.model.data.hier.util
 				}
 				return result;
 			}
-			case 1:
+			case HierPackage.LEVEL:
 			{
 				Level level = (Level)theEObject;
 				// A level has no supertypes in this package, so it falls straight to the default
@@ -256,7 +256,7 @@ namespace dramevel.ndb.studio.model.data.hier.util
 				}
 				return result;
 			}
-			case 2:
+			case HierPackage.LEVELED_HIERARCHY:
 			{
 				LeveledHierarchy leveledHierarchy = (LeveledHierarchy)theEObject;
 				object result = this.caseLeveledHierarchy(leveledHierarchy);
@@ -289,7 +289,7 @@ namespace dramevel.ndb.studio.model.data.hier.util
 				}
 				return result;
 			}
-			case 3:
+			case HierPackage.PARENT_CHILD_HIERARCHY:
 			{
 				ParentChildHierarchy parentChildHierarchy = (ParentChildHierarchy)theEObject;
 				object result = this.caseParentChildHierarchy(parentChildHierarchy);
@@ -321,7 +321,7 @@ namespace dramevel.ndb.studio.model.data.hier.util
 				}
 				return result;
 			}
-			case 4:
+			case HierPackage.PARENT_DEFINITION:
 			{
 				ParentDefinition parentDefinition = (ParentDefinition)theEObject;
 				object result = this.caseParentDefinition(parentDefinition);
