@@ -509,63 +509,63 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// package stays uncreatable until it gets a case.
 			switch (eClass.getClassifierID())
 			{
-				case 1:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION:
 				{
 					return this.createBaseUserDefinedFunction();
 				}
-				case 2:
+				case TypePackage.CONSTANT_ELEMENT_MAPPING:
 				{
 					return this.createConstantElementMapping();
 				}
-				case 3:
+				case TypePackage.CURRENCY_CONVERSION:
 				{
 					return this.createCurrencyConversion();
 				}
-				case 5:
+				case TypePackage.DOCUMENT_ROOT:
 				{
 					return this.createDocumentRoot();
 				}
-				case 6:
+				case TypePackage.ELEMENT:
 				{
 					return this.createElement();
 				}
-				case 7:
+				case TypePackage.ELEMENT_FILTER:
 				{
 					return this.createElementFilter();
 				}
-				case 8:
+				case TypePackage.ELEMENT_MAPPING:
 				{
 					return this.createElementMapping();
 				}
-				case 9:
+				case TypePackage.ELEMENT_RELATIONSHIP:
 				{
 					return this.createElementRelationship();
 				}
-				case 10:
+				case TypePackage.EXCEPTION_AGGREGATION_STEP:
 				{
 					return this.createExceptionAggregationStep();
 				}
-				case 11:
+				case TypePackage.EXPRESSION:
 				{
 					return this.createExpression();
 				}
-				case 12:
+				case TypePackage.SIMPLE_TYPE:
 				{
 					return this.createSimpleType();
 				}
-				case 13:
+				case TypePackage.STRUCTURE_TYPE:
 				{
 					return this.createStructureType();
 				}
-				case 15:
+				case TypePackage.UDF_PARAMETER:
 				{
 					return this.createUDFParameter();
 				}
-				case 16:
+				case TypePackage.UNIT_CONVERSION:
 				{
 					return this.createUnitConversion();
 				}
-				case 17:
+				case TypePackage.VALUE_RANGE:
 				{
 					return this.createValueRange();
 				}
@@ -588,67 +588,67 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// IDs or a value written out could not be read back.
 			switch (eDataType.getClassifierID())
 			{
-				case 18:
+				case TypePackage.AGGREGATION_BEHAVIOR:
 				{
 					return this.createAggregationBehaviorFromString(eDataType, initialValue);
 				}
-				case 19:
+				case TypePackage.ELEMENT_RELATIONSHIP_TYPE:
 				{
 					return this.createElementRelationshipTypeFromString(eDataType, initialValue);
 				}
-				case 20:
+				case TypePackage.EXCEPTION_AGGREGATION_BEHAVIOR:
 				{
 					return this.createExceptionAggregationBehaviorFromString(eDataType, initialValue);
 				}
-				case 21:
+				case TypePackage.EXPRESSION_LANGUAGE:
 				{
 					return this.createExpressionLanguageFromString(eDataType, initialValue);
 				}
-				case 22:
+				case TypePackage.PRIMITIVE_TYPE:
 				{
 					return this.createPrimitiveTypeFromString(eDataType, initialValue);
 				}
-				case 23:
+				case TypePackage.PROCEDURE_LANGUAGE:
 				{
 					return this.createProcedureLanguageFromString(eDataType, initialValue);
 				}
-				case 24:
+				case TypePackage.SEMANTIC_TYPE:
 				{
 					return this.createSemanticTypeFromString(eDataType, initialValue);
 				}
-				case 25:
+				case TypePackage.SORT_DIRECTION:
 				{
 					return this.createSortDirectionFromString(eDataType, initialValue);
 				}
-				case 26:
+				case TypePackage.AGGREGATION_BEHAVIOR_OBJECT:
 				{
 					return this.createAggregationBehaviorObjectFromString(eDataType, initialValue);
 				}
-				case 27:
+				case TypePackage.ELEMENT_RELATIONSHIP_TYPE_OBJECT:
 				{
 					return this.createElementRelationshipTypeObjectFromString(eDataType, initialValue);
 				}
-				case 28:
+				case TypePackage.EXCEPTION_AGGREGATION_BEHAVIOR_OBJECT:
 				{
 					return this.createExceptionAggregationBehaviorObjectFromString(eDataType, initialValue);
 				}
-				case 29:
+				case TypePackage.EXPRESSION_LANGUAGE_OBJECT:
 				{
 					return this.createExpressionLanguageObjectFromString(eDataType, initialValue);
 				}
-				case 30:
+				case TypePackage.PRIMITIVE_TYPE_OBJECT:
 				{
 					return this.createPrimitiveTypeObjectFromString(eDataType, initialValue);
 				}
-				case 31:
+				case TypePackage.PROCEDURE_LANGUAGE_OBJECT:
 				{
 					return this.createProcedureLanguageObjectFromString(eDataType, initialValue);
 				}
-				case 32:
+				case TypePackage.SEMANTIC_TYPE_OBJECT:
 				{
 					return this.createSemanticTypeObjectFromString(eDataType, initialValue);
 				}
-				case 33:
+				case TypePackage.SORT_DIRECTION_OBJECT:
 				{
 					return this.createSortDirectionObjectFromString(eDataType, initialValue);
 				}
@@ -669,67 +669,67 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// to the same enumerator.
 			switch (eDataType.getClassifierID())
 			{
-				case 18:
+				case TypePackage.AGGREGATION_BEHAVIOR:
 				{
 					return this.convertAggregationBehaviorToString(eDataType, instanceValue);
 				}
-				case 19:
+				case TypePackage.ELEMENT_RELATIONSHIP_TYPE:
 				{
 					return this.convertElementRelationshipTypeToString(eDataType, instanceValue);
 				}
-				case 20:
+				case TypePackage.EXCEPTION_AGGREGATION_BEHAVIOR:
 				{
 					return this.convertExceptionAggregationBehaviorToString(eDataType, instanceValue);
 				}
-				case 21:
+				case TypePackage.EXPRESSION_LANGUAGE:
 				{
 					return this.convertExpressionLanguageToString(eDataType, instanceValue);
 				}
-				case 22:
+				case TypePackage.PRIMITIVE_TYPE:
 				{
 					return this.convertPrimitiveTypeToString(eDataType, instanceValue);
 				}
-				case 23:
+				case TypePackage.PROCEDURE_LANGUAGE:
 				{
 					return this.convertProcedureLanguageToString(eDataType, instanceValue);
 				}
-				case 24:
+				case TypePackage.SEMANTIC_TYPE:
 				{
 					return this.convertSemanticTypeToString(eDataType, instanceValue);
 				}
-				case 25:
+				case TypePackage.SORT_DIRECTION:
 				{
 					return this.convertSortDirectionToString(eDataType, instanceValue);
 				}
-				case 26:
+				case TypePackage.AGGREGATION_BEHAVIOR_OBJECT:
 				{
 					return this.convertAggregationBehaviorObjectToString(eDataType, instanceValue);
 				}
-				case 27:
+				case TypePackage.ELEMENT_RELATIONSHIP_TYPE_OBJECT:
 				{
 					return this.convertElementRelationshipTypeObjectToString(eDataType, instanceValue);
 				}
-				case 28:
+				case TypePackage.EXCEPTION_AGGREGATION_BEHAVIOR_OBJECT:
 				{
 					return this.convertExceptionAggregationBehaviorObjectToString(eDataType, instanceValue);
 				}
-				case 29:
+				case TypePackage.EXPRESSION_LANGUAGE_OBJECT:
 				{
 					return this.convertExpressionLanguageObjectToString(eDataType, instanceValue);
 				}
-				case 30:
+				case TypePackage.PRIMITIVE_TYPE_OBJECT:
 				{
 					return this.convertPrimitiveTypeObjectToString(eDataType, instanceValue);
 				}
-				case 31:
+				case TypePackage.PROCEDURE_LANGUAGE_OBJECT:
 				{
 					return this.convertProcedureLanguageObjectToString(eDataType, instanceValue);
 				}
-				case 32:
+				case TypePackage.SEMANTIC_TYPE_OBJECT:
 				{
 					return this.convertSemanticTypeObjectToString(eDataType, instanceValue);
 				}
-				case 33:
+				case TypePackage.SORT_DIRECTION_OBJECT:
 				{
 					return this.convertSortDirectionObjectToString(eDataType, instanceValue);
 				}

@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 			// objects get cast to the wrong type and an InvalidCastException is thrown.
 			switch (classifierID)
 			{
-				case 0:
+				case TypePackage.ABSTRACT_ELEMENT_MAPPING:
 				{
 					// The cast cannot fail as long as the caller passes the ID that belongs to
 					// this object's own class. A mismatched ID throws here before any handler
@@ -82,7 +82,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 1:
+				case TypePackage.BASE_USER_DEFINED_FUNCTION:
 				{
 					BaseUserDefinedFunction baseUserDefinedFunction = (BaseUserDefinedFunction) theEObject;
 					object result = caseBaseUserDefinedFunction(baseUserDefinedFunction);
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 2:
+				case TypePackage.CONSTANT_ELEMENT_MAPPING:
 				{
 					ConstantElementMapping constantElementMapping = (ConstantElementMapping) theEObject;
 					object result = caseConstantElementMapping(constantElementMapping);
@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 3:
+				case TypePackage.CURRENCY_CONVERSION:
 				{
 					CurrencyConversion currencyConversion = (CurrencyConversion) theEObject;
 					object result = caseCurrencyConversion(currencyConversion);
@@ -129,7 +129,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 4:
+				case TypePackage.DATA_TYPE:
 				{
 					DataType dataType = (DataType) theEObject;
 					object result = caseDataType(dataType);
@@ -165,7 +165,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 5:
+				case TypePackage.DOCUMENT_ROOT:
 				{
 					DocumentRoot documentRoot = (DocumentRoot) theEObject;
 					object result = caseDocumentRoot(documentRoot);
@@ -175,7 +175,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 6:
+				case TypePackage.ELEMENT:
 				{
 					Element element = (Element) theEObject;
 					object result = caseElement(element);
@@ -215,7 +215,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 7:
+				case TypePackage.ELEMENT_FILTER:
 				{
 					ElementFilter elementFilter = (ElementFilter) theEObject;
 					object result = caseElementFilter(elementFilter);
@@ -225,7 +225,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 8:
+				case TypePackage.ELEMENT_MAPPING:
 				{
 					ElementMapping elementMapping = (ElementMapping) theEObject;
 					object result = caseElementMapping(elementMapping);
@@ -239,7 +239,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 9:
+				case TypePackage.ELEMENT_RELATIONSHIP:
 				{
 					ElementRelationship elementRelationship = (ElementRelationship) theEObject;
 					object result = caseElementRelationship(elementRelationship);
@@ -249,7 +249,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 10:
+				case TypePackage.EXCEPTION_AGGREGATION_STEP:
 				{
 					ExceptionAggregationStep exceptionAggregationStep = (ExceptionAggregationStep) theEObject;
 					object result = caseExceptionAggregationStep(exceptionAggregationStep);
@@ -259,7 +259,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 11:
+				case TypePackage.EXPRESSION:
 				{
 					Expression expression = (Expression) theEObject;
 					object result = caseExpression(expression);
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 12:
+				case TypePackage.SIMPLE_TYPE:
 				{
 					SimpleType simpleType = (SimpleType) theEObject;
 					object result = caseSimpleType(simpleType);
@@ -306,7 +306,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 13:
+				case TypePackage.STRUCTURE_TYPE:
 				{
 					StructureType structureType = (StructureType) theEObject;
 					object result = caseStructureType(structureType);
@@ -347,7 +347,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 14:
+				case TypePackage.TYPED_OBJECT:
 				{
 					TypedObject typedObject = (TypedObject) theEObject;
 					object result = caseTypedObject(typedObject);
@@ -376,7 +376,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 15:
+				case TypePackage.UDF_PARAMETER:
 				{
 					UDFParameter udfParameter = (UDFParameter) theEObject;
 					object result = caseUDFParameter(udfParameter);
@@ -386,7 +386,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 16:
+				case TypePackage.UNIT_CONVERSION:
 				{
 					UnitConversion unitConversion = (UnitConversion) theEObject;
 					object result = caseUnitConversion(unitConversion);
@@ -400,7 +400,7 @@ namespace dramevel.ndb.studio.model.data.type.util
 					}
 					return result;
 				}
-				case 17:
+				case TypePackage.VALUE_RANGE:
 				{
 					ValueRange valueRange = (ValueRange) theEObject;
 					object result = caseValueRange(valueRange);
