@@ -353,15 +353,15 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// The case numbers are classifier IDs of the resource package and must stay in step
 			// with it; IDs 13 and 14, and any other unlisted ID, are rejected.
 			switch (eClass.getClassifierID()) {
-				case 9:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.ORIGIN:
 					return this.createOrigin();
-				case 10:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.PACKAGE:
 					return this.createPackage();
-				case 11:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.SIMPLE_QUALIFIED_NAME:
 					return this.createSimpleQualifiedName();
-				case 12:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.RESOURCE_METADATA:
 					return this.createResourceMetadata();
-				case 15:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.QUALIFIED_NAME_REFERENCE:
 					return this.createQualifiedNameReference();
 				default:
 					string message = new global::java.lang.StringBuilder().append("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
@@ -377,33 +377,33 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// Data type IDs 21 to 34 must match the package's classifier IDs. Each case must call
 			// the parser for the same type as the matching case in convertToString.
 			switch (eDataType.getClassifierID()) {
-				case 21:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.STATUS:
 					return this.createStatusFromString(eDataType, initialValue);
-				case 22:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.VERSION:
 					return this.createVersionFromString(eDataType, initialValue);
-				case 23:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.ANNOTATION_CONSTANTS:
 					return this.createAnnotationConstantsFromString(eDataType, initialValue);
-				case 24:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.ALPHANUMERIC_NAME:
 					return this.createAlphanumericNameFromString(eDataType, initialValue);
-				case 25:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.IDENTIFIER:
 					return this.createIdentifierFromString(eDataType, initialValue);
-				case 26:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.CAPITAL_ALPHANUMERIC_NAME:
 					return this.createCapitalAlphanumericNameFromString(eDataType, initialValue);
-				case 27:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.PACKAGE_NAME:
 					return this.createPackageNameFromString(eDataType, initialValue);
-				case 28:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.REPOSITORY_URI:
 					return this.createRepositoryUriFromString(eDataType, initialValue);
-				case 29:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.CNAME:
 					return this.createCNameFromString(eDataType, initialValue);
-				case 30:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.QUALIFIED_NAME:
 					return this.createQualifiedNameFromString(eDataType, initialValue);
-				case 31:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.OBJECT_ID:
 					return this.createObjectIdFromString(eDataType, initialValue);
-				case 32:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.SCHEMA_VERSION:
 					return this.createSchemaVersionFromString(eDataType, initialValue);
-				case 33:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.STATUS_OBJECT:
 					return this.createStatusObjectFromString(eDataType, initialValue);
-				case 34:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.VERSION_OBJECT:
 					return this.createVersionObjectFromString(eDataType, initialValue);
 				// Class IDs passed here, and any unknown ID, are refused with the type's name in
 				// the message.
@@ -421,33 +421,33 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// Must keep the same ID-to-type mapping as createFromString, or saved text will not
 			// read back.
 			switch (eDataType.getClassifierID()) {
-				case 21:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.STATUS:
 					return this.convertStatusToString(eDataType, instanceValue);
-				case 22:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.VERSION:
 					return this.convertVersionToString(eDataType, instanceValue);
-				case 23:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.ANNOTATION_CONSTANTS:
 					return this.convertAnnotationConstantsToString(eDataType, instanceValue);
-				case 24:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.ALPHANUMERIC_NAME:
 					return this.convertAlphanumericNameToString(eDataType, instanceValue);
-				case 25:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.IDENTIFIER:
 					return this.convertIdentifierToString(eDataType, instanceValue);
-				case 26:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.CAPITAL_ALPHANUMERIC_NAME:
 					return this.convertCapitalAlphanumericNameToString(eDataType, instanceValue);
-				case 27:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.PACKAGE_NAME:
 					return this.convertPackageNameToString(eDataType, instanceValue);
-				case 28:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.REPOSITORY_URI:
 					return this.convertRepositoryUriToString(eDataType, instanceValue);
-				case 29:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.CNAME:
 					return this.convertCNameToString(eDataType, instanceValue);
-				case 30:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.QUALIFIED_NAME:
 					return this.convertQualifiedNameToString(eDataType, instanceValue);
-				case 31:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.OBJECT_ID:
 					return this.convertObjectIdToString(eDataType, instanceValue);
-				case 32:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.SCHEMA_VERSION:
 					return this.convertSchemaVersionToString(eDataType, instanceValue);
-				case 33:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.STATUS_OBJECT:
 					return this.convertStatusObjectToString(eDataType, instanceValue);
-				case 34:
+				case global::dramevel.ndb.studio.repository.model.resource.ResourcePackage.VERSION_OBJECT:
 					return this.convertVersionObjectToString(eDataType, instanceValue);
 				default:
 					string message = new global::java.lang.StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();

@@ -206,7 +206,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 			// to general, so one non-null answer from a more specific case hides the general ones.
 			switch (classifierID)
 			{
-			case 0:
+			case ResourcePackage.ECORE_ID_OBJECT:
 				{
 					EcoreIDObject eCoreIDObject = (EcoreIDObject)theEObject;
 					object result = this.caseEcoreIDObject(eCoreIDObject);
@@ -220,7 +220,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 1:
+			case ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION:
 				{
 					// The description variant first tries its EcoreIDObject parent and only then
 					// the IObjectWithDescription interface, so a handler for EcoreIDObject takes
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 2:
+			case ResourcePackage.ID_OBJECT:
 				{
 					IDObject iDObject = (IDObject)theEObject;
 					object result = this.caseIDObject(iDObject);
@@ -259,7 +259,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 3:
+			case ResourcePackage.ID_OBJECT_WITH_DESCRIPTION:
 				{
 					IDObjectWithDescription iDObjectWithDescription = (IDObjectWithDescription)theEObject;
 					object result = this.caseIDObjectWithDescription(iDObjectWithDescription);
@@ -281,7 +281,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 4:
+			case ResourcePackage.NAMED_OBJECT:
 				{
 					NamedObject namedObject = (NamedObject)theEObject;
 					object result = this.caseNamedObject(namedObject);
@@ -295,7 +295,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 5:
+			case ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION:
 				{
 					NamedObjectWithDescription namedObjectWithDescription = (NamedObjectWithDescription)theEObject;
 					object result = this.caseNamedObjectWithDescription(namedObjectWithDescription);
@@ -317,7 +317,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 6:
+			case ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS:
 				{
 					NamedObjectWithEndUserTexts namedObjectWithEndUserTexts = (NamedObjectWithEndUserTexts)theEObject;
 					object result = this.caseNamedObjectWithEndUserTexts(namedObjectWithEndUserTexts);
@@ -339,7 +339,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 7:
+			case ResourcePackage.ILIFE_TIME_EVENTS:
 				{
 					ILifeTimeEvents iLifeTimeEvents = (ILifeTimeEvents)theEObject;
 					object result = this.caseILifeTimeEvents(iLifeTimeEvents);
@@ -349,7 +349,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 8:
+			case ResourcePackage.IREFACTORING_PARAMETERIZATION:
 				{
 					IRefactoringParameterization iRefactoringParameterization = (IRefactoringParameterization)theEObject;
 					object result = this.caseIRefactoringParameterization(iRefactoringParameterization);
@@ -359,7 +359,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 9:
+			case ResourcePackage.ORIGIN:
 				{
 					Origin origin = (Origin)theEObject;
 					object result = this.caseOrigin(origin);
@@ -369,7 +369,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 10:
+			case ResourcePackage.PACKAGE:
 				{
 					Package package = (Package)theEObject;
 					object result = this.casePackage(package);
@@ -383,7 +383,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 11:
+			case ResourcePackage.SIMPLE_QUALIFIED_NAME:
 				{
 					SimpleQualifiedName simpleQualifiedName = (SimpleQualifiedName)theEObject;
 					object result = this.caseSimpleQualifiedName(simpleQualifiedName);
@@ -393,7 +393,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 12:
+			case ResourcePackage.RESOURCE_METADATA:
 				{
 					ResourceMetadata resourceMetadata = (ResourceMetadata)theEObject;
 					object result = this.caseResourceMetadata(resourceMetadata);
@@ -403,7 +403,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 13:
+			case ResourcePackage.IRESOURCE_OBJECT:
 				{
 					// IResourceObject falls back through five interfaces; IObjectWithDescription
 					// is tried before IRepositoryObject, so if both cases return non-null, the
@@ -436,7 +436,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 14:
+			case ResourcePackage.RESOURCE_OBJECT:
 				{
 					// ResourceObject tries its abstract repository parent before the
 					// IResourceObject interface, then the interfaces both of them share, and
@@ -477,7 +477,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 15:
+			case ResourcePackage.QUALIFIED_NAME_REFERENCE:
 				{
 					QualifiedNameReference qualifiedNameReference = (QualifiedNameReference)theEObject;
 					object result = this.caseQualifiedNameReference(qualifiedNameReference);
@@ -487,7 +487,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 16:
+			case ResourcePackage.IREPOSITORY_OBJECT:
 				{
 					IRepositoryObject iRepositoryObject = (IRepositoryObject)theEObject;
 					object result = this.caseIRepositoryObject(iRepositoryObject);
@@ -505,7 +505,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 17:
+			case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT:
 				{
 					AbstractRepositoryObject abstractRepositoryObject = (AbstractRepositoryObject)theEObject;
 					object result = this.caseAbstractRepositoryObject(abstractRepositoryObject);
@@ -527,7 +527,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 18:
+			case ResourcePackage.REPOSITORY_OBJECT:
 				{
 					// RepositoryObject follows AbstractRepositoryObject and then its interfaces,
 					// matching the order used in case 17.
@@ -555,7 +555,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 19:
+			case ResourcePackage.ISCHEMA_DEPENDENT_CONTAINER:
 				{
 					ISchemaDependentContainer iSchemaDependentContainer = (ISchemaDependentContainer)theEObject;
 					object result = this.caseISchemaDependentContainer(iSchemaDependentContainer);
@@ -565,7 +565,7 @@ namespace dramevel.ndb.studio.repository.model.resource.util
 					}
 					return result;
 				}
-			case 20:
+			case ResourcePackage.IOBJECT_WITH_INNER_DESCRIPTIONS:
 				{
 					IObjectWithInnerDescriptions iObjectWithInnerDescriptions = (IObjectWithInnerDescriptions)theEObject;
 					object result = this.caseIObjectWithInnerDescriptions(iObjectWithInnerDescriptions);

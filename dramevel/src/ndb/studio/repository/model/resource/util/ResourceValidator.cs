@@ -314,147 +314,147 @@ namespace dramevel.ndb.studio.repository.model.resource.util {
         /// </summary>
         protected internal override bool validate(int classifierID, object value, org.eclipse.emf.common.util.DiagnosticChain diagnostics, java.util.Map context) {
             switch (classifierID) {
-                case 0: {
+                case ResourcePackage.ECORE_ID_OBJECT: {
                         return validateEcoreIDObject((EcoreIDObject)value, diagnostics, context);
                     }
 
-                case 1: {
+                case ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION: {
                         return validateEcoreIDObjectWithDescription((EcoreIDObjectWithDescription)value, diagnostics, context);
                     }
 
-                case 2: {
+                case ResourcePackage.ID_OBJECT: {
                         return validateIDObject((IDObject)value, diagnostics, context);
                     }
 
-                case 3: {
+                case ResourcePackage.ID_OBJECT_WITH_DESCRIPTION: {
                         return validateIDObjectWithDescription((IDObjectWithDescription)value, diagnostics, context);
                     }
 
-                case 4: {
+                case ResourcePackage.NAMED_OBJECT: {
                         return validateNamedObject((NamedObject)value, diagnostics, context);
                     }
 
-                case 5: {
+                case ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION: {
                         return validateNamedObjectWithDescription((NamedObjectWithDescription)value, diagnostics, context);
                     }
 
-                case 6: {
+                case ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS: {
                         return validateNamedObjectWithEndUserTexts((NamedObjectWithEndUserTexts)value, diagnostics, context);
                     }
 
-                case 7: {
+                case ResourcePackage.ILIFE_TIME_EVENTS: {
                         return validateILifeTimeEvents((ILifeTimeEvents)value, diagnostics, context);
                     }
 
-                case 8: {
+                case ResourcePackage.IREFACTORING_PARAMETERIZATION: {
                         return validateIRefactoringParameterization((IRefactoringParameterization)value, diagnostics, context);
                     }
 
-                case 9: {
+                case ResourcePackage.ORIGIN: {
                         return validateOrigin((Origin)value, diagnostics, context);
                     }
 
-                case 10: {
+                case ResourcePackage.PACKAGE: {
                         return validatePackage((Package)value, diagnostics, context);
                     }
 
-                case 11: {
+                case ResourcePackage.SIMPLE_QUALIFIED_NAME: {
                         return validateSimpleQualifiedName((SimpleQualifiedName)value, diagnostics, context);
                     }
 
-                case 12: {
+                case ResourcePackage.RESOURCE_METADATA: {
                         return validateResourceMetadata((ResourceMetadata)value, diagnostics, context);
                     }
 
-                case 13: {
+                case ResourcePackage.IRESOURCE_OBJECT: {
                         return validateIResourceObject((IResourceObject)value, diagnostics, context);
                     }
 
-                case 14: {
+                case ResourcePackage.RESOURCE_OBJECT: {
                         return validateResourceObject((ResourceObject)value, diagnostics, context);
                     }
 
-                case 15: {
+                case ResourcePackage.QUALIFIED_NAME_REFERENCE: {
                         return validateQualifiedNameReference((QualifiedNameReference)value, diagnostics, context);
                     }
 
-                case 16: {
+                case ResourcePackage.IREPOSITORY_OBJECT: {
                         return validateIRepositoryObject((IRepositoryObject)value, diagnostics, context);
                     }
 
-                case 17: {
+                case ResourcePackage.ABSTRACT_REPOSITORY_OBJECT: {
                         return validateAbstractRepositoryObject((AbstractRepositoryObject)value, diagnostics, context);
                     }
 
-                case 18: {
+                case ResourcePackage.REPOSITORY_OBJECT: {
                         return validateRepositoryObject((RepositoryObject)value, diagnostics, context);
                     }
 
-                case 19: {
+                case ResourcePackage.ISCHEMA_DEPENDENT_CONTAINER: {
                         return validateISchemaDependentContainer((ISchemaDependentContainer)value, diagnostics, context);
                     }
 
-                case 20: {
+                case ResourcePackage.IOBJECT_WITH_INNER_DESCRIPTIONS: {
                         return validateIObjectWithInnerDescriptions((IObjectWithInnerDescriptions)value, diagnostics, context);
                     }
 
-                case 21: {
+                case ResourcePackage.STATUS: {
                         return validateStatus((Status)value, diagnostics, context);
                     }
 
-                case 22: {
+                case ResourcePackage.VERSION: {
                         return validateVersion((Version)value, diagnostics, context);
                     }
 
-                case 23: {
+                case ResourcePackage.ANNOTATION_CONSTANTS: {
                         return validateAnnotationConstants((AnnotationConstants)value, diagnostics, context);
                     }
 
                 // From here on, the values are data type values rather than model objects, so they
                 // are cast to string.
-                case 24: {
+                case ResourcePackage.ALPHANUMERIC_NAME: {
                         return validateAlphanumericName((string)value, diagnostics, context);
                     }
 
-                case 25: {
+                case ResourcePackage.IDENTIFIER: {
                         return validateIdentifier((string)value, diagnostics, context);
                     }
 
-                case 26: {
+                case ResourcePackage.CAPITAL_ALPHANUMERIC_NAME: {
                         return validateCapitalAlphanumericName((string)value, diagnostics, context);
                     }
 
-                case 27: {
+                case ResourcePackage.PACKAGE_NAME: {
                         return validatePackageName((string)value, diagnostics, context);
                     }
 
-                case 28: {
+                case ResourcePackage.REPOSITORY_URI: {
                         return validateRepositoryUri((string)value, diagnostics, context);
                     }
 
-                case 29: {
+                case ResourcePackage.CNAME: {
                         return validateCName((string)value, diagnostics, context);
                     }
 
-                case 30: {
+                case ResourcePackage.QUALIFIED_NAME: {
                         return validateQualifiedName((string)value, diagnostics, context);
                     }
 
-                case 31: {
+                case ResourcePackage.OBJECT_ID: {
                         return validateObjectId((string)value, diagnostics, context);
                     }
 
-                case 32: {
+                case ResourcePackage.SCHEMA_VERSION: {
                         return validateSchemaVersion((string)value, diagnostics, context);
                     }
 
                 // Status and Version appear both as classes (21, 22) and as data types (33, 34).
                 // Both kinds are always accepted.
-                case 33: {
+                case ResourcePackage.STATUS_OBJECT: {
                         return validateStatusObject((Status)value, diagnostics, context);
                     }
 
-                case 34: {
+                case ResourcePackage.VERSION_OBJECT: {
                         return validateVersionObject((Version)value, diagnostics, context);
                     }
 
