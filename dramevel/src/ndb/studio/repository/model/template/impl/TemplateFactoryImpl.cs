@@ -98,11 +98,11 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			// wrong type.
 			switch (eClass.getClassifierID())
 			{
-			case 0:
+			case TemplatePackage.TEMPLATE_INSTANCE:
 				return createTemplateInstance();
-			case 1:
+			case TemplatePackage.TEMPLATE_OBJECT:
 				return createTemplateObject();
-			case 2:
+			case TemplatePackage.PARAMETER:
 				return createParameter();
 			default:
 			{

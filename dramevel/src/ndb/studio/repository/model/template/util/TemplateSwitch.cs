@@ -174,7 +174,7 @@ namespace dramevel.ndb.studio.repository.model.template.util
 			// ID goes straight to defaultCase.
 			switch (classifierID)
 			{
-				case 0:
+				case TemplatePackage.TEMPLATE_INSTANCE:
 				{
 					global::dramevel.ndb.studio.repository.model.template.TemplateInstance templateInstance = (global::dramevel.ndb.studio.repository.model.template.TemplateInstance) theEObject;
 					// The order runs from the own type through the resource supertypes to the
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.repository.model.template.util
 					}
 					return result;
 				}
-				case 1:
+				case TemplatePackage.TEMPLATE_OBJECT:
 				{
 					global::dramevel.ndb.studio.repository.model.template.TemplateObject templateObject = (global::dramevel.ndb.studio.repository.model.template.TemplateObject) theEObject;
 					// A template object and a parameter have no modelled supertypes here, so after
@@ -231,7 +231,7 @@ namespace dramevel.ndb.studio.repository.model.template.util
 					}
 					return result;
 				}
-				case 2:
+				case TemplatePackage.PARAMETER:
 				{
 					global::dramevel.ndb.studio.repository.model.template.Parameter parameter = (global::dramevel.ndb.studio.repository.model.template.Parameter) theEObject;
 					object result = this.caseParameter(parameter);
