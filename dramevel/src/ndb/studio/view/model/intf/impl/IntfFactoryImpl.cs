@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-				case 3:
+				case IntfPackage.DATA_MODEL_EXCEPTION:
 					return createDataModelExceptionFromString(eDataType, initialValue);
 				default:
 					throw new IllegalArgumentException(new StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString());
@@ -89,7 +89,7 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-				case 3:
+				case IntfPackage.DATA_MODEL_EXCEPTION:
 					return convertDataModelExceptionToString(eDataType, instanceValue);
 				default:
 					throw new IllegalArgumentException(new StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString());

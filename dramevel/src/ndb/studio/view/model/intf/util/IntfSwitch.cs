@@ -54,7 +54,7 @@ namespace dramevel.ndb.studio.view.model.intf.util
 			// own method before falling back to defaultCase.
 			switch (classifierID)
 			{
-				case 0:
+				case IntfPackage.IDATATYPED:
 					{
 						IDatatyped iDatatyped = (IDatatyped)theEObject;
 						object result4 = caseIDatatyped(iDatatyped);
@@ -64,7 +64,7 @@ namespace dramevel.ndb.studio.view.model.intf.util
 						}
 						return result4;
 					}
-				case 1:
+				case IntfPackage.IEXPRESSION_BASED:
 					{
 						IExpressionBased iExpressionBased = (IExpressionBased)theEObject;
 						object result3 = caseIExpressionBased(iExpressionBased);
@@ -74,7 +74,7 @@ namespace dramevel.ndb.studio.view.model.intf.util
 						}
 						return result3;
 					}
-				case 2:
+				case IntfPackage.IPROXY_ENABLED:
 					{
 						IProxyEnabled iProxyEnabled = (IProxyEnabled)theEObject;
 						object result2 = caseIProxyEnabled(iProxyEnabled);
