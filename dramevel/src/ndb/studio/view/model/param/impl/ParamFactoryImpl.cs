@@ -155,15 +155,15 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (eClass.getClassifierID())
 			{
-			case 2:
+			case global::dramevel.ndb.studio.view.model.param.ParamPackage.CONSTANT_PARAMETER_MAPPING:
 				return createConstantParameterMapping();
-			case 3:
+			case global::dramevel.ndb.studio.view.model.param.ParamPackage.DERIVATION_RULE:
 				return createDerivationRule();
-			case 4:
+			case global::dramevel.ndb.studio.view.model.param.ParamPackage.PARAMETER:
 				return createParameter();
-			case 5:
+			case global::dramevel.ndb.studio.view.model.param.ParamPackage.PARAMETER_MAPPING:
 				return createParameterMapping();
-			case 6:
+			case global::dramevel.ndb.studio.view.model.param.ParamPackage.VARIABLE:
 				return createVariable();
 			default:
 				string message = new java.lang.StringBuilder().append("The class '").append(eClass.getName()).append("' is not a valid classifier").toString();
@@ -179,9 +179,9 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-			case 7:
+			case global::dramevel.ndb.studio.view.model.param.ParamPackage.SELECTION_TYPE:
 				return createSelectionTypeFromString(eDataType, initialValue);
-			case 8:
+			case global::dramevel.ndb.studio.view.model.param.ParamPackage.SELECTION_TYPE_OBJECT:
 				return createSelectionTypeObjectFromString(eDataType, initialValue);
 			default:
 				string message = new java.lang.StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();
@@ -197,9 +197,9 @@ namespace dramevel.ndb.studio.view.model.param.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-			case 7:
+			case global::dramevel.ndb.studio.view.model.param.ParamPackage.SELECTION_TYPE:
 				return convertSelectionTypeToString(eDataType, instanceValue);
-			case 8:
+			case global::dramevel.ndb.studio.view.model.param.ParamPackage.SELECTION_TYPE_OBJECT:
 				return convertSelectionTypeObjectToString(eDataType, instanceValue);
 			default:
 				string message = new java.lang.StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString();

@@ -138,7 +138,7 @@ namespace dramevel.ndb.studio.view.model.param.util
 			// with ParamPackage; an ID with no case goes straight to defaultCase.
 			switch (classifierID)
 			{
-			case 0:
+			case ParamPackage.ABSTRACT_PARAMETER:
 			{
 				// The cast relies on the classifier ID matching the object's real type; a mismatch
 				// throws here.
@@ -172,7 +172,7 @@ namespace dramevel.ndb.studio.view.model.param.util
 				}
 				return result;
 			}
-			case 1:
+			case ParamPackage.ABSTRACT_PARAMETER_MAPPING:
 			{
 				// An abstract parameter mapping has no further supertypes in this package, so it
 				// falls straight to defaultCase.
@@ -184,7 +184,7 @@ namespace dramevel.ndb.studio.view.model.param.util
 				}
 				return result;
 			}
-			case 2:
+			case ParamPackage.CONSTANT_PARAMETER_MAPPING:
 			{
 				ConstantParameterMapping constantParameterMapping = (ConstantParameterMapping)theEObject;
 				object result = this.caseConstantParameterMapping(constantParameterMapping);
@@ -200,7 +200,7 @@ namespace dramevel.ndb.studio.view.model.param.util
 				}
 				return result;
 			}
-			case 3:
+			case ParamPackage.DERIVATION_RULE:
 			{
 				DerivationRule derivationRule = (DerivationRule)theEObject;
 				object result = this.caseDerivationRule(derivationRule);
@@ -210,7 +210,7 @@ namespace dramevel.ndb.studio.view.model.param.util
 				}
 				return result;
 			}
-			case 4:
+			case ParamPackage.PARAMETER:
 			{
 				Parameter parameter = (Parameter)theEObject;
 				object result = this.caseParameter(parameter);
@@ -246,7 +246,7 @@ namespace dramevel.ndb.studio.view.model.param.util
 				}
 				return result;
 			}
-			case 5:
+			case ParamPackage.PARAMETER_MAPPING:
 			{
 				ParameterMapping parameterMapping = (ParameterMapping)theEObject;
 				object result = this.caseParameterMapping(parameterMapping);
@@ -260,7 +260,7 @@ namespace dramevel.ndb.studio.view.model.param.util
 				}
 				return result;
 			}
-			case 6:
+			case ParamPackage.VARIABLE:
 			{
 				Variable variable = (Variable)theEObject;
 				object result = this.caseVariable(variable);
