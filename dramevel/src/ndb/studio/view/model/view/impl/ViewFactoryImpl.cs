@@ -197,31 +197,31 @@ namespace dramevel.ndb.studio.view.model.view.impl
             // as does any ID outside 0 to 13.
             switch (eClass.getClassifierID())
             {
-            case 0:
+            case ViewPackage.AGGREGATION:
                 return createAggregation();
-            case 1:
+            case ViewPackage.COLUMN_VIEW:
                 return createColumnView();
-            case 2:
+            case ViewPackage.DERIVED_COLUMN_VIEW:
                 return createDerivedColumnView();
-            case 3:
+            case ViewPackage.EXECUTION_HINTS:
                 return createExecutionHints();
-            case 4:
+            case ViewPackage.INPUT:
                 return createInput();
-            case 5:
+            case ViewPackage.INPUT_MAPPING:
                 return createInputMapping();
-            case 6:
+            case ViewPackage.JOIN:
                 return createJoin();
-            case 7:
+            case ViewPackage.JOIN_NODE:
                 return createJoinNode();
-            case 9:
+            case ViewPackage.PROJECTION:
                 return createProjection();
-            case 10:
+            case ViewPackage.ROOT_VIEW:
                 return createRootView();
-            case 11:
+            case ViewPackage.SCRIPT:
                 return createScript();
-            case 12:
+            case ViewPackage.SHAPE_LAYOUT_PROPERTIES:
                 return createShapeLayoutProperties();
-            case 13:
+            case ViewPackage.UNION:
                 return createUnion();
             default:
                 {
@@ -239,9 +239,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
             // parser. Every other data type throws, including the classifiers that create handles.
             switch (eDataType.getClassifierID())
             {
-            case 15:
+            case ViewPackage.COLUMN_ENGINE:
                 return createColumnEngineFromString(eDataType, initialValue);
-            case 16:
+            case ViewPackage.COLUMN_ENGINE_OBJECT:
                 return createColumnEngineObjectFromString(eDataType, initialValue);
             default:
                 {
@@ -259,9 +259,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
             // that can be read from text can also be written back.
             switch (eDataType.getClassifierID())
             {
-            case 15:
+            case ViewPackage.COLUMN_ENGINE:
                 return convertColumnEngineToString(eDataType, instanceValue);
-            case 16:
+            case ViewPackage.COLUMN_ENGINE_OBJECT:
                 return convertColumnEngineObjectToString(eDataType, instanceValue);
             default:
                 {

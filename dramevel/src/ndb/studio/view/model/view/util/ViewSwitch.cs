@@ -587,7 +587,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 		{
 			switch (classifierID)
 			{
-				case 0:
+				case ViewPackage.AGGREGATION:
 				{
 					Aggregation aggregation = (Aggregation)theEObject;
 					object result = caseAggregation(aggregation);
@@ -637,7 +637,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 1:
+				case ViewPackage.COLUMN_VIEW:
 				{
 					ColumnView columnView = (ColumnView)theEObject;
 					object result = caseColumnView(columnView);
@@ -687,7 +687,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 2:
+				case ViewPackage.DERIVED_COLUMN_VIEW:
 				{
 					DerivedColumnView derivedColumnView = (DerivedColumnView)theEObject;
 					object result = caseDerivedColumnView(derivedColumnView);
@@ -741,7 +741,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 3:
+				case ViewPackage.EXECUTION_HINTS:
 				{
 					ExecutionHints executionHints = (ExecutionHints)theEObject;
 					object result = caseExecutionHints(executionHints);
@@ -751,7 +751,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 4:
+				case ViewPackage.INPUT:
 				{
 					Input input = (Input)theEObject;
 					object result = caseInput(input);
@@ -765,7 +765,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 5:
+				case ViewPackage.INPUT_MAPPING:
 				{
 					InputMapping inputMapping = (InputMapping)theEObject;
 					object result = caseInputMapping(inputMapping);
@@ -783,7 +783,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 6:
+				case ViewPackage.JOIN:
 				{
 					Join join = (Join)theEObject;
 					object result = caseJoin(join);
@@ -793,7 +793,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 7:
+				case ViewPackage.JOIN_NODE:
 				{
 					JoinNode joinNode = (JoinNode)theEObject;
 					object result = caseJoinNode(joinNode);
@@ -843,7 +843,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 8:
+				case ViewPackage.ORDER:
 				{
 					Order order = (Order)theEObject;
 					object result = caseOrder(order);
@@ -853,7 +853,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 9:
+				case ViewPackage.PROJECTION:
 				{
 					Projection projection = (Projection)theEObject;
 					object result = caseProjection(projection);
@@ -903,7 +903,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 10:
+				case ViewPackage.ROOT_VIEW:
 				{
 					RootView rootView = (RootView)theEObject;
 					object result = caseRootView(rootView);
@@ -913,7 +913,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 11:
+				case ViewPackage.SCRIPT:
 				{
 					Script script = (Script)theEObject;
 					object result = caseScript(script);
@@ -963,7 +963,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 12:
+				case ViewPackage.SHAPE_LAYOUT_PROPERTIES:
 				{
 					ShapeLayoutProperties shapeLayoutProperties = (ShapeLayoutProperties)theEObject;
 					object result = caseShapeLayoutProperties(shapeLayoutProperties);
@@ -973,7 +973,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 13:
+				case ViewPackage.UNION:
 				{
 					Union union = (Union)theEObject;
 					object result = caseUnion(union);
@@ -1023,7 +1023,7 @@ namespace dramevel.ndb.studio.view.model.view.util
 					}
 					return result;
 				}
-				case 14:
+				case ViewPackage.VIEW_NODE:
 				{
 					ViewNode viewNode = (ViewNode)theEObject;
 					object result = caseViewNode(viewNode);
