@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             {
                 // The last argument is the feature ID (0). It must match the eInverseRemove cases,
                 // or removing an item from the other side breaks.
-                description = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.@base.LocalizedDescription>.Value, this, 0);
+                description = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.@base.LocalizedDescription>.Value, this, BasePackage.DESCRIPTIONS__DESCRIPTION);
             }
 
             return description;
@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.model.@base.impl
             if (comments == null)
             {
                 // Comments use feature ID 4, which matches eInverseRemove and eGet.
-                comments = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.@base.Comment>.Value, this, 4);
+                comments = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.@base.Comment>.Value, this, BasePackage.DESCRIPTIONS__COMMENTS);
             }
 
             return comments;

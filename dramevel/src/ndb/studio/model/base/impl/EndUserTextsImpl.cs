@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.model.@base.impl
 			{
 				// A containment list for feature 5: adding a comment makes this object its
 				// container, and the list raises the add and remove notifications itself.
-				this.comments = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<Comment>.Value, (org.eclipse.emf.ecore.InternalEObject)(object)this, 5);
+				this.comments = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<Comment>.Value, (org.eclipse.emf.ecore.InternalEObject)(object)this, BasePackage.END_USER_TEXTS__COMMENTS);
 			}
 			return this.comments;
 		}
