@@ -117,7 +117,7 @@ namespace dramevel.ndb.studio.model.data.entity.impl
 			// container, and removing one from here detaches it.
 			if (this.inlineHierarchies == null)
 			{
-				this.inlineHierarchies = new EObjectContainmentEList(ClassLiteral<dramevel.ndb.studio.model.data.hier.InlineHierarchy>.Value, this, 7);
+				this.inlineHierarchies = new EObjectContainmentEList(ClassLiteral<dramevel.ndb.studio.model.data.hier.InlineHierarchy>.Value, this, EntityPackage.ENTITY__INLINE_HIERARCHIES);
 			}
 			return this.inlineHierarchies;
 		}
