@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 			{
 				// Containment list keyed to feature 2: each added operand gets this filter as its
 				// container, so adding it here takes it out of any earlier container.
-				operands = new EObjectContainmentEList(ikvm.@internal.ClassLiteral<ValueFilterOperand>.Value, this, 2);
+				operands = new EObjectContainmentEList(ikvm.@internal.ClassLiteral<ValueFilterOperand>.Value, this, FilterPackage.LIST_VALUE_FILTER__OPERANDS);
 			}
 			return operands;
 		}
