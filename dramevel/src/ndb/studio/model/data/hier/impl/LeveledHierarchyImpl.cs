@@ -37,7 +37,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 				// Created lazily on first access; being a containment list with feature 5, it sets
 				// each added level's container to this hierarchy and removes it from any previous
 				// container.
-				levels = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.hier.Level>.Value, this, 5);
+				levels = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.hier.Level>.Value, this, HierPackage.LEVELED_HIERARCHY__LEVELS);
 			}
 			return levels;
 		}

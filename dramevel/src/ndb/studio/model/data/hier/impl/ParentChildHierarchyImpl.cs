@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			{
 				// As a containment list it makes this object the container of each added
 				// definition, and the 5 ties inverse notifications back to this feature's ID.
-				this.parentDefinitions = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<ParentDefinition>.Value, this, 5);
+				this.parentDefinitions = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<ParentDefinition>.Value, this, HierPackage.PARENT_CHILD_HIERARCHY__PARENT_DEFINITIONS);
 			}
 			return this.parentDefinitions;
 		}
