@@ -154,12 +154,12 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				if (this.client != null) {
 					// The old client is detached first, with a negative ID of -(0)-1, which EMF
 					// reads as this object's own feature 0, so the old end can clear its side.
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(this.client))).eInverseRemove(this, -1, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(this.client))).eInverseRemove(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT, null, null);
 				}
 				if (newClient != null) {
 					// The new client is attached second, and any notifications from it are added
 					// to the same chain as the detach.
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(newClient))).eInverseAdd(this, -1, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(newClient))).eInverseAdd(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT, null, msgs);
 				}
 				// The field is written last, so that all queued notifications are dispatched once,
 				// after the graph is consistent.
@@ -193,10 +193,10 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				if (this.schema != null) {
 					// -2 is -(1)-1, meaning feature 1 of this object, so it lines up with the
 					// schema case in eInverseRemove.
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(this.schema))).eInverseRemove(this, -2, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(this.schema))).eInverseRemove(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.BASE_USER_DEFINED_FUNCTION__SCHEMA, null, null);
 				}
 				if (newSchema != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(newSchema))).eInverseAdd(this, -2, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(newSchema))).eInverseAdd(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.BASE_USER_DEFINED_FUNCTION__SCHEMA, null, msgs);
 				}
 				msgs = this.basicSetSchema(newSchema, msgs);
 				if (msgs != null) {
@@ -227,10 +227,10 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				if (this.errorHandling != null) {
 					// -3 is -(2)-1, meaning feature 2 of this object, so it lines up with the
 					// errorHandling case in eInverseRemove.
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(this.errorHandling))).eInverseRemove(this, -3, null, null);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(this.errorHandling))).eInverseRemove(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING, null, null);
 				}
 				if (newErrorHandling != null) {
-					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(newErrorHandling))).eInverseAdd(this, -3, null, msgs);
+					msgs = ((org.eclipse.emf.ecore.InternalEObject)((object)(newErrorHandling))).eInverseAdd(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING, null, msgs);
 				}
 				msgs = this.basicSetErrorHandling(newErrorHandling, msgs);
 				if (msgs != null) {

@@ -221,14 +221,14 @@ namespace dramevel.ndb.studio.model.data.type.impl
 					// The -4 is EMF's opposite-feature base (-1) minus feature ID 3 (-1 - 3 = -4).
 					// It marks the old parameter as contained here, so detaching it clears its
 					// container link.
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)sourceCurrency).eInverseRemove(this, -4, null, null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)sourceCurrency).eInverseRemove(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, null, null);
 				}
 				if (newSourceCurrency != null)
 				{
 					// Attach the new parameter before the field changes. Its notifications are
 					// added to the same chain, so listeners get them all in one dispatch after the
 					// field is updated.
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)newSourceCurrency).eInverseAdd(this, -4, null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)newSourceCurrency).eInverseAdd(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, null, notificationChain);
 				}
 				// The field is assigned only after both inverse updates, so a reset never leaves
 				// this object pointing at a child whose container is still another object.
@@ -258,11 +258,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				if (targetCurrency != null)
 				{
 					// -5 is -1 minus feature ID 4, the containment ID for the target currency.
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)targetCurrency).eInverseRemove(this, -5, null, null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)targetCurrency).eInverseRemove(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY, null, null);
 				}
 				if (newTargetCurrency != null)
 				{
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)newTargetCurrency).eInverseAdd(this, -5, null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)newTargetCurrency).eInverseAdd(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY, null, notificationChain);
 				}
 				notificationChain = basicSetTargetCurrency(newTargetCurrency, notificationChain);
 				if (notificationChain != null)
@@ -290,11 +290,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				if (referenceDate != null)
 				{
 					// -6 is -1 minus feature ID 5, the containment ID for the reference date.
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)referenceDate).eInverseRemove(this, -6, null, null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)referenceDate).eInverseRemove(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE, null, null);
 				}
 				if (newReferenceDate != null)
 				{
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)newReferenceDate).eInverseAdd(this, -6, null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)newReferenceDate).eInverseAdd(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE, null, notificationChain);
 				}
 				notificationChain = basicSetReferenceDate(newReferenceDate, notificationChain);
 				if (notificationChain != null)
@@ -322,11 +322,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				if (exchangeRateType != null)
 				{
 					// -7 is -1 minus feature ID 6, the containment ID for the exchange rate type.
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)exchangeRateType).eInverseRemove(this, -7, null, null);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)exchangeRateType).eInverseRemove(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, null, null);
 				}
 				if (newExchangeRateType != null)
 				{
-					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)newExchangeRateType).eInverseAdd(this, -7, null, notificationChain);
+					notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)newExchangeRateType).eInverseAdd(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, null, notificationChain);
 				}
 				notificationChain = basicSetExchangeRateType(newExchangeRateType, notificationChain);
 				if (notificationChain != null)

@@ -21,7 +21,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			if (this.mixed == null)
 			{
-				this.mixed = new BasicFeatureMap(this, 0);
+				this.mixed = new BasicFeatureMap(this, TypePackage.DOCUMENT_ROOT__MIXED);
 			}
 			return this.mixed;
 		}
@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Created on first access; 1 is the feature ID that eGet, eSet and eIsSet use for
 				// this map.
-				xMLNSPrefixMap = new EcoreEMap(EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, typeof(EStringToStringMapEntryImpl), this, 1);
+				xMLNSPrefixMap = new EcoreEMap(EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, typeof(EStringToStringMapEntryImpl), this, TypePackage.DOCUMENT_ROOT__XMLNS_PREFIX_MAP);
 			}
 			return this.xMLNSPrefixMap;
 		}
@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Created on first access; 2 is the feature ID that eGet, eSet and eIsSet use for
 				// this map.
-				xSISchemaLocation = new EcoreEMap(EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, typeof(EStringToStringMapEntryImpl), this, 2);
+				xSISchemaLocation = new EcoreEMap(EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, typeof(EStringToStringMapEntryImpl), this, TypePackage.DOCUMENT_ROOT__XSI_SCHEMA_LOCATION);
 			}
 			return this.xSISchemaLocation;
 		}

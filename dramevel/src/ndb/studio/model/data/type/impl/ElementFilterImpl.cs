@@ -21,7 +21,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// The value filters are contained in this object, so removing one from this list
 				// detaches it from this object.
-				valueFilters = new EObjectContainmentEList(typeof(ValueFilter), this, 0);
+				valueFilters = new EObjectContainmentEList(typeof(ValueFilter), this, TypePackage.ELEMENT_FILTER__VALUE_FILTERS);
 			}
 			return this.valueFilters;
 		}

@@ -527,9 +527,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				// child is then attached onto that same chain, so both events are dispatched
 				// together.
 				if (calculationDefinition != null)
-					tmp = ((InternalEObject) calculationDefinition).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - /*CALCULATION_DEFINITION*/6, null, null);
+					tmp = ((InternalEObject) calculationDefinition).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - TypePackage.ELEMENT__CALCULATION_DEFINITION, null, null);
 				if (newCalculationDefinition != null)
-					tmp = ((InternalEObject) newCalculationDefinition).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - /*CALCULATION_DEFINITION*/6, null, tmp);
+					tmp = ((InternalEObject) newCalculationDefinition).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - TypePackage.ELEMENT__CALCULATION_DEFINITION, null, tmp);
                 
                 // The field is stored only after the inverse calls, and its notification is
                 // appended last.
@@ -549,9 +549,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
                 org.eclipse.emf.common.notify.NotificationChain tmp = null;
 				// Same detach-then-attach order as setCalculationDefinition, with feature 7.
 				if (currencyConversion != null)
-                    tmp = ((InternalEObject)currencyConversion).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - /*CURRENCY_CONVERSION*/7, null, null);
+                    tmp = ((InternalEObject)currencyConversion).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - TypePackage.ELEMENT__CURRENCY_CONVERSION, null, null);
 				if (newCurrencyConversion != null)
-                    tmp = ((InternalEObject)newCurrencyConversion).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - /*CURRENCY_CONVERSION*/7, null, tmp);
+                    tmp = ((InternalEObject)newCurrencyConversion).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - TypePackage.ELEMENT__CURRENCY_CONVERSION, null, tmp);
                 
                 tmp = basicSetCurrencyConversion(newCurrencyConversion, tmp);
                 
@@ -569,9 +569,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
                 
                 // Same detach-then-attach order as setCalculationDefinition, with feature 8.
                 if (unitConversion != null)
-                    tmp = ((InternalEObject)unitConversion).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - /*UNIT_CONVERSION*/8, null, null);
+                    tmp = ((InternalEObject)unitConversion).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - TypePackage.ELEMENT__UNIT_CONVERSION, null, null);
 				if (newUnitConversion != null)
-                    tmp = ((InternalEObject)newUnitConversion).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - /*UNIT_CONVERSION*/8, null, tmp);
+                    tmp = ((InternalEObject)newUnitConversion).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - TypePackage.ELEMENT__UNIT_CONVERSION, null, tmp);
                 
                 tmp = basicSetUnitConversion(newUnitConversion, tmp);
                 
@@ -615,9 +615,9 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
                 org.eclipse.emf.common.notify.NotificationChain tmp = null;
                 if (searchProperties != null)
-                    tmp = ((InternalEObject)searchProperties).eInverseRemove(this,  EOPPOSITE_FEATURE_BASE - /*SEARCH_PROPERTIES*/15, null, null);
+                    tmp = ((InternalEObject)searchProperties).eInverseRemove(this,  EOPPOSITE_FEATURE_BASE - TypePackage.ELEMENT__SEARCH_PROPERTIES, null, null);
                 if (newSearchProperties != null)
-                    tmp = ((InternalEObject)newSearchProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - /*SEARCH_PROPERTIES*/15, null, tmp);
+                    tmp = ((InternalEObject)newSearchProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - TypePackage.ELEMENT__SEARCH_PROPERTIES, null, tmp);
                 
                 tmp = basicSetSearchProperties(newSearchProperties, tmp);
                 
@@ -898,21 +898,21 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-				case /*CALCULATION_DEFINITION*/6:
+				case TypePackage.ELEMENT__CALCULATION_DEFINITION:
 					return basicSetCalculationDefinition(null, msgs);
-				case /*CURRENCY_CONVERSION*/7:
+				case TypePackage.ELEMENT__CURRENCY_CONVERSION:
 					return basicSetCurrencyConversion(null, msgs);
-				case /*UNIT_CONVERSION*/8:
+				case TypePackage.ELEMENT__UNIT_CONVERSION:
 					return basicSetUnitConversion(null, msgs);
-				case /*ELEMENT_RELATIONSHIPS*/12:
+				case TypePackage.ELEMENT__ELEMENT_RELATIONSHIPS:
 					// basicRemove is used here, rather than remove, because the child already
 					// knows it is leaving. A full remove would call back into the child again.
 					return ((InternalEList) getElementRelationships()).basicRemove(otherEnd, msgs);
-				case /*RESTRICTIONS*/13:
+				case TypePackage.ELEMENT__RESTRICTIONS:
 					return ((InternalEList) getRestrictions()).basicRemove(otherEnd, msgs);
-				case /*EXCEPTION_AGGREGATION_STEPS*/14:
+				case TypePackage.ELEMENT__EXCEPTION_AGGREGATION_STEPS:
 					return ((InternalEList) getExceptionAggregationSteps()).basicRemove(otherEnd, msgs);
-				case /*SEARCH_PROPERTIES*/15:
+				case TypePackage.ELEMENT__SEARCH_PROPERTIES:
                     return basicSetSearchProperties(null, msgs);
 			}
 			// Feature IDs below 6 belong to the base type and are passed up.
@@ -922,57 +922,57 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-				case /*CALCULATION_DEFINITION*/6:
+				case TypePackage.ELEMENT__CALCULATION_DEFINITION:
 					return getCalculationDefinition();
-				case /*CURRENCY_CONVERSION*/7:
+				case TypePackage.ELEMENT__CURRENCY_CONVERSION:
 					return getCurrencyConversion();
-				case /*UNIT_CONVERSION*/8:
+				case TypePackage.ELEMENT__UNIT_CONVERSION:
 					return getUnitConversion();
-				case /*LABEL_ELEMENT*/9:
+				case TypePackage.ELEMENT__LABEL_ELEMENT:
 					// With resolve false the reference is returned without resolution, so a proxy
 					// is left untouched.
 					if (resolve)
 						return getLabelElement();
 					return basicGetLabelElement();
-				case /*QUICK_INFO_ELEMENT*/10:
+				case TypePackage.ELEMENT__QUICK_INFO_ELEMENT:
 					if (resolve)
 						return getQuickInfoElement();
 					return basicGetQuickInfoElement();
-				case /*UNIT_CURRENCY_ELEMENT*/11:
+				case TypePackage.ELEMENT__UNIT_CURRENCY_ELEMENT:
 					if (resolve)
 						return getUnitCurrencyElement();
 					return basicGetUnitCurrencyElement();
-				case /*ELEMENT_RELATIONSHIPS*/12:
+				case TypePackage.ELEMENT__ELEMENT_RELATIONSHIPS:
 					return getElementRelationships();
-				case /*RESTRICTIONS*/13:
+				case TypePackage.ELEMENT__RESTRICTIONS:
 					return getRestrictions();
-				case /*EXCEPTION_AGGREGATION_STEPS*/14:
+				case TypePackage.ELEMENT__EXCEPTION_AGGREGATION_STEPS:
 					return getExceptionAggregationSteps();
-				case /*SEARCH_PROPERTIES*/15:
+				case TypePackage.ELEMENT__SEARCH_PROPERTIES:
 					return getSearchProperties();
-				case /*AGGREGATION_BEHAVIOR*/16:
+				case TypePackage.ELEMENT__AGGREGATION_BEHAVIOR:
 					return getAggregationBehavior();
-				case /*ATTRIBUTE_HIERARCHY_ACTIVE*/17:
+				case TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_ACTIVE:
 					// Primitive booleans are boxed as java.lang.Boolean, because eSet casts them
 					// back to that type.
 					return java.lang.Boolean.valueOf(isAttributeHierarchyActive());
-				case /*ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER*/18:
+				case TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER:
 					return getAttributeHierarchyDefaultMember();
-				case /*CALCULATE_BEFORE_AGGREGATION*/19:
+				case TypePackage.ELEMENT__CALCULATE_BEFORE_AGGREGATION:
 					return java.lang.Boolean.valueOf(isCalculateBeforeAggregation());
-				case /*DISPLAY_ATTRIBUTE*/20:
+				case TypePackage.ELEMENT__DISPLAY_ATTRIBUTE:
 					return java.lang.Boolean.valueOf(isDisplayAttribute());
-				case /*FLAT_HIERARCHY_DEFAULT_MEMBER*/21:
+				case TypePackage.ELEMENT__FLAT_HIERARCHY_DEFAULT_MEMBER:
 					return getFlatHierarchyDefaultMember();
-				case /*HIDDEN*/22:
+				case TypePackage.ELEMENT__HIDDEN:
 					return java.lang.Boolean.valueOf(isHidden());
-				case /*INFO_OBJECT_NAME*/23:
+				case TypePackage.ELEMENT__INFO_OBJECT_NAME:
 					return getInfoObjectName();
-				case /*KEEP*/24:
+				case TypePackage.ELEMENT__KEEP:
 					return java.lang.Boolean.valueOf(isKeep());
-				case /*NULLABLE*/25:
+				case TypePackage.ELEMENT__NULLABLE:
 					return java.lang.Boolean.valueOf(isNullable());
-				case /*TRANSIENT*/26:
+				case TypePackage.ELEMENT__TRANSIENT:
 					return java.lang.Boolean.valueOf(isTransient());
 			}
 			return base.eGet(featureID, resolve, coreType);
@@ -981,71 +981,71 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-				case /*CALCULATION_DEFINITION*/6:
+				case TypePackage.ELEMENT__CALCULATION_DEFINITION:
 					setCalculationDefinition((Expression) newValue);
 					return ;
-				case /*CURRENCY_CONVERSION*/7:
+				case TypePackage.ELEMENT__CURRENCY_CONVERSION:
 					setCurrencyConversion((CurrencyConversion) newValue);
 					return ;
-				case /*UNIT_CONVERSION*/8:
+				case TypePackage.ELEMENT__UNIT_CONVERSION:
 					setUnitConversion((UnitConversion) newValue);
 					return ;
-				case /*LABEL_ELEMENT*/9:
+				case TypePackage.ELEMENT__LABEL_ELEMENT:
 					setLabelElement((Element) newValue);
 					return ;
-				case /*QUICK_INFO_ELEMENT*/10:
+				case TypePackage.ELEMENT__QUICK_INFO_ELEMENT:
 					setQuickInfoElement((Element) newValue);
 					return ;
-				case /*UNIT_CURRENCY_ELEMENT*/11:
+				case TypePackage.ELEMENT__UNIT_CURRENCY_ELEMENT:
 					setUnitCurrencyElement((Element) newValue);
 					return ;
-				case /*ELEMENT_RELATIONSHIPS*/12:
+				case TypePackage.ELEMENT__ELEMENT_RELATIONSHIPS:
 					getElementRelationships().clear();
 					getElementRelationships().addAll((java.util.Collection) newValue);
 					return ;
-				case /*RESTRICTIONS*/13:
+				case TypePackage.ELEMENT__RESTRICTIONS:
 					getRestrictions().clear();
 					getRestrictions().addAll((java.util.Collection) newValue);
 					return ;
-				case /*EXCEPTION_AGGREGATION_STEPS*/14:
+				case TypePackage.ELEMENT__EXCEPTION_AGGREGATION_STEPS:
 					getExceptionAggregationSteps().clear();
 					getExceptionAggregationSteps().addAll((java.util.Collection) newValue);
 					return ;
-				case /*SEARCH_PROPERTIES*/15:
+				case TypePackage.ELEMENT__SEARCH_PROPERTIES:
                     setSearchProperties(newValue);
 					return ;
-				case /*AGGREGATION_BEHAVIOR*/16:
+				case TypePackage.ELEMENT__AGGREGATION_BEHAVIOR:
 					setAggregationBehavior((AggregationBehavior) newValue);
 					return ;
-				case /*ATTRIBUTE_HIERARCHY_ACTIVE*/17:
+				case TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_ACTIVE:
 					// A null or non-Boolean value throws here before any change is made.
 					setAttributeHierarchyActive(((java.lang.Boolean) newValue).booleanValue());
 					return ;
-				case /*ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER*/18:
+				case TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER:
 					setAttributeHierarchyDefaultMember((string) newValue);
 					return ;
-				case /*CALCULATE_BEFORE_AGGREGATION*/19:
+				case TypePackage.ELEMENT__CALCULATE_BEFORE_AGGREGATION:
 					setCalculateBeforeAggregation(((java.lang.Boolean) newValue).booleanValue());
 					return ;
-				case /*DISPLAY_ATTRIBUTE*/20:
+				case TypePackage.ELEMENT__DISPLAY_ATTRIBUTE:
 					setDisplayAttribute(((java.lang.Boolean) newValue).booleanValue());
 					return ;
-				case /*FLAT_HIERARCHY_DEFAULT_MEMBER*/21:
+				case TypePackage.ELEMENT__FLAT_HIERARCHY_DEFAULT_MEMBER:
 					setFlatHierarchyDefaultMember((string) newValue);
 					return ;
-				case /*HIDDEN*/22:
+				case TypePackage.ELEMENT__HIDDEN:
 					setHidden(((java.lang.Boolean) newValue).booleanValue());
 					return ;
-				case /*INFO_OBJECT_NAME*/23:
+				case TypePackage.ELEMENT__INFO_OBJECT_NAME:
 					setInfoObjectName((string) newValue);
 					return ;
-				case /*KEEP*/24:
+				case TypePackage.ELEMENT__KEEP:
 					setKeep(((java.lang.Boolean) newValue).booleanValue());
 					return ;
-				case /*NULLABLE*/25:
+				case TypePackage.ELEMENT__NULLABLE:
 					setNullable(((java.lang.Boolean) newValue).booleanValue());
 					return ;
-				case /*TRANSIENT*/26:
+				case TypePackage.ELEMENT__TRANSIENT:
 					setTransient(((java.lang.Boolean) newValue).booleanValue());
 					return ;
 			}
@@ -1055,69 +1055,69 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-				case /*CALCULATION_DEFINITION*/6:
+				case TypePackage.ELEMENT__CALCULATION_DEFINITION:
 					setCalculationDefinition(null);
 					return ;
-				case /*CURRENCY_CONVERSION*/7:
+				case TypePackage.ELEMENT__CURRENCY_CONVERSION:
 					setCurrencyConversion(null);
 					return ;
-				case /*UNIT_CONVERSION*/8:
+				case TypePackage.ELEMENT__UNIT_CONVERSION:
 					setUnitConversion(null);
 					return ;
-				case /*LABEL_ELEMENT*/9:
+				case TypePackage.ELEMENT__LABEL_ELEMENT:
 					setLabelElement(null);
 					return ;
-				case /*QUICK_INFO_ELEMENT*/10:
+				case TypePackage.ELEMENT__QUICK_INFO_ELEMENT:
 					setQuickInfoElement(null);
 					return ;
-				case /*UNIT_CURRENCY_ELEMENT*/11:
+				case TypePackage.ELEMENT__UNIT_CURRENCY_ELEMENT:
 					setUnitCurrencyElement(null);
 					return ;
-				case /*ELEMENT_RELATIONSHIPS*/12:
+				case TypePackage.ELEMENT__ELEMENT_RELATIONSHIPS:
 					getElementRelationships().clear();
 					return ;
-				case /*RESTRICTIONS*/13:
+				case TypePackage.ELEMENT__RESTRICTIONS:
 					getRestrictions().clear();
 					return ;
-				case /*EXCEPTION_AGGREGATION_STEPS*/14:
+				case TypePackage.ELEMENT__EXCEPTION_AGGREGATION_STEPS:
 					getExceptionAggregationSteps().clear();
 					return ;
-				case /*SEARCH_PROPERTIES*/15:
+				case TypePackage.ELEMENT__SEARCH_PROPERTIES:
 					setSearchProperties(null);
 					return ;
-				case /*AGGREGATION_BEHAVIOR*/16:
+				case TypePackage.ELEMENT__AGGREGATION_BEHAVIOR:
 					unsetAggregationBehavior();
 					return ;
-				case /*ATTRIBUTE_HIERARCHY_ACTIVE*/17:
+				case TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_ACTIVE:
 					unsetAttributeHierarchyActive();
 					return ;
-				case /*ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER*/18:
+				case TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER:
 					// These attributes have no set flag, so unsetting one means assigning the null
 					// default. A set event is sent, not an unset event.
 					setAttributeHierarchyDefaultMember(ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT);
 					return ;
-				case /*CALCULATE_BEFORE_AGGREGATION*/19:
+				case TypePackage.ELEMENT__CALCULATE_BEFORE_AGGREGATION:
 					unsetCalculateBeforeAggregation();
 					return ;
-				case /*DISPLAY_ATTRIBUTE*/20:
+				case TypePackage.ELEMENT__DISPLAY_ATTRIBUTE:
 					unsetDisplayAttribute();
 					return ;
-				case /*FLAT_HIERARCHY_DEFAULT_MEMBER*/21:
+				case TypePackage.ELEMENT__FLAT_HIERARCHY_DEFAULT_MEMBER:
 					setFlatHierarchyDefaultMember(FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT);
 					return ;
-				case /*HIDDEN*/22:
+				case TypePackage.ELEMENT__HIDDEN:
 					unsetHidden();
 					return ;
-				case /*INFO_OBJECT_NAME*/23:
+				case TypePackage.ELEMENT__INFO_OBJECT_NAME:
 					setInfoObjectName(INFO_OBJECT_NAME_EDEFAULT);
 					return ;
-				case /*KEEP*/24:
+				case TypePackage.ELEMENT__KEEP:
 					unsetKeep();
 					return ;
-				case /*NULLABLE*/25:
+				case TypePackage.ELEMENT__NULLABLE:
 					unsetNullable();
 					return ;
-				case /*TRANSIENT*/26:
+				case TypePackage.ELEMENT__TRANSIENT:
 					unsetTransient();
 					return ;
 			}
@@ -1127,50 +1127,50 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			switch (featureID)
 			{
-				case /*CALCULATION_DEFINITION*/6:
+				case TypePackage.ELEMENT__CALCULATION_DEFINITION:
 					return calculationDefinition != null;
-				case /*CURRENCY_CONVERSION*/7:
+				case TypePackage.ELEMENT__CURRENCY_CONVERSION:
 					return currencyConversion != null;
-				case /*UNIT_CONVERSION*/8:
+				case TypePackage.ELEMENT__UNIT_CONVERSION:
 					return unitConversion != null;
-				case /*LABEL_ELEMENT*/9:
+				case TypePackage.ELEMENT__LABEL_ELEMENT:
 					return labelElement != null;
-				case /*QUICK_INFO_ELEMENT*/10:
+				case TypePackage.ELEMENT__QUICK_INFO_ELEMENT:
 					return quickInfoElement != null;
-				case /*UNIT_CURRENCY_ELEMENT*/11:
+				case TypePackage.ELEMENT__UNIT_CURRENCY_ELEMENT:
 					return unitCurrencyElement != null;
-				case /*ELEMENT_RELATIONSHIPS*/12:
+				case TypePackage.ELEMENT__ELEMENT_RELATIONSHIPS:
 					// An empty list counts as not set, whether or not it was ever created.
 					return elementRelationships != null && !elementRelationships.isEmpty();
-				case /*RESTRICTIONS*/13:
+				case TypePackage.ELEMENT__RESTRICTIONS:
 					return restrictions != null && !restrictions.isEmpty();
-				case /*EXCEPTION_AGGREGATION_STEPS*/14:
+				case TypePackage.ELEMENT__EXCEPTION_AGGREGATION_STEPS:
 					return exceptionAggregationSteps != null && !exceptionAggregationSteps.isEmpty();
-				case /*SEARCH_PROPERTIES*/15:
+				case TypePackage.ELEMENT__SEARCH_PROPERTIES:
 					return searchProperties != null;
-				case /*AGGREGATION_BEHAVIOR*/16:
+				case TypePackage.ELEMENT__AGGREGATION_BEHAVIOR:
 					return isSetAggregationBehavior();
-				case /*ATTRIBUTE_HIERARCHY_ACTIVE*/17:
+				case TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_ACTIVE:
 					return isSetAttributeHierarchyActive();
-				case /*ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER*/18:
+				case TypePackage.ELEMENT__ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER:
 					// The default is null, so this comes down to checking that the cached string
 					// is non-null. The Equals branch covers a non-null default.
 					return ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT == null ? attributeHierarchyDefaultMember != null : !ATTRIBUTE_HIERARCHY_DEFAULT_MEMBER_EDEFAULT.Equals(attributeHierarchyDefaultMember);
-				case /*CALCULATE_BEFORE_AGGREGATION*/19:
+				case TypePackage.ELEMENT__CALCULATE_BEFORE_AGGREGATION:
 					return isSetCalculateBeforeAggregation();
-				case /*DISPLAY_ATTRIBUTE*/20:
+				case TypePackage.ELEMENT__DISPLAY_ATTRIBUTE:
 					return isSetDisplayAttribute();
-				case /*FLAT_HIERARCHY_DEFAULT_MEMBER*/21:
+				case TypePackage.ELEMENT__FLAT_HIERARCHY_DEFAULT_MEMBER:
 					return FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT == null ? flatHierarchyDefaultMember != null : !FLAT_HIERARCHY_DEFAULT_MEMBER_EDEFAULT.Equals(flatHierarchyDefaultMember);
-				case /*HIDDEN*/22:
+				case TypePackage.ELEMENT__HIDDEN:
 					return isSetHidden();
-				case /*INFO_OBJECT_NAME*/23:
+				case TypePackage.ELEMENT__INFO_OBJECT_NAME:
 					return INFO_OBJECT_NAME_EDEFAULT == null ? infoObjectName != null : !INFO_OBJECT_NAME_EDEFAULT.Equals(infoObjectName);
-				case /*KEEP*/24:
+				case TypePackage.ELEMENT__KEEP:
 					return isSetKeep();
-				case /*NULLABLE*/25:
+				case TypePackage.ELEMENT__NULLABLE:
 					return isSetNullable();
-				case /*TRANSIENT*/26:
+				case TypePackage.ELEMENT__TRANSIENT:
 					return isSetTransient();
 			}
 			return base.eIsSet(featureID);

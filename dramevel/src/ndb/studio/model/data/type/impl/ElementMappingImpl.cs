@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			global::dramevel.ndb.studio.model.@base.EndUserTexts oldTargetEndUserTexts = targetEndUserTexts;
 			targetEndUserTexts = newTargetEndUserTexts;
 			if (this.eNotificationRequired()) {
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, oldTargetEndUserTexts, newTargetEndUserTexts);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, TypePackage.ELEMENT_MAPPING__TARGET_END_USER_TEXTS, oldTargetEndUserTexts, newTargetEndUserTexts);
 				if (msgs == null) {
 					msgs = notification;
 				} else {
@@ -74,15 +74,15 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				// The negative feature ID tells the other end to treat this as an opposite-less
 				// reference rather than a named inverse feature.
 				if (targetEndUserTexts != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)targetEndUserTexts).eInverseRemove(this, -2, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)targetEndUserTexts).eInverseRemove(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.ELEMENT_MAPPING__TARGET_END_USER_TEXTS, null, null);
 				if (newTargetEndUserTexts != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newTargetEndUserTexts).eInverseAdd(this, -2, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newTargetEndUserTexts).eInverseAdd(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.ELEMENT_MAPPING__TARGET_END_USER_TEXTS, null, msgs);
 				msgs = basicSetTargetEndUserTexts(newTargetEndUserTexts, msgs);
 				if (msgs != null)
 					msgs.dispatch();
 			}
 			 else if (this.eNotificationRequired())
-				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, newTargetEndUserTexts, newTargetEndUserTexts));
+				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, TypePackage.ELEMENT_MAPPING__TARGET_END_USER_TEXTS, newTargetEndUserTexts, newTargetEndUserTexts));
 		}
 
 
@@ -95,7 +95,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			sourceName = newSourceName;
 			// Unlike the texts setter, this sends a notification even when the name is unchanged.
 			if (this.eNotificationRequired())
-				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 2, oldSourceName, sourceName));
+				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, TypePackage.ELEMENT_MAPPING__SOURCE_NAME, oldSourceName, sourceName));
 		}
 
 

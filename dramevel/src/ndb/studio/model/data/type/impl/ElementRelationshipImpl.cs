@@ -36,7 +36,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				global::org.eclipse.emf.ecore.InternalEObject oldParent = (global::org.eclipse.emf.ecore.InternalEObject)parent;
 				parent = (global::dramevel.ndb.studio.model.data.type.Element)this.eResolveProxy(oldParent);
 				if (parent != oldParent && this.eNotificationRequired())
-					(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.RESOLVE, 0, oldParent, parent));
+					(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.RESOLVE, TypePackage.ELEMENT_RELATIONSHIP__PARENT, oldParent, parent));
 			}
 			return parent;
 		}
@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			global::dramevel.ndb.studio.model.data.type.Element oldParent = parent;
 			parent = newParent;
 			if (this.eNotificationRequired())
-				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 0, oldParent, parent));
+				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, TypePackage.ELEMENT_RELATIONSHIP__PARENT, oldParent, parent));
 		}
 
 
@@ -84,7 +84,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// The last argument flags the notification as a change from unset to set, for example
 			// true on the first call and false on later ones.
 			if (this.eNotificationRequired())
-				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, oldType, type, !oldTypeESet));
+				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, TypePackage.ELEMENT_RELATIONSHIP__TYPE, oldType, type, !oldTypeESet));
 		}
 
 
@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			type = global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl.TYPE_EDEFAULT;
 			typeESet = false;
 			if (this.eNotificationRequired())
-				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, 1, oldType, global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl.TYPE_EDEFAULT, oldTypeESet));
+				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, TypePackage.ELEMENT_RELATIONSHIP__TYPE, oldType, global::dramevel.ndb.studio.model.data.type.impl.ElementRelationshipImpl.TYPE_EDEFAULT, oldTypeESet));
 		}
 
 

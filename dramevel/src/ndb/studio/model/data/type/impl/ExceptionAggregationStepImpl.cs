@@ -35,7 +35,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public virtual global::org.eclipse.emf.common.util.EList getReferenceElements()
 		{
 			if (referenceElements == null)
-				referenceElements = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.type.Element>.Value, this, 0);
+				referenceElements = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.type.Element>.Value, this, TypePackage.EXCEPTION_AGGREGATION_STEP__REFERENCE_ELEMENTS);
 			return referenceElements;
 		}
 
@@ -59,7 +59,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			// Any call marks the behaviour as set, even when the value equals the default.
 			exceptionAggregationBehaviorESet = true;
 			if (this.eNotificationRequired())
-				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 1, oldExceptionAggregationBehavior, exceptionAggregationBehavior, !oldExceptionAggregationBehaviorESet));
+				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, TypePackage.EXCEPTION_AGGREGATION_STEP__EXCEPTION_AGGREGATION_BEHAVIOR, oldExceptionAggregationBehavior, exceptionAggregationBehavior, !oldExceptionAggregationBehaviorESet));
 		}
 
 
@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			exceptionAggregationBehavior = global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl.EXCEPTION_AGGREGATION_BEHAVIOR_EDEFAULT;
 			exceptionAggregationBehaviorESet = false;
 			if (this.eNotificationRequired())
-				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, 1, oldExceptionAggregationBehavior, global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl.EXCEPTION_AGGREGATION_BEHAVIOR_EDEFAULT, oldExceptionAggregationBehaviorESet));
+				(this).eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.UNSET, TypePackage.EXCEPTION_AGGREGATION_STEP__EXCEPTION_AGGREGATION_BEHAVIOR, oldExceptionAggregationBehavior, global::dramevel.ndb.studio.model.data.type.impl.ExceptionAggregationStepImpl.EXCEPTION_AGGREGATION_BEHAVIOR_EDEFAULT, oldExceptionAggregationBehaviorESet));
 		}
 
 

@@ -85,7 +85,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
         {
             if ((this.valueRanges == null))
             {
-                this.valueRanges = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.type.ValueRange>.Value, this, 5);
+                this.valueRanges = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.model.data.type.ValueRange>.Value, this, TypePackage.SIMPLE_TYPE__VALUE_RANGES);
             }
             return this.valueRanges;
         }
@@ -98,7 +98,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
         {
             if ((this.dataElementName == null))
             {
-                this.dataElementName = new org.eclipse.emf.ecore.util.EDataTypeEList(ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, this, 6);
+                this.dataElementName = new org.eclipse.emf.ecore.util.EDataTypeEList(ikvm.@internal.ClassLiteral<global::java.lang.String>.Value, this, TypePackage.SIMPLE_TYPE__DATA_ELEMENT_NAME);
             }
             return this.dataElementName;
         }

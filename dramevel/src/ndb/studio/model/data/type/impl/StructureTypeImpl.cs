@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		{
 			if ( elements == null )
 			{
-				elements = new EObjectContainmentEList(ClassLiteral<Element>.Value, this, 5);
+				elements = new EObjectContainmentEList(ClassLiteral<Element>.Value, this, TypePackage.STRUCTURE_TYPE__ELEMENTS);
 			}
 			return elements;
 		}
@@ -465,7 +465,7 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		{
 			if ( keyElements == null )
 			{
-				keyElements = new EObjectResolvingEList(ClassLiteral<Element>.Value, this, 6);
+				keyElements = new EObjectResolvingEList(ClassLiteral<Element>.Value, this, TypePackage.STRUCTURE_TYPE__KEY_ELEMENTS);
 			}
 			return keyElements;
 		}

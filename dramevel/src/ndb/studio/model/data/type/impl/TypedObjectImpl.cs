@@ -172,11 +172,11 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				NotificationChain notificationChain = null;
 				if (inlineType != null)
 				{
-					notificationChain = ((InternalEObject)inlineType).eInverseRemove(this, -4, null, null);
+					notificationChain = ((InternalEObject)inlineType).eInverseRemove(this, InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.TYPED_OBJECT__INLINE_TYPE, null, null);
 				}
 				if (newInlineType != null)
 				{
-					notificationChain = ((InternalEObject)newInlineType).eInverseAdd(this, -4, null, notificationChain);
+					notificationChain = ((InternalEObject)newInlineType).eInverseAdd(this, InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.TYPED_OBJECT__INLINE_TYPE, null, notificationChain);
 				}
 				notificationChain = basicSetInlineType(newInlineType, notificationChain);
 				if (notificationChain != null)

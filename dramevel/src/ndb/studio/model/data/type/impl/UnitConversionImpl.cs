@@ -106,10 +106,10 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
             if (this.sourceUnit != null) {
                 // Negative IDs of the form -1 minus feature ID mark an opposite-less containment
                 // end; -4 here belongs to feature 3.
-                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) this.sourceUnit).eInverseRemove(this, -4, null, null);
+                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) this.sourceUnit).eInverseRemove(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.UNIT_CONVERSION__SOURCE_UNIT, null, null);
             }
             if (newSourceUnit != null) {
-                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) newSourceUnit).eInverseAdd(this, -4, null, notificationChain);
+                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) newSourceUnit).eInverseAdd(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.UNIT_CONVERSION__SOURCE_UNIT, null, notificationChain);
             }
             // The field is assigned only after the inverse calls so they see the pre-change state.
             notificationChain = this.basicSetSourceUnit(newSourceUnit, notificationChain);
@@ -132,10 +132,10 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
             org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
             if (this.targetUnit != null) {
                 // -5 is -1 minus feature 4, the target-unit slot.
-                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) this.targetUnit).eInverseRemove(this, -5, null, null);
+                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) this.targetUnit).eInverseRemove(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.UNIT_CONVERSION__TARGET_UNIT, null, null);
             }
             if (newTargetUnit != null) {
-                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) newTargetUnit).eInverseAdd(this, -5, null, notificationChain);
+                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) newTargetUnit).eInverseAdd(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.UNIT_CONVERSION__TARGET_UNIT, null, notificationChain);
             }
             notificationChain = this.basicSetTargetUnit(newTargetUnit, notificationChain);
             if (notificationChain != null) {

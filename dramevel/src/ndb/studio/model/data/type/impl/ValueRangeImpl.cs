@@ -116,10 +116,10 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
             org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
             if (this.endUserTexts1 != null) {
                 // -8 is -1 minus feature 7, marking the containment slot on the child's side.
-                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) this.endUserTexts1).eInverseRemove(this, -8, null, null);
+                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) this.endUserTexts1).eInverseRemove(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.VALUE_RANGE__END_USER_TEXTS1, null, null);
             }
             if (newEndUserTexts1 != null) {
-                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) newEndUserTexts1).eInverseAdd(this, -8, null, notificationChain);
+                notificationChain = ((org.eclipse.emf.ecore.InternalEObject) newEndUserTexts1).eInverseAdd(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - TypePackage.VALUE_RANGE__END_USER_TEXTS1, null, notificationChain);
             }
             // Assigned after detach and attach so the inverse calls see the prior texts; the
             // combined chain is dispatched once.
