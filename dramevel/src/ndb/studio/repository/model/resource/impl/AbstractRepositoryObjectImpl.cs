@@ -252,12 +252,12 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				NotificationChain notificationChain = null;
 				if (origin != null)
 				{
-					notificationChain = ((InternalEObject)origin).eInverseRemove(this, -2, null, null);
+					notificationChain = ((InternalEObject)origin).eInverseRemove(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN, null, null);
 				}
 
 				if (newOrigin != null)
 				{
-					notificationChain = ((InternalEObject)newOrigin).eInverseAdd(this, -2, null, notificationChain);
+					notificationChain = ((InternalEObject)newOrigin).eInverseAdd(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.ABSTRACT_REPOSITORY_OBJECT__ORIGIN, null, notificationChain);
 				}
 
 				notificationChain = basicSetOrigin(newOrigin, notificationChain);

@@ -94,11 +94,11 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				NotificationChain notificationChain = null;
 				if (descriptions != null)
 				{
-					notificationChain = ((InternalEObject)descriptions).eInverseRemove(this, -2, null, null);
+					notificationChain = ((InternalEObject)descriptions).eInverseRemove(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, null, null);
 				}
 				if (newDescriptions != null)
 				{
-					notificationChain = ((InternalEObject)newDescriptions).eInverseAdd(this, -2, null, notificationChain);
+					notificationChain = ((InternalEObject)newDescriptions).eInverseAdd(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.ECORE_ID_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, null, notificationChain);
 				}
 				notificationChain = basicSetDescriptions(newDescriptions, notificationChain);
 				if (notificationChain != null)

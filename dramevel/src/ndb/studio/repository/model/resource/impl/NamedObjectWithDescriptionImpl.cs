@@ -56,11 +56,11 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				{
 					// A negative ID -2 marks the opposite end as this container's feature 1
 					// (computed as -1 minus the ID).
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)descriptions).eInverseRemove(this, -2, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)descriptions).eInverseRemove(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, null, null);
 				}
 				if (newDescriptions != null)
 				{
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newDescriptions).eInverseAdd(this, -2, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newDescriptions).eInverseAdd(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, null, msgs);
 				}
 				msgs = basicSetDescriptions(newDescriptions, msgs);
 				if (msgs != null)

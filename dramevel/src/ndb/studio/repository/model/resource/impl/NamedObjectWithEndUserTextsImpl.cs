@@ -54,11 +54,11 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				{
 					// -2 is the negated ID of feature 1, the container-side marker that tells the
 					// old child it is leaving this object.
-					notificationChain = ((InternalEObject)this.endUserTexts).eInverseRemove(this, -2, null, null);
+					notificationChain = ((InternalEObject)this.endUserTexts).eInverseRemove(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS, null, null);
 				}
 				if (newEndUserTexts != null)
 				{
-					notificationChain = ((InternalEObject)newEndUserTexts).eInverseAdd(this, -2, null, notificationChain);
+					notificationChain = ((InternalEObject)newEndUserTexts).eInverseAdd(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.NAMED_OBJECT_WITH_END_USER_TEXTS__END_USER_TEXTS, null, notificationChain);
 				}
 				// The field is assigned only after the inverse calls, so all notifications go out
 				// together in a single dispatch.

@@ -40,7 +40,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			this.endUserTexts = newEndUserTexts;
 			if (eNotificationRequired())
 			{
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 3, oldEndUserTexts, newEndUserTexts);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, ResourcePackage.REPOSITORY_OBJECT__END_USER_TEXTS, oldEndUserTexts, newEndUserTexts);
 				// With no chain yet, the notification becomes the chain, so a single change needs
 				// no extra list.
 				if (msgs_ == null)
@@ -75,7 +75,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			global::System.String oldName = this.name;
 			this.name = newName;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 2, oldName, name));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, ResourcePackage.REPOSITORY_OBJECT__NAME, oldName, name));
 		}
 		
 		// Switches the containment link: detach the old texts, attach the new one, store it, then
@@ -91,9 +91,9 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				// -4 is the opposite of feature ID 3 in the form -1 - featureID, marking this
 				// object as the texts' container.
 				if (endUserTexts != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)endUserTexts).eInverseRemove(this, -4, null, null);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)endUserTexts).eInverseRemove(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.REPOSITORY_OBJECT__END_USER_TEXTS, null, null);
 				if (newEndUserTexts != null)
-					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newEndUserTexts).eInverseAdd(this, -4, null, msgs);
+					msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newEndUserTexts).eInverseAdd(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.REPOSITORY_OBJECT__END_USER_TEXTS, null, msgs);
 				// Storing goes last so the remove/add notifications and the SET notification end
 				// up in one chain.
 				msgs = this.basicSetEndUserTexts(newEndUserTexts, msgs);
@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 3, newEndUserTexts, newEndUserTexts));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, ResourcePackage.REPOSITORY_OBJECT__END_USER_TEXTS, newEndUserTexts, newEndUserTexts));
 		}
 		
 		// Feature 4; always notifies when listeners exist, even when the value is unchanged.
@@ -111,7 +111,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			global::System.String oldNameQualifier = nameQualifier;
 			nameQualifier = newNameQualifier;
 			if (eNotificationRequired())
-				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, 4, oldNameQualifier, nameQualifier));
+				eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, ResourcePackage.REPOSITORY_OBJECT__NAME_QUALIFIER, oldNameQualifier, nameQualifier));
 		}
 		
 		// Starts name and qualifier at their defaults, both null, so eIsSet reports them as unset.
