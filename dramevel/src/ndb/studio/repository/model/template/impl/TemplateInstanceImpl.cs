@@ -100,7 +100,7 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			{
 				// Containment list: adding a parameter makes this instance its container and
 				// removes it from any earlier container.
-				this.parameters = new EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<Parameter>.Value, this, 8);
+				this.parameters = new EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<Parameter>.Value, this, TemplatePackage.TEMPLATE_INSTANCE__PARAMETERS);
 			}
 			return this.parameters;
 		}
@@ -144,11 +144,11 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 				// (-8) tells each end that the call comes from this side of the reference.
 				if (this.templateObject != null)
 				{
-					_msgs = ((InternalEObject) this.templateObject).eInverseRemove(this, -8, null, _msgs);
+					_msgs = ((InternalEObject) this.templateObject).eInverseRemove(this, InternalEObject.EOPPOSITE_FEATURE_BASE - TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT, null, _msgs);
 				}
 				if (newTemplateObject != null)
 				{
-					_msgs = ((InternalEObject) newTemplateObject).eInverseAdd(this, -8, null, _msgs);
+					_msgs = ((InternalEObject) newTemplateObject).eInverseAdd(this, InternalEObject.EOPPOSITE_FEATURE_BASE - TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT, null, _msgs);
 				}
 				// All notifications from both ends and from this object are gathered in one chain
 				// and dispatched together, after every field has been updated.
