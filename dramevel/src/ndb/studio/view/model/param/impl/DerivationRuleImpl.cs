@@ -41,7 +41,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
 			{
 				// A containment list with feature ID 2 makes this rule the container of each
 				// filter; adding a filter removes it from its previous container.
-				this.elementFilters = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.model.data.type.ElementFilter>.Value, this, 2);
+				this.elementFilters = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.model.data.type.ElementFilter>.Value, this, ParamPackage.DERIVATION_RULE__ELEMENT_FILTERS);
 			}
 			return this.elementFilters;
 		}

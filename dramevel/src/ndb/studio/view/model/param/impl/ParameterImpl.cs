@@ -100,12 +100,12 @@ namespace dramevel.ndb.studio.view.model.param.impl
 				{
 					// A negative ID of -(8 + 1) = -9 refers to feature 8 of this container when no
 					// opposite reference exists.
-					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)this.derivationRule).eInverseRemove(this, -9, null, null);
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)this.derivationRule).eInverseRemove(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ParamPackage.PARAMETER__DERIVATION_RULE, null, null);
 				}
 				if (newDerivationRule != null)
 				{
 					// Attaching removes the new rule from any previous container.
-					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newDerivationRule).eInverseAdd(this, -9, null, notificationChain);
+					notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newDerivationRule).eInverseAdd(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ParamPackage.PARAMETER__DERIVATION_RULE, null, notificationChain);
 				}
 				notificationChain = this.basicSetDerivationRule(newDerivationRule, notificationChain);
 				if (notificationChain != null)

@@ -49,7 +49,7 @@ namespace dramevel.ndb.studio.view.model.param.impl
             // getter, eSet or eUnset touches it; feature number 8 ties list change notifications
             // to this feature.
             if (this.assignedElementNames == null)
-                this.assignedElementNames = new org.eclipse.emf.ecore.util.EDataTypeEList(ikvm.@internal.ClassLiteral<string>.Value, this, 8);
+                this.assignedElementNames = new org.eclipse.emf.ecore.util.EDataTypeEList(ikvm.@internal.ClassLiteral<string>.Value, this, ParamPackage.VARIABLE__ASSIGNED_ELEMENT_NAMES);
             return this.assignedElementNames;
         }
         
