@@ -167,7 +167,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			if (parameters == null)
 			{
-				parameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.view.model.param.Parameter>.Value, this, 20);
+				parameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.view.model.param.Parameter>.Value, this, ViewPackage.COLUMN_VIEW__PARAMETERS);
 			}
 			return parameters;
 		}
@@ -180,7 +180,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			if (variables == null)
 			{
-				variables = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.view.model.param.Variable>.Value, this, 21);
+				variables = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.view.model.param.Variable>.Value, this, ViewPackage.COLUMN_VIEW__VARIABLES);
 			}
 			return variables;
 		}
@@ -193,7 +193,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		{
 			if (viewNodes == null)
 			{
-				viewNodes = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<ViewNode>.Value, this, 23);
+				viewNodes = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList(global::ikvm.@internal.ClassLiteral<ViewNode>.Value, this, ViewPackage.COLUMN_VIEW__VIEW_NODES);
 			}
 			return viewNodes;
 		}
@@ -273,11 +273,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				{
 				// The negative feature ID means the other end has no opposite feature and only
 				// sees this view as its container.
-				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)defaultSchema).eInverseRemove(this, -19, null, null);
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)defaultSchema).eInverseRemove(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.COLUMN_VIEW__DEFAULT_SCHEMA, null, null);
 				}
 				if (newDefaultSchema != null)
 				{
-				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newDefaultSchema).eInverseAdd(this, -19, null, notificationChain);
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newDefaultSchema).eInverseAdd(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.COLUMN_VIEW__DEFAULT_SCHEMA, null, notificationChain);
 				}
 			notificationChain = basicSetDefaultSchema(newDefaultSchema, notificationChain);
 			if (notificationChain != null)
@@ -301,11 +301,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (executionHints != null)
 				{
-				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)executionHints).eInverseRemove(this, -20, null, null);
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)executionHints).eInverseRemove(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.COLUMN_VIEW__EXECUTION_HINTS, null, null);
 				}
 				if (newExecutionHints != null)
 				{
-				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newExecutionHints).eInverseAdd(this, -20, null, notificationChain);
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newExecutionHints).eInverseAdd(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.COLUMN_VIEW__EXECUTION_HINTS, null, notificationChain);
 				}
 			notificationChain = basicSetExecutionHints(newExecutionHints, notificationChain);
 			if (notificationChain != null)
@@ -329,11 +329,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				global::org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
 				if (queryExpression != null)
 				{
-				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)queryExpression).eInverseRemove(this, -23, null, null);
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)queryExpression).eInverseRemove(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.COLUMN_VIEW__QUERY_EXPRESSION, null, null);
 				}
 				if (newQueryExpression != null)
 				{
-				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newQueryExpression).eInverseAdd(this, -23, null, notificationChain);
+				notificationChain = ((global::org.eclipse.emf.ecore.InternalEObject)(object)newQueryExpression).eInverseAdd(this, global::org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.COLUMN_VIEW__QUERY_EXPRESSION, null, notificationChain);
 				}
 			notificationChain = basicSetQueryExpression(newQueryExpression, notificationChain);
 			if (notificationChain != null)

@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             // Containment lists are created on first access, so eIsSet checks the field directly
             // to avoid creating an empty list just to test it.
             if (this.elementFilters == null) {
-                this.elementFilters = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.model.data.type.ElementFilter>.Value, this, 2);
+                this.elementFilters = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.model.data.type.ElementFilter>.Value, this, ViewPackage.INPUT__ELEMENT_FILTERS);
             }
             return this.elementFilters;
         }
@@ -86,7 +86,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual org.eclipse.emf.common.util.EList getMappings() {
             if (this.mappings == null) {
-                this.mappings = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.model.data.type.AbstractElementMapping>.Value, this, 3);
+                this.mappings = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.model.data.type.AbstractElementMapping>.Value, this, ViewPackage.INPUT__MAPPINGS);
             }
             return this.mappings;
         }
@@ -94,7 +94,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual org.eclipse.emf.common.util.EList getParameterMappings() {
             if (this.parameterMappings == null) {
-                this.parameterMappings = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.view.model.param.AbstractParameterMapping>.Value, this, 5);
+                this.parameterMappings = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.view.model.param.AbstractParameterMapping>.Value, this, ViewPackage.INPUT__PARAMETER_MAPPINGS);
             }
             return this.parameterMappings;
         }
@@ -112,7 +112,7 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             // Plain string list, not a containment list, so names are stored as values and have no
             // inverse end.
             if (this.excludedElementNames == null) {
-                this.excludedElementNames = new org.eclipse.emf.ecore.util.EDataTypeEList(ikvm.@internal.ClassLiteral<java.lang.String>.Value, this, 4);
+                this.excludedElementNames = new org.eclipse.emf.ecore.util.EDataTypeEList(ikvm.@internal.ClassLiteral<java.lang.String>.Value, this, ViewPackage.INPUT__EXCLUDED_ELEMENT_NAMES);
             }
             return this.excludedElementNames;
         }
@@ -148,10 +148,10 @@ namespace dramevel.ndb.studio.view.model.view.impl {
             if (newLayout != this.layout) {
                 org.eclipse.emf.common.notify.NotificationChain notificationChain = null;
                 if (this.layout != null) {
-                    notificationChain = ((org.eclipse.emf.ecore.InternalEObject)this.layout).eInverseRemove(this, -7, null, null);
+                    notificationChain = ((org.eclipse.emf.ecore.InternalEObject)this.layout).eInverseRemove(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.INPUT__LAYOUT, null, null);
                 }
                 if (newLayout != null) {
-                    notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newLayout).eInverseAdd(this, -7, null, notificationChain);
+                    notificationChain = ((org.eclipse.emf.ecore.InternalEObject)newLayout).eInverseAdd(this, org.eclipse.emf.ecore.InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.INPUT__LAYOUT, null, notificationChain);
                 }
                 // All notifications collected from detach, attach and set are dispatched together
                 // once the state is consistent.

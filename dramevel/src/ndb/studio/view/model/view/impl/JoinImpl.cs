@@ -115,7 +115,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// Feature id 0 ties list changes to notifications for this feature.
 			if (this.leftElementNames == null)
 			{
-				this.leftElementNames = new EDataTypeEList(ClassLiteral<string>.Value, this, 0);
+				this.leftElementNames = new EDataTypeEList(ClassLiteral<string>.Value, this, ViewPackage.JOIN__LEFT_ELEMENT_NAMES);
 			}
 			return this.leftElementNames;
 		}
@@ -134,7 +134,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// Lazily created like the left list, under feature id 1.
 			if (this.rightElementNames == null)
 			{
-				this.rightElementNames = new EDataTypeEList(ClassLiteral<string>.Value, this, 1);
+				this.rightElementNames = new EDataTypeEList(ClassLiteral<string>.Value, this, ViewPackage.JOIN__RIGHT_ELEMENT_NAMES);
 			}
 			return this.rightElementNames;
 		}
@@ -266,11 +266,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					// dispatch below. The -3 passed here and matched in eInverseRemove is the
 					// container-side id for feature 2; EObjectImpl uses -1 minus the feature id,
 					// so -1 - 2 gives -3.
-					notificationChain = ((InternalEObject)this.temporalJoinProperties).eInverseRemove(this, -3, null, null);
+					notificationChain = ((InternalEObject)this.temporalJoinProperties).eInverseRemove(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, null, null);
 				}
 				if (newTemporalJoinProperties != null)
 				{
-					notificationChain = ((InternalEObject)newTemporalJoinProperties).eInverseAdd(this, -3, null, notificationChain);
+					notificationChain = ((InternalEObject)newTemporalJoinProperties).eInverseAdd(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, null, notificationChain);
 				}
 				notificationChain = this.basicSetTemporalJoinProperties(newTemporalJoinProperties, notificationChain);
 				if (notificationChain != null)

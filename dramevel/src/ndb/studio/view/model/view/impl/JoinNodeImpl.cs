@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				{
 					// Created on first access, so eIsSet must treat a null list as unset;
 					// containment means adding a join takes it out of its previous container.
-					joins = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<Join>.Value, this, 12);
+					joins = new org.eclipse.emf.ecore.util.EObjectContainmentEList(ClassLiteral<Join>.Value, this, ViewPackage.JOIN_NODE__JOINS);
 				}
 				return joins;
 			}

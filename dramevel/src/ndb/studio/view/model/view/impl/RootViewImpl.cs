@@ -44,7 +44,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				// Feature ID 0 ties this map to the mixed feature. It must match case 0 in
 				// eInverseRemove, eGet, eSet, eUnset and eIsSet.
-				mixed = new org.eclipse.emf.ecore.util.BasicFeatureMap(this, 0);
+				mixed = new org.eclipse.emf.ecore.util.BasicFeatureMap(this, ViewPackage.ROOT_VIEW__MIXED);
 			}
 			return mixed;
 		}
@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			if (xMLNSPrefixMap == null)
 			{
 				// Feature ID 1 must match case 1 in the reflective switches below.
-				this.xMLNSPrefixMap = new EcoreEMap(EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, typeof(org.eclipse.emf.ecore.impl.EStringToStringMapEntryImpl), this, 1);
+				this.xMLNSPrefixMap = new EcoreEMap(EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, typeof(org.eclipse.emf.ecore.impl.EStringToStringMapEntryImpl), this, ViewPackage.ROOT_VIEW__XMLNS_PREFIX_MAP);
 			}
 			return xMLNSPrefixMap;
 		}
@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			if (xSISchemaLocation == null)
 			{
 				// Feature ID 2 must match case 2 in the reflective switches below.
-				this.xSISchemaLocation = new EcoreEMap(EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, typeof(org.eclipse.emf.ecore.impl.EStringToStringMapEntryImpl), this, 2);
+				this.xSISchemaLocation = new EcoreEMap(EcorePackage.Literals.ESTRING_TO_STRING_MAP_ENTRY, typeof(org.eclipse.emf.ecore.impl.EStringToStringMapEntryImpl), this, ViewPackage.ROOT_VIEW__XSI_SCHEMA_LOCATION);
 			}
 			return xSISchemaLocation;
 		}

@@ -68,9 +68,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				NotificationChain msgs = null;
 				if (filterExpression != null)
-					msgs = ((InternalEObject)filterExpression).eInverseRemove(this, -8, null, msgs);
+					msgs = ((InternalEObject)filterExpression).eInverseRemove(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.VIEW_NODE__FILTER_EXPRESSION, null, msgs);
 				if (newFilterExpression != null)
-					msgs = ((InternalEObject)newFilterExpression).eInverseAdd(this, -8, null, msgs);
+					msgs = ((InternalEObject)newFilterExpression).eInverseAdd(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.VIEW_NODE__FILTER_EXPRESSION, null, msgs);
 				msgs = basicSetFilterExpression(newFilterExpression, msgs);
 				if (msgs != null) msgs.dispatch();
 			}
@@ -83,21 +83,21 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		public virtual EList getElementFilters()
 		{
 			if (elementFilters == null)
-				elementFilters = new EObjectContainmentEList(ClassLiteral<ElementFilter>.Value, this, 8);
+				elementFilters = new EObjectContainmentEList(ClassLiteral<ElementFilter>.Value, this, ViewPackage.VIEW_NODE__ELEMENT_FILTERS);
 			return elementFilters;
 		}
 
 		public virtual EList getInputs()
 		{
 			if (inputs == null)
-				inputs = new EObjectContainmentEList(ClassLiteral<Input>.Value, this, 9);
+				inputs = new EObjectContainmentEList(ClassLiteral<Input>.Value, this, ViewPackage.VIEW_NODE__INPUTS);
 			return inputs;
 		}
 
 		public virtual EList getOrders()
 		{
 			if (orders == null)
-				orders = new EObjectContainmentEList(ClassLiteral<Order>.Value, this, 10);
+				orders = new EObjectContainmentEList(ClassLiteral<Order>.Value, this, ViewPackage.VIEW_NODE__ORDERS);
 			return orders;
 		}
 
@@ -124,9 +124,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				NotificationChain msgs = null;
 				if (layout != null)
-					msgs = ((InternalEObject)layout).eInverseRemove(this, -12, null, msgs);
+					msgs = ((InternalEObject)layout).eInverseRemove(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.VIEW_NODE__LAYOUT, null, msgs);
 				if (newLayout != null)
-					msgs = ((InternalEObject)newLayout).eInverseAdd(this, -12, null, msgs);
+					msgs = ((InternalEObject)newLayout).eInverseAdd(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ViewPackage.VIEW_NODE__LAYOUT, null, msgs);
 				msgs = basicSetLayout(newLayout, msgs);
 				if (msgs != null) msgs.dispatch();
 			}
