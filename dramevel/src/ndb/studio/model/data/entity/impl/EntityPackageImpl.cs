@@ -91,27 +91,27 @@ namespace dramevel.ndb.studio.model.data.entity.impl
             isCreated = true;
             // The classifier ids 0 to 6 fix the order in which the package lists its classifiers:
             // the class first, then the three enums, then the three object data types.
-            entityEClass = createEClass(0);
+            entityEClass = createEClass(EntityPackage.ENTITY);
             // Ids 7 to 17 must stay in this order and contiguous, one per declared feature. The
             // getters read features by position, and id 7 maps to index 0 (7 - 7), up to id 17 at
             // index 10.
-            createEReference(entityEClass, 7);
-            createEAttribute(entityEClass, 8);
-            createEAttribute(entityEClass, 9);
-            createEAttribute(entityEClass, 10);
-            createEAttribute(entityEClass, 11);
-            createEAttribute(entityEClass, 12);
-            createEAttribute(entityEClass, 13);
-            createEAttribute(entityEClass, 14);
-            createEAttribute(entityEClass, 15);
-            createEAttribute(entityEClass, 16);
-            createEAttribute(entityEClass, 17);
-            dataCategoryEEnum = createEEnum(1);
-            dimensionTypeEEnum = createEEnum(2);
-            tableTypeEEnum = createEEnum(3);
-            dataCategoryObjectEDataType = createEDataType(4);
-            dimensionTypeObjectEDataType = createEDataType(5);
-            tableTypeObjectEDataType = createEDataType(6);
+            createEReference(entityEClass, EntityPackage.ENTITY__INLINE_HIERARCHIES);
+            createEAttribute(entityEClass, EntityPackage.ENTITY__AUTHORING_SCHEMA_NAME);
+            createEAttribute(entityEClass, EntityPackage.ENTITY__CATALOG_ONLY);
+            createEAttribute(entityEClass, EntityPackage.ENTITY__DATA_CATEGORY);
+            createEAttribute(entityEClass, EntityPackage.ENTITY__DEFAULT_MEMBER);
+            createEAttribute(entityEClass, EntityPackage.ENTITY__DIMENSION_TYPE);
+            createEAttribute(entityEClass, EntityPackage.ENTITY__HIDDEN);
+            createEAttribute(entityEClass, EntityPackage.ENTITY__PHYSICAL_SCHEMA_NAME);
+            createEAttribute(entityEClass, EntityPackage.ENTITY__READ_ONLY);
+            createEAttribute(entityEClass, EntityPackage.ENTITY__REPLICATION_ENABLED);
+            createEAttribute(entityEClass, EntityPackage.ENTITY__TABLE_TYPE);
+            dataCategoryEEnum = createEEnum(EntityPackage.DATA_CATEGORY);
+            dimensionTypeEEnum = createEEnum(EntityPackage.DIMENSION_TYPE);
+            tableTypeEEnum = createEEnum(EntityPackage.TABLE_TYPE);
+            dataCategoryObjectEDataType = createEDataType(EntityPackage.DATA_CATEGORY_OBJECT);
+            dimensionTypeObjectEDataType = createEDataType(EntityPackage.DIMENSION_TYPE_OBJECT);
+            tableTypeObjectEDataType = createEDataType(EntityPackage.TABLE_TYPE_OBJECT);
         }
 
         public virtual void initializePackageContents()
