@@ -71,20 +71,20 @@ namespace dramevel.ndb.studio.model.data.filter.impl
 				return;
 			}
 			isCreated = true;
-			listValueFilterEClass = createEClass(0);
-			createEReference(listValueFilterEClass, 2);
-			rangeValueFilterEClass = createEClass(1);
-			createEAttribute(rangeValueFilterEClass, 2);
-			createEAttribute(rangeValueFilterEClass, 3);
-			singleValueFilterEClass = createEClass(2);
-			createEAttribute(singleValueFilterEClass, 2);
-			valueFilterEClass = createEClass(3);
-			createEAttribute(valueFilterEClass, 0);
-			createEAttribute(valueFilterEClass, 1);
-			valueFilterOperandEClass = createEClass(4);
-			createEAttribute(valueFilterOperandEClass, 0);
-			valueFilterOperatorEEnum = createEEnum(5);
-			valueFilterOperatorObjectEDataType = createEDataType(6);
+			listValueFilterEClass = createEClass(FilterPackage.LIST_VALUE_FILTER);
+			createEReference(listValueFilterEClass, FilterPackage.LIST_VALUE_FILTER__OPERANDS);
+			rangeValueFilterEClass = createEClass(FilterPackage.RANGE_VALUE_FILTER);
+			createEAttribute(rangeValueFilterEClass, FilterPackage.RANGE_VALUE_FILTER__HIGH_VALUE);
+			createEAttribute(rangeValueFilterEClass, FilterPackage.RANGE_VALUE_FILTER__LOW_VALUE);
+			singleValueFilterEClass = createEClass(FilterPackage.SINGLE_VALUE_FILTER);
+			createEAttribute(singleValueFilterEClass, FilterPackage.SINGLE_VALUE_FILTER__VALUE);
+			valueFilterEClass = createEClass(FilterPackage.VALUE_FILTER);
+			createEAttribute(valueFilterEClass, FilterPackage.VALUE_FILTER__INCLUDING);
+			createEAttribute(valueFilterEClass, FilterPackage.VALUE_FILTER__OPERATOR);
+			valueFilterOperandEClass = createEClass(FilterPackage.VALUE_FILTER_OPERAND);
+			createEAttribute(valueFilterOperandEClass, FilterPackage.VALUE_FILTER_OPERAND__VALUE);
+			valueFilterOperatorEEnum = createEEnum(FilterPackage.VALUE_FILTER_OPERATOR);
+			valueFilterOperatorObjectEDataType = createEDataType(FilterPackage.VALUE_FILTER_OPERATOR_OBJECT);
 		}
 
 		// Must run after createPackageContents, since it configures the objects that method
