@@ -39,27 +39,27 @@ namespace dramevel.ndb.studio.model.data.hier.impl
 			// Each feature is created in the order that fixes its position in
 			// getEStructuralFeatures: for InlineHierarchy, feature IDs 2, 3, 4 become positions 0,
 			// 1, 2, read back by the getters.
-			inlineHierarchyEClass = createEClass(0);
-			createEAttribute(inlineHierarchyEClass, 2);
-			createEAttribute(inlineHierarchyEClass, 3);
-			createEAttribute(inlineHierarchyEClass, 4);
-			levelEClass = createEClass(1);
-			createEAttribute(levelEClass, 0);
-			createEAttribute(levelEClass, 1);
-			leveledHierarchyEClass = createEClass(2);
+			inlineHierarchyEClass = createEClass(HierPackage.INLINE_HIERARCHY);
+			createEAttribute(inlineHierarchyEClass, HierPackage.INLINE_HIERARCHY__ADD_UNIQUE_ROOT_NODE);
+			createEAttribute(inlineHierarchyEClass, HierPackage.INLINE_HIERARCHY__AGGREGATE_ALL_NODES);
+			createEAttribute(inlineHierarchyEClass, HierPackage.INLINE_HIERARCHY__DEFAULT_MEMBER);
+			levelEClass = createEClass(HierPackage.LEVEL);
+			createEAttribute(levelEClass, HierPackage.LEVEL__ELEMENT_NAME);
+			createEAttribute(levelEClass, HierPackage.LEVEL__LEVEL_TYPE);
+			leveledHierarchyEClass = createEClass(HierPackage.LEVELED_HIERARCHY);
 			// LeveledHierarchy's own features start at ID 5 because the features inherited from
 			// InlineHierarchy come first; its levels reference ends up at local position 0 and
 			// nodeStyle at 1.
-			createEReference(leveledHierarchyEClass, 5);
-			createEAttribute(leveledHierarchyEClass, 6);
-			parentChildHierarchyEClass = createEClass(3);
+			createEReference(leveledHierarchyEClass, HierPackage.LEVELED_HIERARCHY__LEVELS);
+			createEAttribute(leveledHierarchyEClass, HierPackage.LEVELED_HIERARCHY__NODE_STYLE);
+			parentChildHierarchyEClass = createEClass(HierPackage.PARENT_CHILD_HIERARCHY);
 			// ParentChildHierarchy also starts at ID 5, after the inherited features, so
 			// parentDefinitions sits at local position 0.
-			createEReference(parentChildHierarchyEClass, 5);
-			parentDefinitionEClass = createEClass(4);
-			createEAttribute(parentDefinitionEClass, 0);
-			createEAttribute(parentDefinitionEClass, 1);
-			createEAttribute(parentDefinitionEClass, 2);
+			createEReference(parentChildHierarchyEClass, HierPackage.PARENT_CHILD_HIERARCHY__PARENT_DEFINITIONS);
+			parentDefinitionEClass = createEClass(HierPackage.PARENT_DEFINITION);
+			createEAttribute(parentDefinitionEClass, HierPackage.PARENT_DEFINITION__ELEMENT_NAME);
+			createEAttribute(parentDefinitionEClass, HierPackage.PARENT_DEFINITION__NEXT_NAME);
+			createEAttribute(parentDefinitionEClass, HierPackage.PARENT_DEFINITION__PARENT_NAME);
 		}
 		
 		[LineNumberTable(new byte[] {
