@@ -178,19 +178,19 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 			// The integers passed are feature IDs; the template instance IDs begin at 7, so IDs 0
 			// to 6 presumably belong to the two resource supertypes added in
 			// initializePackageContents.
-			templateInstanceEClass = createEClass(0);
-			createEReference(templateInstanceEClass, 7);
-			createEReference(templateInstanceEClass, 8);
-			createEAttribute(templateInstanceEClass, 9);
+			templateInstanceEClass = createEClass(TemplatePackage.TEMPLATE_INSTANCE);
+			createEReference(templateInstanceEClass, TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT);
+			createEReference(templateInstanceEClass, TemplatePackage.TEMPLATE_INSTANCE__PARAMETERS);
+			createEAttribute(templateInstanceEClass, TemplatePackage.TEMPLATE_INSTANCE__DEFAULT_SCHEMA);
 			// Template object and parameter have no supertypes here, so their feature IDs start
 			// from 0.
-			templateObjectEClass = createEClass(1);
-			createEAttribute(templateObjectEClass, 0);
-			createEAttribute(templateObjectEClass, 1);
-			createEAttribute(templateObjectEClass, 2);
-			parameterEClass = createEClass(2);
-			createEAttribute(parameterEClass, 0);
-			createEAttribute(parameterEClass, 1);
+			templateObjectEClass = createEClass(TemplatePackage.TEMPLATE_OBJECT);
+			createEAttribute(templateObjectEClass, TemplatePackage.TEMPLATE_OBJECT__PACKAGE_ID);
+			createEAttribute(templateObjectEClass, TemplatePackage.TEMPLATE_OBJECT__OBJECT_NAME);
+			createEAttribute(templateObjectEClass, TemplatePackage.TEMPLATE_OBJECT__OBJECT_TYPE);
+			parameterEClass = createEClass(TemplatePackage.PARAMETER);
+			createEAttribute(parameterEClass, TemplatePackage.PARAMETER__KEY);
+			createEAttribute(parameterEClass, TemplatePackage.PARAMETER__VALUE);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
