@@ -65,10 +65,10 @@ namespace dramevel.ndb.studio.view.model.intf.impl
 				return;
 			}
 			isCreated = true;
-			iDatatypedEClass = createEClass(0);
-			iExpressionBasedEClass = createEClass(1);
-			iProxyEnabledEClass = createEClass(2);
-			dataModelExceptionEDataType = createEDataType(3);
+			iDatatypedEClass = createEClass(IntfPackage.IDATATYPED);
+			iExpressionBasedEClass = createEClass(IntfPackage.IEXPRESSION_BASED);
+			iProxyEnabledEClass = createEClass(IntfPackage.IPROXY_ENABLED);
+			dataModelExceptionEDataType = createEDataType(IntfPackage.DATA_MODEL_EXCEPTION);
 		}
 
 		// Fills in the classifiers made by createPackageContents. It must run after that method,
