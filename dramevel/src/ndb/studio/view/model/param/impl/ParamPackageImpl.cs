@@ -186,44 +186,44 @@ public class ParamPackageImpl : org.eclipse.emf.ecore.impl.EPackageImpl, drameve
         isCreated = true;
 
         // Create classes and their features
-        abstractParameterEClass = createEClass(0);
+        abstractParameterEClass = createEClass(ParamPackage.ABSTRACT_PARAMETER);
         // Ids 6 and 7 continue after the features inherited from the TypedObject supertype.
         // Parameter and Variable build on these two, so their own features start at 8.
-        createEAttribute(abstractParameterEClass, 6);
-        createEAttribute(abstractParameterEClass, 7);
+        createEAttribute(abstractParameterEClass, ParamPackage.ABSTRACT_PARAMETER__DEFAULT_VALUE);
+        createEAttribute(abstractParameterEClass, ParamPackage.ABSTRACT_PARAMETER__MANDATORY);
 
-        abstractParameterMappingEClass = createEClass(1);
-        createEAttribute(abstractParameterMappingEClass, 0);
+        abstractParameterMappingEClass = createEClass(ParamPackage.ABSTRACT_PARAMETER_MAPPING);
+        createEAttribute(abstractParameterMappingEClass, ParamPackage.ABSTRACT_PARAMETER_MAPPING__PARAMETER_NAME_OF_INPUT);
 
-        constantParameterMappingEClass = createEClass(2);
-        createEAttribute(constantParameterMappingEClass, 1);
+        constantParameterMappingEClass = createEClass(ParamPackage.CONSTANT_PARAMETER_MAPPING);
+        createEAttribute(constantParameterMappingEClass, ParamPackage.CONSTANT_PARAMETER_MAPPING__VALUE);
 
-        derivationRuleEClass = createEClass(3);
-        createEReference(derivationRuleEClass, 0);
-        createEAttribute(derivationRuleEClass, 1);
-        createEReference(derivationRuleEClass, 2);
+        derivationRuleEClass = createEClass(ParamPackage.DERIVATION_RULE);
+        createEReference(derivationRuleEClass, ParamPackage.DERIVATION_RULE__LOOKUP_ENTITY);
+        createEAttribute(derivationRuleEClass, ParamPackage.DERIVATION_RULE__RESULT_ELEMENT_NAME);
+        createEReference(derivationRuleEClass, ParamPackage.DERIVATION_RULE__ELEMENT_FILTERS);
 
-        parameterEClass = createEClass(4);
+        parameterEClass = createEClass(ParamPackage.PARAMETER);
         // Id 8 follows AbstractParameter's 6 and 7, since Parameter inherits both.
-        createEReference(parameterEClass, 8);
+        createEReference(parameterEClass, ParamPackage.PARAMETER__DERIVATION_RULE);
 
-        parameterMappingEClass = createEClass(5);
+        parameterMappingEClass = createEClass(ParamPackage.PARAMETER_MAPPING);
         // Id 1 follows the inherited parameterNameOfInput at 0. ConstantParameterMapping's value
         // uses 1 for the same reason.
-        createEAttribute(parameterMappingEClass, 1);
+        createEAttribute(parameterMappingEClass, ParamPackage.PARAMETER_MAPPING__PARAMETER_NAME);
 
-        variableEClass = createEClass(6);
+        variableEClass = createEClass(ParamPackage.VARIABLE);
         // Ids 8, 9 and 10 follow the inherited 6 and 7, matching list positions 0, 1 and 2 in the
         // Variable getters.
-        createEAttribute(variableEClass, 8);
-        createEAttribute(variableEClass, 9);
-        createEAttribute(variableEClass, 10);
+        createEAttribute(variableEClass, ParamPackage.VARIABLE__ASSIGNED_ELEMENT_NAMES);
+        createEAttribute(variableEClass, ParamPackage.VARIABLE__MULTIPLE_SELECTIONS);
+        createEAttribute(variableEClass, ParamPackage.VARIABLE__SELECTION_TYPE);
 
         // Create enums
-        selectionTypeEEnum = createEEnum(7);
+        selectionTypeEEnum = createEEnum(ParamPackage.SELECTION_TYPE);
 
         // Create data types
-        selectionTypeObjectEDataType = createEDataType(8);
+        selectionTypeObjectEDataType = createEDataType(ParamPackage.SELECTION_TYPE_OBJECT);
     }
     
     public virtual void initializePackageContents() {
