@@ -204,13 +204,13 @@ namespace dramevel.ndb.studio.model.@base
 		{
 			switch (value)
 			{
-			case 0:
+			case C11_VALUE:
 				return Cardinality.C11;
-			case 1:
+			case C1N_VALUE:
 				return Cardinality.C1N;
-			case 2:
+			case CN1_VALUE:
 				return Cardinality.CN1;
-			case 3:
+			case CNN_VALUE:
 				return Cardinality.CNN;
 			default:
 				return null;
@@ -248,13 +248,13 @@ namespace dramevel.ndb.studio.model.@base
 		{
 			switch (this.value)
 			{
-			case 0:
+			case C11_VALUE:
 				return "1..1";
-			case 1:
+			case C1N_VALUE:
 				return "1..n";
-			case 2:
+			case CN1_VALUE:
 				return "n..1";
-			case 3:
+			case CNN_VALUE:
 				return "n..m";
 			default:
 				return "";

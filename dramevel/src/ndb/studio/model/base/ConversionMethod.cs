@@ -171,9 +171,9 @@ namespace dramevel.ndb.studio.model.@base
 		{
 			switch (value)
 			{
-			case 0:
+			case ERP_VALUE:
 				return ConversionMethod.ERP;
-			case 1:
+			case BANKING_VALUE:
 				return ConversionMethod.BANKING;
 			default:
 				return null;

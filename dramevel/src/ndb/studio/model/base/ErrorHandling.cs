@@ -200,11 +200,11 @@ namespace dramevel.ndb.studio.model.@base
     {
       switch (value)
       {
-        case 0:
+        case FAIL_ON_ERROR_VALUE:
           return ErrorHandling.FAIL_ON_ERROR;
-        case 1:
+        case SET_TO_NULL_VALUE:
           return ErrorHandling.SET_TO_NULL;
-        case 2:
+        case KEEP_UNCONVERTED_VALUE:
           return ErrorHandling.KEEP_UNCONVERTED;
         default:
           return null;

@@ -132,19 +132,19 @@ namespace dramevel.ndb.studio.model.@base
 		{
 			switch (value)
 			{
-				case 0:
+				case UNDEFINED_VALUE:
 				{
 					return global::dramevel.ndb.studio.model.@base.ExecutionSemantic.UNDEFINED;
 				}
 				
-				case 1:
+				case TEMPLATE_VALUE:
 				{
 					return global::dramevel.ndb.studio.model.@base.ExecutionSemantic.TEMPLATE;
 				}
 				
 				// The round trip through the number changes SCRIPTED_SQL into RELATIONAL. For
 				// example, get(SCRIPTED_SQL.getValue()) returns RELATIONAL.
-				case 2:
+				case RELATIONAL_VALUE:
 				{
 					return global::dramevel.ndb.studio.model.@base.ExecutionSemantic.RELATIONAL;
 				}

@@ -229,17 +229,17 @@ namespace dramevel.ndb.studio.model.@base
 		{
 			switch (value)
 			{
-			case 0:
+			case REFERENTIAL_VALUE:
 				return JoinType.REFERENTIAL;
-			case 1:
+			case INNER_VALUE:
 				return JoinType.INNER;
-			case 2:
+			case LEFT_OUTER_VALUE:
 				return JoinType.LEFT_OUTER;
-			case 3:
+			case RIGHT_OUTER_VALUE:
 				return JoinType.RIGHT_OUTER;
-			case 4:
+			case FULL_OUTER_VALUE:
 				return JoinType.FULL_OUTER;
-			case 5:
+			case TEXT_TABLE_VALUE:
 				return JoinType.TEXT_TABLE;
 			default:
 				return null;

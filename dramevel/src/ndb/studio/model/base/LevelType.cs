@@ -254,77 +254,77 @@ namespace dramevel.ndb.studio.model.@base
 			// default branch returns null for any other number instead of throwing.
 			switch (value)
 			{
-			    case 0:
+			    case REGULAR_VALUE:
 			    {
 				    return REGULAR;
 			    }
 			    
-			    case 1:
+			    case ALL_VALUE:
 			    {
 				    return ALL;
 			    }
 			    
-			    case 2:
+			    case CALCULATED_VALUE:
 			    {
 				    return CALCULATED;
 			    }
 			    
-			    case 3:
+			    case TIME_VALUE:
 			    {
 				    return TIME;
 			    }
 			    
-			    case 4:
+			    case TIME_YEARS_VALUE:
 			    {
 				    return TIME_YEARS;
 			    }
 			    
-			    case 5:
+			    case TIME_HALF_YEAR_VALUE:
 			    {
 				    return TIME_HALF_YEAR;
 			    }
 			    
-			    case 6:
+			    case TIME_QUARTERS_VALUE:
 			    {
 				    return TIME_QUARTERS;
 			    }
 			    
-			    case 7:
+			    case TIME_MONTHS_VALUE:
 			    {
 				    return TIME_MONTHS;
 			    }
 			    
-			    case 8:
+			    case TIME_WEEKS_VALUE:
 			    {
 				    return TIME_WEEKS;
 			    }
 			    
-			    case 9:
+			    case TIME_DAYS_VALUE:
 			    {
 				    return TIME_DAYS;
 			    }
 			    
-			    case 10:
+			    case TIME_HOURS_VALUE:
 			    {
 				    return TIME_HOURS;
 			    }
 			    
-			    case 11:
+			    case TIME_MINUTES_VALUE:
 			    {
 				    return TIME_MINUTES;
 			    }
 			    
-			    case 12:
+			    case TIME_SECONDS_VALUE:
 			    {
 				    return global::dramevel.ndb.studio.model.@base.LevelType.TIME_SECONDS;
 			    }
 			    
-			    case 13:
+			    case TIME_UNDEFINED_VALUE:
 			    {
 				    return TIME_UNDEFINED;
 			    }
 			    
-			    case 14:
+			    case UNKNOWN_VALUE:
 			    {
 				    return UNKNOWN;
 			    }

@@ -147,17 +147,17 @@ namespace dramevel.ndb.studio.model.@base
 			// null.
 			switch (value)
 			{
-			    case 0:
+			    case LEVELNAME_VALUE:
 			    {
 				    return LEVELNAME;
 			    }
 			    
-			    case 1:
+			    case NAMEONLY_VALUE:
 			    {
 				    return NAMEONLY;
 			    }
 			    
-			    case 2:
+			    case NAMEPATH_VALUE:
 			    {
 				    return NAMEPATH;
 			    }

@@ -190,13 +190,13 @@ namespace dramevel.ndb.studio.model.@base
 		{
 			switch (value)
 			{
-			case 0:
+			case INCLUDE_TO_EXCLUDE_FROM_VALUE:
 				return TemporalCondition.INCLUDE_TO_EXCLUDE_FROM;
-			case 1:
+			case EXCLUDE_TO_INCLUDE_FROM_VALUE:
 				return TemporalCondition.EXCLUDE_TO_INCLUDE_FROM;
-			case 2:
+			case EXCLUDE_BOTH_VALUE:
 				return TemporalCondition.EXCLUDE_BOTH;
-			case 3:
+			case INCLUDE_BOTH_VALUE:
 				return TemporalCondition.INCLUDE_BOTH;
 			default:
 				return null;

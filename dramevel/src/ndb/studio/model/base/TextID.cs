@@ -106,7 +106,7 @@ namespace dramevel.ndb.studio.model.@base
         {
             switch (value)
             {
-                case 0:
+                case CAPTION_VALUE:
                     return CAPTION;
             }
 

@@ -165,9 +165,9 @@ namespace dramevel.ndb.studio.model.@base
 		{
 			switch (value)
 			{
-			case 0:
+			case COLUMN_HEADING_VALUE:
 				return TextType.COLUMN_HEADING;
-			case 1:
+			case TITLE_VALUE:
 				return TextType.TITLE;
 			default:
 				return null;
