@@ -160,17 +160,17 @@ namespace dramevel.ndb.studio.model.data.entity
 			// 6, returns null.
 			switch (value)
 			{
-			case 0:
+			case DEFAULT_VALUE:
 				return DEFAULT;
-			case 1:
+			case DIMENSION_VALUE:
 				return DIMENSION;
-			case 2:
+			case CUBE_VALUE:
 				return CUBE;
-			case 3:
+			case FACT_VALUE:
 				return FACT;
-			case 4:
+			case TEXT_VALUE:
 				return TEXT;
-			case 5:
+			case HIERARCHY_VALUE:
 				return HIERARCHY;
 			default:
 				return null;

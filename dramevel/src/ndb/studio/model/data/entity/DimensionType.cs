@@ -127,9 +127,9 @@ namespace dramevel.ndb.studio.model.data.entity
 			// Uses the stored value, not the ordinal. Anything other than 0 or 1 returns null.
 			switch (value)
 			{
-			case 0:
+			case STANDARD_VALUE:
 				return STANDARD;
-			case 1:
+			case TIME_VALUE:
 				return TIME;
 			default:
 				return null;

@@ -128,9 +128,9 @@ namespace dramevel.ndb.studio.model.data.entity
 			// null.
 			switch (value)
 			{
-			case 0:
+			case COLUMN_VALUE:
 				return COLUMN;
-			case 1:
+			case ROW_VALUE:
 				return ROW;
 			default:
 				return null;
