@@ -87,17 +87,17 @@ namespace dramevel.ndb.studio.model.data.type
 			// than an exception.
 			switch (value)
 			{
-			case 0:
+			case NONE_VALUE:
 				return NONE;
-			case 1:
+			case SUM_VALUE:
 				return SUM;
-			case 2:
+			case MIN_VALUE:
 				return MIN;
-			case 3:
+			case MAX_VALUE:
 				return MAX;
-			case 4:
+			case COUNT_VALUE:
 				return COUNT;
-			case 5:
+			case FORMULA_VALUE:
 				return FORMULA;
 			default:
 				return null;

@@ -182,9 +182,9 @@ namespace dramevel.ndb.studio.model.data.type
 		{
 			switch (value)
 			{
-			case 0:
+			case MANUAL_VALUE:
 				return MANUAL;
-			case 1:
+			case SYSTEMDERIVED_VALUE:
 				return SYSTEMDERIVED;
 			default:
 				return null;

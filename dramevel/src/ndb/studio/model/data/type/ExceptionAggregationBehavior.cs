@@ -152,7 +152,7 @@ namespace dramevel.ndb.studio.model.data.type
 		{
 			switch (value)
 			{
-			case 0:
+			case COUNTDISTINCT_VALUE:
 				return COUNTDISTINCT;
 			default:
 				return null;

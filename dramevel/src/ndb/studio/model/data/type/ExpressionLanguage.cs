@@ -214,9 +214,9 @@ namespace dramevel.ndb.studio.model.data.type
 		{
 			switch (value)
             {
-                case 0:
+                case COLUMN_ENGINE_VALUE:
                     return COLUMN_ENGINE;
-                case 1:
+                case SQL_VALUE:
                     return SQL;
                 default:
                     return null;

@@ -215,27 +215,27 @@ namespace dramevel.ndb.studio.model.data.type
         {
             switch (value)
             {
-                case 0:
+                case EMPTY_VALUE:
                     return EMPTY;
-                case 1:
+                case DATE_VALUE:
                     return DATE;
-                case 2:
+                case DATE_FROM_VALUE:
                     return DATE_FROM;
-                case 3:
+                case DATE_TO_VALUE:
                     return DATE_TO;
-                case 4:
+                case CLIENT_VALUE:
                     return CLIENT;
-                case 5:
+                case LANGUAGE_VALUE:
                     return LANGUAGE;
-                case 6:
+                case DESCRIPTION_VALUE:
                     return DESCRIPTION;
-                case 7:
+                case UNIT_VALUE:
                     return UNIT;
-                case 8:
+                case CURRENCY_VALUE:
                     return CURRENCY;
-                case 9:
+                case AMOUNT_VALUE:
                     return AMOUNT;
-                case 10:
+                case QUANTITY_VALUE:
                     return QUANTITY;
                 default:
                     return null;

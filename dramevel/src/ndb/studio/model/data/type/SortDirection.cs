@@ -128,9 +128,9 @@ namespace dramevel.ndb.studio.model.data.type
         {
             switch (value)
             {
-                case 0:
+                case ASC_VALUE:
                     return ASC;
-                case 1:
+                case DESC_VALUE:
                     return DESC;
                 default:
                     return null;
