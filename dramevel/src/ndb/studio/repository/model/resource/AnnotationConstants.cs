@@ -129,27 +129,27 @@ namespace dramevel.ndb.studio.repository.model.resource
 		{
 			switch (value)
 			{
-				case 0:
+				case SOURCE_NDB_MODEL_VALUE:
 				{
 					return dramevel.ndb.studio.repository.model.resource.AnnotationConstants.SOURCE_NDB_MODEL;
 				}
 
-				case 1:
+				case DETAIL_KEY_RELEASE_VALUE:
 				{
 					return dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_RELEASE;
 				}
 
-				case 2:
+				case DETAIL_KEY_VERSION_VALUE:
 				{
 					return dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_VERSION;
 				}
 
-				case 10:
+				case SOURCE_GEN_MODEL_VALUE:
 				{
 					return dramevel.ndb.studio.repository.model.resource.AnnotationConstants.SOURCE_GEN_MODEL;
 				}
 
-				case 11:
+				case DETAIL_KEY_DOCUMENTATION_VALUE:
 				{
 					return dramevel.ndb.studio.repository.model.resource.AnnotationConstants.DETAIL_KEY_DOCUMENTATION;
 				}

@@ -129,9 +129,9 @@ namespace dramevel.ndb.studio.repository.model.resource
 		public static global::dramevel.ndb.studio.repository.model.resource.Status get(int value)
 		{
 			switch (value) {
-				case 0:
+				case OK_VALUE:
 					return global::dramevel.ndb.studio.repository.model.resource.Status.OK;
-				case 1:
+				case INCONSISTENT_VALUE:
 					return global::dramevel.ndb.studio.repository.model.resource.Status.INCONSISTENT;
 				default:
 					return null;

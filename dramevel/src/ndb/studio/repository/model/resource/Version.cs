@@ -194,9 +194,9 @@ namespace dramevel.ndb.studio.repository.model.resource
 			// Any number outside 0 to 2 gives null, so callers must check the result before use.
 			return value switch
 			{
-				0 => ACTIVE, 
-				1 => INACTIVE, 
-				2 => HISTORICAL, 
+				ACTIVE_VALUE => ACTIVE, 
+				INACTIVE_VALUE => INACTIVE, 
+				HISTORICAL_VALUE => HISTORICAL, 
 				_ => null, 
 			};
 		}
