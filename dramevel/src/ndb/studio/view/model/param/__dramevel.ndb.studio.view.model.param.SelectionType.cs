@@ -158,11 +158,11 @@ namespace dramevel.ndb.studio.view.model.param
 		{
 			switch (value)
 			{
-			case 0:
+			case SINGLE_VALUE:
 				return SelectionType.SINGLE;
-			case 1:
+			case INTERVAL_VALUE:
 				return SelectionType.INTERVAL;
-			case 2:
+			case RANGE_VALUE:
 				return SelectionType.RANGE;
 			default:
 				return null;
