@@ -63,22 +63,22 @@ namespace dramevel.ndb.studio.view.model.view
 			// Values outside 0 to 3 return null.
 			switch (value)
 			{
-				case 0:
+				case CALC_VALUE:
 				{
 					return CALC;
 				}
 
-				case 1:
+				case OLAP_VALUE:
 				{
 					return OLAP;
 				}
 
-				case 2:
+				case JOIN_VALUE:
 				{
 					return JOIN;
 				}
 
-				case 3:
+				case SQL_VALUE:
 				{
 					return SQL;
 				}
