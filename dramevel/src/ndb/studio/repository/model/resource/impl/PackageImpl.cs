@@ -263,7 +263,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				// eUnset, eIsSet and eInverseRemove. The new notification joins the caller's
 				// chain, or starts one when the caller passed null. It is not sent here: the
 				// caller dispatches it.
-				NotificationImpl notification = new NotificationImpl(this, Notification.SET, 0, oldDescriptions, newDescriptions);
+				NotificationImpl notification = new NotificationImpl(this, Notification.SET, ResourcePackage.PACKAGE__DESCRIPTIONS, oldDescriptions, newDescriptions);
 				if (msgs == null)
 					msgs = notification;
 				else
@@ -381,9 +381,9 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				// add to the same chain. This lets one dispatch deliver every change together,
 				// after basicSetDescriptions has stored the new value.
 				if (descriptions != null)
-					msgs = ((InternalEObject) (object) descriptions).eInverseRemove(this, -1, null, msgs);
+					msgs = ((InternalEObject) (object) descriptions).eInverseRemove(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.PACKAGE__DESCRIPTIONS, null, msgs);
 				if (newDescriptions != null)
-					msgs = ((InternalEObject) (object) newDescriptions).eInverseAdd(this, -1, null, msgs);
+					msgs = ((InternalEObject) (object) newDescriptions).eInverseAdd(this, InternalEObject.EOPPOSITE_FEATURE_BASE - ResourcePackage.PACKAGE__DESCRIPTIONS, null, msgs);
 				msgs = basicSetDescriptions(newDescriptions, msgs);
 				// The chain stays null when there was nothing to detach or attach and no listener
 				// required a notification. In that case nothing is dispatched.
@@ -391,7 +391,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 					msgs.dispatch();
 			}
 			else if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.SET, 0, newDescriptions, newDescriptions));
+				eNotify(new NotificationImpl(this, Notification.SET, ResourcePackage.PACKAGE__DESCRIPTIONS, newDescriptions, newDescriptions));
 		}
 
 		/// <summary>
@@ -407,7 +407,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// With no listeners attached, the new value is still stored, but no notification is
 			// built.
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.SET, 1, oldId, id));
+				eNotify(new NotificationImpl(this, Notification.SET, ResourcePackage.PACKAGE__ID, oldId, id));
 		}
 
 		/// <summary>
@@ -421,7 +421,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			string oldOriginalLanguage = originalLanguage;
 			originalLanguage = newOriginalLanguage;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.SET, 2, oldOriginalLanguage, originalLanguage));
+				eNotify(new NotificationImpl(this, Notification.SET, ResourcePackage.PACKAGE__ORIGINAL_LANGUAGE, oldOriginalLanguage, originalLanguage));
 		}
 
 		/// <summary>
@@ -435,7 +435,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			string oldResponsible = responsible;
 			responsible = newResponsible;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.SET, 3, oldResponsible, responsible));
+				eNotify(new NotificationImpl(this, Notification.SET, ResourcePackage.PACKAGE__RESPONSIBLE, oldResponsible, responsible));
 		}
 
 		/// <summary>
@@ -449,7 +449,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			string oldSchemaVersion = schemaVersion;
 			schemaVersion = newSchemaVersion;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.SET, 4, oldSchemaVersion, schemaVersion));
+				eNotify(new NotificationImpl(this, Notification.SET, ResourcePackage.PACKAGE__SCHEMA_VERSION, oldSchemaVersion, schemaVersion));
 		}
 
 		/// <summary>
@@ -463,7 +463,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			string oldSourceSystem = sourceSystem;
 			sourceSystem = newSourceSystem;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.SET, 5, oldSourceSystem, sourceSystem));
+				eNotify(new NotificationImpl(this, Notification.SET, ResourcePackage.PACKAGE__SOURCE_SYSTEM, oldSourceSystem, sourceSystem));
 		}
 
 		/// <summary>
@@ -483,7 +483,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			// The flag stays true after this, even if the new value equals the default.
 			structuralESet = true;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.SET, 6, oldStructural, structural, !oldStructuralESet));
+				eNotify(new NotificationImpl(this, Notification.SET, ResourcePackage.PACKAGE__STRUCTURAL, oldStructural, structural, !oldStructuralESet));
 		}
 
 		/// <summary>
@@ -502,7 +502,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			bool oldTerminologyDomainESet = terminologyDomainESet;
 			terminologyDomainESet = true;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.SET, 7, oldTerminologyDomain, terminologyDomain, !oldTerminologyDomainESet));
+				eNotify(new NotificationImpl(this, Notification.SET, ResourcePackage.PACKAGE__TERMINOLOGY_DOMAIN, oldTerminologyDomain, terminologyDomain, !oldTerminologyDomainESet));
 		}
 
 		/// <summary>
@@ -516,7 +516,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			string oldHintsForTranslation = hintsForTranslation;
 			hintsForTranslation = newHintsForTranslation;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.SET, 8, oldHintsForTranslation, hintsForTranslation));
+				eNotify(new NotificationImpl(this, Notification.SET, ResourcePackage.PACKAGE__HINTS_FOR_TRANSLATION, oldHintsForTranslation, hintsForTranslation));
 		}
 
 		/// <summary>
@@ -535,7 +535,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			structural = STRUCTURAL_EDEFAULT;
 			structuralESet = false;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.UNSET, 6, oldStructural, STRUCTURAL_EDEFAULT, oldStructuralESet));
+				eNotify(new NotificationImpl(this, Notification.UNSET, ResourcePackage.PACKAGE__STRUCTURAL, oldStructural, STRUCTURAL_EDEFAULT, oldStructuralESet));
 		}
 
 		/// <summary>
@@ -553,7 +553,7 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			terminologyDomain = TERMINOLOGY_DOMAIN_EDEFAULT;
 			terminologyDomainESet = false;
 			if (eNotificationRequired())
-				eNotify(new NotificationImpl(this, Notification.UNSET, 7, oldTerminologyDomain, TERMINOLOGY_DOMAIN_EDEFAULT, oldTerminologyDomainESet));
+				eNotify(new NotificationImpl(this, Notification.UNSET, ResourcePackage.PACKAGE__TERMINOLOGY_DOMAIN, oldTerminologyDomain, TERMINOLOGY_DOMAIN_EDEFAULT, oldTerminologyDomainESet));
 		}
 
 		/// <summary>
