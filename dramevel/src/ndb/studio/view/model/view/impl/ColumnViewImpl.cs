@@ -483,19 +483,19 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual dramevel.ndb.studio.view.model.param.AbstractParameter getParameterByName(string name)
 		{
-	var enumerator = getParameters().iterator();
-	while (enumerator.hasNext())
+	var parameterIterator = getParameters().iterator();
+	while (parameterIterator.hasNext())
 			{
-				dramevel.ndb.studio.view.model.param.Parameter parameter = (dramevel.ndb.studio.view.model.param.Parameter)enumerator.next();
+				dramevel.ndb.studio.view.model.param.Parameter parameter = (dramevel.ndb.studio.view.model.param.Parameter)parameterIterator.next();
 				if (parameter.getName() != null && global::java.lang.String.instancehelper_equals(parameter.getName(), name))
 				{
 					return parameter;
 				}
 			}
-		enumerator = getVariables().iterator();
-		while (enumerator.hasNext())
+		var variableIterator = getVariables().iterator();
+		while (variableIterator.hasNext())
 			{
-				dramevel.ndb.studio.view.model.param.Variable variable = (dramevel.ndb.studio.view.model.param.Variable)enumerator.next();
+				dramevel.ndb.studio.view.model.param.Variable variable = (dramevel.ndb.studio.view.model.param.Variable)variableIterator.next();
 				if (variable.getName() != null && global::java.lang.String.instancehelper_equals(variable.getName(), name))
 				{
 					return variable;
@@ -545,16 +545,16 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// named P the placeholder is "$$P$$", and only exact matches of that text count.
 			string placeholder = "$$" + param.getName() + "$$";
 
-		var enumerator = getViewNodes().iterator();
-		while (enumerator.hasNext())
+		var viewNodeIterator = getViewNodes().iterator();
+		while (viewNodeIterator.hasNext())
 			{
-				ViewNode viewNode = (ViewNode)enumerator.next();
+				ViewNode viewNode = (ViewNode)viewNodeIterator.next();
 			// The element list comes from the current view node, so each node's elements are
 			// examined once.
-			var enumerator2 = viewNode.getElements().iterator();
-			while (enumerator2.hasNext())
+			var elementIterator = viewNode.getElements().iterator();
+			while (elementIterator.hasNext())
 				{
-					dramevel.ndb.studio.model.data.type.Element element = (dramevel.ndb.studio.model.data.type.Element)enumerator2.next();
+					dramevel.ndb.studio.model.data.type.Element element = (dramevel.ndb.studio.model.data.type.Element)elementIterator.next();
 					var eList = element.getParameters();
 					if (eList.contains(param.getName()))
 					{
@@ -581,17 +581,17 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// the parameter.
 				hlpRemoveTypeObjectFromConversionOfElement(element, param, param.getName(), searchForReference, messages);
 				}
-		enumerator2 = viewNode.getElementFilters().iterator();
-		while (enumerator2.hasNext())
+		var elementFilterIterator = viewNode.getElementFilters().iterator();
+		while (elementFilterIterator.hasNext())
 				{
-					dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (dramevel.ndb.studio.model.data.type.ElementFilter)enumerator2.next();
+					dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (dramevel.ndb.studio.model.data.type.ElementFilter)elementFilterIterator.next();
 					// This is set when any value filter of this element filter uses the
 					// placeholder, so one message is produced per element filter, not per match.
 					bool usesPlaceholder = false;
-				var enumerator3 = elementFilter.getValueFilters().iterator();
-				while (enumerator3.hasNext())
+				var valueFilterIterator = elementFilter.getValueFilters().iterator();
+				while (valueFilterIterator.hasNext())
 					{
-						dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (dramevel.ndb.studio.model.data.filter.ValueFilter)enumerator3.next();
+						dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (dramevel.ndb.studio.model.data.filter.ValueFilter)valueFilterIterator.next();
 						// A value filter is tested against every filter kind rather than stopping
 						// at the first type that matches.
 						if (valueFilter is dramevel.ndb.studio.model.data.filter.SingleValueFilter)
@@ -617,10 +617,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 						if (valueFilter is dramevel.ndb.studio.model.data.filter.ListValueFilter)
 						{
 							dramevel.ndb.studio.model.data.filter.ListValueFilter listValueFilter = (dramevel.ndb.studio.model.data.filter.ListValueFilter)valueFilter;
-						var enumerator4 = listValueFilter.getOperands().iterator();
-						while (enumerator4.hasNext())
+						var operandIterator = listValueFilter.getOperands().iterator();
+						while (operandIterator.hasNext())
 							{
-								dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (dramevel.ndb.studio.model.data.filter.ValueFilterOperand)enumerator4.next();
+								dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (dramevel.ndb.studio.model.data.filter.ValueFilterOperand)operandIterator.next();
 								if (global::java.lang.String.instancehelper_equals(placeholder, valueFilterOperand.getValue()))
 								{
 									usesPlaceholder = true;
@@ -1043,26 +1043,26 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			string oldPlaceholder = "$$" + parameterName + "$$";
 			string newPlaceholder = "$$" + newParameterName + "$$";
 
-			var enumerator = getViewNodes().iterator();
-			while (enumerator.hasNext())
+			var viewNodeIterator = getViewNodes().iterator();
+			while (viewNodeIterator.hasNext())
 			{
-				ViewNode viewNode = (ViewNode)enumerator.next();
+				ViewNode viewNode = (ViewNode)viewNodeIterator.next();
 				// Elements come from the current view node, so each node's elements are renamed
 				// once.
-				var enumerator2 = viewNode.getElements().iterator();
-				while (enumerator2.hasNext())
+				var elementIterator = viewNode.getElements().iterator();
+				while (elementIterator.hasNext())
 				{
-					dramevel.ndb.studio.model.data.type.Element element = (dramevel.ndb.studio.model.data.type.Element)enumerator2.next();
+					dramevel.ndb.studio.model.data.type.Element element = (dramevel.ndb.studio.model.data.type.Element)elementIterator.next();
 					element.renameParameter(parameterName, newParameterName);
 				}
-			enumerator2 = viewNode.getElementFilters().iterator();
-			while (enumerator2.hasNext())
+			var elementFilterIterator = viewNode.getElementFilters().iterator();
+			while (elementFilterIterator.hasNext())
 				{
-					dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (dramevel.ndb.studio.model.data.type.ElementFilter)enumerator2.next();
-				var enumerator3 = elementFilter.getValueFilters().iterator();
-				while (enumerator3.hasNext())
+					dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (dramevel.ndb.studio.model.data.type.ElementFilter)elementFilterIterator.next();
+				var valueFilterIterator = elementFilter.getValueFilters().iterator();
+				while (valueFilterIterator.hasNext())
 					{
-						dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (dramevel.ndb.studio.model.data.filter.ValueFilter)enumerator3.next();
+						dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (dramevel.ndb.studio.model.data.filter.ValueFilter)valueFilterIterator.next();
 						if (valueFilter is dramevel.ndb.studio.model.data.filter.SingleValueFilter)
 						{
 							dramevel.ndb.studio.model.data.filter.SingleValueFilter singleValueFilter = (dramevel.ndb.studio.model.data.filter.SingleValueFilter)valueFilter;
@@ -1086,10 +1086,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 						if (valueFilter is dramevel.ndb.studio.model.data.filter.ListValueFilter)
 						{
 							dramevel.ndb.studio.model.data.filter.ListValueFilter listValueFilter = (dramevel.ndb.studio.model.data.filter.ListValueFilter)valueFilter;
-						var enumerator4 = listValueFilter.getOperands().iterator();
-						while (enumerator4.hasNext())
+						var operandIterator = listValueFilter.getOperands().iterator();
+						while (operandIterator.hasNext())
 							{
-								dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (dramevel.ndb.studio.model.data.filter.ValueFilterOperand)enumerator4.next();
+								dramevel.ndb.studio.model.data.filter.ValueFilterOperand valueFilterOperand = (dramevel.ndb.studio.model.data.filter.ValueFilterOperand)operandIterator.next();
 								if (global::java.lang.String.instancehelper_equals(oldPlaceholder, valueFilterOperand.getValue()))
 								{
 									valueFilterOperand.setValue(newPlaceholder);
@@ -1182,10 +1182,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 		// Each node resolves its own references before this loop re-points its orders, inputs,
 		// mappings and joins. The lookups below rely on the node's element and input lists being
 		// in their final form.
-		var enumerator = getViewNodes().iterator();
-		while (enumerator.hasNext())
+		var viewNodeIterator = getViewNodes().iterator();
+		while (viewNodeIterator.hasNext())
 			{
-				ViewNode viewNode = (ViewNode)enumerator.next();
+				ViewNode viewNode = (ViewNode)viewNodeIterator.next();
 				viewNode.fillReferences();
 				int lastOrderIndex;
 				// The loop uses indexed access and re-reads the orders list on every pass. Each
@@ -1196,10 +1196,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					((Order)viewNode.getOrders().get(orderIndex)).setElement((dramevel.ndb.studio.model.data.type.Element)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getElements(), ((Order)viewNode.getOrders().get(orderIndex)).getElement()));
 					lastOrderIndex = orderIndex;
 				}
-			var enumerator2 = viewNode.getInputs().iterator();
-			while (enumerator2.hasNext())
+			var inputIterator = viewNode.getInputs().iterator();
+			while (inputIterator.hasNext())
 				{
-					Input input = (Input)enumerator2.next();
+					Input input = (Input)inputIterator.next();
 					if (input.getViewNode() != null)
 					{
 						// An input that reads from another node is re-pointed at the node with
@@ -1212,10 +1212,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					{
 						input.setEntity(((global::dramevel.ndb.studio.model.data.DataModelProxy)input.getEntity()).getEntity());
 					}
-				var enumerator3 = input.getMappings().iterator();
-				while (enumerator3.hasNext())
+				var mappingIterator = input.getMappings().iterator();
+				while (mappingIterator.hasNext())
 					{
-						dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (dramevel.ndb.studio.model.data.type.AbstractElementMapping)enumerator3.next();
+						dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (dramevel.ndb.studio.model.data.type.AbstractElementMapping)mappingIterator.next();
 						// Only input mappings carry a source input. Other mapping kinds are
 						// skipped.
 						if (abstractElementMapping is InputMapping)
@@ -1231,10 +1231,10 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				{
 					JoinNode joinNode = (JoinNode)viewNode;
 					joinNode.setCentralEntity((Input)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getInputs(), joinNode.getCentralEntity()));
-				var enumerator4 = joinNode.getJoins().iterator();
-				while (enumerator4.hasNext())
+				var joinIterator = joinNode.getJoins().iterator();
+				while (joinIterator.hasNext())
 					{
-						Join join = (Join)enumerator4.next();
+						Join join = (Join)joinIterator.next();
 						join.setLeftInput((Input)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getInputs(), join.getLeftInput()));
 						join.setRightInput((Input)dramevel.ndb.studio.model.data.PersistencyHelper.getObjectForProxyFromList(viewNode.getInputs(), join.getRightInput()));
 					}
