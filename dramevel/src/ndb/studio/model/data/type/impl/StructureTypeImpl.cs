@@ -139,10 +139,10 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 					Element element = (Element) iterator.next();
 					element.renameOperand(elementName, newElementName);
 					bool alreadyChanged = false;
-					Iterator iterator2 = element.getRestrictions().iterator();
-					while ( iterator2.hasNext() )
+					Iterator restrictionIterator = element.getRestrictions().iterator();
+					while ( restrictionIterator.hasNext() )
 					{
-						ElementFilter elementFilter = (ElementFilter) iterator2.next();
+						ElementFilter elementFilter = (ElementFilter) restrictionIterator.next();
 						if ( elementName.Equals(elementFilter.getElementName()) )
 						{
 							elementFilter.setElementName(newElementName);
