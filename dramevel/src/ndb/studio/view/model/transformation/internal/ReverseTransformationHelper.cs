@@ -120,9 +120,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					while (iterator.hasNext()) {
 						string elementName = (string) iterator.next();
 						if (mg.getAllAttributes() != null) {
-							global::java.util.Iterator iterator2 = mg.getAllAttributes().iterator();
-							while (iterator2.hasNext()) {
-								global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute attribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) iterator2.next();
+							global::java.util.Iterator attributeIterator = mg.getAllAttributes().iterator();
+							while (attributeIterator.hasNext()) {
+								global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute attribute = (global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute) attributeIterator.next();
 								if (global::java.lang.String.instancehelper_equals(attribute.getName(), elementName)) {
 									attribute.setLocalVariable(LocalVariable);
 									break;
@@ -159,9 +159,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// range's end-user label when one exists.
 				if ((absParam.getInlineType().getValueRanges() != null) && !absParam.getInlineType().getValueRanges().isEmpty()) {
 					ValueDomain.setType(global::dramevel.ndb.studio.bi.model.variable.ValueType.STATIC_LIST);
-					global::java.util.Iterator iterator3 = absParam.getInlineType().getValueRanges().iterator();
-					while (iterator3.hasNext()) {
-						global::dramevel.ndb.studio.model.data.type.ValueRange valueRange = (global::dramevel.ndb.studio.model.data.type.ValueRange) iterator3.next();
+					global::java.util.Iterator valueRangeIterator = absParam.getInlineType().getValueRanges().iterator();
+					while (valueRangeIterator.hasNext()) {
+						global::dramevel.ndb.studio.model.data.type.ValueRange valueRange = (global::dramevel.ndb.studio.model.data.type.ValueRange) valueRangeIterator.next();
 						global::dramevel.ndb.studio.bi.model.variable.ValueListEntry ValueListEntry = global::dramevel.ndb.studio.bi.model.variable.VariableFactory.eINSTANCE.createValueListEntry();
 						ValueListEntry.setId(valueRange.getName());
 						ValueListEntry.setId(valueRange.getValue());
@@ -201,9 +201,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// The relative input replaces the first lookup when it maps the element by source
 				// name or contains the element itself. The last such match wins.
 				if ((relativeInput != null) && (relativeInput.getEntity() != null)) {
-					global::java.util.Iterator iterator4 = relativeInput.getMappings().iterator();
-					while (iterator4.hasNext()) {
-						global::dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (global::dramevel.ndb.studio.model.data.type.AbstractElementMapping) iterator4.next();
+					global::java.util.Iterator mappingIterator = relativeInput.getMappings().iterator();
+					while (mappingIterator.hasNext()) {
+						global::dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (global::dramevel.ndb.studio.model.data.type.AbstractElementMapping) mappingIterator.next();
 						if ((abstractElementMapping is global::dramevel.ndb.studio.model.data.type.ElementMapping) && !(abstractElementMapping is global::dramevel.ndb.studio.view.model.view.InputMapping)) {
 							global::dramevel.ndb.studio.model.data.type.ElementMapping elementMapping = (global::dramevel.ndb.studio.model.data.type.ElementMapping) abstractElementMapping;
 							if (global::java.lang.String.instancehelper_equals(elementMapping.getSourceName(), likeElement.getName())) {
@@ -211,9 +211,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							}
 						}
 					}
-					iterator4 = relativeInput.getEntity().getElements().iterator();
-					while (iterator4.hasNext()) {
-						global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator4.next();
+					global::java.util.Iterator elementIterator = relativeInput.getEntity().getElements().iterator();
+					while (elementIterator.hasNext()) {
+						global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) elementIterator.next();
 						if (global::java.lang.Object.instancehelper_equals(element, likeElement)) {
 							input = relativeInput;
 						}
@@ -282,9 +282,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator.next();
 				if (input.isSelectAll() && (input.getStructure() != null)) {
 					if ((input != null) && (input.getEntity() != null)) {
-						global::java.util.Iterator iterator2 = input.getMappings().iterator();
-						while (iterator2.hasNext()) {
-							global::dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (global::dramevel.ndb.studio.model.data.type.AbstractElementMapping) iterator2.next();
+						global::java.util.Iterator mappingIterator = input.getMappings().iterator();
+						while (mappingIterator.hasNext()) {
+							global::dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (global::dramevel.ndb.studio.model.data.type.AbstractElementMapping) mappingIterator.next();
 							// InputMapping is excluded on purpose here. Only plain element
 							// mappings count as column renames for this lookup.
 							if ((abstractElementMapping is global::dramevel.ndb.studio.model.data.type.ElementMapping) && !(abstractElementMapping is global::dramevel.ndb.studio.view.model.view.InputMapping)) {
@@ -294,9 +294,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 								}
 							}
 						}
-						iterator2 = input.getEntity().getElements().iterator();
-						while (iterator2.hasNext()) {
-							global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator2.next();
+						global::java.util.Iterator elementIterator = input.getEntity().getElements().iterator();
+						while (elementIterator.hasNext()) {
+							global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) elementIterator.next();
 							if (global::java.lang.String.instancehelper_equals(element.getName(), elementName)) {
 								return input;
 							}
@@ -593,9 +593,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
 				global::dramevel.ndb.studio.bi.model.datafoundation.Attribute Attribute = null;
-				global::java.util.Iterator iterator2 = cube.getPrivateMeasureGroup().getAttributes().getAttribute().iterator();
-				while (iterator2.hasNext()) {
-					global::dramevel.ndb.studio.bi.model.datafoundation.Attribute attribute = (global::dramevel.ndb.studio.bi.model.datafoundation.Attribute) iterator2.next();
+				global::java.util.Iterator attributeIterator = cube.getPrivateMeasureGroup().getAttributes().getAttribute().iterator();
+				while (attributeIterator.hasNext()) {
+					global::dramevel.ndb.studio.bi.model.datafoundation.Attribute attribute = (global::dramevel.ndb.studio.bi.model.datafoundation.Attribute) attributeIterator.next();
 					if (global::java.lang.String.instancehelper_equals(attribute.getName(), element.getName())) {
 						Attribute = attribute;
 						break;
@@ -604,9 +604,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// Each matching input adds its own reference, so an element present in several
 				// inputs yields several references.
 				if (Attribute == null) {
-					iterator2 = viewNode.getInputs().iterator();
-					while (iterator2.hasNext()) {
-						global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) iterator2.next();
+					global::java.util.Iterator inputIterator = viewNode.getInputs().iterator();
+					while (inputIterator.hasNext()) {
+						global::dramevel.ndb.studio.view.model.view.Input input = (global::dramevel.ndb.studio.view.model.view.Input) inputIterator.next();
 						global::dramevel.ndb.studio.model.data.entity.Entity entity = input.getEntity();
 						if ((entity != null) && (entity.getElementByName(element.getName()) != null)) {
 							global::dramevel.ndb.studio.bi.model.datafoundation.QualifiedAttributeReference QualifiedAttributeReference = global::dramevel.ndb.studio.bi.model.datafoundation.DatafoundationFactory.eINSTANCE.createQualifiedAttributeReference();
@@ -692,9 +692,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					Restriction.setDimensionUri(null);
 					global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter AttributeFilter = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
 					AttributeFilter.setAttributeName(elementFilter.getElementName());
-					global::java.util.Iterator iterator2 = elementFilter.getValueFilters().iterator();
-					while (iterator2.hasNext()) {
-						global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator2.next();
+					global::java.util.Iterator valueFilterIterator = elementFilter.getValueFilters().iterator();
+					while (valueFilterIterator.hasNext()) {
+						global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) valueFilterIterator.next();
 						AttributeFilter.getValueFilter().add(this.createValueFilter(valueFilter));
 						Restriction.getFilter().add(AttributeFilter);
 					}
@@ -713,9 +713,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 						if (RestrictedMeasure.getRestriction().size() > 0) {
 							bool restrictionFound = false;
 							global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-							global::java.util.Iterator iterator3 = RestrictedMeasure.getRestriction().iterator();
-							while (iterator3.hasNext()) {
-								global::dramevel.ndb.studio.bi.model.privilege.Restriction existingRestriction = (global::dramevel.ndb.studio.bi.model.privilege.Restriction) iterator3.next();
+							global::java.util.Iterator restrictionIterator = RestrictedMeasure.getRestriction().iterator();
+							while (restrictionIterator.hasNext()) {
+								global::dramevel.ndb.studio.bi.model.privilege.Restriction existingRestriction = (global::dramevel.ndb.studio.bi.model.privilege.Restriction) restrictionIterator.next();
 								if ((existingRestriction.getDimensionUri() != null) && global::java.lang.String.instancehelper_equals(existingRestriction.getDimensionUri(), attributeViewURI)) {
 									restrictionFound = true;
 									global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter attributeFilter = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
@@ -723,9 +723,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 									// base element name behind the alias, not the alias itself.
 									string baseElementNameFromAlias = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
 									attributeFilter.setAttributeName(baseElementNameFromAlias);
-									global::java.util.Iterator iterator4 = elementFilter.getValueFilters().iterator();
-									while (iterator4.hasNext()) {
-										global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator4.next();
+									global::java.util.Iterator valueFilterIterator = elementFilter.getValueFilters().iterator();
+									while (valueFilterIterator.hasNext()) {
+										global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) valueFilterIterator.next();
 										attributeFilter.getValueFilter().add(this.createValueFilter(valueFilter));
 										existingRestriction.getFilter().add(attributeFilter);
 									}
@@ -740,9 +740,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 								global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter attributeFilter = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
 								string baseElementNameFromAlias = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
 								attributeFilter.setAttributeName(baseElementNameFromAlias);
-								global::java.util.Iterator iterator5 = elementFilter.getValueFilters().iterator();
-								while (iterator5.hasNext()) {
-									global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator5.next();
+								global::java.util.Iterator valueFilterIterator = elementFilter.getValueFilters().iterator();
+								while (valueFilterIterator.hasNext()) {
+									global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) valueFilterIterator.next();
 									attributeFilter.getValueFilter().add(this.createValueFilter(valueFilter));
 									newRestriction.getFilter().add(attributeFilter);
 								}
@@ -757,9 +757,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 							global::dramevel.ndb.studio.bi.model.privilege.AttributeFilter attributeFilter = global::dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
 							string baseElementNameFromAlias = this.getBaseElementNameFromAlias(elementFilter.getElementName(), inputForElementInViewNode);
 							attributeFilter.setAttributeName(baseElementNameFromAlias);
-							global::java.util.Iterator iterator6 = elementFilter.getValueFilters().iterator();
-							while (iterator6.hasNext()) {
-								global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator6.next();
+							global::java.util.Iterator valueFilterIterator = elementFilter.getValueFilters().iterator();
+							while (valueFilterIterator.hasNext()) {
+								global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) valueFilterIterator.next();
 								attributeFilter.getValueFilter().add(this.createValueFilter(valueFilter));
 								newRestriction.getFilter().add(attributeFilter);
 							}
@@ -903,9 +903,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					ParentChildHierarchy.setAggregateAllNodes(parentChildHierarchy.isAggregateAllNodes());
 				}
 				if (parentChildHierarchy.getParentDefinitions() != null) {
-					global::java.util.Iterator iterator2 = parentChildHierarchy.getParentDefinitions().iterator();
-					while (iterator2.hasNext()) {
-						global::dramevel.ndb.studio.model.data.hier.ParentDefinition parentDefinition = (global::dramevel.ndb.studio.model.data.hier.ParentDefinition) iterator2.next();
+					global::java.util.Iterator parentDefinitionIterator = parentChildHierarchy.getParentDefinitions().iterator();
+					while (parentDefinitionIterator.hasNext()) {
+						global::dramevel.ndb.studio.model.data.hier.ParentDefinition parentDefinition = (global::dramevel.ndb.studio.model.data.hier.ParentDefinition) parentDefinitionIterator.next();
 						// Definitions with an element name add a child-parent pair and mark the
 						// child attribute as principal key. Definitions without one only set the
 						// hierarchy's parent attribute. Each definition overwrites the parent
@@ -1553,9 +1553,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			while (iterator.hasNext()) {
 				global::dramevel.ndb.studio.model.data.type.ElementFilter elementFilter = (global::dramevel.ndb.studio.model.data.type.ElementFilter) iterator.next();
 				if ((elementFilter.getValueFilters() != null) && (elementFilter.getValueFilters().size() > 0)) {
-					global::java.util.Iterator iterator2 = elementFilter.getValueFilters().iterator();
-					while (iterator2.hasNext()) {
-						global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) iterator2.next();
+					global::java.util.Iterator valueFilterIterator = elementFilter.getValueFilters().iterator();
+					while (valueFilterIterator.hasNext()) {
+						global::dramevel.ndb.studio.model.data.filter.ValueFilter valueFilter = (global::dramevel.ndb.studio.model.data.filter.ValueFilter) valueFilterIterator.next();
 						viewAttr.getFilter().add(this.createValueFilter(valueFilter));
 					}
 				}
@@ -1785,9 +1785,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					hashMap.put(input, value);
 				}
 			}
-			global::java.util.Iterator iterator2 = proj.getElements().iterator();
-			while (iterator2.hasNext()) {
-				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator2.next();
+			global::java.util.Iterator elementIterator = proj.getElements().iterator();
+			while (elementIterator.hasNext()) {
+				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) elementIterator.next();
 				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttribute = null;
 				if ((element.getAggregationBehavior() == null) || (element.getAggregationBehavior() == global::dramevel.ndb.studio.model.data.type.AggregationBehavior.NONE)) {
 					viewAttribute = this.createCVViewAttributeForElement(element, ProjectionView);
@@ -1866,9 +1866,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// Join attributes that also appear among the node's elements are removed from the
 				// set, leaving only join columns that are not exposed as elements.
 				string matchedName = null;
-				global::java.util.Iterator iterator2 = hashSet.iterator();
-				while (iterator2.hasNext()) {
-					string joinAttributeName = (string) iterator2.next();
+				global::java.util.Iterator joinAttributeNameIterator = hashSet.iterator();
+				while (joinAttributeNameIterator.hasNext()) {
+					string joinAttributeName = (string) joinAttributeNameIterator.next();
 					if (global::java.lang.String.instancehelper_equals(element.getName(), joinAttributeName)) {
 						matchedName = joinAttributeName;
 						break;
@@ -1878,9 +1878,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					hashSet.remove(matchedName);
 				}
 			}
-			global::java.util.Iterator iterator3 = hashSet.iterator();
-			while (iterator3.hasNext()) {
-				string name = (string) iterator3.next();
+			global::java.util.Iterator unmatchedNameIterator = hashSet.iterator();
+			while (unmatchedNameIterator.hasNext()) {
+				string name = (string) unmatchedNameIterator.next();
 				global::dramevel.ndb.studio.model.data.type.Element element2 = global::dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElement();
 				element2.setName(name);
 			}
@@ -1906,9 +1906,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				// them again, so they are cleared first.
 				Input.getMapping().clear();
 				if (input.getMappings() != null) {
-					global::java.util.Iterator iterator2 = input.getMappings().iterator();
-					while (iterator2.hasNext()) {
-						global::dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (global::dramevel.ndb.studio.model.data.type.AbstractElementMapping) iterator2.next();
+					global::java.util.Iterator mappingIterator = input.getMappings().iterator();
+					while (mappingIterator.hasNext()) {
+						global::dramevel.ndb.studio.model.data.type.AbstractElementMapping abstractElementMapping = (global::dramevel.ndb.studio.model.data.type.AbstractElementMapping) mappingIterator.next();
 						if (abstractElementMapping is global::dramevel.ndb.studio.model.data.type.ElementMapping) {
 							global::dramevel.ndb.studio.bi.model.calculation.AttributeMapping AttributeMapping = global::dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createAttributeMapping();
 							AttributeMapping.setSource(((global::dramevel.ndb.studio.model.data.type.ElementMapping) abstractElementMapping).getSourceName());
@@ -1959,9 +1959,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					hashMap.put(input, value);
 				}
 			}
-			global::java.util.Iterator iterator2 = aggrNode.getElements().iterator();
-			while (iterator2.hasNext()) {
-				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) iterator2.next();
+			global::java.util.Iterator elementIterator = aggrNode.getElements().iterator();
+			while (elementIterator.hasNext()) {
+				global::dramevel.ndb.studio.model.data.type.Element element = (global::dramevel.ndb.studio.model.data.type.Element) elementIterator.next();
 				global::dramevel.ndb.studio.bi.model.calculation.ViewAttribute viewAttribute = null;
 				if ((element.getAggregationBehavior() == null) || (element.getAggregationBehavior() == global::dramevel.ndb.studio.model.data.type.AggregationBehavior.NONE)) {
 					viewAttribute = this.createCVViewAttributeForElement(element, AggregationView);
