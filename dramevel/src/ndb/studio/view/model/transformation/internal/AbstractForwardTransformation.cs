@@ -68,10 +68,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						}
 					}
 				}
-				java.util.Iterator enumerator2 = dataFoundation.getTableProxies().getTableProxy().iterator();
-				while (enumerator2.hasNext())
+				java.util.Iterator tableProxyIterator = dataFoundation.getTableProxies().getTableProxy().iterator();
+				while (tableProxyIterator.hasNext())
 				{
-					TableProxy tableProxy = (TableProxy)enumerator2.next();
+					TableProxy tableProxy = (TableProxy)tableProxyIterator.next();
 					QualifiedColumnObjectName table = tableProxy.getTable();
 					Shape shape = null;
 					// A table with no alias (null or empty) is matched by its object name. An
@@ -179,10 +179,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 		{
 			StatusMessage statusMessage = new StatusMessage(IStatusMessage.StatusType.NONE);
 			JoinNode joinNode = null;
-			java.util.Iterator enumerator = view.getViewNodes().iterator();
-			while (enumerator.hasNext())
+			java.util.Iterator viewNodeIterator = view.getViewNodes().iterator();
+			while (viewNodeIterator.hasNext())
 			{
-				ViewNode viewNode = (ViewNode)enumerator.next();
+				ViewNode viewNode = (ViewNode)viewNodeIterator.next();
 				if (viewNode is JoinNode && viewNode.getName().Equals(AbstractTransformation.JOIN_NODE_DATA_FOUNDATION))
 				{
 					joinNode = (JoinNode)viewNode;
@@ -194,18 +194,17 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// Joins are first gathered here and removed after the scan. Removing them from the
 				// list while its iterator is still running would make the iterator fail.
 				java.util.ArrayList arrayList = new java.util.ArrayList(3);
-				java.util.Iterator enumerator2 = joinNode.getJoins().iterator();
-				java.util.Iterator enumerator3;
-				while (enumerator2.hasNext())
+				java.util.Iterator joinIterator = joinNode.getJoins().iterator();
+				while (joinIterator.hasNext())
 				{
-					Join join = (Join)enumerator2.next();
+					Join join = (Join)joinIterator.next();
 					bool removed = false;
 					// Left columns are checked before right columns. The first deleted column
 					// found decides which input the message names.
-					enumerator3 = join.getLeftElementNames().iterator();
-					while (enumerator3.hasNext())
+					java.util.Iterator leftElementNameIterator = join.getLeftElementNames().iterator();
+					while (leftElementNameIterator.hasNext())
 					{
-						string columnName = (string)enumerator3.next();
+						string columnName = (string)leftElementNameIterator.next();
 						Element elementByName = join.getLeftInput().getStructure().getElementByName(columnName);
 						if (elementByName != null && elementByName is ElementDeletedProxy)
 						{
@@ -226,10 +225,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					{
 						continue;
 					}
-					enumerator3 = join.getRightElementNames().iterator();
-					while (enumerator3.hasNext())
+					java.util.Iterator rightElementNameIterator = join.getRightElementNames().iterator();
+					while (rightElementNameIterator.hasNext())
 					{
-						string columnName = (string)enumerator3.next();
+						string columnName = (string)rightElementNameIterator.next();
 						Element elementByName2 = join.getRightInput().getStructure().getElementByName(columnName);
 						if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
 						{
@@ -329,10 +328,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						}
 					}
 				}
-				enumerator3 = arrayList.iterator();
-				while (enumerator3.hasNext())
+				java.util.Iterator removedJoinIterator = arrayList.iterator();
+				while (removedJoinIterator.hasNext())
 				{
-					Join join2 = (Join)enumerator3.next();
+					Join join2 = (Join)removedJoinIterator.next();
 					joinNode.getJoins().remove(join2);
 				}
 				// Clearing the list does not affect the removals already made.
@@ -377,10 +376,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					}
 				}
 			}
-			java.util.Iterator enumerator = layout.getShapes().getShape().iterator();
-			while (enumerator.hasNext())
+			java.util.Iterator shapeIterator = layout.getShapes().getShape().iterator();
+			while (shapeIterator.hasNext())
 			{
-				Shape shape = (Shape)enumerator.next();
+				Shape shape = (Shape)shapeIterator.next();
 				if (objectName == null && shape.getModelObjectName() == null || objectName.Equals(shape.getModelObjectName()))
 				{
 					bool matchesUnprefixed = isShapeConceptPrefixed && shape.getNameSpace() == null;
@@ -536,10 +535,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					IStatusMessage statusMessage2 = removeDeletedElementReferences((ColumnView)targetModel);
 					if (elementDeletedProxies != null && elementDeletedProxies.size() > 0)
 					{
-						java.util.Iterator enumerator = elementDeletedProxies.entrySet().iterator();
-						while (enumerator.hasNext())
+						java.util.Iterator deletedProxyEntryIterator = elementDeletedProxies.entrySet().iterator();
+						while (deletedProxyEntryIterator.hasNext())
 						{
-							java.util.Map.Entry dictionaryEntry = (java.util.Map.Entry)enumerator.next();
+							java.util.Map.Entry dictionaryEntry = (java.util.Map.Entry)deletedProxyEntryIterator.next();
 							if (dictionaryEntry.getKey() != null && dictionaryEntry.getValue() != null)
 							{
 								// Proxies are removed from a column view's default node, or from a
@@ -577,10 +576,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// The message stays null unless the owner is catalog-only, or is a column view
 					// whose execution engine is JOIN. A child message is still added for every
 					// entry.
-					java.util.Iterator enumerator2 = elementDeletedProxies.entrySet().iterator();
-					while (enumerator2.hasNext())
+					java.util.Iterator deletedProxyEntryIterator = elementDeletedProxies.entrySet().iterator();
+					while (deletedProxyEntryIterator.hasNext())
 					{
-						java.util.Map.Entry dictionaryEntry2 = (java.util.Map.Entry)enumerator2.next();
+						java.util.Map.Entry dictionaryEntry2 = (java.util.Map.Entry)deletedProxyEntryIterator.next();
 						string message = null;
 						// valueOf keeps a null qualifier or name readable as "null" instead of
 						// throwing.
