@@ -99,14 +99,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			dramevel.ndb.studio.bi.model.calculation.CalculationViews calculationViews = calculationScenario.getCalculationViews();
 			if (calculationViews != null && calculationViews.getCalculationView() != null)
 			{
-				Iterator enumerator = calculationViews.getCalculationView().iterator();
-				while (enumerator.hasNext())
+				Iterator calculationViewIterator = calculationViews.getCalculationView().iterator();
+				while (calculationViewIterator.hasNext())
 				{
-					dramevel.ndb.studio.bi.model.calculation.CalculationView calculationView = (dramevel.ndb.studio.bi.model.calculation.CalculationView)enumerator.next();
-					Iterator enumerator2 = calculationView.getInput().iterator();
-					while (enumerator2.hasNext())
+					dramevel.ndb.studio.bi.model.calculation.CalculationView calculationView = (dramevel.ndb.studio.bi.model.calculation.CalculationView)calculationViewIterator.next();
+					Iterator inputIterator = calculationView.getInput().iterator();
+					while (inputIterator.hasNext())
 					{
-						dramevel.ndb.studio.bi.model.calculation.Input input = (dramevel.ndb.studio.bi.model.calculation.Input)enumerator2.next();
+						dramevel.ndb.studio.bi.model.calculation.Input input = (dramevel.ndb.studio.bi.model.calculation.Input)inputIterator.next();
 						// This is a reference comparison. A data source counts as used only if
 						// some view's input holds this exact object; another source with the same
 						// name does not count.
