@@ -199,10 +199,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 // the dimension key are only used when no pairs are given.
                 if (parentChildHierarchy.getAttributeParentPair() != null && !parentChildHierarchy.getAttributeParentPair().isEmpty())
                 {
-                    Iterator iterator2 = parentChildHierarchy.getAttributeParentPair().iterator();
-                    while (iterator2.hasNext())
+                    Iterator attributeParentPairIterator = parentChildHierarchy.getAttributeParentPair().iterator();
+                    while (attributeParentPairIterator.hasNext())
                     {
-                        AttributeParentPair attributeParentPair = (AttributeParentPair)iterator2.next();
+                        AttributeParentPair attributeParentPair = (AttributeParentPair)attributeParentPairIterator.next();
                         dramevel.ndb.studio.model.data.hier.ParentDefinition parentDefinition = HierFactory.eINSTANCE.createParentDefinition();
                         if (attributeParentPair.getParentAttribute() != null)
                         {
@@ -225,10 +225,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     Attribute attribute = null;
                     if (dime.getAttributes() != null)
                     {
-                        Iterator iterator3 = dime.getAttributes().getAttribute().iterator();
-                        while (iterator3.hasNext())
+                        Iterator attributeIterator = dime.getAttributes().getAttribute().iterator();
+                        while (attributeIterator.hasNext())
                         {
-                            Attribute attribute2 = (Attribute)iterator3.next();
+                            Attribute attribute2 = (Attribute)attributeIterator.next();
                             // The child element is the attribute that is both the principal key
                             // and a key. If several qualify, the last one in the list wins. If
                             // none does, the parent definition has no element name.
@@ -376,10 +376,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                         ViewNode viewNode = (ViewNode)iterator.next();
                         if (viewNode.getInputs() != null)
                         {
-                            Iterator iterator2 = viewNode.getInputs().iterator();
-                            while (iterator2.hasNext())
+                            Iterator inputIterator = viewNode.getInputs().iterator();
+                            while (inputIterator.hasNext())
                             {
-                                Input input2 = (Input)iterator2.next();
+                                Input input2 = (Input)inputIterator.next();
                                 if (input2.getEntity() != null && input2.getEntity() is ColumnView)
                                 {
                                     ColumnView columnView = (ColumnView)input2.getEntity();

@@ -73,10 +73,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// A data foundation without joins yields only inputs.
 			if (joins != null)
 			{
-				java.util.Iterator iterator2 = joins.getJoin().iterator();
-				while (iterator2.hasNext())
+				java.util.Iterator joinIterator = joins.getJoin().iterator();
+				while (joinIterator.hasNext())
 				{
-					dramevel.ndb.studio.bi.model.datafoundation.Join dfJoin = (dramevel.ndb.studio.bi.model.datafoundation.Join)iterator2.next();
+					dramevel.ndb.studio.bi.model.datafoundation.Join dfJoin = (dramevel.ndb.studio.bi.model.datafoundation.Join)joinIterator.next();
 					dramevel.ndb.studio.view.model.view.Join value2 = helper.createJoinFromDFJoin(dfJoin, joinNode);
 					joinNode.getJoins().add(value2);
 				}
