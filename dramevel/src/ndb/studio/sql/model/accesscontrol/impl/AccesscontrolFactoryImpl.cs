@@ -594,74 +594,74 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			switch (eClass.getClassifierID())
 			{
-			// The cases begin at 4; IDs below that have no entry here and are rejected.
-			case 4:
+			// The cases begin at SYSTEM_PRIVILEGE (4); IDs below that have no entry here and are rejected.
+			case AccesscontrolPackage.SYSTEM_PRIVILEGE:
 				return this.createSystemPrivilege();
-			case 5:
+			case AccesscontrolPackage.SCHEMA_PRIVILEGE:
 				return this.createSchemaPrivilege();
-			case 6:
+			case AccesscontrolPackage.OBJECT_PRIVILEGE:
 				return this.createObjectPrivilege();
-			case 8:
+			case AccesscontrolPackage.PACKAGE_PRIVILEGE:
 				return this.createPackagePrivilege();
-			case 9:
+			case AccesscontrolPackage.CUSTOM_PRIVILEGE:
 				return this.createCustomPrivilege();
-			case 10:
+			case AccesscontrolPackage.STRUCTURED_PRIVILEGE:
 				return this.createStructuredPrivilege();
-			case 13:
+			case AccesscontrolPackage.VALUE_FILTER_OPERAND:
 				return this.createValueFilterOperand();
-			case 14:
+			case AccesscontrolPackage.SINGLE_VALUE_FILTER:
 				return this.createSingleValueFilter();
-			case 15:
+			case AccesscontrolPackage.RANGE_VALUE_FILTER:
 				return this.createRangeValueFilter();
-			case 16:
+			case AccesscontrolPackage.LIST_VALUE_FILTER:
 				return this.createListValueFilter();
-			case 17:
+			case AccesscontrolPackage.USER:
 				return this.createUser();
-			case 18:
+			case AccesscontrolPackage.CONNECTED_USER:
 				return this.createConnectedUser();
-			case 19:
+			case AccesscontrolPackage.INTERNAL_USER:
 				return this.createInternalUser();
-			case 20:
+			case AccesscontrolPackage.EXTERNAL_USER:
 				return this.createExternalUser();
-			case 21:
+			case AccesscontrolPackage.GLOBAL_USER:
 				return this.createGlobalUser();
-			case 22:
+			case AccesscontrolPackage.ROLE:
 				return this.createRole();
-			case 23:
+			case AccesscontrolPackage.AUTHORIZATION:
 				return this.createAuthorization();
-			case 24:
+			case AccesscontrolPackage.USERS:
 				return this.createUsers();
-			case 25:
+			case AccesscontrolPackage.ROLES:
 				return this.createRoles();
-			case 26:
+			case AccesscontrolPackage.PRIVILEGES:
 				return this.createPrivileges();
-			case 27:
+			case AccesscontrolPackage.FOUND_PRINCIPAL:
 				return this.createFoundPrincipal();
-			case 28:
+			case AccesscontrolPackage.GRANTED_ROLE:
 				return this.createGrantedRole();
-			case 29:
+			case AccesscontrolPackage.GRANTED_ROLES:
 				return this.createGrantedRoles();
-			case 31:
+			case AccesscontrolPackage.FOUND_PACKAGE:
 				return this.createFoundPackage();
-			case 33:
+			case AccesscontrolPackage.AUTHENTICATED_USER:
 				return this.createAuthenticatedUser();
-			case 34:
+			case AccesscontrolPackage.PASSWORD_AUTHENTICATION:
 				return this.createPasswordAuthentication();
-			case 35:
+			case AccesscontrolPackage.KERBEROS_AUTHENTICATION:
 				return this.createKerberosAuthentication();
-			case 36:
+			case AccesscontrolPackage.SAML_AUTHENTICATION:
 				return this.createSamlAuthentication();
-			case 37:
+			case AccesscontrolPackage.SAML_IDENTITY_PROVIDERS:
 				return this.createSamlIdentityProviders();
-			case 38:
+			case AccesscontrolPackage.SAML_IDENTITY_PROVIDER:
 				return this.createSamlIdentityProvider();
-			case 39:
+			case AccesscontrolPackage.AUDIT_POLICY:
 				return this.createAuditPolicy();
-			case 40:
+			case AccesscontrolPackage.AUDIT_POLICIES:
 				return this.createAuditPolicies();
-			case 41:
+			case AccesscontrolPackage.GLOBAL_AUDIT_SETTINGS:
 				return this.createGlobalAuditSettings();
-			case 42:
+			case AccesscontrolPackage.AUDIT_TARGET_OBJECT:
 				return this.createAuditTargetObject();
 			default:
 			{
@@ -682,54 +682,54 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			object result;
 			switch (eDataType.getClassifierID())
 			{
-			case 43:
+			case AccesscontrolPackage.SYSTEM_ACTION:
 				result = this.createSystemActionFromString(eDataType, initialValue);
 				break;
-			case 44:
+			case AccesscontrolPackage.SCHEMA_ACTION:
 				result = this.createSchemaActionFromString(eDataType, initialValue);
 				break;
-			case 45:
+			case AccesscontrolPackage.OBJECT_ACTION:
 				result = this.createObjectActionFromString(eDataType, initialValue);
 				break;
-			case 46:
+			case AccesscontrolPackage.PACKAGE_ACTION:
 				result = this.createPackageActionFromString(eDataType, initialValue);
 				break;
-			case 47:
+			case AccesscontrolPackage.PRINCIPAL_MODE:
 				result = this.createPrincipalModeFromString(eDataType, initialValue);
 				break;
-			case 48:
+			case AccesscontrolPackage.VALUE_FILTER_OPERATOR:
 				result = this.createValueFilterOperatorFromString(eDataType, initialValue);
 				break;
-			case 49:
+			case AccesscontrolPackage.PRINCIPAL_TYPE:
 				result = this.createPrincipalTypeFromString(eDataType, initialValue);
 				break;
-			case 50:
+			case AccesscontrolPackage.PACKAGE_TYPE:
 				result = this.createPackageTypeFromString(eDataType, initialValue);
 				break;
-			case 51:
+			case AccesscontrolPackage.PREDEFINED_ROLES:
 				result = this.createPredefinedRolesFromString(eDataType, initialValue);
 				break;
-			case 52:
+			case AccesscontrolPackage.PREDEFINED_USERS:
 				result = this.createPredefinedUsersFromString(eDataType, initialValue);
 				break;
-			case 53:
+			case AccesscontrolPackage.AUDIT_ACTION:
 				result = this.createAuditActionFromString(eDataType, initialValue);
 				break;
-			case 54:
+			case AccesscontrolPackage.AUDIT_LEVEL:
 				result = this.createAuditLevelFromString(eDataType, initialValue);
 				break;
-			case 55:
+			case AccesscontrolPackage.AUDIT_EVENT_STATE:
 				result = this.createAuditEventStateFromString(eDataType, initialValue);
 				break;
-			case 56:
+			case AccesscontrolPackage.AUDIT_TRAIL_TARGET:
 				result = this.createAuditTrailTargetFromString(eDataType, initialValue);
 				break;
-			// IDs 57 and 58 are the two non-enum data types. They go through the base conversions
+			// ADMIN_PRIVILEGES and AUTHENTICATION_METHOD_CLASS are the two non-enum data types. They go through the base conversions
 			// instead of a literal lookup.
-			case 57:
+			case AccesscontrolPackage.ADMIN_PRIVILEGES:
 				result = this.createAdminPrivilegesFromString(eDataType, initialValue);
 				break;
-			case 58:
+			case AccesscontrolPackage.AUTHENTICATION_METHOD_CLASS:
 				result = this.createAuthenticationMethodClassFromString(eDataType, initialValue);
 				break;
 			default:
@@ -750,52 +750,52 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			string result;
 			switch (eDataType.getClassifierID())
 			{
-			case 43:
+			case AccesscontrolPackage.SYSTEM_ACTION:
 				result = this.convertSystemActionToString(eDataType, instanceValue);
 				break;
-			case 44:
+			case AccesscontrolPackage.SCHEMA_ACTION:
 				result = this.convertSchemaActionToString(eDataType, instanceValue);
 				break;
-			case 45:
+			case AccesscontrolPackage.OBJECT_ACTION:
 				result = this.convertObjectActionToString(eDataType, instanceValue);
 				break;
-			case 46:
+			case AccesscontrolPackage.PACKAGE_ACTION:
 				result = this.convertPackageActionToString(eDataType, instanceValue);
 				break;
-			case 47:
+			case AccesscontrolPackage.PRINCIPAL_MODE:
 				result = this.convertPrincipalModeToString(eDataType, instanceValue);
 				break;
-			case 48:
+			case AccesscontrolPackage.VALUE_FILTER_OPERATOR:
 				result = this.convertValueFilterOperatorToString(eDataType, instanceValue);
 				break;
-			case 49:
+			case AccesscontrolPackage.PRINCIPAL_TYPE:
 				result = this.convertPrincipalTypeToString(eDataType, instanceValue);
 				break;
-			case 50:
+			case AccesscontrolPackage.PACKAGE_TYPE:
 				result = this.convertPackageTypeToString(eDataType, instanceValue);
 				break;
-			case 51:
+			case AccesscontrolPackage.PREDEFINED_ROLES:
 				result = this.convertPredefinedRolesToString(eDataType, instanceValue);
 				break;
-			case 52:
+			case AccesscontrolPackage.PREDEFINED_USERS:
 				result = this.convertPredefinedUsersToString(eDataType, instanceValue);
 				break;
-			case 53:
+			case AccesscontrolPackage.AUDIT_ACTION:
 				result = this.convertAuditActionToString(eDataType, instanceValue);
 				break;
-			case 54:
+			case AccesscontrolPackage.AUDIT_LEVEL:
 				result = this.convertAuditLevelToString(eDataType, instanceValue);
 				break;
-			case 55:
+			case AccesscontrolPackage.AUDIT_EVENT_STATE:
 				result = this.convertAuditEventStateToString(eDataType, instanceValue);
 				break;
-			case 56:
+			case AccesscontrolPackage.AUDIT_TRAIL_TARGET:
 				result = this.convertAuditTrailTargetToString(eDataType, instanceValue);
 				break;
-			case 57:
+			case AccesscontrolPackage.ADMIN_PRIVILEGES:
 				result = this.convertAdminPrivilegesToString(eDataType, instanceValue);
 				break;
-			case 58:
+			case AccesscontrolPackage.AUTHENTICATION_METHOD_CLASS:
 				result = this.convertAuthenticationMethodClassToString(eDataType, instanceValue);
 				break;
 			default:

@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				// A class with no supertypes ends the walk in defaultCase. Otherwise the call
 				// recurses on the first supertype until it reaches a class owned by this package
 				// or runs out of parents. For example, a foreign subclass of User recurses once
-				// and lands in case 17, with theEObject still being the original instance.
+				// and lands in the USER case, with theEObject still being the original instance.
 				return eSuperTypes.isEmpty() ? this.defaultCase(theEObject) : this.doSwitch((global::org.eclipse.emf.ecore.EClass) eSuperTypes.get(0), theEObject);
 			}
 		}
@@ -66,7 +66,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				// first, then the handlers for its supertypes and interfaces from most to least
 				// specific, and finally defaultCase. The first non-null result wins and the
 				// remaining handlers are never called.
-				case 0:
+				case AccesscontrolPackage.AUTHORIZATION_OBJECT:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.AuthorizationObject authorizationObject = (global::dramevel.ndb.studio.sql.model.accesscontrol.AuthorizationObject) theEObject;
 					// A handler that wants to return "nothing" cannot do so by returning null.
@@ -89,8 +89,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// A Principal continues into AuthorizationObject after its own handler, then into
 				// the four capability interfaces, and only then into the SQLObject and repository
-				// chain it shares with case 0.
-				case 1:
+				// chain it shares with AUTHORIZATION_OBJECT.
+				case AccesscontrolPackage.PRINCIPAL:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.Principal principal = (global::dramevel.ndb.studio.sql.model.accesscontrol.Principal) theEObject;
 					object result = this.casePrincipal(principal);
@@ -99,7 +99,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					// the AuthorizationObject result for principals.
 					if (result == null) result = this.caseAuthorizationObject(principal);
 					// For principals the interface order is Deployable, Retrievable, Modifiable,
-					// Dropable. Privileges in case 2 use a different order, so the same override
+					// Dropable. Privileges (the PRIVILEGE case) use a different order, so the same override
 					// set can pick different handlers for the two families.
 					if (result == null) result = this.caseIDeployable(principal);
 					if (result == null) result = this.caseIRetrievable(principal);
@@ -121,14 +121,14 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// Privilege tries Deployable, Dropable and Retrievable, but never IModifiable,
 				// unlike Principal.
-				case 2:
+				case AccesscontrolPackage.PRIVILEGE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.Privilege privilege = (global::dramevel.ndb.studio.sql.model.accesscontrol.Privilege) theEObject;
 					object result = this.casePrivilege(privilege);
 					if (result == null) result = this.caseAuthorizationObject(privilege);
 					if (result == null) result = this.caseIDeployable(privilege);
 					// Here Dropable comes before Retrievable, which is the reverse of the
-					// Principal order in case 1.
+					// Principal order in the PRINCIPAL case.
 					if (result == null) result = this.caseIDropable(privilege);
 					if (result == null) result = this.caseIRetrievable(privilege);
 					if (result == null) result = this.caseSQLObject(privilege);
@@ -146,9 +146,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					return result;
 				}
 				// FlatPrivilege inserts its own handler between the leaf privilege kinds and
-				// casePrivilege. Cases 4 to 8 all pass through caseFlatPrivilege before
+				// casePrivilege. SYSTEM_PRIVILEGE to PACKAGE_PRIVILEGE all pass through caseFlatPrivilege before
 				// casePrivilege.
-				case 3:
+				case AccesscontrolPackage.FLAT_PRIVILEGE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.FlatPrivilege flatPrivilege = (global::dramevel.ndb.studio.sql.model.accesscontrol.FlatPrivilege) theEObject;
 					object result = this.caseFlatPrivilege(flatPrivilege);
@@ -173,7 +173,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// The system, schema, object and repository privilege kinds share the
 				// FlatPrivilege chain, each with its own handler placed first.
-				case 4:
+				case AccesscontrolPackage.SYSTEM_PRIVILEGE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.SystemPrivilege systemPrivilege = (global::dramevel.ndb.studio.sql.model.accesscontrol.SystemPrivilege) theEObject;
 					object result = this.caseSystemPrivilege(systemPrivilege);
@@ -197,7 +197,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 5:
+				case AccesscontrolPackage.SCHEMA_PRIVILEGE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaPrivilege schemaPrivilege = (global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaPrivilege) theEObject;
 					object result = this.caseSchemaPrivilege(schemaPrivilege);
@@ -221,7 +221,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 6:
+				case AccesscontrolPackage.OBJECT_PRIVILEGE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.ObjectPrivilege objectPrivilege = (global::dramevel.ndb.studio.sql.model.accesscontrol.ObjectPrivilege) theEObject;
 					object result = this.caseObjectPrivilege(objectPrivilege);
@@ -245,7 +245,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 7:
+				case AccesscontrolPackage.REPOSITORY_PRIVILEGE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.RepositoryPrivilege repositoryPrivilege = (global::dramevel.ndb.studio.sql.model.accesscontrol.RepositoryPrivilege) theEObject;
 					object result = this.caseRepositoryPrivilege(repositoryPrivilege);
@@ -272,7 +272,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				// PackagePrivilege is the deepest privilege chain. It runs through its own
 				// handler, then RepositoryPrivilege, then FlatPrivilege, then Privilege, before
 				// reaching the common tail.
-				case 8:
+				case AccesscontrolPackage.PACKAGE_PRIVILEGE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.PackagePrivilege packagePrivilege = (global::dramevel.ndb.studio.sql.model.accesscontrol.PackagePrivilege) theEObject;
 					// Overriding caseRepositoryPrivilege also catches package privileges, unless
@@ -301,7 +301,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// CustomPrivilege skips caseFlatPrivilege and goes straight to casePrivilege, so a
 				// FlatPrivilege override does not see custom privileges.
-				case 9:
+				case AccesscontrolPackage.CUSTOM_PRIVILEGE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.CustomPrivilege customPrivilege = (global::dramevel.ndb.studio.sql.model.accesscontrol.CustomPrivilege) theEObject;
 					object result = this.caseCustomPrivilege(customPrivilege);
@@ -326,7 +326,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// StructuredPrivilege also bypasses FlatPrivilege and shares the remaining
 				// Privilege chain with CustomPrivilege.
-				case 10:
+				case AccesscontrolPackage.STRUCTURED_PRIVILEGE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.StructuredPrivilege structuredPrivilege = (global::dramevel.ndb.studio.sql.model.accesscontrol.StructuredPrivilege) theEObject;
 					object result = this.caseStructuredPrivilege(structuredPrivilege);
@@ -351,7 +351,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// Restriction has no supertype handlers here. An unhandled restriction goes
 				// straight to defaultCase.
-				case 11:
+				case AccesscontrolPackage.RESTRICTION:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.Restriction restriction = (global::dramevel.ndb.studio.sql.model.accesscontrol.Restriction) theEObject;
 					object result = this.caseRestriction(restriction);
@@ -360,7 +360,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// ValueFilter has only its own handler. The three filter kinds below fall back to
 				// it.
-				case 12:
+				case AccesscontrolPackage.VALUE_FILTER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter valueFilter = (global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter) theEObject;
 					object result = this.caseValueFilter(valueFilter);
@@ -369,7 +369,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// ValueFilterOperand does not fall back to caseValueFilter. It is a separate
 				// branch with only its own handler before the default.
-				case 13:
+				case AccesscontrolPackage.VALUE_FILTER_OPERAND:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilterOperand valueFilterOperand = (global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilterOperand) theEObject;
 					object result = this.caseValueFilterOperand(valueFilterOperand);
@@ -378,7 +378,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// The single, range and list filters each try their own handler, then
 				// caseValueFilter, then the default. They have no other ancestors.
-				case 14:
+				case AccesscontrolPackage.SINGLE_VALUE_FILTER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.SingleValueFilter singleValueFilter = (global::dramevel.ndb.studio.sql.model.accesscontrol.SingleValueFilter) theEObject;
 					object result = this.caseSingleValueFilter(singleValueFilter);
@@ -386,7 +386,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 15:
+				case AccesscontrolPackage.RANGE_VALUE_FILTER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.RangeValueFilter rangeValueFilter = (global::dramevel.ndb.studio.sql.model.accesscontrol.RangeValueFilter) theEObject;
 					object result = this.caseRangeValueFilter(rangeValueFilter);
@@ -394,7 +394,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 16:
+				case AccesscontrolPackage.LIST_VALUE_FILTER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.ListValueFilter listValueFilter = (global::dramevel.ndb.studio.sql.model.accesscontrol.ListValueFilter) theEObject;
 					object result = this.caseListValueFilter(listValueFilter);
@@ -405,7 +405,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				// User adds its own handler in front of the Principal chain. The connected,
 				// internal, external, global and authenticated users all route through caseUser
 				// next.
-				case 17:
+				case AccesscontrolPackage.USER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.User user = (global::dramevel.ndb.studio.sql.model.accesscontrol.User) theEObject;
 					object result = this.caseUser(user);
@@ -431,7 +431,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// ConnectedUser, ExternalUser and GlobalUser have identical chains apart from
 				// their leading handler.
-				case 18:
+				case AccesscontrolPackage.CONNECTED_USER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.ConnectedUser connectedUser = (global::dramevel.ndb.studio.sql.model.accesscontrol.ConnectedUser) theEObject;
 					object result = this.caseConnectedUser(connectedUser);
@@ -459,12 +459,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				// InternalUser checks IPasswordChangeable right after caseUser and before
 				// casePrincipal. A password handler therefore takes precedence over any Principal
 				// or AuthorizationObject override for internal users.
-				case 19:
+				case AccesscontrolPackage.INTERNAL_USER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.InternalUser internalUser = (global::dramevel.ndb.studio.sql.model.accesscontrol.InternalUser) theEObject;
 					object result = this.caseInternalUser(internalUser);
 					if (result == null) result = this.caseUser(internalUser);
-					// This position differs from the plain User chain in case 17, which never
+					// This position differs from the plain User chain in the USER case, which never
 					// calls caseIPasswordChangeable at all.
 					if (result == null) result = this.caseIPasswordChangeable(internalUser);
 					if (result == null) result = this.casePrincipal(internalUser);
@@ -487,7 +487,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 20:
+				case AccesscontrolPackage.EXTERNAL_USER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.ExternalUser externalUser = (global::dramevel.ndb.studio.sql.model.accesscontrol.ExternalUser) theEObject;
 					object result = this.caseExternalUser(externalUser);
@@ -512,7 +512,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 21:
+				case AccesscontrolPackage.GLOBAL_USER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.GlobalUser globalUser = (global::dramevel.ndb.studio.sql.model.accesscontrol.GlobalUser) theEObject;
 					object result = this.caseGlobalUser(globalUser);
@@ -539,7 +539,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// Role shares the Principal chain with User, but it is not a User, so a caseUser
 				// override never sees roles.
-				case 22:
+				case AccesscontrolPackage.ROLE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.Role role = (global::dramevel.ndb.studio.sql.model.accesscontrol.Role) theEObject;
 					object result = this.caseRole(role);
@@ -565,7 +565,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// Authorization is not an AuthorizationObject. It tries only its own handler and
 				// then Deployable, Modifiable and Retrievable, in that order.
-				case 23:
+				case AccesscontrolPackage.AUTHORIZATION:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.Authorization authorization = (global::dramevel.ndb.studio.sql.model.accesscontrol.Authorization) theEObject;
 					object result = this.caseAuthorization(authorization);
@@ -577,7 +577,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// The container types Users and Roles try their own handler, then IDeployable and
 				// IRetrievable only.
-				case 24:
+				case AccesscontrolPackage.USERS:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.Users users = (global::dramevel.ndb.studio.sql.model.accesscontrol.Users) theEObject;
 					object result = this.caseUsers(users);
@@ -586,7 +586,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 25:
+				case AccesscontrolPackage.ROLES:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.Roles roles = (global::dramevel.ndb.studio.sql.model.accesscontrol.Roles) theEObject;
 					object result = this.caseRoles(roles);
@@ -597,7 +597,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// Privileges also tries IModifiable, last among its interfaces, which Users and
 				// Roles do not do.
-				case 26:
+				case AccesscontrolPackage.PRIVILEGES:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.Privileges privileges = (global::dramevel.ndb.studio.sql.model.accesscontrol.Privileges) theEObject;
 					object result = this.casePrivileges(privileges);
@@ -609,7 +609,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// FoundPrincipal is not a Principal. It reaches only its own handler and then the
 				// default, so casePrincipal never sees it.
-				case 27:
+				case AccesscontrolPackage.FOUND_PRINCIPAL:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal foundPrincipal = (global::dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal) theEObject;
 					object result = this.caseFoundPrincipal(foundPrincipal);
@@ -617,8 +617,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					return result;
 				}
 				// GrantedRole tries IDeployable and IDropable but not IRetrievable, while
-				// GrantedRoles in case 29 adds IRetrievable.
-				case 28:
+				// GrantedRoles (GRANTED_ROLES) adds IRetrievable.
+				case AccesscontrolPackage.GRANTED_ROLE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.GrantedRole grantedRole = (global::dramevel.ndb.studio.sql.model.accesscontrol.GrantedRole) theEObject;
 					object result = this.caseGrantedRole(grantedRole);
@@ -627,7 +627,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 29:
+				case AccesscontrolPackage.GRANTED_ROLES:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.GrantedRoles grantedRoles = (global::dramevel.ndb.studio.sql.model.accesscontrol.GrantedRoles) theEObject;
 					object result = this.caseGrantedRoles(grantedRoles);
@@ -640,7 +640,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				// This case handles the interface type directly. It calls only
 				// caseIPrivilegedObject, without the SQLObject and repository chain that concrete
 				// authorization objects run through.
-				case 30:
+				case AccesscontrolPackage.IPRIVILEGED_OBJECT:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.IPrivilegedObject iPrivilegedObject = (global::dramevel.ndb.studio.sql.model.accesscontrol.IPrivilegedObject) theEObject;
 					object result = this.caseIPrivilegedObject(iPrivilegedObject);
@@ -649,7 +649,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// FoundPackage falls back only to caseINamedObject, none of the repository
 				// handlers.
-				case 31:
+				case AccesscontrolPackage.FOUND_PACKAGE:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.FoundPackage foundPackage = (global::dramevel.ndb.studio.sql.model.accesscontrol.FoundPackage) theEObject;
 					object result = this.caseFoundPackage(foundPackage);
@@ -657,9 +657,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				// The authentication method kinds in cases 34 to 36 run their own handler, then
+				// The authentication method kinds (PASSWORD_, KERBEROS_ and SAML_AUTHENTICATION) run their own handler, then
 				// caseAuthenticationMethod, then the same four interfaces in this order.
-				case 32:
+				case AccesscontrolPackage.AUTHENTICATION_METHOD:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.AuthenticationMethod authenticationMethod = (global::dramevel.ndb.studio.sql.model.accesscontrol.AuthenticationMethod) theEObject;
 					object result = this.caseAuthenticationMethod(authenticationMethod);
@@ -672,7 +672,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// AuthenticatedUser mirrors InternalUser, with IPasswordChangeable placed directly
 				// after caseUser.
-				case 33:
+				case AccesscontrolPackage.AUTHENTICATED_USER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.AuthenticatedUser authenticatedUser = (global::dramevel.ndb.studio.sql.model.accesscontrol.AuthenticatedUser) theEObject;
 					object result = this.caseAuthenticatedUser(authenticatedUser);
@@ -698,7 +698,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 34:
+				case AccesscontrolPackage.PASSWORD_AUTHENTICATION:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.PasswordAuthentication passwordAuthentication = (global::dramevel.ndb.studio.sql.model.accesscontrol.PasswordAuthentication) theEObject;
 					object result = this.casePasswordAuthentication(passwordAuthentication);
@@ -710,7 +710,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 35:
+				case AccesscontrolPackage.KERBEROS_AUTHENTICATION:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.KerberosAuthentication kerberosAuthentication = (global::dramevel.ndb.studio.sql.model.accesscontrol.KerberosAuthentication) theEObject;
 					object result = this.caseKerberosAuthentication(kerberosAuthentication);
@@ -722,7 +722,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 36:
+				case AccesscontrolPackage.SAML_AUTHENTICATION:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.SamlAuthentication samlAuthentication = (global::dramevel.ndb.studio.sql.model.accesscontrol.SamlAuthentication) theEObject;
 					object result = this.caseSamlAuthentication(samlAuthentication);
@@ -736,7 +736,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// SamlIdentityProviders falls back only to IRetrievable. It is not deployable or
 				// droppable through this switch.
-				case 37:
+				case AccesscontrolPackage.SAML_IDENTITY_PROVIDERS:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.SamlIdentityProviders samlIdentityProviders = (global::dramevel.ndb.studio.sql.model.accesscontrol.SamlIdentityProviders) theEObject;
 					object result = this.caseSamlIdentityProviders(samlIdentityProviders);
@@ -746,7 +746,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// For a single identity provider the order is Deployable, Retrievable, Dropable,
 				// Modifiable, which differs from the authentication methods.
-				case 38:
+				case AccesscontrolPackage.SAML_IDENTITY_PROVIDER:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.SamlIdentityProvider samlIdentityProvider = (global::dramevel.ndb.studio.sql.model.accesscontrol.SamlIdentityProvider) theEObject;
 					object result = this.caseSamlIdentityProvider(samlIdentityProvider);
@@ -759,7 +759,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// AuditPolicy checks IRetrievable before IDeployable, and it is one of three types
 				// that also reach caseIValidable.
-				case 39:
+				case AccesscontrolPackage.AUDIT_POLICY:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.AuditPolicy auditPolicy = (global::dramevel.ndb.studio.sql.model.accesscontrol.AuditPolicy) theEObject;
 					object result = this.caseAuditPolicy(auditPolicy);
@@ -773,7 +773,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 				}
 				// AuditPolicies and GlobalAuditSettings both end with caseIValidable, but they
 				// order the other interfaces differently from each other.
-				case 40:
+				case AccesscontrolPackage.AUDIT_POLICIES:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.AuditPolicies auditPolicies = (global::dramevel.ndb.studio.sql.model.accesscontrol.AuditPolicies) theEObject;
 					object result = this.caseAuditPolicies(auditPolicies);
@@ -784,7 +784,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					if (result == null) result = this.defaultCase(theEObject);
 					return result;
 				}
-				case 41:
+				case AccesscontrolPackage.GLOBAL_AUDIT_SETTINGS:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.GlobalAuditSettings globalAuditSettings = (global::dramevel.ndb.studio.sql.model.accesscontrol.GlobalAuditSettings) theEObject;
 					object result = this.caseGlobalAuditSettings(globalAuditSettings);
@@ -796,7 +796,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 					return result;
 				}
 				// AuditTargetObject has no fallback handlers besides the default.
-				case 42:
+				case AccesscontrolPackage.AUDIT_TARGET_OBJECT:
 				{
 					global::dramevel.ndb.studio.sql.model.accesscontrol.AuditTargetObject auditTargetObject = (global::dramevel.ndb.studio.sql.model.accesscontrol.AuditTargetObject) theEObject;
 					object result = this.caseAuditTargetObject(auditTargetObject);
@@ -1020,7 +1020,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.util
 		}
 
 		/// <summary>
-		/// This handler is reached by every user kind listed in cases 17 to 21 and 33, but only
+		/// This handler is reached by every user kind listed in the cases USER to GLOBAL_USER and AUTHENTICATED_USER, but only
 		/// when the leaf handler returned null.
 		/// </summary>
 		[Signature("(Lcom/sap/ndb/studio/sql/model/accesscontrol/User;)TT;")]
