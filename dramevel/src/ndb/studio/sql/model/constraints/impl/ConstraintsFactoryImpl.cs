@@ -169,17 +169,17 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (eClass.getClassifierID())
 			{
-			case 3:
+			case ConstraintsPackage.FOREIGN_KEY:
 				return createForeignKey();
-			case 4:
+			case ConstraintsPackage.UNIQUE_CONSTRAINT:
 				return createUniqueConstraint();
-			case 5:
+			case ConstraintsPackage.PRIMARY_KEY:
 				return createPrimaryKey();
-			case 6:
+			case ConstraintsPackage.CONSTRAINT_COLUMN:
 				return createConstraintColumn();
-			case 7:
+			case ConstraintsPackage.SQL_INDEX:
 				return createSQLIndex();
-			case 8:
+			case ConstraintsPackage.SQL_INDEX_COLUMN:
 				return createSQLIndexColumn();
 			default:
 						string str = new java.lang.StringBuilder("The class '")
@@ -199,7 +199,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-			case 9:
+			case ConstraintsPackage.INCREMENT_TYPE:
 				return createIncrementTypeFromString(eDataType, initialValue);
 			default:
 						string str = new java.lang.StringBuilder("The datatype '").append(eDataType.getName())
@@ -219,7 +219,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-			case 9:
+			case ConstraintsPackage.INCREMENT_TYPE:
 				return convertIncrementTypeToString(eDataType, instanceValue);
 			default:
 						string str = new java.lang.StringBuilder("The datatype '").append(eDataType.getName()).append("' is not a valid classifier")

@@ -32,7 +32,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.util {
             57, 159, 16, 103, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 162, 103, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 162, 103, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 99, 104, 162, 104, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 104, 162, 104, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 162, 104, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 162, 104, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 105, 99, 162})]
         protected internal virtual  object doSwitch(int classifierID, org.eclipse.emf.ecore.EObject theEObject) {
             switch (classifierID) {
-                case 0:
+                case ConstraintsPackage.CONSTRAINT:
                     {
                         Constraint constraint = ((Constraint)(theEObject));
                         global::System.Object result = this.caseConstraint(constraint);
@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.util {
                         }
                         return result;
                     }
-                case 1:
+                case ConstraintsPackage.TABLE_CONSTRAINT:
                     {
                         TableConstraint tableConstraint = ((TableConstraint)(theEObject));
                         global::System.Object result = this.caseTableConstraint(tableConstraint);
@@ -113,7 +113,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.util {
                         }
                         return result;
                     }
-                case 2:
+                case ConstraintsPackage.REFERENTIAL_CONSTRAINT:
                     {
                         ReferentialConstraint referentialConstraint = ((ReferentialConstraint)(theEObject));
                         global::System.Object result = this.caseReferentialConstraint(referentialConstraint);
@@ -158,7 +158,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.util {
                         }
                         return result;
                     }
-                case 3:
+                case ConstraintsPackage.FOREIGN_KEY:
                     {
                         ForeignKey foreignKey = ((ForeignKey)(theEObject));
                         global::System.Object result = this.caseForeignKey(foreignKey);
@@ -206,7 +206,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.util {
                         }
                         return result;
                     }
-                case 4:
+                case ConstraintsPackage.UNIQUE_CONSTRAINT:
                     {
                         UniqueConstraint uniqueConstraint = ((UniqueConstraint)(theEObject));
                         global::System.Object result = this.caseUniqueConstraint(uniqueConstraint);
@@ -254,7 +254,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.util {
                         }
                         return result;
                     }
-                case 5:
+                case ConstraintsPackage.PRIMARY_KEY:
                     {
                         PrimaryKey primaryKey = ((PrimaryKey)(theEObject));
                         global::System.Object result = this.casePrimaryKey(primaryKey);
@@ -305,7 +305,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.util {
                         }
                         return result;
                     }
-                case 6:
+                case ConstraintsPackage.CONSTRAINT_COLUMN:
                     {
                         ConstraintColumn constraintColumn = ((ConstraintColumn)(theEObject));
                         global::System.Object result = this.caseConstraintColumn(constraintColumn);
@@ -344,7 +344,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.util {
                         }
                         return result;
                     }
-                case 7:
+                case ConstraintsPackage.SQL_INDEX:
                     {
                         SQLIndex sqlIndex = ((SQLIndex)(theEObject));
                         global::System.Object result = this.caseSQLIndex(sqlIndex);
@@ -392,7 +392,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.util {
                         }
                         return result;
                     }
-                case 8:
+                case ConstraintsPackage.SQL_INDEX_COLUMN:
                     {
                         SQLIndexColumn sqlIndexColumn = ((SQLIndexColumn)(theEObject));
                         global::System.Object result = this.caseSQLIndexColumn(sqlIndexColumn);
