@@ -214,29 +214,29 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			// A null eClass throws before any case is reached.
 			switch (eClass.getClassifierID())
 			{
-			case 6:
+			case DatatypesPackage.TABLE_DATA_TYPE:
 				return createTableDataType();
-			case 7:
+			case DatatypesPackage.PREDEFINED_NATIVE_DATA_TYPE:
 				return createPredefinedNativeDataType();
-			case 8:
+			case DatatypesPackage.PREDEFINED_ABAP_DATA_TYPE:
 				return createPredefinedABAPDataType();
-			case 10:
+			case DatatypesPackage.FLOATING_POINT_NUMERICAL_SQL_DATA_TYPE:
 				return createFloatingPointNumericalSQLDataType();
-			case 11:
+			case DatatypesPackage.CHARACTER_STRING_SQL_DATA_TYPE:
 				return createCharacterStringSQLDataType();
-			case 13:
+			case DatatypesPackage.FIXED_PRECISION_SQL_DATA_TYPE:
 				return createFixedPrecisionSQLDataType();
-			case 14:
+			case DatatypesPackage.INTEGER_SQL_DATA_TYPE:
 				return createIntegerSQLDataType();
-			case 15:
+			case DatatypesPackage.BINARY_STRING_SQL_DATA_TYPE:
 				return createBinaryStringSQLDataType();
-			case 16:
+			case DatatypesPackage.TIME_DATE_SQL_DATA_TYPE:
 				return createTimeDateSQLDataType();
-			case 17:
+			case DatatypesPackage.CLOBSQL_DATA_TYPE:
 				return createCLOBSQLDataType();
-			case 18:
+			case DatatypesPackage.NCLOBSQL_DATA_TYPE:
 				return createNCLOBSQLDataType();
-			case 19:
+			case DatatypesPackage.BLOBSQL_DATA_TYPE:
 				return createBLOBSQLDataType();
 			default:
 			{
@@ -252,11 +252,11 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-			case 20:
+			case DatatypesPackage.PRIMITIVE_TYPE_SQL:
 				return createPrimitiveTypeSQLFromString(eDataType, initialValue);
-			case 21:
+			case DatatypesPackage.PRIMITIVE_TYPE_ABAP:
 				return createPrimitiveTypeABAPFromString(eDataType, initialValue);
-			case 22:
+			case DatatypesPackage.PRIMITIVE_TYPE_NATIVE:
 				return createPrimitiveTypeNativeFromString(eDataType, initialValue);
 			default:
 			{
@@ -272,11 +272,11 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 		{
 			switch (eDataType.getClassifierID())
 			{
-			case 20:
+			case DatatypesPackage.PRIMITIVE_TYPE_SQL:
 				return convertPrimitiveTypeSQLToString(eDataType, instanceValue);
-			case 21:
+			case DatatypesPackage.PRIMITIVE_TYPE_ABAP:
 				return convertPrimitiveTypeABAPToString(eDataType, instanceValue);
-			case 22:
+			case DatatypesPackage.PRIMITIVE_TYPE_NATIVE:
 				return convertPrimitiveTypeNativeToString(eDataType, instanceValue);
 			default:
 			{

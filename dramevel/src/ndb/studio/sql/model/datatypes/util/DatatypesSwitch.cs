@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 			// calls in a branch changes which override takes precedence.
 			switch (classifierID)
 			{
-				case 0:
+				case DatatypesPackage.DATA_TYPE:
 				{
 					// The base data type goes straight to the inherited SQL object, resource and
 					// naming handlers. No data-type subtype handler applies here.
@@ -131,7 +131,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 1:
+				case DatatypesPackage.SQL_DATA_TYPE:
 				{
 					// The chain is the base data type chain with caseSQLDataType placed in front.
 					SQLDataType sQLDataType = (SQLDataType)theEObject;
@@ -186,7 +186,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 2:
+				case DatatypesPackage.NATIVE_DATA_TYPE:
 				{
 					// Native types fall back to caseDataType, not caseSQLDataType. An override of
 					// caseSQLDataType never sees them.
@@ -242,7 +242,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 3:
+				case DatatypesPackage.ABAP_DATA_TYPE:
 				{
 					// ABAP types skip caseSQLDataType in the same way and rejoin the chain at
 					// caseDataType.
@@ -298,7 +298,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 4:
+				case DatatypesPackage.PREDEFINED_SQL_DATA_TYPE:
 				{
 					// Predefined SQL types try their own handler, then the SQL data type handler,
 					// then the shared base chain.
@@ -358,7 +358,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 5:
+				case DatatypesPackage.USER_DEFINED_SQL_DATA_TYPE:
 				{
 					// User-defined types sit beside the predefined ones. casePredefinedSQLDataType
 					// is not part of this chain.
@@ -418,7 +418,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 6:
+				case DatatypesPackage.TABLE_DATA_TYPE:
 				{
 					// A table type is several things at once. Its user-defined handler is tried
 					// before the interface handlers IRetrievable and IDeployable and before the
@@ -499,7 +499,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 7:
+				case DatatypesPackage.PREDEFINED_NATIVE_DATA_TYPE:
 				{
 					// Predefined native types go through caseNativeDataType and then caseDataType.
 					// caseSQLDataType is never consulted for them.
@@ -559,7 +559,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 8:
+				case DatatypesPackage.PREDEFINED_ABAP_DATA_TYPE:
 				{
 					// Predefined ABAP types go through caseABAPDataType and then caseDataType. The
 					// SQL-specific handlers are never reached.
@@ -619,7 +619,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 9:
+				case DatatypesPackage.NUMERICAL_SQL_DATA_TYPE:
 				{
 					// Numerical types put their handler in front of the predefined SQL chain. The
 					// predefined handler therefore still sees any numerical type left unhandled.
@@ -683,7 +683,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 10:
+				case DatatypesPackage.FLOATING_POINT_NUMERICAL_SQL_DATA_TYPE:
 				{
 					// Floating point types skip caseNumericalSQLDataType and go directly to
 					// casePredefinedSQLDataType. Logic placed in the numerical handler does not
@@ -748,7 +748,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 11:
+				case DatatypesPackage.CHARACTER_STRING_SQL_DATA_TYPE:
 				{
 					// Character strings rank only above the predefined SQL chain. No intermediate
 					// string handler exists here.
@@ -812,7 +812,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 12:
+				case DatatypesPackage.EXACT_NUMERICAL_SQL_DATA_TYPE:
 				{
 					// Exact numerical types fall back to the numerical handler, unlike floating
 					// point types.
@@ -880,7 +880,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 13:
+				case DatatypesPackage.FIXED_PRECISION_SQL_DATA_TYPE:
 				{
 					// Fixed precision types pass through exact numerical and then numerical before
 					// reaching the predefined handler. At five data-type levels, this is one of
@@ -953,7 +953,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 14:
+				case DatatypesPackage.INTEGER_SQL_DATA_TYPE:
 				{
 					// Integer types share the fixed precision path and go through exact numerical
 					// and then numerical.
@@ -1025,7 +1025,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 15:
+				case DatatypesPackage.BINARY_STRING_SQL_DATA_TYPE:
 				{
 					// Binary strings fall back to the predefined handler.
 					// caseCharacterStringSQLDataType is not offered them.
@@ -1089,7 +1089,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 16:
+				case DatatypesPackage.TIME_DATE_SQL_DATA_TYPE:
 				{
 					// Time and date types have a single specific handler ahead of the predefined
 					// SQL chain.
@@ -1153,7 +1153,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 17:
+				case DatatypesPackage.CLOBSQL_DATA_TYPE:
 				{
 					// CLOB, NCLOB and BLOB are siblings, and each falls back directly to the
 					// predefined handler. An NCLOB never reaches caseCLOBSQLDataType.
@@ -1217,7 +1217,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 18:
+				case DatatypesPackage.NCLOBSQL_DATA_TYPE:
 				{
 					// NCLOB has its own handler and does not pass through caseCLOBSQLDataType.
 					NCLOBSQLDataType nCLOBSQLDataType = (NCLOBSQLDataType)theEObject;
@@ -1280,7 +1280,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.util
 					}
 					return result;
 				}
-				case 19:
+				case DatatypesPackage.BLOBSQL_DATA_TYPE:
 				{
 					// BLOB goes straight to the predefined handler. caseBinaryStringSQLDataType is
 					// not part of its chain.
