@@ -71,7 +71,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.impl
 		{
 			switch (eClass.getClassifierID())
 			{
-				case 0:
+				case ExpressionsPackage.__Fields.QUERY_EXPRESSION:
 				{
 					return createQueryExpression();
 				}

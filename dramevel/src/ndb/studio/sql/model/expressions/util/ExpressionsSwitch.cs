@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.sql.model.expressions.util
 		{
 			switch (classifierID)
 			{
-				case 0:
+				case ExpressionsPackage.__Fields.QUERY_EXPRESSION:
 				{
 					QueryExpression queryExpression = (QueryExpression)theEObject;
 					object result = caseQueryExpression(queryExpression);
