@@ -48,7 +48,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.util {
 			// The case numbers must match the classifier IDs in InterfacesPackage; reordering the
 			// model without updating this switch sends objects to the wrong case.
 			switch (classifierID) {
-				case 0: {
+				case InterfacesPackage.IDEPLOYABLE: {
 					// The cast throws InvalidCastException if the classifier ID and the object's
 					// runtime type disagree.
 					IDeployable iDeployable = (IDeployable)theEObject;
@@ -59,49 +59,49 @@ namespace dramevel.ndb.studio.sql.model.interfaces.util {
 						result = defaultCase(theEObject);
                     return result;
 				}
-				case 1: {
+				case InterfacesPackage.IMODIFIABLE: {
 					IModifiable iModifiable = (IModifiable)theEObject;
                     object result = caseIModifiable(iModifiable);
 					if (result == null)
 						result = defaultCase(theEObject);
                     return result;
 				}
-				case 2: {
+				case InterfacesPackage.IRETRIEVABLE: {
 					IRetrievable iRetrievable = (IRetrievable)theEObject;
                     object result = caseIRetrievable(iRetrievable);
 					if (result == null)
 						result = defaultCase(theEObject);
                     return result;
 				}
-				case 3: {
+				case InterfacesPackage.IDROPABLE: {
 					IDropable iDropable = (IDropable)theEObject;
                     object result = caseIDropable(iDropable);
 					if (result == null)
 						result = defaultCase(theEObject);
                     return result;
 				}
-				case 4: {
+				case InterfacesPackage.DEPLOY_RESULT: {
 					DeployResult deployResult = (DeployResult)theEObject;
                     object result = caseDeployResult(deployResult);
 					if (result == null)
 						result = defaultCase(theEObject);
                     return result;
 				}
-				case 5: {
+				case InterfacesPackage.DEPLOY_ERROR: {
 					DeployError deployError = (DeployError)theEObject;
                     object result = caseDeployError(deployError);
 					if (result == null)
 						result = defaultCase(theEObject);
                     return result;
 				}
-				case 6: {
+				case InterfacesPackage.IPASSWORD_CHANGEABLE: {
 					IPasswordChangeable iPasswordChangeable = (IPasswordChangeable)theEObject;
                     object result = caseIPasswordChangeable(iPasswordChangeable);
 					if (result == null)
 						result = defaultCase(theEObject);
                     return result;
 				}
-				case 7: {
+				case InterfacesPackage.IVALIDABLE: {
 					IValidable iValidable = (IValidable)theEObject;
                     object result = caseIValidable(iValidable);
 					if (result == null)
