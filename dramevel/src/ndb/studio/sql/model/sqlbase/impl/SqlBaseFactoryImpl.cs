@@ -92,13 +92,13 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
     public override object createFromString(EDataType eDataType, string initialValue)
     {
 
-      // IDs 3 and 4 match SqlBasePackage.LIST and TOKEN; renumbering the package constants without
-      // updating these cases sends values to the wrong converter or the exception.
+      // Only the LIST and TOKEN data types have converters; any other data type is rejected with
+      // an exception.
       switch (eDataType.getClassifierID())
       {
-        case 3:
+        case SqlBasePackage.LIST:
           return this.createListFromString(eDataType, initialValue);
-        case 4:
+        case SqlBasePackage.TOKEN:
           return this.createTokenFromString(eDataType, initialValue);
         default:
           throw new IllegalArgumentException(new StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString());
@@ -113,9 +113,9 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.impl
       // back to its type.
       switch (eDataType.getClassifierID())
       {
-        case 3:
+        case SqlBasePackage.LIST:
           return this.convertListToString(eDataType, instanceValue);
-        case 4:
+        case SqlBasePackage.TOKEN:
           return this.convertTokenToString(eDataType, instanceValue);
         default:
           throw new IllegalArgumentException(new StringBuilder().append("The datatype '").append(eDataType.getName()).append("' is not a valid classifier").toString());

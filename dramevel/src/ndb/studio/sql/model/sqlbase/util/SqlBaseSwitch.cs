@@ -63,7 +63,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.util {
         /// </summary>
         protected internal virtual T doSwitch(int classifierID, EObject theEObject) {
             switch (classifierID) {
-                case 0: {
+                case SqlBasePackage.NAMED_RESOURCE_OBJECT: {
                     NamedResourceObject namedResourceObject = (NamedResourceObject)theEObject;
                     T result = caseNamedResourceObject(namedResourceObject);
                     if (result == null) result = caseResourceObject(namedResourceObject);
@@ -77,7 +77,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.util {
                     if (result == null) result = defaultCase(theEObject);
                     return result;
                 }
-                case 1: {
+                case SqlBasePackage.SQL_OBJECT: {
                     SQLObject sqlObject = (SQLObject)theEObject;
                     T result = caseSQLObject(sqlObject);
                     if (result == null) result = caseNamedResourceObject(sqlObject);
@@ -92,7 +92,7 @@ namespace dramevel.ndb.studio.sql.model.sqlbase.util {
                     if (result == null) result = defaultCase(theEObject);
                     return result;
                 }
-                case 2: {
+                case SqlBasePackage.TYPED_ELEMENT: {
                     TypedElement typedElement = (TypedElement)theEObject;
                     T result = caseTypedElement(typedElement);
                     if (result == null) result = caseSQLObject(typedElement);
