@@ -70,7 +70,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			{
 			    // A catalog has no supertypes in the chain, so an unhandled catalog goes straight
 			    // to defaultCase.
-			    case 0:
+			    case TablesPackage.__Fields.CATALOG:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.Catalog catalog = (dramevel.ndb.studio.sql.model.tables.Catalog)theEObject;
 			        object result = caseCatalog(catalog);
@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			    // A schema tries its own handler first. It then tries the SQL object level and its
 			    // capabilities (deployable, retrievable). Last come the shared repository and
 			    // naming levels, ending at INamedObject before defaultCase.
-			    case 1:
+			    case TablesPackage.__Fields.SCHEMA:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.Schema schema = (dramevel.ndb.studio.sql.model.tables.Schema)theEObject;
 			        object result = caseSchema(schema);
@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			    }
 			    // This is the common base of tables and views. Its chain is the shared tail that
 			    // the table cases below repeat after their own handlers.
-			    case 2:
+			    case TablesPackage.__Fields.COLUMN_BASED_OBJECT:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.ColumnBasedObject columnBasedObject = (dramevel.ndb.studio.sql.model.tables.ColumnBasedObject)theEObject;
 			        object result = caseColumnBasedObject(columnBasedObject);
@@ -120,7 +120,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			    // A column is tried as a typed element and as modifiable before the SQL object
 			    // level. An override of caseTypedElement therefore takes precedence over
 			    // caseSQLObject for columns.
-			    case 3:
+			    case TablesPackage.__Fields.COLUMN:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.Column column = (dramevel.ndb.studio.sql.model.tables.Column)theEObject;
 			        object result = caseColumn(column);
@@ -142,7 +142,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			    // The Table, DerivedTable and BaseTable chains differ only at the head. Each adds
 			    // its own handler in front of the ColumnBasedObject tail. An override of caseTable
 			    // also catches derived and base tables that their own handlers leave unhandled.
-			    case 4:
+			    case TablesPackage.__Fields.TABLE:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.Table table = (dramevel.ndb.studio.sql.model.tables.Table)theEObject;
 			        object result = caseTable(table);
@@ -159,7 +159,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 5:
+			    case TablesPackage.__Fields.DERIVED_TABLE:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.DerivedTable derivedTable = (dramevel.ndb.studio.sql.model.tables.DerivedTable)theEObject;
 			        object result = caseDerivedTable(derivedTable);
@@ -177,7 +177,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 6:
+			    case TablesPackage.__Fields.BASE_TABLE:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.BaseTable baseTable = (dramevel.ndb.studio.sql.model.tables.BaseTable)theEObject;
 			        object result = caseBaseTable(baseTable);
@@ -198,7 +198,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			    // An SQL table tries BaseTable, then the four capability interfaces, and only then
 			    // Table and the shared tail. A caseIDeployable override therefore wins over
 			    // caseTable for SQL tables, but not for plain tables, which never reach it.
-			    case 7:
+			    case TablesPackage.__Fields.SQL_TABLE:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.SQLTable sqlTable = (dramevel.ndb.studio.sql.model.tables.SQLTable)theEObject;
 			        object result = caseSQLTable(sqlTable);
@@ -223,7 +223,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			    }
 			    // This mirrors the SQLTable case, with DerivedTable in the second slot instead of
 			    // BaseTable.
-			    case 8:
+			    case TablesPackage.__Fields.SQL_VIEW:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.SQLView sqlView = (dramevel.ndb.studio.sql.model.tables.SQLView)theEObject;
 			        object result = caseSQLView(sqlView);
@@ -249,7 +249,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			    // The chain order is IDeployable, IDropable, IRetrievable. A sequence tries
 			    // IRetrievable before IDropable, so for an element that both handlers accept,
 			    // synonyms and sequences can reach different handlers.
-			    case 9:
+			    case TablesPackage.__Fields.SYNONYM:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.Synonym synonym = (dramevel.ndb.studio.sql.model.tables.Synonym)theEObject;
 			        object result = caseSynonym(synonym);
@@ -269,7 +269,7 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 10:
+			    case TablesPackage.__Fields.SEQUENCE:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.Sequence sequence = (dramevel.ndb.studio.sql.model.tables.Sequence)theEObject;
 			        object result = caseSequence(sequence);
@@ -291,14 +291,14 @@ namespace dramevel.ndb.studio.sql.model.tables.util
 			    }
 			    // Like Catalog, this type has no supertype chain and falls straight to
 			    // defaultCase.
-			    case 11:
+			    case TablesPackage.__Fields.COLUMN_PARAMETERS:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.ColumnParameters columnParameters = (dramevel.ndb.studio.sql.model.tables.ColumnParameters)theEObject;
 			        object result = caseColumnParameters(columnParameters);
 			        if (result == null) result = defaultCase(theEObject);
 			        return result;
 			    }
-			    case 12:
+			    case TablesPackage.__Fields.FOUND_CATALOG_OBJECT:
 			    {
 			        dramevel.ndb.studio.sql.model.tables.FoundCatalogObject foundCatalogObject = (dramevel.ndb.studio.sql.model.tables.FoundCatalogObject)theEObject;
 			        object result = caseFoundCatalogObject(foundCatalogObject);
