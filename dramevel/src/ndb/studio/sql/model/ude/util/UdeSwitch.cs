@@ -88,7 +88,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 		{
 			switch (classifierID)
 			{
-				case 0: 
+				case UdePackage.UDE: 
 				{
 					UDE uDE = (UDE) theEObject;
 					object result = caseUDE(uDE);
@@ -121,7 +121,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 					return result;
 				}
 				
-				case 1: 
+				case UdePackage.FUNCTION: 
 				{
 					Function function = (Function) theEObject;
 					object result = caseFunction(function);
@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 					return result;
 				}
 				
-				case 2: 
+				case UdePackage.FUNCTION_PARAMETER: 
 				{
 					FunctionParameter functionParameter = (FunctionParameter) theEObject;
 					object result = caseFunctionParameter(functionParameter);
@@ -185,7 +185,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 					return result;
 				}
 				
-				case 3: 
+				case UdePackage.PROCEDURE: 
 				{
 					Procedure procedure = (Procedure) theEObject;
 					object result = caseProcedure(procedure);
@@ -220,7 +220,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 					return result;
 				}
 				
-				case 4: 
+				case UdePackage.PROCEDURE_PARAMETER: 
 				{
 					ProcedureParameter procedureParameter = (ProcedureParameter) theEObject;
 					object result = caseProcedureParameter(procedureParameter);
@@ -249,7 +249,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 					return result;
 				}
 				
-				case 5: 
+				case UdePackage.UDE_PARAMETER: 
 				{
 					UDEParameter udeParameter = (UDEParameter) theEObject;
 					object result = caseUDEParameter(udeParameter);
@@ -276,7 +276,7 @@ namespace dramevel.ndb.studio.sql.model.ude.util
 					return result;
 				}
 				
-				case 6: 
+				case UdePackage.TRIGGER: 
 				{
 					Trigger trigger = (Trigger) theEObject;
 					object result = caseTrigger(trigger);
