@@ -269,9 +269,9 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             if (this.addedSQLObjects == null)
             {
                 // The last argument is the feature ID this list reports in its notifications. It
-                // matches case 3 in eGet and eSet for added objects, just as 2, 1 and 4 match the
-                // other lists.
-                this.addedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, 3);
+                // matches the DEPLOY_RESULT__ADDED_SQL_OBJECTS case in eGet and eSet, just as the
+                // other lists use their own DEPLOY_RESULT__ feature IDs.
+                this.addedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__ADDED_SQL_OBJECTS);
             }
             return this.addedSQLObjects;
         }
@@ -284,7 +284,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             if (this.changedSQLObjects == null)
             {
-                this.changedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, 2);
+                this.changedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__CHANGED_SQL_OBJECTS);
             }
             return this.changedSQLObjects;
         }
@@ -297,7 +297,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             if (this.deletedSQLObjects == null)
             {
-                this.deletedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, 1);
+                this.deletedSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.sqlbase.NamedResourceObject>.Value, this, dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__DELETED_SQL_OBJECTS);
             }
             return this.deletedSQLObjects;
         }
@@ -310,7 +310,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
         {
             if (this.errorsOnSQLObjects == null)
             {
-                this.errorsOnSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.interfaces.DeployError>.Value, this, 4);
+                this.errorsOnSQLObjects = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.interfaces.DeployError>.Value, this, dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__ERRORS_ON_SQL_OBJECTS);
             }
             return this.errorsOnSQLObjects;
         }
@@ -429,23 +429,23 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             switch (featureID)
             {
 
-            case 0:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__RESULT_CODE:
                 
                 return this.getResultCode();
             
-            case 1:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__DELETED_SQL_OBJECTS:
                 
                 return this.getDeletedSQLObjects();
             
-            case 2:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__CHANGED_SQL_OBJECTS:
                 
                 return this.getChangedSQLObjects();
             
-            case 3:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__ADDED_SQL_OBJECTS:
                 
                 return this.getAddedSQLObjects();
             
-            case 4:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__ERRORS_ON_SQL_OBJECTS:
                 
                 return this.getErrorsOnSQLObjects();
             
@@ -466,7 +466,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             switch (featureID)
             {
 
-            case 0:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__RESULT_CODE:
                 
                 // A null value passed here is stored as NO_OP by setResultCode.
                 this.setResultCode((dramevel.ndb.studio.sql.model.interfaces.DeployResultCode)newValue);
@@ -476,28 +476,28 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             // Each list is replaced by clearing it and then adding the new contents. newValue must
             // be a collection; if it is null, addAll throws after the clear and leaves the list
             // empty.
-            case 1:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__DELETED_SQL_OBJECTS:
                 
                 this.getDeletedSQLObjects().clear();
                 this.getDeletedSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
-            case 2:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__CHANGED_SQL_OBJECTS:
                 
                 this.getChangedSQLObjects().clear();
                 this.getChangedSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
-            case 3:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__ADDED_SQL_OBJECTS:
                 
                 this.getAddedSQLObjects().clear();
                 this.getAddedSQLObjects().addAll((java.util.Collection)newValue);
                 
                 return;
             
-            case 4:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__ERRORS_ON_SQL_OBJECTS:
                 
                 this.getErrorsOnSQLObjects().clear();
                 this.getErrorsOnSQLObjects().addAll((java.util.Collection)newValue);
@@ -522,32 +522,32 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             switch (featureID)
             {
 
-            case 0:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__RESULT_CODE:
                 
-                // Unsetting stores NO_OP, after which eIsSet reports false for feature 0.
+                // Unsetting stores NO_OP, after which eIsSet reports false for the result code.
                 this.setResultCode(dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl.RESULT_CODE_EDEFAULT);
                 
                 return;
             
-            case 1:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__DELETED_SQL_OBJECTS:
                 
                 this.getDeletedSQLObjects().clear();
                 
                 return;
             
-            case 2:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__CHANGED_SQL_OBJECTS:
                 
                 this.getChangedSQLObjects().clear();
                 
                 return;
             
-            case 3:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__ADDED_SQL_OBJECTS:
                 
                 this.getAddedSQLObjects().clear();
                 
                 return;
             
-            case 4:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__ERRORS_ON_SQL_OBJECTS:
                 
                 this.getErrorsOnSQLObjects().clear();
                 
@@ -570,7 +570,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
             switch (featureID)
             {
 
-            case 0:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__RESULT_CODE:
                 
                 // The code is compared by reference; this is valid because each code exists as a
                 // single instance.
@@ -580,7 +580,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 }
                 return false;
             
-            case 1:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__DELETED_SQL_OBJECTS:
                 
                 // An empty list counts as unset, just like a list that was never created, so
                 // eIsSet does not distinguish the two.
@@ -590,7 +590,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 }
                 return false;
             
-            case 2:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__CHANGED_SQL_OBJECTS:
                 
                 if (this.changedSQLObjects != null && !this.changedSQLObjects.isEmpty())
                 {
@@ -598,7 +598,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 }
                 return false;
             
-            case 3:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__ADDED_SQL_OBJECTS:
                 
                 if (this.addedSQLObjects != null && !this.addedSQLObjects.isEmpty())
                 {
@@ -606,7 +606,7 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
                 }
                 return false;
             
-            case 4:
+            case dramevel.ndb.studio.sql.model.interfaces.InterfacesPackage.DEPLOY_RESULT__ERRORS_ON_SQL_OBJECTS:
                 
                 if (this.errorsOnSQLObjects != null && !this.errorsOnSQLObjects.isEmpty())
                 {
