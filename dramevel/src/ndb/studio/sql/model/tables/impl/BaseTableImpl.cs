@@ -66,7 +66,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			// Feature id 15 ties this list to the constraints case in eInverseRemove, eGet, eSet,
 			// eUnset and eIsSet; the number must stay the same in all of them.
-			this.constraints = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.TableConstraint>.Value, this, 15);
+			this.constraints = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.TableConstraint>.Value, this, TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS);
 			return this.constraints;
 		}
 
@@ -80,7 +80,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		{
 			// Containment list under feature id 16; adding a foreign key here makes this table its
 			// container, detaching it from any previous one.
-			this.referencingForeignKeys = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ForeignKey>.Value, this, 16);
+			this.referencingForeignKeys = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ForeignKey>.Value, this, TablesPackage.__Fields.BASE_TABLE__REFERENCING_FOREIGN_KEYS);
 			return this.referencingForeignKeys;
 		}
 
@@ -93,7 +93,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		if (this.indices == null)
 		{
 			// Containment list under feature id 17 for indexes, created lazily like the other two.
-			this.indices = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.SQLIndex>.Value, this, 17);
+			this.indices = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.SQLIndex>.Value, this, TablesPackage.__Fields.BASE_TABLE__INDICES);
 			return this.indices;
 		}
 

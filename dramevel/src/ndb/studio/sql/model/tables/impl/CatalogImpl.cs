@@ -114,7 +114,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 		// each call, so earlier returned results are replaced by the new ones.
 		if (this.catalogObjects == null)
 		{
-			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.FoundCatalogObject>.Value, this, 2);
+			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.FoundCatalogObject>.Value, this, TablesPackage.__Fields.CATALOG__CATALOG_OBJECTS);
 		}
 
 		this.catalogObjects.clear();
@@ -237,7 +237,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	{
 		if (this.schemas == null)
 		{
-			this.schemas = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.Schema>.Value, this, 0);
+			this.schemas = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.Schema>.Value, this, TablesPackage.__Fields.CATALOG__SCHEMAS);
 			return this.schemas;
 		}
 
@@ -273,7 +273,7 @@ public class CatalogImpl : org.eclipse.emf.ecore.impl.EObjectImpl, org.eclipse.e
 	{
 		if (this.catalogObjects == null)
 		{
-			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.FoundCatalogObject>.Value, this, 2);
+			this.catalogObjects = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.tables.FoundCatalogObject>.Value, this, TablesPackage.__Fields.CATALOG__CATALOG_OBJECTS);
 			return this.catalogObjects;
 		}
 

@@ -57,7 +57,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// Created on first access and kept for the object's lifetime. Feature ID 9 must
 				// match the case labels below, so that removal, get, set, unset and is-set all
 				// reach this same list.
-				columns = new EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<Column>.Value, this, 9);
+				columns = new EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<Column>.Value, this, TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS);
 			}
 			return columns;
 		}

@@ -285,7 +285,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			// The list is created on first access and is bound to this object under feature 12.
 			// Any code that reads the columnNames field directly may find it null.
 			if (columnNames == null)
-				columnNames = (org.eclipse.emf.common.util.EList)(object)new org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<java.lang.String>.Value, this, 12);
+				columnNames = (org.eclipse.emf.common.util.EList)(object)new org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<java.lang.String>.Value, this, TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COLUMN_NAMES);
 			return columnNames;
 		}
 

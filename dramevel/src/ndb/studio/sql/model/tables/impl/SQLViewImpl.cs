@@ -127,7 +127,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				// Created on first access. The id 16 is the Base Tables feature id that eGet,
 				// eSet, eUnset and eInverseRemove switch on. The list owns its BaseTable elements.
-				baseTables = new EObjectContainmentEList.Resolving(typeof(dramevel.ndb.studio.sql.model.tables.BaseTable), this, 16);
+				baseTables = new EObjectContainmentEList.Resolving(typeof(dramevel.ndb.studio.sql.model.tables.BaseTable), this, TablesPackage.__Fields.SQL_VIEW__BASE_TABLES);
 			}
 			return baseTables;
 		}
