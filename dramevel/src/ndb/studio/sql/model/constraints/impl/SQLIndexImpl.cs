@@ -146,7 +146,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             // it is a containment list, so columns added here are owned by this index and removed
             // from any previous container.
             if (this.indexColumns == null)
-                this.indexColumns = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.SQLIndexColumn>.Value, this, 12);
+                this.indexColumns = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.SQLIndexColumn>.Value, this, ConstraintsPackage.SQL_INDEX__INDEX_COLUMNS);
             return this.indexColumns;
         }
 
@@ -157,7 +157,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             // Foreign keys are likewise contained by this index; the list is created lazily under
             // feature 13.
             if (this.foreignKey == null)
-                this.foreignKey = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ForeignKey>.Value, this, 13);
+                this.foreignKey = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ForeignKey>.Value, this, ConstraintsPackage.SQL_INDEX__FOREIGN_KEY);
             return this.foreignKey;
         }
 
