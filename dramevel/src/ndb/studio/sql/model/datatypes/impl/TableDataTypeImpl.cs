@@ -183,13 +183,13 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
         }
 
         /// <summary>
-        /// Created lazily as a resolving containment list with feature id 9, so added columns take
-        /// this object as their container.
+        /// Created lazily as a resolving containment list with feature id TABLE_DATA_TYPE__COLUMNS,
+        /// so added columns take this object as their container.
         /// </summary>
         public virtual org.eclipse.emf.common.util.EList getColumns()
         {
             if (this.columns == null)
-                this.columns = new org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.Column>.Value, this, 9);
+                this.columns = new org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.Column>.Value, this, DatatypesPackage.TABLE_DATA_TYPE__COLUMNS);
             return this.columns;
         }
 
@@ -379,7 +379,7 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 
         /// <summary>
         /// Maps ids to the mixin interfaces: IRetrievable and IDeployable have no features here,
-        /// and ColumnBasedObject shares feature 9 (columns) with this class.
+        /// and COLUMN_BASED_OBJECT__COLUMNS maps to this class's TABLE_DATA_TYPE__COLUMNS (both 9).
         /// </summary>
         public override int eBaseStructuralFeatureID(int derivedFeatureID, java.lang.Class baseClass)
         {
@@ -390,8 +390,8 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.ColumnBasedObject>.Value)
                 switch (derivedFeatureID)
                 {
-                    case 9:
-                        return 9;
+                    case DatatypesPackage.TABLE_DATA_TYPE__COLUMNS:
+                        return dramevel.ndb.studio.sql.model.tables.TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS;
                     default:
                         return -1;
                 }
@@ -408,8 +408,8 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
             if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.ColumnBasedObject>.Value)
                 switch (baseFeatureID)
                 {
-                    case 9:
-                        return 9;
+                    case dramevel.ndb.studio.sql.model.tables.TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS:
+                        return DatatypesPackage.TABLE_DATA_TYPE__COLUMNS;
                     default:
                         return -1;
                 }
