@@ -156,7 +156,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			if (this.policies == null)
 			{
-				this.policies = new EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<AuditPolicy>.Value, this, 0);
+				this.policies = new EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<AuditPolicy>.Value, this, AccesscontrolPackage.AUDIT_POLICIES__POLICIES);
 			}
 			return this.policies;
 		}

@@ -97,7 +97,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// This is a unique data-type list, so adding the same action twice has no effect.
 				// Feature ID 0 ties its notifications to auditActions.
-				auditActions = new global::org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction>.Value, this, 0);
+				auditActions = new global::org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction>.Value, this, AccesscontrolPackage.AUDIT_POLICY__AUDIT_ACTIONS);
 			}
 			return auditActions;
 		}
@@ -177,7 +177,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (subjects == null)
 			{
 				// This is a unique string list under feature ID 5.
-				subjects = new global::org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<string>.Value, this, 5);
+				subjects = new global::org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<string>.Value, this, AccesscontrolPackage.AUDIT_POLICY__SUBJECTS);
 			}
 			return subjects;
 		}
@@ -194,7 +194,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// This is a containment list under feature ID 6, so adding a target object makes
 				// this policy its container.
-				objects = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.AuditTargetObject>.Value, this, 6);
+				objects = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.AuditTargetObject>.Value, this, AccesscontrolPackage.AUDIT_POLICY__OBJECTS);
 			}
 			return objects;
 		}

@@ -68,12 +68,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[LineNumberTable(new byte[] { 159, 97, 166, 148, 137, 137, 137 })]
 		public override object eGet(int featureID, bool resolve, bool coreType)
 		{
-			// IDs 0, 1 and 2 map to name, schema and type; anything else goes to the base class.
+			// Name, schema and type are handled here; anything else goes to the base class.
 			return featureID switch
 			{
-				0 => getName(), 
-				1 => getSchema(), 
-				2 => getType(), 
+				AccesscontrolPackage.AUDIT_TARGET_OBJECT__NAME => getName(), 
+				AccesscontrolPackage.AUDIT_TARGET_OBJECT__SCHEMA => getSchema(), 
+				AccesscontrolPackage.AUDIT_TARGET_OBJECT__TYPE => getType(), 
 				_ => base.eGet(featureID, resolve ? true : false, coreType ? true : false), 
 			};
 		}

@@ -80,7 +80,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// method makes this user its container.
 			if (authenticationMethods == null)
 			{
-				authenticationMethods = new EObjectContainmentWithInverseEList(ClassLiteral<AuthenticationMethod>.Value, this, 22, 1);
+				authenticationMethods = new EObjectContainmentWithInverseEList(ClassLiteral<AuthenticationMethod>.Value, this, AccesscontrolPackage.AUTHENTICATED_USER__AUTHENTICATION_METHODS, AccesscontrolPackage.AUTHENTICATION_METHOD__USER);
 			}
 			return authenticationMethods;
 		}

@@ -109,7 +109,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// getRoleNames replaces the previous results in the same list, and callers holding
 				// the returned list see it change. The 3 ties the list to feature 3, as in eGet
 				// and eSet.
-				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, 3));
+				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, AccesscontrolPackage.AUTHORIZATION__PRINCIPAL_NAMES));
 			}
 			
 			this.principalNames.clear();
@@ -225,7 +225,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// any earlier user and role results.
 			if (this.principalNames == null)
 			{
-				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, 3));
+				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, AccesscontrolPackage.AUTHORIZATION__PRINCIPAL_NAMES));
 			}
 			
 			this.principalNames.clear();
@@ -348,7 +348,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// The list is created on first read, so eGet and eSet never see null for feature 3.
 			if (this.principalNames == null)
 			{
-				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, 3));
+				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, AccesscontrolPackage.AUTHORIZATION__PRINCIPAL_NAMES));
 			}
 			
 			return this.principalNames;

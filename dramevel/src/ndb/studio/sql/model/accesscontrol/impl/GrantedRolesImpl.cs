@@ -67,7 +67,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Feature ID 0 ties this list to the roles feature, so list change notifications
 				// report that feature; the list resolves references rather than containing them.
-				this.roles = new EObjectResolvingEList(ClassLiteral<GrantedRole>.Value, this, 0);
+				this.roles = new EObjectResolvingEList(ClassLiteral<GrantedRole>.Value, this, AccesscontrolPackage.GRANTED_ROLES__ROLES);
 			}
 			return this.roles;
 		}

@@ -374,9 +374,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			159, 70, 102, 143, 137})]
 		public override global::System.Object eGet(global::System.Int32 featureID, global::System.Boolean resolve, global::System.Boolean coreType)
 		{
-			// Feature id 22 is this class's password; all other ids are passed on to the base
+			// INTERNAL_USER__PASSWORD is this class's password; all other ids are passed on to the base
 			// class.
-			if (featureID == 22)
+			if (featureID == AccesscontrolPackage.INTERNAL_USER__PASSWORD)
 			{
 				return getPassword();
 			}
@@ -389,7 +389,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			160, 188, 143, 108, 131, 104})]
 		public override void eSet(global::System.Int32 featureID, global::System.Object newValue)
 		{
-			if (featureID == 22)
+			if (featureID == AccesscontrolPackage.INTERNAL_USER__PASSWORD)
 			{
 				setPassword((global::System.String)newValue);
 				return;
@@ -403,7 +403,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			160, 202, 143, 107, 131, 103})]
 		public override void eUnset(global::System.Int32 featureID)
 		{
-			if (featureID == 22)
+			if (featureID == AccesscontrolPackage.INTERNAL_USER__PASSWORD)
 			{
 				setPassword(global::dramevel.ndb.studio.sql.model.accesscontrol.impl.InternalUserImpl.PASSWORD_EDEFAULT);
 				return;
@@ -417,7 +417,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			160, 216, 143, 159, 13})]
 		public override global::System.Boolean eIsSet(global::System.Int32 featureID)
 		{
-			if (featureID == 22)
+			if (featureID == AccesscontrolPackage.INTERNAL_USER__PASSWORD)
 			{
 				global::System.Int32 isSet;
 				// With a null default, the password counts as set exactly when it is non-null.

@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// Created lazily; feature ID 0 ties this list to the identity providers feature of
 				// the owning model.
-				this.identityProviders = new EObjectResolvingEList(ClassLiteral<SamlIdentityProvider>.Value, this, 0);
+				this.identityProviders = new EObjectResolvingEList(ClassLiteral<SamlIdentityProvider>.Value, this, AccesscontrolPackage.SAML_IDENTITY_PROVIDERS__IDENTITY_PROVIDERS);
 			}
 			return this.identityProviders;
 		}

@@ -61,7 +61,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
 			"riction;>;")]
 		public virtual global::org.eclipse.emf.common.util.EList getRestrictions() {
 			if (restrictions == null) {
-				restrictions = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.Restriction>.Value, this, 14);
+				restrictions = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.Restriction>.Value, this, AccesscontrolPackage.STRUCTURED_PRIVILEGE__RESTRICTIONS);
 			}
 			return restrictions;
 		}

@@ -79,7 +79,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
       if (this.users == null) {
         // A resolving list holds references to the User objects rather than containing them, and
         // it reports changes as feature 0 of this object.
-        this.users = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.User>.Value, this, 0);
+        this.users = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.User>.Value, this, AccesscontrolPackage.USERS__USERS);
       }
       return this.users;
     }
