@@ -18,7 +18,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
             // eGet, eSet, eUnset, eIsSet and eInverseRemove all rely on this same id. The list is
             // a containment list, so each added parameter becomes owned by this function.
             if (this.parameters == null) {
-                this.parameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.ude.FunctionParameter>.Value, this, 15);
+                this.parameters = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.ude.FunctionParameter>.Value, this, UdePackage.FUNCTION__PARAMETERS);
             }
             return this.parameters;
         }
