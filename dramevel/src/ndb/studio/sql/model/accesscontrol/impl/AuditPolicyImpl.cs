@@ -96,7 +96,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			if (auditActions == null)
 			{
 				// This is a unique data-type list, so adding the same action twice has no effect.
-				// Feature ID 0 ties its notifications to auditActions.
+				// AUDIT_POLICY__AUDIT_ACTIONS ties its notifications to auditActions.
 				auditActions = new global::org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction>.Value, this, AccesscontrolPackage.AUDIT_POLICY__AUDIT_ACTIONS);
 			}
 			return auditActions;
@@ -176,7 +176,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			if (subjects == null)
 			{
-				// This is a unique string list under feature ID 5.
+				// This is a unique string list under AUDIT_POLICY__SUBJECTS.
 				subjects = new global::org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<string>.Value, this, AccesscontrolPackage.AUDIT_POLICY__SUBJECTS);
 			}
 			return subjects;
@@ -192,7 +192,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			if (objects == null)
 			{
-				// This is a containment list under feature ID 6, so adding a target object makes
+				// This is a containment list under AUDIT_POLICY__OBJECTS, so adding a target object makes
 				// this policy its container.
 				objects = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.AuditTargetObject>.Value, this, AccesscontrolPackage.AUDIT_POLICY__OBJECTS);
 			}

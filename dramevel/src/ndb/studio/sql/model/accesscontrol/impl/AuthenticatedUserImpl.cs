@@ -76,8 +76,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual EList getAuthenticationMethods()
 		{
-			// The list is created lazily as a containment list with inverse feature 22. Adding a
-			// method makes this user its container.
+			// The list is created lazily as a containment list under
+			// AUTHENTICATED_USER__AUTHENTICATION_METHODS, with AUTHENTICATION_METHOD__USER as the
+			// inverse. Adding a method makes this user its container.
 			if (authenticationMethods == null)
 			{
 				authenticationMethods = new EObjectContainmentWithInverseEList(ClassLiteral<AuthenticationMethod>.Value, this, AccesscontrolPackage.AUTHENTICATED_USER__AUTHENTICATION_METHODS, AccesscontrolPackage.AUTHENTICATION_METHOD__USER);

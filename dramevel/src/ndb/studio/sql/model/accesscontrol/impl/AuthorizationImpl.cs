@@ -107,8 +107,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// The list is created once and reused, so every lookup through this method or
 				// getRoleNames replaces the previous results in the same list, and callers holding
-				// the returned list see it change. The 3 ties the list to feature 3, as in eGet
-				// and eSet.
+				// the returned list see it change. AUTHORIZATION__PRINCIPAL_NAMES ties the list to
+				// the feature eGet and eSet use.
 				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, AccesscontrolPackage.AUTHORIZATION__PRINCIPAL_NAMES));
 			}
 			
@@ -345,7 +345,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			"rincipal;>;")]
 		public virtual org.eclipse.emf.common.util.EList getPrincipalNames()
 		{
-			// The list is created on first read, so eGet and eSet never see null for feature 3.
+			// The list is created on first read, so eGet and eSet never see null for the principal names.
 			if (this.principalNames == null)
 			{
 				this.principalNames = (new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.accesscontrol.FoundPrincipal>.Value, this, AccesscontrolPackage.AUTHORIZATION__PRINCIPAL_NAMES));

@@ -65,7 +65,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// reads or sets the roles.
 			if (this.roles == null)
 			{
-				// Feature ID 0 ties this list to the roles feature, so list change notifications
+				// GRANTED_ROLES__ROLES ties this list to the roles feature, so list change notifications
 				// report that feature; the list resolves references rather than containing them.
 				this.roles = new EObjectResolvingEList(ClassLiteral<GrantedRole>.Value, this, AccesscontrolPackage.GRANTED_ROLES__ROLES);
 			}

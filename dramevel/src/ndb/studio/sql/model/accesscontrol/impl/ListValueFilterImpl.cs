@@ -34,7 +34,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				// A containment list makes this filter the owner of each operand, and it resolves
 				// proxies. Adding an operand that already has another container moves it here.
-				// Feature ID 2 links the list to this feature.
+				// LIST_VALUE_FILTER__OPERANDS links the list to this feature.
 				operands = new org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<ValueFilterOperand>.Value, this, AccesscontrolPackage.LIST_VALUE_FILTER__OPERANDS);
 			}
 			return operands;

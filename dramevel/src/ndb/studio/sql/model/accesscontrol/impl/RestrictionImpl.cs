@@ -43,7 +43,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             if (this.@object == null)
             {
                 // The list is created on first access, so an untouched restriction holds no list.
-                // Feature ID 1 ties list changes to the notifications for the object feature.
+                // RESTRICTION__OBJECT ties list changes to the notifications for the object feature.
                 this.@object = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.sqlbase.SQLObject>.Value, this, AccesscontrolPackage.RESTRICTION__OBJECT);
             }
             return this.@object;
@@ -55,8 +55,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
         {
             if (valueFilters == null)
             {
-                // Created on first access in the same way as the object list, with feature ID 2
-                // for notifications.
+                // Created on first access in the same way as the object list, with
+                // RESTRICTION__VALUE_FILTERS for notifications.
                 valueFilters = new org.eclipse.emf.ecore.util.EObjectResolvingEList(ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.ValueFilter>.Value, this, AccesscontrolPackage.RESTRICTION__VALUE_FILTERS);
             }
             return valueFilters;

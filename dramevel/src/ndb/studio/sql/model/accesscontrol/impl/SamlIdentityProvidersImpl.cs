@@ -32,8 +32,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		{
 			if (this.identityProviders == null)
 			{
-				// Created lazily; feature ID 0 ties this list to the identity providers feature of
-				// the owning model.
+				// Created lazily; SAML_IDENTITY_PROVIDERS__IDENTITY_PROVIDERS ties this list to the
+				// identity providers feature of the owning model.
 				this.identityProviders = new EObjectResolvingEList(ClassLiteral<SamlIdentityProvider>.Value, this, AccesscontrolPackage.SAML_IDENTITY_PROVIDERS__IDENTITY_PROVIDERS);
 			}
 			return this.identityProviders;

@@ -78,7 +78,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl {
       // relies on that.
       if (this.users == null) {
         // A resolving list holds references to the User objects rather than containing them, and
-        // it reports changes as feature 0 of this object.
+        // it reports changes as USERS__USERS of this object.
         this.users = new global::org.eclipse.emf.ecore.util.EObjectResolvingEList(ClassLiteral<global::dramevel.ndb.studio.sql.model.accesscontrol.User>.Value, this, AccesscontrolPackage.USERS__USERS);
       }
       return this.users;

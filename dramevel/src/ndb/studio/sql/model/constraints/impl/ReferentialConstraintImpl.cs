@@ -35,8 +35,8 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			if (this.constraintColumns == null)
 			{
 				// A containment list: added constraint columns are owned by this constraint, and
-				// their proxies are resolved on access. The 10 is the feature ID under which
-				// inverse notifications arrive, and it must match the case in eInverseRemove.
+				// their proxies are resolved on access. REFERENTIAL_CONSTRAINT__CONSTRAINT_COLUMNS is the
+				// feature ID under which inverse notifications arrive, and it must match the case in eInverseRemove.
 				this.constraintColumns = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn>.Value, this, ConstraintsPackage.REFERENTIAL_CONSTRAINT__CONSTRAINT_COLUMNS);
 			}
 			return this.constraintColumns;

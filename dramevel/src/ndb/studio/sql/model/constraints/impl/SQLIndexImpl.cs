@@ -155,7 +155,7 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
         public virtual global::org.eclipse.emf.common.util.EList getForeignKey()
         {
             // Foreign keys are likewise contained by this index; the list is created lazily under
-            // feature 13.
+            // SQL_INDEX__FOREIGN_KEY.
             if (this.foreignKey == null)
                 this.foreignKey = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ForeignKey>.Value, this, ConstraintsPackage.SQL_INDEX__FOREIGN_KEY);
             return this.foreignKey;

@@ -64,8 +64,8 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 		// keeps a null field and reports the feature as unset.
 		if (this.constraints == null)
 		{
-			// Feature id 15 ties this list to the constraints case in eInverseRemove, eGet, eSet,
-			// eUnset and eIsSet; the number must stay the same in all of them.
+			// BASE_TABLE__CONSTRAINTS ties this list to the constraints case in eInverseRemove, eGet, eSet,
+			// eUnset and eIsSet; the ID must stay the same in all of them.
 			this.constraints = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.TableConstraint>.Value, this, TablesPackage.__Fields.BASE_TABLE__CONSTRAINTS);
 			return this.constraints;
 		}
@@ -78,8 +78,8 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 	{
 		if (this.referencingForeignKeys == null)
 		{
-			// Containment list under feature id 16; adding a foreign key here makes this table its
-			// container, detaching it from any previous one.
+			// Containment list under BASE_TABLE__REFERENCING_FOREIGN_KEYS; adding a foreign key here
+			// makes this table its container, detaching it from any previous one.
 			this.referencingForeignKeys = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.ForeignKey>.Value, this, TablesPackage.__Fields.BASE_TABLE__REFERENCING_FOREIGN_KEYS);
 			return this.referencingForeignKeys;
 		}
@@ -92,7 +92,7 @@ public abstract class BaseTableImpl : TableImpl, org.eclipse.emf.common.notify.N
 	{
 		if (this.indices == null)
 		{
-			// Containment list under feature id 17 for indexes, created lazily like the other two.
+			// Containment list under BASE_TABLE__INDICES for indexes, created lazily like the other two.
 			this.indices = new global::org.eclipse.emf.ecore.util.EObjectContainmentEList.Resolving(global::ikvm.@internal.ClassLiteral<global::dramevel.ndb.studio.sql.model.constraints.SQLIndex>.Value, this, TablesPackage.__Fields.BASE_TABLE__INDICES);
 			return this.indices;
 		}

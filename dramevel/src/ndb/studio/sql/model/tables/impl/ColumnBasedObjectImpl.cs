@@ -54,7 +54,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			if (columns == null)
 			{
-				// Created on first access and kept for the object's lifetime. Feature ID 9 must
+				// Created on first access and kept for the object's lifetime. COLUMN_BASED_OBJECT__COLUMNS must
 				// match the case labels below, so that removal, get, set, unset and is-set all
 				// reach this same list.
 				columns = new EObjectContainmentEList.Resolving(ikvm.@internal.ClassLiteral<Column>.Value, this, TablesPackage.__Fields.COLUMN_BASED_OBJECT__COLUMNS);

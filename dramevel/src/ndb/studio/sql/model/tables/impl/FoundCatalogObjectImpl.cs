@@ -282,7 +282,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		}), Signature("()Lorg/eclipse/emf/common/util/EList<Ljava/lang/String;>;")]
 		public virtual org.eclipse.emf.common.util.EList getColumnNames()
 		{
-			// The list is created on first access and is bound to this object under feature 12.
+			// The list is created on first access and is bound to this object under FOUND_CATALOG_OBJECT__COLUMN_NAMES.
 			// Any code that reads the columnNames field directly may find it null.
 			if (columnNames == null)
 				columnNames = (org.eclipse.emf.common.util.EList)(object)new org.eclipse.emf.ecore.util.EDataTypeUniqueEList(ikvm.@internal.ClassLiteral<java.lang.String>.Value, this, TablesPackage.__Fields.FOUND_CATALOG_OBJECT__COLUMN_NAMES);

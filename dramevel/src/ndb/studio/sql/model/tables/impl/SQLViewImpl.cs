@@ -125,7 +125,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			if (baseTables == null)
 			{
-				// Created on first access. The id 16 is the Base Tables feature id that eGet,
+				// Created on first access. SQL_VIEW__BASE_TABLES is the Base Tables feature id that eGet,
 				// eSet, eUnset and eInverseRemove switch on. The list owns its BaseTable elements.
 				baseTables = new EObjectContainmentEList.Resolving(typeof(dramevel.ndb.studio.sql.model.tables.BaseTable), this, TablesPackage.__Fields.SQL_VIEW__BASE_TABLES);
 			}

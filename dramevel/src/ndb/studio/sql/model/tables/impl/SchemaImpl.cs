@@ -38,7 +38,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			if (tables == null)
 			{
 				// Created on first access, so a schema never asked for its tables keeps this field
-				// null and eIsSet reports the feature as unset. Feature id 9 must match the id
+				// null and eIsSet reports the feature as unset. SCHEMA__TABLES must match the id
 				// used in eGet, eSet, eUnset and eIsSet.
 				tables = new EObjectResolvingEList(ikvm.@internal.ClassLiteral<dramevel.ndb.studio.sql.model.tables.Table>.Value, this, TablesPackage.__Fields.SCHEMA__TABLES);
 			}
@@ -50,7 +50,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		{
 			if (indices == null)
 			{
-				// Same lazy creation as tables, under feature id 10; the ids must stay in step
+				// Same lazy creation as tables, under SCHEMA__INDICES; the ids must stay in step
 				// with the switch cases below.
 				indices = new EObjectResolvingEList(ikvm.@internal.ClassLiteral<SQLIndex>.Value, this, TablesPackage.__Fields.SCHEMA__INDICES);
 			}

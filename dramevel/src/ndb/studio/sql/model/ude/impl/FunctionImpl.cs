@@ -14,7 +14,7 @@ namespace dramevel.ndb.studio.sql.model.ude.impl {
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
                 39, 104, 103, 39, 165})]
         public virtual global::org.eclipse.emf.common.util.EList getParameters() {
-            // The list is created on first access. Feature id 15 is the parameters feature, and
+            // The list is created on first access. FUNCTION__PARAMETERS is the parameters feature, and
             // eGet, eSet, eUnset, eIsSet and eInverseRemove all rely on this same id. The list is
             // a containment list, so each added parameter becomes owned by this function.
             if (this.parameters == null) {
