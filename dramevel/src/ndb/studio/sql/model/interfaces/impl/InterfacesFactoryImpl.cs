@@ -129,23 +129,22 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override EObject create(EClass eClass)
 		{
-			// The IDs match the classifier constants in InterfacesPackage (1 modifiable, 3
-			// dropable, 4 deploy result, 5 deploy error). Classes 0, 2, 6 and 7 have no factory
+			// IDEPLOYABLE, IRETRIEVABLE, IPASSWORD_CHANGEABLE and IVALIDABLE have no factory
 			// method here, so asking for them throws.
 			var classifierID = eClass.getClassifierID();
-			if (classifierID == 1)
+			if (classifierID == InterfacesPackage.IMODIFIABLE)
 			{
 				return createIModifiable();
 			}
-			if (classifierID == 3)
+			if (classifierID == InterfacesPackage.IDROPABLE)
 			{
 				return createIDropable();
 			}
-			if (classifierID == 4)
+			if (classifierID == InterfacesPackage.DEPLOY_RESULT)
 			{
 				return createDeployResult();
 			}
-			if (classifierID == 5)
+			if (classifierID == InterfacesPackage.DEPLOY_ERROR)
 			{
 				return createDeployError();
 			}
@@ -157,13 +156,13 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override object createFromString(EDataType eDataType, string initialValue)
 		{
-			// 8 is the deploy result code enum and 9 is the SQL exception data type.
+			// Only the DeployResultCode enum and the SQLException data type are converted.
 			var classifierID = eDataType.getClassifierID();
-			if (classifierID == 8)
+			if (classifierID == InterfacesPackage.DEPLOY_RESULT_CODE)
 			{
 				return createDeployResultCodeFromString(eDataType, initialValue);
 			}
-			if (classifierID == 9)
+			if (classifierID == InterfacesPackage.SQL_EXCEPTION)
 			{
 				return createSQLExceptionFromString(eDataType, initialValue);
 			}
@@ -178,11 +177,11 @@ namespace dramevel.ndb.studio.sql.model.interfaces.impl
 			// Must accept the same IDs as createFromString so every value that can be written can
 			// also be read back.
 			var classifierID = eDataType.getClassifierID();
-			if (classifierID == 8)
+			if (classifierID == InterfacesPackage.DEPLOY_RESULT_CODE)
 			{
 				return convertDeployResultCodeToString(eDataType, instanceValue);
 			}
-			if (classifierID == 9)
+			if (classifierID == InterfacesPackage.SQL_EXCEPTION)
 			{
 				return convertSQLExceptionToString(eDataType, instanceValue);
 			}
