@@ -397,23 +397,23 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol {
 
 			switch(value)
 			{
-			case 1:
+			case ALTER_USER_VALUE:
 				return dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.ALTER_USER;
-			case 2:
+			case DROP_USER_VALUE:
 				return dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.DROP_USER;
-			case 3:
+			case GRANT_ROLE_VALUE:
 				return dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.GRANT_ROLE;
-			case 4:
+			case REVOKE_ROLE_VALUE:
 				return dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.REVOKE_ROLE;
-			case 5:
+			case GRANT_PRIVILEGE_VALUE:
 				return dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.GRANT_PRIVILEGE;
-			case 6:
+			case REVOKE_PRIVILEGE_VALUE:
 				return dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.REVOKE_PRIVILEGE;
-			case 7:
+			case GRANT_STRUCTURED_PRIVILEGE_VALUE:
 				return dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.GRANT_STRUCTURED_PRIVILEGE;
-			case 8:
+			case REVOKE_STRUCTURED_PRIVILEGE_VALUE:
 				return dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.REVOKE_STRUCTURED_PRIVILEGE;
-			case 9:
+			case GRANT_ANY_VALUE:
 				return dramevel.ndb.studio.sql.model.accesscontrol.AuditAction.GRANT_ANY;
 			// From 10 up, the case labels are the *_VALUE constants, so they stay in step with
 			// those constants. The constants, not the ordinals, define what each number maps to.

@@ -150,11 +150,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         {
             switch (value)
             {
-                case 0:
+                case SUCCESSFUL_VALUE:
                     return SUCCESSFUL;
-                case 1:
+                case UNSUCCESSFUL_VALUE:
                     return UNSUCCESSFUL;
-                case 2:
+                case ALL_VALUE:
                     return ALL;
                 default:
                     return null;

@@ -154,15 +154,15 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
         {
             switch (value)
             {
-                case 0:
+                case EMERGENCY_VALUE:
                     return EMERGENCY;
-                case 1:
+                case CRITICAL_VALUE:
                     return CRITICAL;
-                case 2:
+                case ALERT_VALUE:
                     return ALERT;
-                case 3:
+                case WARNING_VALUE:
                     return WARNING;
-                case 4:
+                case INFO_VALUE:
                     return INFO;
                 default:
                     return null;

@@ -157,11 +157,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 		{
 			switch (value)
 			{
-				case 0:
+				case SYSLOG_VALUE:
 				{
 					return AuditTrailTarget.SYSLOG;
 				}
-				case 1:
+				case FILE_VALUE:
 				{
 					return AuditTrailTarget.FILE;
 				}

@@ -133,10 +133,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
                 default:
                     return null;
 
-                case 0:
+                case NATIVE_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.PackageType.NATIVE;
 
-                case 1:
+                case IMPORTED_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.PackageType.IMPORTED;
             }
         }

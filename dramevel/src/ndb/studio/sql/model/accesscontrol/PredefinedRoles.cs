@@ -150,27 +150,27 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			switch (value)
 			{
 				
-				case 0: 
+				case MODELING_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.MODELING;
 				}
 				
-				case 1: 
+				case MONITORING_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.MONITORING;
 				}
 				
-				case 2: 
+				case SUPPORT_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.SUPPORT;
 				}
 				
-				case 3: 
+				case CONTENT_ADMIN_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.CONTENT_ADMIN;
 				}
 				
-				case 4: 
+				case PUBLIC_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedRoles.PUBLIC;
 				}

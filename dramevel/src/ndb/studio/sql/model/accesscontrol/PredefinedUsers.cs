@@ -140,22 +140,22 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			switch (value)
 			{
 				
-				case 0: 
+				case SYSTEM_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.SYSTEM;
 				}
 				
-				case 1: 
+				case SYS_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers.SYS;
 				}
 				
-				case 2: 
+				case _SYS_STATISTICS_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers._SYS_STATISTICS;
 				}
 				
-				case 3: 
+				case _SYS_REPO_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.PredefinedUsers._SYS_REPO;
 				}

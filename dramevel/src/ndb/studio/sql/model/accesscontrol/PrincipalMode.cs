@@ -184,19 +184,19 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 		{
 			switch (value)
 			{
-				case 0:
+				case INTERNAL_VALUE:
 				{
                     return PrincipalMode.INTERNAL;
 				}
-				case 1:
+				case EXTERNAL_VALUE:
 				{
                     return PrincipalMode.EXTERNAL;
 				}
-				case 2:
+				case GLOBAL_VALUE:
 				{
                     return PrincipalMode.GLOBAL;
 				}
-				case 3:
+				case AUTHENTICATED_VALUE:
 				{
                     return PrincipalMode.AUTHENTICATED;
 				}

@@ -123,12 +123,12 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			switch (value)
 			{
 				
-				case 0: 
+				case INTERNAL_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.INTERNAL;
 				}
 				
-				case 1: 
+				case GLOBAL_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.RoleType.GLOBAL;
 				}

@@ -178,47 +178,47 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			switch (value)
 			{
 				
-				case 0: 
+				case DROP_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction.DROP;
 				}
 				
-				case 1: 
+				case CREATE_ANY_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction.CREATE_ANY;
 				}
 				
-				case 2: 
+				case INSERT_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction.INSERT;
 				}
 				
-				case 3: 
+				case SELECT_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction.SELECT;
 				}
 				
-				case 4: 
+				case UPDATE_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction.UPDATE;
 				}
 				
-				case 5: 
+				case DELETE_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction.DELETE;
 				}
 				
-				case 6: 
+				case EXECUTE_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction.EXECUTE;
 				}
 				
-				case 7: 
+				case ALTER_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction.ALTER;
 				}
 				
-				case 8: 
+				case INDEX_VALUE: 
 				{
 					return global::dramevel.ndb.studio.sql.model.accesscontrol.SchemaAction.INDEX;
 				}

@@ -355,103 +355,103 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
                 default:
                     return null;
 
-                case 0:
+                case UNKNOWN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.UNKNOWN;
 
-                case 1:
+                case USER_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.USER_ADMIN;
 
-                case 2:
+                case ROLE_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.ROLE_ADMIN;
 
-                case 3:
+                case DATA_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.DATA_ADMIN;
 
-                case 4:
+                case CREATE_SCHEMA_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.CREATE_SCHEMA;
 
-                case 5:
+                case DEVELOPMENT_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.DEVELOPMENT;
 
-                case 6:
+                case CREATE_SCENARIO_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.CREATE_SCENARIO;
 
-                case 7:
+                case CREATE_STRUCTURED_PRIVILEGE_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.CREATE_STRUCTURED_PRIVILEGE;
 
-                case 8:
+                case BACKUP_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.BACKUP_ADMIN;
 
-                case 9:
+                case SAVEPOINT_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.SAVEPOINT_ADMIN;
 
-                case 10:
+                case INIFILE_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.INIFILE_ADMIN;
 
-                case 11:
+                case LOG_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.LOG_ADMIN;
 
-                case 12:
+                case MONITOR_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.MONITOR_ADMIN;
 
-                case 13:
+                case VERSION_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.VERSION_ADMIN;
 
-                case 14:
+                case OPTIMIZER_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.OPTIMIZER_ADMIN;
 
-                case 15:
+                case RESOURCE_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.RESOURCE_ADMIN;
 
-                case 16:
+                case SERVICE_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.SERVICE_ADMIN;
 
-                case 17:
+                case SESSION_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.SESSION_ADMIN;
 
-                case 18:
+                case TENANT_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.TENANT_ADMIN;
 
-                case 19:
+                case TRACE_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.TRACE_ADMIN;
 
-                case 20:
+                case CATALOG_READ_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.CATALOG_READ;
 
-                case 21:
+                case IMPORT_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.IMPORT;
 
-                case 22:
+                case EXPORT_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.EXPORT;
 
-                case 23:
+                case SCENARIO_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.SCENARIO_ADMIN;
 
-                case 24:
+                case REPO_IMPORT_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.REPO_IMPORT;
 
-                case 25:
+                case REPO_EXPORT_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.REPO_EXPORT;
 
-                case 26:
+                case AUDIT_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.AUDIT_ADMIN;
 
-                case 27:
+                case REPO_MAINTAIN_DELIVERY_UNITS_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.REPO_MAINTAIN_DELIVERY_UNITS;
 
-                case 28:
+                case REPO_WORK_IN_FOREIGN_WORKSPACE_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.REPO_WORK_IN_FOREIGN_WORKSPACE;
 
-                case 29:
+                case STRUCTUREDPRIVILEGE_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.STRUCTUREDPRIVILEGE_ADMIN;
 
-                case 30:
+                case LICENSE_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.LICENSE_ADMIN;
 
-                case 31:
+                case CREATE_RSCRIPT_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.CREATE_RSCRIPT;
 
-                case 32:
+                case TRUST_ADMIN_VALUE:
                     return dramevel.ndb.studio.sql.model.accesscontrol.SystemAction.TRUST_ADMIN;
             }
         }

@@ -344,31 +344,31 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol
 			// case here.
 			switch (value)
 			{
-				case 0: 
+				case EQUAL_VALUE: 
 					return EQUAL;
 				
-				case 1: 
+				case LESS_THAN_VALUE: 
 					return LESS_THAN;
 				
-				case 2: 
+				case LESS_EQUAL_VALUE: 
 					return LESS_EQUAL;
 				
-				case 3: 
+				case GREATER_THAN_VALUE: 
 					return GREATER_THAN;
 				
-				case 4: 
+				case GREATER_EQUAL_VALUE: 
 					return GREATER_EQUAL;
 				
-				case 5: 
+				case BETWEEN_VALUE: 
 					return BETWEEN;
 				
-				case 6: 
+				case IN_VALUE: 
 					return IN;
 				
-				case 7: 
+				case CONTAINS_PATTERN_VALUE: 
 					return CONTAINS_PATTERN;
 				
-				case 8: 
+				case IS_NULL_VALUE: 
 					return IS_NULL;
 			}
 			// Any value outside 0..8, negative ones included, returns null.
