@@ -141,9 +141,9 @@ namespace dramevel.ndb.studio.sql.model.constraints
 			// Any value other than 0 or 1 maps to null.
 			switch (value)
 			{
-				case 0:
+				case ASC_VALUE:
 					return ASC;
-				case 1:
+				case DESC_VALUE:
 					return DESC;
 				default:
 					return null;
