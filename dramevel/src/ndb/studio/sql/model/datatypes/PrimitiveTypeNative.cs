@@ -520,77 +520,77 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 			// its ordinal is 9.
 			switch (value)
 			{
-				case 61:
+				case LONGDATE_VALUE:
 				{
 					return LONGDATE;
 				}
 
-				case 65:
+				case ALPHANUM_VALUE:
 				{
 					return ALPHANUM;
 				}
 
-				case 66:
+				case FIXED_VALUE:
 				{
 					return FIXED;
 				}
 
-				case 67:
+				case FIXEDSTRING_VALUE:
 				{
 					return FIXEDSTRING;
 				}
 
-				case 68:
+				case DATE_VALUE:
 				{
 					return DATE;
 				}
 
-				case 69:
+				case UNITDECFLOAT_VALUE:
 				{
 					return UNITDECFLOAT;
 				}
 
-				case 70:
+				case FLOAT_VALUE:
 				{
 					return FLOAT;
 				}
 
-				case 73:
+				case INT_VALUE:
 				{
 					return INT;
 				}
 
-				case 77:
+				case DECIMAL_FLOAT_VALUE:
 				{
 					return DECIMAL_FLOAT;
 				}
 
-				case 82:
+				case RAW_VALUE:
 				{
 					return RAW;
 				}
 
-				case 83:
+				case STRING_VALUE:
 				{
 					return STRING;
 				}
 
-				case 84:
+				case TEXT_VALUE:
 				{
 					return TEXT;
 				}
 
-				case 86:
+				case TEXT_AE_VALUE:
 				{
 					return TEXT_AE;
 				}
 
-				case 100:
+				case DOUBLE_VALUE:
 				{
 					return DOUBLE;
 				}
 
-				case 116:
+				case TIME_VALUE:
 				{
 					return TIME;
 				}

@@ -345,127 +345,127 @@ namespace dramevel.ndb.studio.sql.model.datatypes
 			switch (value)
 			{
 			
-			case 0: 
+			case CHAR_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.CHAR;
 			}
 			
-			case 1: 
+			case VARCHAR_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.VARCHAR;
 			}
 			
-			case 2: 
+			case NCHAR_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.NCHAR;
 			}
 			
-			case 3: 
+			case NVARCHAR_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.NVARCHAR;
 			}
 			
-			case 4: 
+			case TINYINT_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.TINYINT;
 			}
 			
-			case 5: 
+			case SMALLINT_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.SMALLINT;
 			}
 			
-			case 6: 
+			case INTEGER_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.INTEGER;
 			}
 			
-			case 7: 
+			case BIGINT_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.BIGINT;
 			}
 			
-			case 8: 
+			case DECIMAL_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.DECIMAL;
 			}
 			
-			case 9: 
+			case NUMERIC_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.NUMERIC;
 			}
 			
-			case 10: 
+			case REAL_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.REAL;
 			}
 			
-			case 11: 
+			case FLOAT_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.FLOAT;
 			}
 			
-			case 12: 
+			case DOUBLE_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.DOUBLE;
 			}
 			
-			case 13: 
+			case DATE_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.DATE;
 			}
 			
-			case 14: 
+			case TIME_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.TIME;
 			}
 			
-			case 15: 
+			case TIMESTAMP_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.TIMESTAMP;
 			}
 			
-			case 16: 
+			case BLOB_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.BLOB;
 			}
 			
-			case 17: 
+			case CLOB_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.CLOB;
 			}
 			
-			case 18: 
+			case NCLOB_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.NCLOB;
 			}
 			
-			case 19: 
+			case BINARY_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.BINARY;
 			}
 			
-			case 20: 
+			case VARBINARY_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.VARBINARY;
 			}
 			
-			case 21: 
+			case SMALLDECIMAL_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.SMALLDECIMAL;
 			}
 			
-			case 22: 
+			case TEXT_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.TEXT;
 			}
 			
-			case 23: 
+			case SHORTTEXT_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.SHORTTEXT;
 			}
 			
-			case 24: 
+			case ALPHANUM_VALUE: 
 			{
 				return dramevel.ndb.studio.sql.model.datatypes.PrimitiveTypeSQL.ALPHANUM;
 			}
