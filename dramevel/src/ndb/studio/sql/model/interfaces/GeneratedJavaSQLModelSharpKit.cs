@@ -150,19 +150,19 @@ namespace dramevel.ndb.studio.sql.model.interfaces
             switch (value)
             {
 
-            case 0:
+            case NO_OP_VALUE:
                 
                 return dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.NO_OP;
             
-            case 1:
+            case SUCCESS_VALUE:
                 
                 return dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.SUCCESS;
             
-            case 2:
+            case PARTIAL_SUCCESS_VALUE:
                 
                 return dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.PARTIAL_SUCCESS;
             
-            case 3:
+            case FAILURE_VALUE:
                 
                 return dramevel.ndb.studio.sql.model.interfaces.DeployResultCode.FAILURE;
             
