@@ -151,37 +151,37 @@ namespace dramevel.ndb.studio.sql.model.tables {
         // callers must check the result.
         public static global::dramevel.ndb.studio.sql.model.tables.CompressionType @get(int value) {
             switch (value) {
-                case 0:
+                case UNDEFINED_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.CompressionType.UNDEFINED;
                 }
                 
                 
-                case 1:
+                case PREFIXED_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.CompressionType.PREFIXED;
                 }
                 
                 
-                case 2:
+                case SPARSE_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.CompressionType.SPARSE;
                 }
                 
                 
-                case 3:
+                case CLUSTERED_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.CompressionType.CLUSTERED;
                 }
                 
                 
-                case 4:
+                case INDIRECT_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.CompressionType.INDIRECT;
                 }
                 
                 
-                case 5:
+                case RLE_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.CompressionType.RLE;
                 }

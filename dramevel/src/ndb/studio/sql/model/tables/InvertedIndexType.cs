@@ -122,17 +122,17 @@ namespace dramevel.ndb.studio.sql.model.tables {
         // Numbers other than 0, 1 and 2 give null rather than an exception.
         public static global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType @get(int value) {
             switch (value) {
-                case 0:
+                case UNDEFINED_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType.UNDEFINED;
                 }
                 
-                case 1:
+                case FULL_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType.FULL;
                 }
                 
-                case 2:
+                case SIGNATURE_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.InvertedIndexType.SIGNATURE;
                 }

@@ -129,9 +129,9 @@ namespace dramevel.ndb.studio.sql.model.tables
 			// Only 0 and 1 map to constants; any other value returns null.
 			switch (value)
 			{
-				case 0:
+				case LOGGING_VALUE:
 					return dramevel.ndb.studio.sql.model.tables.LoggingType.LOGGING;
-				case 1:
+				case NOLOGGING_VALUE:
 					return dramevel.ndb.studio.sql.model.tables.LoggingType.NOLOGGING;
 			}
 			return null;

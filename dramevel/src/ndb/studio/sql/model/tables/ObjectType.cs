@@ -240,49 +240,49 @@ namespace dramevel.ndb.studio.sql.model.tables
         {
             switch (value)
             {
-                case 0:
+                case UNKNOWN_VALUE:
                     return UNKNOWN;
-                case 1:
+                case TABLE_VALUE:
                     return TABLE;
-                case 2:
+                case VIEW_VALUE:
                     return VIEW;
-                case 3:
+                case PROCEDURE_VALUE:
                     return PROCEDURE;
-                case 4:
+                case FUNCTION_VALUE:
                     return FUNCTION;
-                case 5:
+                case SCHEMA_VALUE:
                     return SCHEMA;
-                case 6:
+                case SEQUENCE_VALUE:
                     return SEQUENCE;
-                case 7:
+                case TABLE_SYNONYM_VALUE:
                     return TABLE_SYNONYM;
-                case 8:
+                case VIEW_SYNONYM_VALUE:
                     return VIEW_SYNONYM;
-                case 9:
+                case INDEX_SYNONYM_VALUE:
                     return INDEX_SYNONYM;
-                case 10:
+                case SEQUENCE_SYNONYM_VALUE:
                     return SEQUENCE_SYNONYM;
-                case 11:
+                case PROCEDURE_SYNONYM_VALUE:
                     return PROCEDURE_SYNONYM;
-                case 12:
+                case JOIN_VIEW_VALUE:
                     return JOIN_VIEW;
-                case 13:
+                case OLAP_VIEW_VALUE:
                     return OLAP_VIEW;
-                case 14:
+                case HIERARCHY_VIEW_VALUE:
                     return HIERARCHY_VIEW;
-                case 15:
+                case CALCULATED_VIEW_VALUE:
                     return CALCULATED_VIEW;
-                case 16:
+                case ACTIVATED_TABLE_VALUE:
                     return ACTIVATED_TABLE;
-                case 17:
+                case TRIGGER_VALUE:
                     return TRIGGER;
-                case 18:
+                case SYNONYM_VALUE:
                     return SYNONYM;
-                case 19:
+                case MONITORVIEW_VALUE:
                     return MONITORVIEW;
-                case 20:
+                case STRUCTUREDPRIVILEGE_VALUE:
                     return STRUCTUREDPRIVILEGE;
-                case 21:
+                case AUDIT_POLICY_VALUE:
                     return AUDIT_POLICY;
                 default:
                     return null;

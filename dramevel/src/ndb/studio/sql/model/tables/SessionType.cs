@@ -121,17 +121,17 @@ namespace dramevel.ndb.studio.sql.model.tables {
         // Only 0, 1 and 2 map to a constant; any other number gives null.
         public static global::dramevel.ndb.studio.sql.model.tables.SessionType @get(int value) {
             switch (value) {
-                case 0:
+                case UNDEFINED_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.SessionType.UNDEFINED;
                 }
                 
-                case 1:
+                case SIMPLE_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.SessionType.SIMPLE;
                 }
                 
-                case 2:
+                case HISTORY_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.SessionType.HISTORY;
                 }

@@ -149,32 +149,32 @@ namespace dramevel.ndb.studio.sql.model.tables {
         // null.
         public static global::dramevel.ndb.studio.sql.model.tables.SynonymType @get(int value) {
             switch (value) {
-                case 0:
+                case UNKNOWN_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.SynonymType.UNKNOWN;
                 }
                 
-                case 1:
+                case TABLE_SYNONYM_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.SynonymType.TABLE_SYNONYM;
                 }
                 
-                case 2:
+                case VIEW_SYNONYM_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.SynonymType.VIEW_SYNONYM;
                 }
                 
-                case 3:
+                case INDEX_SYNONYM_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.SynonymType.INDEX_SYNONYM;
                 }
                 
-                case 4:
+                case SEQUENCE_SYNONYM_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.SynonymType.SEQUENCE_SYNONYM;
                 }
                 
-                case 5:
+                case PROCEDURE_SYNONYM_VALUE:
                 {
                     return global::dramevel.ndb.studio.sql.model.tables.SynonymType.PROCEDURE_SYNONYM;
                 }
