@@ -152,9 +152,9 @@ namespace dramevel.ndb.studio.sql.model.ude
 		{
 			switch (value)
 			{
-			case 1:
+			case READ_ONLY_VALUE:
 				return AccessMode.READ_ONLY;
-			case 2:
+			case READ_WRITE_VALUE:
 				return AccessMode.READ_WRITE;
 			default:
 				return null;

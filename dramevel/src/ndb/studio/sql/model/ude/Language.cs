@@ -156,11 +156,11 @@ namespace dramevel.ndb.studio.sql.model.ude
 		{
 			switch (value)
 			{
-			case 1:
+			case SQLSCRIPT_VALUE:
 				return Language.SQLSCRIPT;
-			case 2:
+			case LLANG_VALUE:
 				return Language.LLANG;
-			case 3:
+			case RLANG_VALUE:
 				return Language.RLANG;
 			default:
 				return null;

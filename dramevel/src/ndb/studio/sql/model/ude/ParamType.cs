@@ -167,13 +167,13 @@ namespace dramevel.ndb.studio.sql.model.ude
 		{
 			switch (value)
 			{
-			case 1:
+			case IN_VALUE:
 				return ParamType.IN;
-			case 4:
+			case OUT_VALUE:
 				return ParamType.OUT;
-			case 2:
+			case INOUT_VALUE:
 				return ParamType.INOUT;
-			case 0:
+			case UNKNOWN_VALUE:
 				return ParamType.UNKNOWN;
 			default:
 				return null;
