@@ -871,39 +871,39 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
                 ScriptView scriptView = null;
                 if (this.getCalculationViews() != null)
                 {
-                    global::java.util.Iterator iterator1 = this.getCalculationViews().getCalculationView().iterator();
-                    while (iterator1.hasNext())
+                    global::java.util.Iterator calculationViewIterator = this.getCalculationViews().getCalculationView().iterator();
+                    while (calculationViewIterator.hasNext())
                     {
-                        CalculationView calculationView1 = (CalculationView)iterator1.next();
-                        if (calculationView1 is ScriptView)
+                        CalculationView calculationView = (CalculationView)calculationViewIterator.next();
+                        if (calculationView is ScriptView)
                         {
-                            scriptView = (ScriptView)(object)calculationView1;
+                            scriptView = (ScriptView)(object)calculationView;
                             break;
                         }
                     }
                 }
                 if (scriptView != null)
                 {
-                    global::java.util.Iterator iterator1 = scriptView.getLocalVariable().iterator();
-                    while (iterator1.hasNext())
+                    global::java.util.Iterator localVariableIterator = scriptView.getLocalVariable().iterator();
+                    while (localVariableIterator.hasNext())
                     {
-                        ndb.studio.bi.model.variable.LocalVariable localVariable = (ndb.studio.bi.model.variable.LocalVariable)iterator1.next();
+                        ndb.studio.bi.model.variable.LocalVariable localVariable = (ndb.studio.bi.model.variable.LocalVariable)localVariableIterator.next();
                         variables.add(localVariable.getName());
                     }
                 }
             }
             if (this.getCalculationViews() != null)
             {
-                global::java.util.Iterator iterator2 = this.getCalculationViews().getCalculationView().iterator();
-                while (iterator2.hasNext())
+                global::java.util.Iterator calculationViewIterator = this.getCalculationViews().getCalculationView().iterator();
+                while (calculationViewIterator.hasNext())
                 {
-                    CalculationView calculationView = (CalculationView)iterator2.next();
+                    CalculationView calculationView = (CalculationView)calculationViewIterator.next();
                     if (calculationView.getCalculatedViewAttributes() != null)
                     {
-                        global::java.util.Iterator iterator3 = calculationView.getCalculatedViewAttributes().getCalculatedViewAttribute().iterator();
-                        while (iterator3.hasNext())
+                        global::java.util.Iterator calculatedViewAttributeIterator = calculationView.getCalculatedViewAttributes().getCalculatedViewAttribute().iterator();
+                        while (calculatedViewAttributeIterator.hasNext())
                         {
-                            CalculatedViewAttribute calculatedViewAttribute = (CalculatedViewAttribute)iterator3.next();
+                            CalculatedViewAttribute calculatedViewAttribute = (CalculatedViewAttribute)calculatedViewAttributeIterator.next();
                             variables.addAll(calculatedViewAttribute.getVariables());
                         }
                     }
@@ -916,10 +916,10 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
             global::org.eclipse.emf.common.util.EList eList = this.getVariableMappings() != null ? this.getVariableMappings().getMapping() : null;
             if (eList != null)
             {
-                global::java.util.Iterator iterator3 = eList.iterator();
-                while (iterator3.hasNext())
+                global::java.util.Iterator mappingIterator = eList.iterator();
+                while (mappingIterator.hasNext())
                 {
-                    dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping abstractVariableMapping = (dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping)iterator3.next();
+                    dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping abstractVariableMapping = (dramevel.ndb.studio.bi.model.variable.AbstractVariableMapping)mappingIterator.next();
                     if (abstractVariableMapping is global::dramevel.ndb.studio.bi.model.variable.VariableMapping)
                     {
                         ndb.studio.bi.model.variable.LocalVariable localVariable = ((global::dramevel.ndb.studio.bi.model.variable.VariableMapping)(object)abstractVariableMapping).getLocalVariable();
