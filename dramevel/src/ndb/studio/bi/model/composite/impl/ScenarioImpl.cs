@@ -66,26 +66,26 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
                 // Runs before any script part so that unqualified names in the parts resolve
                 // against the default schema. Reordering would run the first parts in the wrong
                 // schema.
-                Statement statement1 = connection.createStatement();
+                Statement schemaStatement = connection.createStatement();
                 try
                 {
-                    statement1.execute(setSchemaStatement);
+                    schemaStatement.execute(setSchemaStatement);
                 }
                 finally
                 {
-                    statement1.close();
+                    schemaStatement.close();
                 }
             }
             // Parts run one by one in list order. A failure in a non-drop part stops the loop, and
             // parts that already ran are not undone here.
-            Iterator iterator1 = scriptView.getScriptParts().getScriptPart().iterator();
-            while (iterator1.hasNext())
+            Iterator scriptPartIterator = scriptView.getScriptParts().getScriptPart().iterator();
+            while (scriptPartIterator.hasNext())
             {
-                string scriptPart = (string) iterator1.next();
-                PreparedStatement preparedStatement1 = connection.prepareStatement(scriptPart);
+                string scriptPart = (string) scriptPartIterator.next();
+                PreparedStatement partStatement = connection.prepareStatement(scriptPart);
                 try
                 {
-                    preparedStatement1.execute();
+                    partStatement.execute();
                 }
                 catch (SQLException)
                 {
@@ -101,7 +101,7 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
                 }
                 finally
                 {
-                    preparedStatement1.close();
+                    partStatement.close();
                 }
             }
             return null;
