@@ -521,23 +521,23 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				return -1;
 			}
-			int result2;
+			int baseFeatureID;
 			// In ICalculated only the formula is shared: feature 17 maps to 4, and everything else
 			// maps to -1.
 			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.ICalculated>.Value)
 			{
 				if (derivedFeatureID == CubePackage.CALCULATED_MEASURE__FORMULA)
 				{
-					result2 = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.ICALCULATED__FORMULA;
+					baseFeatureID = dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.ICALCULATED__FORMULA;
 				}
 				else
 				{
-					result2 = -1;
+					baseFeatureID = -1;
 				}
-				return result2;
+				return baseFeatureID;
 			}
-			result2 = base.eBaseStructuralFeatureID(derivedFeatureID, baseClass);
-			return result2;
+			baseFeatureID = base.eBaseStructuralFeatureID(derivedFeatureID, baseClass);
+			return baseFeatureID;
 		}
 
 		[LineNumberTable(new byte[] { 162, 78, 104, 120, 99, 99, 99, 99, 162, 104, 98, 162, 104, 110, 99, 162 }), Signature("(ILjava/lang/Class<*>;)I"), MethodImpl(MethodImplOptions.NoInlining)]
@@ -583,21 +583,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			{
 				return -1;
 			}
-			int result2;
+			int derivedFeatureID;
 			if (baseClass == ikvm.@internal.ClassLiteral<dramevel.ndb.studio.bi.model.datafoundation.ICalculated>.Value)
 			{
 				if (baseFeatureID == dramevel.ndb.studio.bi.model.datafoundation.DatafoundationPackage.ICALCULATED__FORMULA)
 				{
-					result2 = CubePackage.CALCULATED_MEASURE__FORMULA;
+					derivedFeatureID = CubePackage.CALCULATED_MEASURE__FORMULA;
 				}
 				else
 				{
-					result2 = -1;
+					derivedFeatureID = -1;
 				}
-				return result2;
+				return derivedFeatureID;
 			}
-			result2 = base.eDerivedStructuralFeatureID(baseFeatureID, baseClass);
-			return result2;
+			derivedFeatureID = base.eDerivedStructuralFeatureID(baseFeatureID, baseClass);
+			return derivedFeatureID;
 		}
 
 		// A proxy prints only the base text. Features with a set flag print "<unset>" until they
