@@ -1012,12 +1012,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			Set requiredResourcesAsSet = base.getRequiredResourcesAsSet();
 			// Assumes the shared dimensions container exists; each join adds the URI of the object
 			// it joins to as a required resource.
-			EList logicalJoin = this.getSharedDimensions().getLogicalJoin();
-			Iterator iterator = logicalJoin.iterator();
+			EList logicalJoins = this.getSharedDimensions().getLogicalJoin();
+			Iterator iterator = logicalJoins.iterator();
 			while (iterator.hasNext())
 			{
-				LogicalJoin logicalJoin2 = (LogicalJoin)iterator.next();
-				requiredResourcesAsSet.add(logicalJoin2.getAssociatedObjectUri());
+				LogicalJoin logicalJoin = (LogicalJoin)iterator.next();
+				requiredResourcesAsSet.add(logicalJoin.getAssociatedObjectUri());
 			}
 			return requiredResourcesAsSet;
 		}
@@ -1094,47 +1094,47 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 			base.refactor(refactoringParameterization);
 			// Join targets are renamed first, then layout shapes, then every dimension URI held by
 			// measures; a null refactored URI always leaves the value unchanged.
-			EList logicalJoin = this.getSharedDimensions().getLogicalJoin();
-			Iterator iterator = logicalJoin.iterator();
+			EList logicalJoins = this.getSharedDimensions().getLogicalJoin();
+			Iterator iterator = logicalJoins.iterator();
 			while (iterator.hasNext())
 			{
-				LogicalJoin logicalJoin2 = (LogicalJoin)iterator.next();
-				string refactoredUri = refactoringParameterization.getRefactoredUri(logicalJoin2.getAssociatedObjectUri());
+				LogicalJoin logicalJoin = (LogicalJoin)iterator.next();
+				string refactoredUri = refactoringParameterization.getRefactoredUri(logicalJoin.getAssociatedObjectUri());
 				if (refactoredUri != null)
 				{
-					logicalJoin2.setAssociatedObjectUri(refactoredUri);
+					logicalJoin.setAssociatedObjectUri(refactoredUri);
 				}
 			}
 			Shapes shapes = (this.getLayout() != null) ? this.getLayout().getShapes() : null;
 			if (shapes != null)
 			{
-				Iterator iterator2 = shapes.getShape().iterator();
-				while (iterator2.hasNext())
+				Iterator shapeIterator = shapes.getShape().iterator();
+				while (shapeIterator.hasNext())
 				{
-					Shape shape = (Shape)iterator2.next();
+					Shape shape = (Shape)shapeIterator.next();
 					// Repository-typed shapes and shapes whose type is not set are skipped; only
 					// other shapes have their model object name treated as a renamable URI.
 					if (shape.isSetModelObjectType() && shape.getModelObjectType() != ModelObjectType.REPOSITORY)
 					{
-						string refactoredUri2 = refactoringParameterization.getRefactoredUri(shape.getModelObjectName());
-						if (refactoredUri2 != null)
+						string refactoredUri = refactoringParameterization.getRefactoredUri(shape.getModelObjectName());
+						if (refactoredUri != null)
 						{
-							shape.setModelObjectName(refactoredUri2);
+							shape.setModelObjectName(refactoredUri);
 						}
 					}
 				}
 			}
-			Iterator iterator3 = this.getMeasures().iterator();
-			while (iterator3.hasNext())
+			Iterator measureIterator = this.getMeasures().iterator();
+			while (measureIterator.hasNext())
 			{
-				Measure measure = (Measure)iterator3.next();
+				Measure measure = (Measure)measureIterator.next();
 				string dimensionUri = (measure.getUnitCurrencyAttribute() != null) ? measure.getUnitCurrencyAttribute().getDimensionUri() : null;
 				if (dimensionUri != null)
 				{
-					string refactoredUri3 = refactoringParameterization.getRefactoredUri(dimensionUri);
-					if (refactoredUri3 != null)
+					string refactoredUri = refactoringParameterization.getRefactoredUri(dimensionUri);
+					if (refactoredUri != null)
 					{
-						measure.getUnitCurrencyAttribute().setDimensionUri(refactoredUri3);
+						measure.getUnitCurrencyAttribute().setDimensionUri(refactoredUri);
 					}
 				}
 				// Currency conversion and exception aggregation references are followed only for
@@ -1153,38 +1153,38 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				if (measure is RestrictedMeasure)
 				{
 					RestrictedMeasure restrictedMeasure = (RestrictedMeasure)measure;
-					Iterator iterator4 = restrictedMeasure.getRestriction().iterator();
-					while (iterator4.hasNext())
+					Iterator restrictionIterator = restrictedMeasure.getRestriction().iterator();
+					while (restrictionIterator.hasNext())
 					{
-						Restriction restriction = (Restriction)iterator4.next();
+						Restriction restriction = (Restriction)restrictionIterator.next();
 						dimensionUri = restriction.getDimensionUri();
 						if (dimensionUri != null)
 						{
-							string refactoredUri4 = refactoringParameterization.getRefactoredUri(dimensionUri);
-							if (refactoredUri4 != null)
+							string refactoredUri = refactoringParameterization.getRefactoredUri(dimensionUri);
+							if (refactoredUri != null)
 							{
-								restriction.setDimensionUri(refactoredUri4);
+								restriction.setDimensionUri(refactoredUri);
 							}
 						}
 					}
 				}
 				if (measure is CalculatedMeasure || measure is BaseMeasure)
 				{
-					Iterator iterator5 = measure.getExceptionAggregation().iterator();
-					while (iterator5.hasNext())
+					Iterator exceptionAggregationIterator = measure.getExceptionAggregation().iterator();
+					while (exceptionAggregationIterator.hasNext())
 					{
-						MeasureDimensionality measureDimensionality = (MeasureDimensionality)iterator5.next();
-						Iterator iterator6 = measureDimensionality.getAttribute().iterator();
-						while (iterator6.hasNext())
+						MeasureDimensionality measureDimensionality = (MeasureDimensionality)exceptionAggregationIterator.next();
+						Iterator attributeReferenceIterator = measureDimensionality.getAttribute().iterator();
+						while (attributeReferenceIterator.hasNext())
 						{
-							QualifiedAttributeReference qualifiedAttributeReference = (QualifiedAttributeReference)iterator6.next();
+							QualifiedAttributeReference qualifiedAttributeReference = (QualifiedAttributeReference)attributeReferenceIterator.next();
 							dimensionUri = qualifiedAttributeReference.getDimensionUri();
 							if (dimensionUri != null)
 							{
-								string refactoredUri5 = refactoringParameterization.getRefactoredUri(dimensionUri);
-								if (refactoredUri5 != null)
+								string refactoredUri = refactoringParameterization.getRefactoredUri(dimensionUri);
+								if (refactoredUri != null)
 								{
-									qualifiedAttributeReference.setDimensionUri(refactoredUri5);
+									qualifiedAttributeReference.setDimensionUri(refactoredUri);
 								}
 							}
 						}
@@ -1235,26 +1235,26 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 					return baseMeasure.getMeasureMapping();
 				}
 			}
-			EList attribute = null;
+			EList attributes = null;
 			if (this.getAttributes() != null)
 			{
-				attribute = this.getAttributes().getAttribute();
+				attributes = this.getAttributes().getAttribute();
 			}
 			ColumnMapping columnMapping = null;
 			// All attribute key mappings must name the same SQL table; the first mismatch makes
 			// the base table ambiguous and null is returned. With no attributes the result is also
 			// null.
-			if (attribute != null)
+			if (attributes != null)
 			{
-				Iterator iterator2 = attribute.iterator();
-				while (iterator2.hasNext())
+				Iterator attributeIterator = attributes.iterator();
+				while (attributeIterator.hasNext())
 				{
-					Attribute attribute2 = (Attribute)iterator2.next();
+					Attribute attribute = (Attribute)attributeIterator.next();
 					if (columnMapping == null)
 					{
-						columnMapping = attribute2.getKeyMapping();
+						columnMapping = attribute.getKeyMapping();
 					}
-					else if (!columnMapping.getSqlName().Equals(attribute2.getKeyMapping().getSqlName()))
+					else if (!columnMapping.getSqlName().Equals(attribute.getKeyMapping().getSqlName()))
 					{
 						return null;
 					}
@@ -1377,10 +1377,10 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 				// there is no mapping or no attribute of that name.
 				if (calculationScenario != null && calculationScenario.getCalculationScenarioType() == CalculationScenarioType.SCRIPT_BASED)
 				{
-					Iterator iterator2 = this.getAttributes().getAttribute().iterator();
-					while (iterator2.hasNext())
+					Iterator attributeIterator = this.getAttributes().getAttribute().iterator();
+					while (attributeIterator.hasNext())
 					{
-						Attribute attribute = (Attribute)iterator2.next();
+						Attribute attribute = (Attribute)attributeIterator.next();
 						if (attribute.getName().Equals(attributeName))
 						{
 							return (attribute.getDescriptionMapping() != null) ? attribute.getDescriptionMapping().getColumnName() : attributeName;
