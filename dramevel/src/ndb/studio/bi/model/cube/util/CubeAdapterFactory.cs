@@ -36,10 +36,10 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 			// This is a reference comparison, so the package singleton itself counts as a
 			// supported type.
 			bool isModelPackage = @object == modelPackage;
-			bool result2;
+			bool result;
 			if (isModelPackage)
 			{
-				result2 = true;
+				result = true;
 			}
 			else
 			{
@@ -50,19 +50,19 @@ namespace dramevel.ndb.studio.bi.model.cube.util
 				{
 					if (((org.eclipse.emf.ecore.EObject)@object).eClass().getEPackage() == modelPackage)
 					{
-						result2 = true;
+						result = true;
 					}
 					else
 					{
-						result2 = false;
+						result = false;
 					}
 				}
 				else
 				{
-					result2 = false;
+					result = false;
 				}
 			}
-			return result2;
+			return result;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
