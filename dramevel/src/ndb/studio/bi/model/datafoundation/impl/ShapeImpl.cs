@@ -714,16 +714,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 			}
 			case DatafoundationPackage.SHAPE__RECTANGLE_SIZE:
 			{
-				bool result2;
+				bool result;
 				if (this.rectangleSize == null)
 				{
-					result2 = false;
+					result = false;
 				}
 				else
 				{
-					result2 = true;
+					result = true;
 				}
-				return result2;
+				return result;
 			}
 			case DatafoundationPackage.SHAPE__MODEL_OBJECT_NAME:
 			{
