@@ -716,10 +716,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             if (!(objectWithDescription is global::dramevel.ndb.studio.bi.model.variable.ValueListEntry))
                 return base.getTextID(objectWithDescription);
-            global::org.eclipse.emf.ecore.EObject @object = objectWithDescription.eContainer();
-            global::org.eclipse.emf.ecore.EObject container1 = @object != null ? @object.eContainer() : null;
-            global::org.eclipse.emf.ecore.EObject container2 = container1 != null ? container1.eContainer() : null;
-            return !(container2 is global::dramevel.ndb.studio.bi.model.variable.LocalVariable) ? null : new global::java.lang.StringBuilder("%V_").append(((global::dramevel.ndb.studio.bi.model.variable.LocalVariable)container2).getName()).append("%").append(((global::dramevel.ndb.studio.bi.model.variable.ValueListEntry)objectWithDescription).getName()).toString();
+            global::org.eclipse.emf.ecore.EObject valueDomain = objectWithDescription.eContainer();
+            global::org.eclipse.emf.ecore.EObject variableProperties = valueDomain != null ? valueDomain.eContainer() : null;
+            global::org.eclipse.emf.ecore.EObject propertiesOwner = variableProperties != null ? variableProperties.eContainer() : null;
+            return !(propertiesOwner is global::dramevel.ndb.studio.bi.model.variable.LocalVariable) ? null : new global::java.lang.StringBuilder("%V_").append(((global::dramevel.ndb.studio.bi.model.variable.LocalVariable)propertiesOwner).getName()).append("%").append(((global::dramevel.ndb.studio.bi.model.variable.ValueListEntry)objectWithDescription).getName()).toString();
         }
 
         // After load, every local variable whose name appears among the variables used as
@@ -784,10 +784,10 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttributes calculatedAttributes = measureGroup.getCalculatedAttributes();
             if (calculatedAttributes == null)
                 return;
-            global::java.util.Iterator iterator1 = calculatedAttributes.getCalculatedAttribute().iterator();
-            while (iterator1.hasNext())
+            global::java.util.Iterator calculatedAttributeIterator = calculatedAttributes.getCalculatedAttribute().iterator();
+            while (calculatedAttributeIterator.hasNext())
             {
-                global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute calculatedAttribute = (global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)iterator1.next();
+                global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute calculatedAttribute = (global::dramevel.ndb.studio.bi.model.datafoundation.CalculatedAttribute)calculatedAttributeIterator.next();
                 if (calculatedAttribute.getKeyCalculation() != null)
                     parameterNames.addAll(calculatedAttribute.getKeyCalculation().getVariables());
                 if (calculatedAttribute.getDescriptionCalculation() != null)
