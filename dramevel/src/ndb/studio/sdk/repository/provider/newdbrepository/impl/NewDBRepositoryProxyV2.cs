@@ -338,7 +338,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl
             return this.response.toString();
         }
 
-        private dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Response makeCallForTest(string s1)
+        private dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Response makeCallForTest(string ignored)
         {
             return this.makeCallForTest();
         }
