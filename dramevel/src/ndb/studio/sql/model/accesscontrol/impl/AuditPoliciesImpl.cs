@@ -195,16 +195,16 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			try
 			{
-				Iterator iterator2 = changedPolicies.iterator();
-				while (iterator2.hasNext())
+				Iterator policyIterator = changedPolicies.iterator();
+				while (policyIterator.hasNext())
 				{
-					AuditPolicy auditPolicy2 = (AuditPolicy)iterator2.next();
+					AuditPolicy auditPolicy = (AuditPolicy)policyIterator.next();
 					// The true argument passes alterIfExists to the policy's deploy. Its outcome
 					// decides whether this policy's work is committed or rolled back, before the
 					// next policy starts.
-					DeployResult result = auditPolicy2.deploy(conn, true);
+					DeployResult result = auditPolicy.deploy(conn, true);
 					deployResult.merge(result);
-					deployResult.merge(this.transactionHandling(auditPolicy2, DeployResultCode.SUCCESS == result.getResultCode(), conn));
+					deployResult.merge(this.transactionHandling(auditPolicy, DeployResultCode.SUCCESS == result.getResultCode(), conn));
 				}
 			}
 			finally
