@@ -380,10 +380,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			}
 			else
 			{
-				global::java.util.Iterator iterator = getAuditActions().iterator();
-				while (iterator.hasNext())
+				global::java.util.Iterator actionIterator = getAuditActions().iterator();
+				while (actionIterator.hasNext())
 				{
-					AuditAction action = ((global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction)iterator.next());
+					AuditAction action = ((global::dramevel.ndb.studio.sql.model.accesscontrol.AuditAction)actionIterator.next());
 					if (actions.length() > 0)
 					{
 						actions.append(", ");
@@ -396,13 +396,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			// than producing invalid SQL.
 			if (hasObjectActions && getObjects().isEmpty())
 			{
-				string message2 = Messages.ERROR_AUDIT_POLICY_MISSING_TARGET_xmsg;
-				throw new global::java.lang.IllegalArgumentException(message2);
+				string message = Messages.ERROR_AUDIT_POLICY_MISSING_TARGET_xmsg;
+				throw new global::java.lang.IllegalArgumentException(message);
 			}
-			global::java.util.Iterator iterator2 = getSubjects().iterator();
-			while (iterator2.hasNext())
+			global::java.util.Iterator iterator = getSubjects().iterator();
+			while (iterator.hasNext())
 			{
-				string subject = ((string)iterator2.next());
+				string subject = ((string)iterator.next());
 				if (users.length() > 0)
 				{
 					users.append(", ");
@@ -411,10 +411,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 				// object names.
 				users.append(subject);
 			}
-			iterator2 = getObjects().iterator();
-			while (iterator2.hasNext())
+			iterator = getObjects().iterator();
+			while (iterator.hasNext())
 			{
-				AuditTargetObject target = ((global::dramevel.ndb.studio.sql.model.accesscontrol.AuditTargetObject)iterator2.next());
+				AuditTargetObject target = ((global::dramevel.ndb.studio.sql.model.accesscontrol.AuditTargetObject)iterator.next());
 				if (targets.length() > 0)
 				{
 					targets.append(", ");
