@@ -506,11 +506,11 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 		}
 		else
 		{
-			StringBuffer result2 = new StringBuffer(base.toString());
-			result2.append(" (action: ");
-			result2.append(this.action);
-			result2.append(')');
-			result = result2.toString();
+			StringBuffer buffer = new StringBuffer(base.toString());
+			buffer.append(" (action: ");
+			buffer.append(this.action);
+			buffer.append(')');
+			result = buffer.toString();
 		}
 		return result;
 	}
