@@ -425,9 +425,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					throw;
 				}
 			}
-			catch (global::java.sql.SQLException e2)
+			catch (global::java.sql.SQLException statementError)
 			{
-				global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.getLogger().log(e2.getMessage(), e2);
+				global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.getLogger().log(statementError.getMessage(), statementError);
 				throw;
 			}
 			finally
@@ -488,9 +488,9 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					throw;
 				}
 			}
-			catch (global::java.sql.SQLException e2)
+			catch (global::java.sql.SQLException statementError)
 			{
-				global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.getLogger().log(e2.getMessage(), e2);
+				global::dramevel.ndb.studio.sql.model.SQLCoreModelPlugin.getLogger().log(statementError.getMessage(), statementError);
 				throw;
 			}
 			finally
