@@ -1058,34 +1058,34 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				this.setLoggingType(LoggingType.LOGGING);
 			}
 			EList columns = this.getColumns();
-			Iterator enumerator = columns.iterator();
-			while (enumerator.hasNext())
+			Iterator columnIterator = columns.iterator();
+			while (columnIterator.hasNext())
 			{
-				Column column = (Column)enumerator.next();
+				Column column = (Column)columnIterator.next();
 				if (column.getColumnBasedObject() == null)
 				{
 					column.setColumnBasedObject(this);
 				}
 			}
 			EList indices = this.getIndices();
-			Iterator enumerator2 = indices.iterator();
-			while (enumerator2.hasNext())
+			Iterator indexIterator = indices.iterator();
+			while (indexIterator.hasNext())
 			{
-				SQLIndex sQLIndex = (SQLIndex)enumerator2.next();
+				SQLIndex sQLIndex = (SQLIndex)indexIterator.next();
 				if (sQLIndex.getTable() == null)
 				{
 					sQLIndex.setTable(this);
-					Iterator enumerator3 = sQLIndex.getIndexColumns().iterator();
-					while (enumerator3.hasNext())
+					Iterator indexColumnIterator = sQLIndex.getIndexColumns().iterator();
+					while (indexColumnIterator.hasNext())
 					{
-						SQLIndexColumn sQLIndexColumn = (SQLIndexColumn)enumerator3.next();
-						Iterator enumerator4 = columns.iterator();
-						while (enumerator4.hasNext())
+						SQLIndexColumn sQLIndexColumn = (SQLIndexColumn)indexColumnIterator.next();
+						Iterator candidateColumnIterator = columns.iterator();
+						while (candidateColumnIterator.hasNext())
 						{
-							Column column2 = (Column)enumerator4.next();
-							if (java.lang.String.instancehelper_equals(((ResourceObjectImpl)column2).getName(), sQLIndexColumn.getName()))
+							Column candidateColumn = (Column)candidateColumnIterator.next();
+							if (java.lang.String.instancehelper_equals(((ResourceObjectImpl)candidateColumn).getName(), sQLIndexColumn.getName()))
 							{
-								sQLIndexColumn.setColumn(column2);
+								sQLIndexColumn.setColumn(candidateColumn);
 								break;
 							}
 						}
@@ -1098,17 +1098,17 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			if (primaryKey != null)
 			{
 				primaryKey.setBaseTable(this);
-				Iterator enumerator5 = primaryKey.getConstraintColumns().iterator();
-				while (enumerator5.hasNext())
+				Iterator keyColumnIterator = primaryKey.getConstraintColumns().iterator();
+				while (keyColumnIterator.hasNext())
 				{
-					ConstraintColumn constraintColumn = (ConstraintColumn)enumerator5.next();
-					Iterator enumerator6 = columns.iterator();
-					while (enumerator6.hasNext())
+					ConstraintColumn constraintColumn = (ConstraintColumn)keyColumnIterator.next();
+					Iterator candidateColumnIterator = columns.iterator();
+					while (candidateColumnIterator.hasNext())
 					{
-						Column column3 = (Column)enumerator6.next();
-						if (java.lang.String.instancehelper_equals(((ResourceObjectImpl)column3).getName(), constraintColumn.getName()))
+						Column candidateColumn = (Column)candidateColumnIterator.next();
+						if (java.lang.String.instancehelper_equals(((ResourceObjectImpl)candidateColumn).getName(), constraintColumn.getName()))
 						{
-							constraintColumn.setColumn(column3);
+							constraintColumn.setColumn(candidateColumn);
 							break;
 						}
 					}
