@@ -91,9 +91,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				// reading leaves it false, with the columns added so far still in the list.
 				columnsPopulated = true;
 			}
-			catch (global::java.sql.SQLException e1)
+			catch (global::java.sql.SQLException readError)
 			{
-				throw e1;
+				throw readError;
 			}
 			finally
 			{
@@ -104,7 +104,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 					if (rs != null)
 						rs.close();
 				}
-				catch (global::java.sql.SQLException e2)
+				catch (global::java.sql.SQLException closeError)
 				{
 				}
 			}
