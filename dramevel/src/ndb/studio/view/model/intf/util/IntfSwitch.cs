@@ -57,32 +57,32 @@ namespace dramevel.ndb.studio.view.model.intf.util
 				case IntfPackage.IDATATYPED:
 					{
 						IDatatyped iDatatyped = (IDatatyped)theEObject;
-						object result4 = caseIDatatyped(iDatatyped);
-						if (result4 == null)
+						object result = caseIDatatyped(iDatatyped);
+						if (result == null)
 						{
-							result4 = defaultCase(theEObject);
+							result = defaultCase(theEObject);
 						}
-						return result4;
+						return result;
 					}
 				case IntfPackage.IEXPRESSION_BASED:
 					{
 						IExpressionBased iExpressionBased = (IExpressionBased)theEObject;
-						object result3 = caseIExpressionBased(iExpressionBased);
-						if (result3 == null)
+						object result = caseIExpressionBased(iExpressionBased);
+						if (result == null)
 						{
-							result3 = defaultCase(theEObject);
+							result = defaultCase(theEObject);
 						}
-						return result3;
+						return result;
 					}
 				case IntfPackage.IPROXY_ENABLED:
 					{
 						IProxyEnabled iProxyEnabled = (IProxyEnabled)theEObject;
-						object result2 = caseIProxyEnabled(iProxyEnabled);
-						if (result2 == null)
+						object result = caseIProxyEnabled(iProxyEnabled);
+						if (result == null)
 						{
-							result2 = defaultCase(theEObject);
+							result = defaultCase(theEObject);
 						}
-						return result2;
+						return result;
 					}
 				// IDs outside 0 to 2, including 3 for the data type, go straight to defaultCase.
 				default:
