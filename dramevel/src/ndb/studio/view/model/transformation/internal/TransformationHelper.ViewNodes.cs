@@ -222,25 +222,25 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     {
                         parentDefinition2.setParentName(parentChildHierarchy.getParentAttribute().getName());
                     }
-                    Attribute attribute = null;
+                    Attribute principalKeyAttribute = null;
                     if (dime.getAttributes() != null)
                     {
                         Iterator attributeIterator = dime.getAttributes().getAttribute().iterator();
                         while (attributeIterator.hasNext())
                         {
-                            Attribute attribute2 = (Attribute)attributeIterator.next();
+                            Attribute attribute = (Attribute)attributeIterator.next();
                             // The child element is the attribute that is both the principal key
                             // and a key. If several qualify, the last one in the list wins. If
                             // none does, the parent definition has no element name.
-                            if (attribute2.isPrincipalKey() && attribute2.isKey())
+                            if (attribute.isPrincipalKey() && attribute.isKey())
                             {
-                                attribute = attribute2;
+                                principalKeyAttribute = attribute;
                             }
                         }
                     }
-                    if (attribute != null)
+                    if (principalKeyAttribute != null)
                     {
-                        parentDefinition2.setElementName(attribute.getName());
+                        parentDefinition2.setElementName(principalKeyAttribute.getName());
                     }
                     parentChildHierarchy2.getParentDefinitions().add(parentDefinition2);
                 }
