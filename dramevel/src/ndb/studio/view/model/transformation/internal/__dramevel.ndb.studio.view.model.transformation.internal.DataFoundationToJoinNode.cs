@@ -77,8 +77,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				while (joinIterator.hasNext())
 				{
 					dramevel.ndb.studio.bi.model.datafoundation.Join dfJoin = (dramevel.ndb.studio.bi.model.datafoundation.Join)joinIterator.next();
-					dramevel.ndb.studio.view.model.view.Join value2 = helper.createJoinFromDFJoin(dfJoin, joinNode);
-					joinNode.getJoins().add(value2);
+					dramevel.ndb.studio.view.model.view.Join join = helper.createJoinFromDFJoin(dfJoin, joinNode);
+					joinNode.getJoins().add(join);
 				}
 			}
 			// NONE becomes OK only when no child failure changed the status; the child list itself
