@@ -90,11 +90,11 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					msgs.add(eNotificationImpl);
 				}
 			}
-			object o2 = msgs;
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = o2 as global::org.eclipse.emf.common.notify.NotificationChain;
+			object chain = msgs;
+			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = chain as global::org.eclipse.emf.common.notify.NotificationChain;
 			// The value here is either the caller's chain or a notification that also acts as a
 			// chain. Any other type is treated as a class mismatch.
-			if (!(o2 is global::org.eclipse.emf.common.notify.NotificationChain) && o2 != null)
+			if (!(chain is global::org.eclipse.emf.common.notify.NotificationChain) && chain != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
@@ -121,9 +121,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					msgs.add(eNotificationImpl);
 				}
 			}
-			object o2 = msgs;
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = o2 as global::org.eclipse.emf.common.notify.NotificationChain;
-			if (!(o2 is global::org.eclipse.emf.common.notify.NotificationChain) && o2 != null)
+			object chain = msgs;
+			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = chain as global::org.eclipse.emf.common.notify.NotificationChain;
+			if (!(chain is global::org.eclipse.emf.common.notify.NotificationChain) && chain != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
@@ -150,9 +150,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					msgs.add(eNotificationImpl);
 				}
 			}
-			object o2 = msgs;
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = o2 as global::org.eclipse.emf.common.notify.NotificationChain;
-			if (!(o2 is global::org.eclipse.emf.common.notify.NotificationChain) && o2 != null)
+			object chain = msgs;
+			global::org.eclipse.emf.common.notify.NotificationChain notificationChain = chain as global::org.eclipse.emf.common.notify.NotificationChain;
+			if (!(chain is global::org.eclipse.emf.common.notify.NotificationChain) && chain != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
