@@ -60,24 +60,24 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
         [LineNumberTable(new byte[] { 161, 93, 98, 98, 103, 203, 104, 110, 167, 104, 110, 199, 103, 104, 155, 168, 153, 107, 100, 211, 121, 108, 100, 243, 50, 253, 84, 113, 209, 120, 104, 117, 104, 108, 173 })]
         public Join createJoinFromDFJoin(dramevel.ndb.studio.bi.model.datafoundation.Join dfJoin, JoinNode joinNode)
         {
-            Input input = null;
-            Input input2 = null;
+            Input leftInput = null;
+            Input rightInput = null;
             // Clears the status of any earlier operation so it does not carry over into this
             // conversion.
             lastOperationStatus = null;
             Join join = ViewFactory.eINSTANCE.createJoin();
             if (dfJoin.getLeftTable() != null)
             {
-                input = getInputByQualifiedColumnObjectName(dfJoin.getLeftTable(), joinNode);
-                join.setLeftInput(input);
+                leftInput = getInputByQualifiedColumnObjectName(dfJoin.getLeftTable(), joinNode);
+                join.setLeftInput(leftInput);
             }
             if (dfJoin.getRightTable() != null)
             {
-                input2 = getInputByQualifiedColumnObjectName(dfJoin.getRightTable(), joinNode);
-                join.setRightInput(input2);
+                rightInput = getInputByQualifiedColumnObjectName(dfJoin.getRightTable(), joinNode);
+                join.setRightInput(rightInput);
             }
-            Entity entity = input.getEntity();
-            Entity entity2 = input2.getEntity();
+            Entity leftEntity = leftInput.getEntity();
+            Entity rightEntity = rightInput.getEntity();
             if (dfJoin.getLeftColumns() != null && dfJoin.getLeftColumns().getColumnName() != null)
             {
                 // Left and right columns are paired by position. The right column list has to be
@@ -86,16 +86,16 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 for (int i = 0; i < dfJoin.getLeftColumns().getColumnName().size(); i++)
                 {
                     string leftColumnName = (string)dfJoin.getLeftColumns().getColumnName().get(i);
-                    Element elementByColumnName = getElementByColumnName(entity, leftColumnName);
-                    if (elementByColumnName != null)
+                    Element leftElement = getElementByColumnName(leftEntity, leftColumnName);
+                    if (leftElement != null)
                     {
-                        join.getLeftElementNames().add(elementByColumnName.getName());
+                        join.getLeftElementNames().add(leftElement.getName());
                     }
                     string rightColumnName = (string)dfJoin.getRightColumns().getColumnName().get(i);
-                    Element elementByColumnName2 = getElementByColumnName(entity2, rightColumnName);
-                    if (elementByColumnName2 != null)
+                    Element rightElement = getElementByColumnName(rightEntity, rightColumnName);
+                    if (rightElement != null)
                     {
-                        join.getRightElementNames().add(elementByColumnName2.getName());
+                        join.getRightElementNames().add(rightElement.getName());
                     }
                 }
             }
@@ -107,8 +107,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             if (join.isTextJoin() && dfJoin.getLanguageColumn() != null && !String.instancehelper_isEmpty(dfJoin.getLanguageColumn()))
             {
                 string languageColumnName = dfJoin.getLanguageColumn();
-                Element elementByColumnName3 = getElementByColumnName(entity2, languageColumnName);
-                join.setTextJoinLanguageElementName(elementByColumnName3.getName());
+                Element languageElement = getElementByColumnName(rightEntity, languageColumnName);
+                join.setTextJoinLanguageElementName(languageElement.getName());
             }
             return join;
         }
@@ -144,17 +144,17 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             if (hier is LeveledHierarchy)
             {
                 LeveledHierarchy leveledHierarchy = (LeveledHierarchy)hier;
-                dramevel.ndb.studio.model.data.hier.LeveledHierarchy leveledHierarchy2 = HierFactory.eINSTANCE.createLeveledHierarchy();
-                inlineHierarchy = leveledHierarchy2;
+                dramevel.ndb.studio.model.data.hier.LeveledHierarchy inlineLeveledHierarchy = HierFactory.eINSTANCE.createLeveledHierarchy();
+                inlineHierarchy = inlineLeveledHierarchy;
                 // Optional flags are copied only when set on the source, so unset flags keep the
                 // target's defaults.
                 if (leveledHierarchy.isSetAggregateAllNodes())
                 {
-                    leveledHierarchy2.setAggregateAllNodes(leveledHierarchy.isAggregateAllNodes());
+                    inlineLeveledHierarchy.setAggregateAllNodes(leveledHierarchy.isAggregateAllNodes());
                 }
                 if (leveledHierarchy.isSetWithRootNode())
                 {
-                    leveledHierarchy2.setAddUniqueRootNode(leveledHierarchy.isWithRootNode());
+                    inlineLeveledHierarchy.setAddUniqueRootNode(leveledHierarchy.isWithRootNode());
                 }
                 Levels levels = leveledHierarchy.getLevels();
                 if (levels != null && levels.getLevel() != null)
@@ -163,37 +163,37 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     while (iterator.hasNext())
                     {
                         Level level = (Level)iterator.next();
-                        dramevel.ndb.studio.model.data.hier.Level level2 = HierFactory.eINSTANCE.createLevel();
+                        dramevel.ndb.studio.model.data.hier.Level inlineLevel = HierFactory.eINSTANCE.createLevel();
                         // A level without a level attribute is still added, but with no element
                         // name. Level order follows the source order.
                         if (level.getLevelAttribute() != null)
                         {
-                            level2.setElementName(level.getLevelAttribute().getName());
+                            inlineLevel.setElementName(level.getLevelAttribute().getName());
                         }
                         if (level.isSetLevelType())
                         {
-                            level2.setLevelType(level.getLevelType());
+                            inlineLevel.setLevelType(level.getLevelType());
                         }
-                        leveledHierarchy2.getLevels().add(level2);
+                        inlineLeveledHierarchy.getLevels().add(inlineLevel);
                     }
                 }
                 if (leveledHierarchy.isSetNodeStyle())
                 {
-                    leveledHierarchy2.setNodeStyle(leveledHierarchy.getNodeStyle());
+                    inlineLeveledHierarchy.setNodeStyle(leveledHierarchy.getNodeStyle());
                 }
             }
             else if (hier is ParentChildHierarchy)
             {
                 ParentChildHierarchy parentChildHierarchy = (ParentChildHierarchy)hier;
-                dramevel.ndb.studio.model.data.hier.ParentChildHierarchy parentChildHierarchy2 = HierFactory.eINSTANCE.createParentChildHierarchy();
-                inlineHierarchy = parentChildHierarchy2;
+                dramevel.ndb.studio.model.data.hier.ParentChildHierarchy inlineParentChildHierarchy = HierFactory.eINSTANCE.createParentChildHierarchy();
+                inlineHierarchy = inlineParentChildHierarchy;
                 if (parentChildHierarchy.isSetAggregateAllNodes())
                 {
-                    parentChildHierarchy2.setAggregateAllNodes(parentChildHierarchy.isAggregateAllNodes());
+                    inlineParentChildHierarchy.setAggregateAllNodes(parentChildHierarchy.isAggregateAllNodes());
                 }
                 if (parentChildHierarchy.isSetWithRootNode())
                 {
-                    parentChildHierarchy2.setAddUniqueRootNode(parentChildHierarchy.isWithRootNode());
+                    inlineParentChildHierarchy.setAddUniqueRootNode(parentChildHierarchy.isWithRootNode());
                 }
                 // Explicit attribute/parent pairs take precedence. The single parent attribute and
                 // the dimension key are only used when no pairs are given.
@@ -212,15 +212,15 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                         {
                             parentDefinition.setElementName(attributeParentPair.getAttribute().getName());
                         }
-                        parentChildHierarchy2.getParentDefinitions().add(parentDefinition);
+                        inlineParentChildHierarchy.getParentDefinitions().add(parentDefinition);
                     }
                 }
                 else
                 {
-                    dramevel.ndb.studio.model.data.hier.ParentDefinition parentDefinition2 = HierFactory.eINSTANCE.createParentDefinition();
+                    dramevel.ndb.studio.model.data.hier.ParentDefinition parentDefinition = HierFactory.eINSTANCE.createParentDefinition();
                     if (parentChildHierarchy.getParentAttribute() != null)
                     {
-                        parentDefinition2.setParentName(parentChildHierarchy.getParentAttribute().getName());
+                        parentDefinition.setParentName(parentChildHierarchy.getParentAttribute().getName());
                     }
                     Attribute principalKeyAttribute = null;
                     if (dime.getAttributes() != null)
@@ -240,9 +240,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     }
                     if (principalKeyAttribute != null)
                     {
-                        parentDefinition2.setElementName(principalKeyAttribute.getName());
+                        parentDefinition.setElementName(principalKeyAttribute.getName());
                     }
-                    parentChildHierarchy2.getParentDefinitions().add(parentDefinition2);
+                    inlineParentChildHierarchy.getParentDefinitions().add(parentDefinition);
                 }
             }
             // The name and description are applied only when a hierarchy was created, so an
@@ -280,8 +280,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             // When neither is present, the input is added with no entity.
             if (cvDataSource.getResourceUri() != null)
             {
-                Entity entity2 = getEntityByURI(cvDataSource.getResourceUri());
-                input.setEntity(entity2);
+                Entity uriEntity = getEntityByURI(cvDataSource.getResourceUri());
+                input.setEntity(uriEntity);
             }
             projection.getInputs().add(input);
             view.getViewNodes().add(projection);
@@ -369,7 +369,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     string nameQualifier = uriSegments[1];
                     ResourceType byServerObjectType = ResourceType.getByServerObjectType(uriSegments[2]);
                     string objectName = uriSegments[3];
-                    Input input = null;
+                    Input matchedInput = null;
                     Iterator iterator = view.getViewNodes().iterator();
                     while (iterator.hasNext())
                     {
@@ -379,17 +379,17 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                             Iterator inputIterator = viewNode.getInputs().iterator();
                             while (inputIterator.hasNext())
                             {
-                                Input input2 = (Input)inputIterator.next();
-                                if (input2.getEntity() != null && input2.getEntity() is ColumnView)
+                                Input input = (Input)inputIterator.next();
+                                if (input.getEntity() != null && input.getEntity() is ColumnView)
                                 {
-                                    ColumnView columnView = (ColumnView)input2.getEntity();
+                                    ColumnView columnView = (ColumnView)input.getEntity();
                                     // An input matches only if the column view's name, its
                                     // resource type (taken from its execution hints) and its name
                                     // qualifier all equal the URI's segments. A name match alone
                                     // is not enough.
                                     if (String.instancehelper_equals(columnView.getName(), objectName) && Object.instancehelper_equals(getResourceTypeByExecutionHint(columnView.getExecutionHints()), byServerObjectType) && String.instancehelper_equals(columnView.getNameQualifier(), nameQualifier))
                                     {
-                                        input = input2;
+                                        matchedInput = input;
                                         // The break leaves only the inner loop over this node's
                                         // inputs. The scan of the remaining view nodes continues,
                                         // and a later match replaces this one.
@@ -401,9 +401,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     }
                     // The mapping is attached to the matched input's parameter mappings. Without a
                     // match the whole conversion fails rather than leaving the mapping unattached.
-                    if (input != null)
+                    if (matchedInput != null)
                     {
-                        input.getParameterMappings().add(newMapping);
+                        matchedInput.getParameterMappings().add(newMapping);
                     }
                     else
                     {
@@ -414,8 +414,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
             }
             else
             {
-                string detailMessage2 = "Variable Mapping does not have URI of target resource";
-                throw new TransformationException(detailMessage2);
+                string detailMessage = "Variable Mapping does not have URI of target resource";
+                throw new TransformationException(detailMessage);
             }
             return (AbstractParameterMapping)newMapping;
         }
@@ -465,10 +465,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
         })]
         public JoinNode createJoinNodeForCVJoinView(JoinView cvJoinView, ColumnView view)
         {
-            Input input = null;
-            Input input2 = null;
-            dramevel.ndb.studio.bi.model.calculation.Input input3 = null;
-            dramevel.ndb.studio.bi.model.calculation.Input input4 = null;
+            Input rightInput = null;
+            Input leftInput = null;
+            dramevel.ndb.studio.bi.model.calculation.Input leftCVInput = null;
+            dramevel.ndb.studio.bi.model.calculation.Input rightCVInput = null;
             JoinNode joinNode;
             // A cached node is returned as it is. Its inputs and join are not rebuilt.
             if (mapCVToViewNode.containsKey(cvJoinView))
@@ -483,25 +483,25 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     // The join view's first input becomes the left side and its second input
                     // becomes the right side. The list must hold at least two entries, or get(1)
                     // throws.
-                    input3 = (dramevel.ndb.studio.bi.model.calculation.Input)cvJoinView.getInput().get(0);
-                    if (input3 != null)
+                    leftCVInput = (dramevel.ndb.studio.bi.model.calculation.Input)cvJoinView.getInput().get(0);
+                    if (leftCVInput != null)
                     {
-                        input2 = createInputForCVInput(input3, joinNode, view);
+                        leftInput = createInputForCVInput(leftCVInput, joinNode, view);
                     }
-                    input4 = (dramevel.ndb.studio.bi.model.calculation.Input)cvJoinView.getInput().get(1);
-                    if (input4 != null)
+                    rightCVInput = (dramevel.ndb.studio.bi.model.calculation.Input)cvJoinView.getInput().get(1);
+                    if (rightCVInput != null)
                     {
-                        input = createInputForCVInput(input4, joinNode, view);
+                        rightInput = createInputForCVInput(rightCVInput, joinNode, view);
                     }
                 }
                 Join join = ViewFactory.eINSTANCE.createJoin();
-                if (input2 != null)
+                if (leftInput != null)
                 {
-                    join.setLeftInput(input2);
+                    join.setLeftInput(leftInput);
                 }
-                if (input != null)
+                if (rightInput != null)
                 {
-                    join.setRightInput(input);
+                    join.setRightInput(rightInput);
                 }
                 if (cvJoinView.isSetCardinality())
                 {
@@ -517,9 +517,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                 if (cvJoinView.getLanguageColumn() != null && !String.instancehelper_isEmpty(cvJoinView.getLanguageColumn()))
                 {
                     Element element;
-                    if (input.getStructure() != null)
+                    if (rightInput.getStructure() != null)
                     {
-                        element = input.getStructure().getElementByName(cvJoinView.getLanguageColumn());
+                        element = rightInput.getStructure().getElementByName(cvJoinView.getLanguageColumn());
                     }
                     else
                     {
@@ -541,16 +541,16 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                         // matching source input. The mapping's source name then selects the
                         // element in that input's structure. Left and right names are added in
                         // pairs, so both lists keep the same order.
-                        dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping calculationAttribute = getCVAttributeMappingForJoinAttr(joinAttribute, input3);
-                        AttributeMapping attributeMapping = (AttributeMapping)calculationAttribute;
-                        string source = attributeMapping.getSource();
-                        Element elementByName = input2.getStructure().getElementByName(source);
-                        join.getLeftElementNames().add(elementByName.getName());
-                        dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping cVAttributeMappingForJoinAttr = getCVAttributeMappingForJoinAttr(joinAttribute, input4);
-                        AttributeMapping attributeMapping2 = (AttributeMapping)cVAttributeMappingForJoinAttr;
-                        string source2 = attributeMapping2.getSource();
-                        Element elementByName2 = input.getStructure().getElementByName(source2);
-                        join.getRightElementNames().add(elementByName2.getName());
+                        dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping leftCVAttributeMapping = getCVAttributeMappingForJoinAttr(joinAttribute, leftCVInput);
+                        AttributeMapping leftAttributeMapping = (AttributeMapping)leftCVAttributeMapping;
+                        string leftSource = leftAttributeMapping.getSource();
+                        Element leftElement = leftInput.getStructure().getElementByName(leftSource);
+                        join.getLeftElementNames().add(leftElement.getName());
+                        dramevel.ndb.studio.bi.model.calculation.AbstractAttributeMapping rightCVAttributeMapping = getCVAttributeMappingForJoinAttr(joinAttribute, rightCVInput);
+                        AttributeMapping rightAttributeMapping = (AttributeMapping)rightCVAttributeMapping;
+                        string rightSource = rightAttributeMapping.getSource();
+                        Element rightElement = rightInput.getStructure().getElementByName(rightSource);
+                        join.getRightElementNames().add(rightElement.getName());
                     }
                 }
                 if (join != null)
