@@ -60,10 +60,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					enumerator = viewNodes.iterator();
 					while (enumerator.hasNext())
 					{
-						ViewNode viewNode2 = (ViewNode)enumerator.next();
-						if (viewNode2 != node.getDefaultNode())
+						ViewNode candidateNode = (ViewNode)enumerator.next();
+						if (candidateNode != node.getDefaultNode())
 						{
-							viewNode = viewNode2;
+							viewNode = candidateNode;
 							break;
 						}
 					}
@@ -110,41 +110,41 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						// The namespace is null here, so getShape searches the measure group's own
 						// layout rather than the data foundation's. Shapes in that layout are
 						// keyed by the relative URI with suffix.
-						Shape shape2 = getShape(informationModel, getRelativeUriWithSuffix(associatedObjectUri), null, ModelObjectType.REPOSITORY);
-						if (shape2 != null)
+						Shape sharedDimensionShape = getShape(informationModel, getRelativeUriWithSuffix(associatedObjectUri), null, ModelObjectType.REPOSITORY);
+						if (sharedDimensionShape != null)
 						{
 							Input inputForEntityURI = getHelper().getInputForEntityURI(logicalJoin.getAssociatedObjectUri(), node.getDefaultNode());
-							ShapeLayoutProperties shapeLayoutProperties2 = ViewFactory.eINSTANCE.createShapeLayoutProperties();
-							shapeLayoutProperties2.setXCoordinate(shape2.getUpperLeftCorner().getX());
-							shapeLayoutProperties2.setYCoordinate(shape2.getUpperLeftCorner().getY());
+							ShapeLayoutProperties sharedDimensionLayout = ViewFactory.eINSTANCE.createShapeLayoutProperties();
+							sharedDimensionLayout.setXCoordinate(sharedDimensionShape.getUpperLeftCorner().getX());
+							sharedDimensionLayout.setYCoordinate(sharedDimensionShape.getUpperLeftCorner().getY());
 							if (inputForEntityURI != null)
 							{
-								inputForEntityURI.setLayout(shapeLayoutProperties2);
+								inputForEntityURI.setLayout(sharedDimensionLayout);
 							}
 						}
 					}
 					// The measure group shape is placed on the first default-node input that wraps
 					// another view node. If no input does, its position is dropped.
-					Shape shape3 = getShape(informationModel, "MEASURE_GROUP", null, ModelObjectType.REPOSITORY);
-					if (shape3 != null)
+					Shape measureGroupShape = getShape(informationModel, "MEASURE_GROUP", null, ModelObjectType.REPOSITORY);
+					if (measureGroupShape != null)
 					{
-						Input input = null;
+						Input measureGroupInput = null;
 						enumerator = node.getDefaultNode().getInputs().iterator();
 						while (enumerator.hasNext())
 						{
-							Input input2 = (Input)enumerator.next();
-							if (input2.getViewNode() != null)
+							Input input = (Input)enumerator.next();
+							if (input.getViewNode() != null)
 							{
-								input = input2;
+								measureGroupInput = input;
 								break;
 							}
 						}
-						if (input != null)
+						if (measureGroupInput != null)
 						{
-							ShapeLayoutProperties shapeLayoutProperties3 = ViewFactory.eINSTANCE.createShapeLayoutProperties();
-							shapeLayoutProperties3.setXCoordinate(shape3.getUpperLeftCorner().getX());
-							shapeLayoutProperties3.setYCoordinate(shape3.getUpperLeftCorner().getY());
-							input.setLayout(shapeLayoutProperties3);
+							ShapeLayoutProperties measureGroupLayout = ViewFactory.eINSTANCE.createShapeLayoutProperties();
+							measureGroupLayout.setXCoordinate(measureGroupShape.getUpperLeftCorner().getX());
+							measureGroupLayout.setYCoordinate(measureGroupShape.getUpperLeftCorner().getY());
+							measureGroupInput.setLayout(measureGroupLayout);
 						}
 					}
 				}
@@ -205,8 +205,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					while (leftElementNameIterator.hasNext())
 					{
 						string columnName = (string)leftElementNameIterator.next();
-						Element elementByName = join.getLeftInput().getStructure().getElementByName(columnName);
-						if (elementByName != null && elementByName is ElementDeletedProxy)
+						Element leftElement = join.getLeftInput().getStructure().getElementByName(columnName);
+						if (leftElement != null && leftElement is ElementDeletedProxy)
 						{
 							arrayList.add(join);
 							string message = NLS.bind(Messages.JOIN_REMOVED_JOIN_COLUMN_MISSING_YMSG, new string[]
@@ -229,8 +229,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					while (rightElementNameIterator.hasNext())
 					{
 						string columnName = (string)rightElementNameIterator.next();
-						Element elementByName2 = join.getRightInput().getStructure().getElementByName(columnName);
-						if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
+						Element rightElement = join.getRightInput().getStructure().getElementByName(columnName);
+						if (rightElement != null && rightElement is ElementDeletedProxy)
 						{
 							arrayList.add(join);
 							string message = NLS.bind(Messages.JOIN_REMOVED_JOIN_COLUMN_MISSING_YMSG, new string[]
@@ -254,8 +254,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					if (join.getJoinType() == JoinType.TEXT_TABLE)
 					{
 						string textJoinLanguageElementName = join.getTextJoinLanguageElementName();
-						Element elementByName3 = join.getRightInput().getStructure().getElementByName(textJoinLanguageElementName);
-						if (elementByName3 != null && elementByName3 is ElementDeletedProxy)
+						Element languageElement = join.getRightInput().getStructure().getElementByName(textJoinLanguageElementName);
+						if (languageElement != null && languageElement is ElementDeletedProxy)
 						{
 							arrayList.add(join);
 							string message = NLS.bind(Messages.JOIN_REMOVED_LANGU_COLUMN_MISSING_YMSG, new string[]
@@ -276,8 +276,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					if (temporalJoinProperties != null)
 					{
 						string temporalElementName = temporalJoinProperties.getTemporalElementName();
-						Element elementByName2 = join.getLeftInput().getStructure().getElementByName(temporalElementName);
-						if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
+						Element temporalElement = join.getLeftInput().getStructure().getElementByName(temporalElementName);
+						if (temporalElement != null && temporalElement is ElementDeletedProxy)
 						{
 							arrayList.add(join);
 							string message = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
@@ -293,8 +293,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 						else
 						{
 							temporalElementName = temporalJoinProperties.getFromElementName();
-							elementByName2 = join.getRightInput().getStructure().getElementByName(temporalElementName);
-							if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
+							temporalElement = join.getRightInput().getStructure().getElementByName(temporalElementName);
+							if (temporalElement != null && temporalElement is ElementDeletedProxy)
 							{
 								arrayList.add(join);
 								string message = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
@@ -310,8 +310,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 							else
 							{
 								temporalElementName = temporalJoinProperties.getToElementName();
-								elementByName2 = join.getRightInput().getStructure().getElementByName(temporalElementName);
-								if (elementByName2 != null && elementByName2 is ElementDeletedProxy)
+								temporalElement = join.getRightInput().getStructure().getElementByName(temporalElementName);
+								if (temporalElement != null && temporalElement is ElementDeletedProxy)
 								{
 									arrayList.add(join);
 									string message = NLS.bind(Messages.JOIN_REMOVED_TEMPORAL_COLUMN_MISSING_YMSG, new string[]
@@ -331,8 +331,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				java.util.Iterator removedJoinIterator = arrayList.iterator();
 				while (removedJoinIterator.hasNext())
 				{
-					Join join2 = (Join)removedJoinIterator.next();
-					joinNode.getJoins().remove(join2);
+					Join removedJoin = (Join)removedJoinIterator.next();
+					joinNode.getJoins().remove(removedJoin);
 				}
 				// Clearing the list does not affect the removals already made.
 				arrayList.clear();
@@ -532,32 +532,32 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// Joins are removed before the proxies are taken out of their owners. The join
 					// check finds missing columns by resolving names to ElementDeletedProxy, which
 					// needs the proxies still in place.
-					IStatusMessage statusMessage2 = removeDeletedElementReferences((ColumnView)targetModel);
+					IStatusMessage joinRemovalStatus = removeDeletedElementReferences((ColumnView)targetModel);
 					if (elementDeletedProxies != null && elementDeletedProxies.size() > 0)
 					{
 						java.util.Iterator deletedProxyEntryIterator = elementDeletedProxies.entrySet().iterator();
 						while (deletedProxyEntryIterator.hasNext())
 						{
-							java.util.Map.Entry dictionaryEntry = (java.util.Map.Entry)deletedProxyEntryIterator.next();
-							if (dictionaryEntry.getKey() != null && dictionaryEntry.getValue() != null)
+							java.util.Map.Entry deletedProxyEntry = (java.util.Map.Entry)deletedProxyEntryIterator.next();
+							if (deletedProxyEntry.getKey() != null && deletedProxyEntry.getValue() != null)
 							{
 								// Proxies are removed from a column view's default node, or from a
 								// catalog-only entity. Proxies owned by other entities stay where
 								// they are.
-								if (dictionaryEntry.getValue() is ColumnView)
+								if (deletedProxyEntry.getValue() is ColumnView)
 								{
-									ViewNode defaultNode = ((ColumnView)dictionaryEntry.getValue()).getDefaultNode();
+									ViewNode defaultNode = ((ColumnView)deletedProxyEntry.getValue()).getDefaultNode();
 									if (defaultNode != null)
 									{
-										defaultNode.getElements().remove(dictionaryEntry.getKey());
+										defaultNode.getElements().remove(deletedProxyEntry.getKey());
 									}
 								}
 								else
 								{
-									bool catalogOnly = ((Entity)dictionaryEntry.getValue()).isCatalogOnly();
+									bool catalogOnly = ((Entity)deletedProxyEntry.getValue()).isCatalogOnly();
 									if (catalogOnly)
 									{
-										((Entity)dictionaryEntry.getValue()).getElements().remove(dictionaryEntry.getKey());
+										((Entity)deletedProxyEntry.getValue()).getElements().remove(deletedProxyEntry.getKey());
 									}
 								}
 							}
@@ -566,9 +566,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					// Join-removal messages are merged whenever their status is not OK.
 					// removeDeletedElementReferences always returns NONE, so this check always
 					// passes.
-					if (statusMessage2.getStatus() != IStatusMessage.StatusType.OK)
+					if (joinRemovalStatus.getStatus() != IStatusMessage.StatusType.OK)
 					{
-						statusMessage.getChildren().addAll(statusMessage2.getChildren());
+						statusMessage.getChildren().addAll(joinRemovalStatus.getChildren());
 					}
 				}
 				else
@@ -579,36 +579,36 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					java.util.Iterator deletedProxyEntryIterator = elementDeletedProxies.entrySet().iterator();
 					while (deletedProxyEntryIterator.hasNext())
 					{
-						java.util.Map.Entry dictionaryEntry2 = (java.util.Map.Entry)deletedProxyEntryIterator.next();
+						java.util.Map.Entry deletedProxyEntry = (java.util.Map.Entry)deletedProxyEntryIterator.next();
 						string message = null;
 						// valueOf keeps a null qualifier or name readable as "null" instead of
 						// throwing.
-						string qualifiedEntityName = java.lang.String.valueOf(((Entity)dictionaryEntry2.getValue()).getNameQualifier()) + "." + java.lang.String.valueOf(((Entity)dictionaryEntry2.getValue()).getName());
-						bool catalogOnly2 = ((Entity)dictionaryEntry2.getValue()).isCatalogOnly();
-						if (catalogOnly2)
+						string qualifiedEntityName = java.lang.String.valueOf(((Entity)deletedProxyEntry.getValue()).getNameQualifier()) + "." + java.lang.String.valueOf(((Entity)deletedProxyEntry.getValue()).getName());
+						bool catalogOnly = ((Entity)deletedProxyEntry.getValue()).isCatalogOnly();
+						if (catalogOnly)
 						{
 							message = NLS.bind(Messages.TABLE_COLUMN_MISSING_YMSG, new string[]
                 {
-                    ((ElementDeletedProxy)dictionaryEntry2.getKey()).getName(),
+                    ((ElementDeletedProxy)deletedProxyEntry.getKey()).getName(),
                     qualifiedEntityName
                 });
 						}
 						else
 						{
-							if (dictionaryEntry2.getValue() is ColumnView)
+							if (deletedProxyEntry.getValue() is ColumnView)
 							{
-								ExecutionHints executionHints = ((ColumnView)dictionaryEntry2.getValue()).getExecutionHints();
+								ExecutionHints executionHints = ((ColumnView)deletedProxyEntry.getValue()).getExecutionHints();
 								if (executionHints.getEngine() == ColumnEngine.JOIN)
 								{
 									message = NLS.bind(Messages.ATV_COLUMN_MISSING_YMSG, new string[]
                     {
-                        ((ElementDeletedProxy)dictionaryEntry2.getKey()).getName(),
+                        ((ElementDeletedProxy)deletedProxyEntry.getKey()).getName(),
                         qualifiedEntityName
                     });
 								}
 							}
 						}
-						MissingElementStatusMessage child = new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, message, ((ElementDeletedProxy)dictionaryEntry2.getKey()).getName(), ((Entity)dictionaryEntry2.getValue()).getName(), ((Entity)dictionaryEntry2.getValue()).getNameQualifier(), ((Entity)dictionaryEntry2.getValue()).isCatalogOnly());
+						MissingElementStatusMessage child = new MissingElementStatusMessage(IStatusMessage.StatusType.ERROR, message, ((ElementDeletedProxy)deletedProxyEntry.getKey()).getName(), ((Entity)deletedProxyEntry.getValue()).getName(), ((Entity)deletedProxyEntry.getValue()).getNameQualifier(), ((Entity)deletedProxyEntry.getValue()).isCatalogOnly());
 						statusMessage.getChildren().add(child);
 					}
 				}
