@@ -671,9 +671,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				RestrictedMeasure.setBaseMeasure(measureByName);
 			} catch (global::dramevel.ndb.studio.view.model.transformation.TransformationException) {
 				M2MLogManager.getLogger().finer("Fall back; trying to find the Base attribute...");
-				global::dramevel.ndb.studio.model.data.type.Element element2 = viewNode.getElementByName(formula);
-				if (element2 != null) {
-					global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute absAttribute = this.getAbstractAttributeInMeasureGroup(element2, measureGroup);
+				global::dramevel.ndb.studio.model.data.type.Element baseElement = viewNode.getElementByName(formula);
+				if (baseElement != null) {
+					global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute absAttribute = this.getAbstractAttributeInMeasureGroup(baseElement, measureGroup);
 					RestrictedMeasure.setBaseAttribute(absAttribute);
 				} else {
 					throw new global::dramevel.ndb.studio.view.model.transformation.TransformationException(global::org.eclipse.osgi.util.NLS.bind(global::dramevel.ndb.studio.view.model.transformation.i18n.Messages.REST_BASE_MEASURE_NOT_FOUND_YMSG, formula, RestrictedMeasure.getName()));
@@ -912,18 +912,18 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 						// attribute, so the last definition's parent wins.
 						if ((parentDefinition.getElementName() != null) && !global::java.lang.String.instancehelper_isEmpty(parentDefinition.getElementName())) {
 							global::dramevel.ndb.studio.bi.model.dimension.AttributeParentPair AttributeParentPair = global::dramevel.ndb.studio.bi.model.dimension.DimensionFactory.eINSTANCE.createAttributeParentPair();
-							global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttributeForElement2 = this.getAbstractAttributeForElement(parentDefinition.getElementName(), dimensionModel);
-							AttributeParentPair.setAttribute(abstractAttributeForElement2);
-							if (abstractAttributeForElement2 is global::dramevel.ndb.studio.bi.model.datafoundation.Attribute) {
-								((global::dramevel.ndb.studio.bi.model.datafoundation.Attribute) abstractAttributeForElement2).setPrincipalKey(true);
+							global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute childAttribute = this.getAbstractAttributeForElement(parentDefinition.getElementName(), dimensionModel);
+							AttributeParentPair.setAttribute(childAttribute);
+							if (childAttribute is global::dramevel.ndb.studio.bi.model.datafoundation.Attribute) {
+								((global::dramevel.ndb.studio.bi.model.datafoundation.Attribute) childAttribute).setPrincipalKey(true);
 							}
-							global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttributeForElement3 = this.getAbstractAttributeForElement(parentDefinition.getParentName(), dimensionModel);
-							ParentChildHierarchy.setParentAttribute(abstractAttributeForElement3);
-							AttributeParentPair.setParentAttribute(abstractAttributeForElement3);
+							global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute parentAttribute = this.getAbstractAttributeForElement(parentDefinition.getParentName(), dimensionModel);
+							ParentChildHierarchy.setParentAttribute(parentAttribute);
+							AttributeParentPair.setParentAttribute(parentAttribute);
 							ParentChildHierarchy.getAttributeParentPair().add(AttributeParentPair);
 						} else {
-							global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttributeForElement4 = this.getAbstractAttributeForElement(parentDefinition.getParentName(), dimensionModel);
-							ParentChildHierarchy.setParentAttribute(abstractAttributeForElement4);
+							global::dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute parentAttribute = this.getAbstractAttributeForElement(parentDefinition.getParentName(), dimensionModel);
+							ParentChildHierarchy.setParentAttribute(parentAttribute);
 						}
 					}
 				}
@@ -1229,8 +1229,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			if (viewNode.getKeyElements() != null) {
 				global::java.util.Iterator iterator = viewNode.getKeyElements().iterator();
 				while (iterator.hasNext()) {
-					global::dramevel.ndb.studio.model.data.type.Element element2 = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
-					if (global::java.lang.Object.instancehelper_equals(element, element2)) {
+					global::dramevel.ndb.studio.model.data.type.Element keyElement = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
+					if (global::java.lang.Object.instancehelper_equals(element, keyElement)) {
 						isKey = true;
 						break;
 					}
@@ -1247,13 +1247,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			global::dramevel.ndb.studio.bi.model.conversion.CurrencyConversion CurrencyConversion = global::dramevel.ndb.studio.bi.model.conversion.ConversionFactory.eINSTANCE.createCurrencyConversion();
 			global::dramevel.ndb.studio.model.data.type.UDFParameter sourceCurrency = currencyConversionDef.getSourceCurrency();
 			if (sourceCurrency != null) {
-				global::dramevel.ndb.studio.bi.model.conversion.Parameterization parameterization = this.createParameterizationForUDFParameter(sourceCurrency, viewNode);
-				CurrencyConversion.setSourceCurrency(parameterization);
+				global::dramevel.ndb.studio.bi.model.conversion.Parameterization sourceCurrencyParameterization = this.createParameterizationForUDFParameter(sourceCurrency, viewNode);
+				CurrencyConversion.setSourceCurrency(sourceCurrencyParameterization);
 			}
 			global::dramevel.ndb.studio.model.data.type.UDFParameter targetCurrency = currencyConversionDef.getTargetCurrency();
 			if (targetCurrency != null) {
-				global::dramevel.ndb.studio.bi.model.conversion.Parameterization parameterization2 = this.createParameterizationForUDFParameter(targetCurrency, viewNode);
-				CurrencyConversion.setTargetCurrency(parameterization2);
+				global::dramevel.ndb.studio.bi.model.conversion.Parameterization targetCurrencyParameterization = this.createParameterizationForUDFParameter(targetCurrency, viewNode);
+				CurrencyConversion.setTargetCurrency(targetCurrencyParameterization);
 			}
 			if (currencyConversionDef.getErrorHandling() != null) {
 				// Error handling is looked up from the constant value's literal only. An
@@ -1262,8 +1262,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			}
 			global::dramevel.ndb.studio.model.data.type.UDFParameter referenceDate = currencyConversionDef.getReferenceDate();
 			if (referenceDate != null) {
-				global::dramevel.ndb.studio.bi.model.conversion.Parameterization parameterization3 = this.createParameterizationForUDFParameter(referenceDate, viewNode);
-				CurrencyConversion.setReferenceDate(parameterization3);
+				global::dramevel.ndb.studio.bi.model.conversion.Parameterization referenceDateParameterization = this.createParameterizationForUDFParameter(referenceDate, viewNode);
+				CurrencyConversion.setReferenceDate(referenceDateParameterization);
 			}
 			// The decimal shift is copied only when explicitly set in the source, so an unset flag
 			// keeps the target's default rather than being forced to false.
@@ -1294,8 +1294,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			}
 			global::dramevel.ndb.studio.model.data.type.UDFParameter client = currencyConversionDef.getClient();
 			if (client != null) {
-				global::dramevel.ndb.studio.bi.model.conversion.Parameterization parameterization4 = this.createParameterizationForUDFParameter(client, viewNode);
-				CurrencyConversion.setClient(parameterization4);
+				global::dramevel.ndb.studio.bi.model.conversion.Parameterization clientParameterization = this.createParameterizationForUDFParameter(client, viewNode);
+				CurrencyConversion.setClient(clientParameterization);
 			}
 			return CurrencyConversion;
 		}
@@ -1308,13 +1308,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			global::dramevel.ndb.studio.bi.model.conversion.UnitConversion UnitConversion = global::dramevel.ndb.studio.bi.model.conversion.ConversionFactory.eINSTANCE.createUnitConversion();
 			global::dramevel.ndb.studio.model.data.type.UDFParameter sourceUnit = unitConversionDef.getSourceUnit();
 			if (sourceUnit != null) {
-				global::dramevel.ndb.studio.bi.model.conversion.Parameterization parameterization = this.createParameterizationForUDFParameter(sourceUnit, viewNode);
-				UnitConversion.setSourceUnit(parameterization);
+				global::dramevel.ndb.studio.bi.model.conversion.Parameterization sourceUnitParameterization = this.createParameterizationForUDFParameter(sourceUnit, viewNode);
+				UnitConversion.setSourceUnit(sourceUnitParameterization);
 			}
 			global::dramevel.ndb.studio.model.data.type.UDFParameter targetUnit = unitConversionDef.getTargetUnit();
 			if (targetUnit != null) {
-				global::dramevel.ndb.studio.bi.model.conversion.Parameterization parameterization2 = this.createParameterizationForUDFParameter(targetUnit, viewNode);
-				UnitConversion.setTargetUnit(parameterization2);
+				global::dramevel.ndb.studio.bi.model.conversion.Parameterization targetUnitParameterization = this.createParameterizationForUDFParameter(targetUnit, viewNode);
+				UnitConversion.setTargetUnit(targetUnitParameterization);
 			}
 			if (unitConversionDef.getErrorHandling() != null) {
 				UnitConversion.setErrorHandling(global::dramevel.ndb.studio.model.@base.ErrorHandling.get(unitConversionDef.getErrorHandling().getConstantValue()));
@@ -1324,8 +1324,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			}
 			global::dramevel.ndb.studio.model.data.type.UDFParameter client = unitConversionDef.getClient();
 			if (client != null) {
-				global::dramevel.ndb.studio.bi.model.conversion.Parameterization parameterization3 = this.createParameterizationForUDFParameter(client, viewNode);
-				UnitConversion.setClient(parameterization3);
+				global::dramevel.ndb.studio.bi.model.conversion.Parameterization clientParameterization = this.createParameterizationForUDFParameter(client, viewNode);
+				UnitConversion.setClient(clientParameterization);
 			}
 			return UnitConversion;
 		}
@@ -1459,29 +1459,29 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 					if (inlineType.getSemanticType() != null) {
 						if (inlineType.getSemanticType() == global::dramevel.ndb.studio.model.data.type.SemanticType.AMOUNT) {
 							measure.setMeasureType(global::dramevel.ndb.studio.bi.model.cube.MeasureType.AMOUNT);
-							global::dramevel.ndb.studio.model.data.type.Element unitCurrencyElement = element.getUnitCurrencyElement();
-							if (unitCurrencyElement != null) {
+							global::dramevel.ndb.studio.model.data.type.Element currencyElement = element.getUnitCurrencyElement();
+							if (currencyElement != null) {
 								// A calculated unit or currency element supplies a fixed value
 								// from its formula. A plain element is referenced as an attribute
 								// through its input mapping.
-								if (unitCurrencyElement.getCalculationDefinition() != null) {
-									measure.setFixedCurrency(unitCurrencyElement.getCalculationDefinition().getFormula());
+								if (currencyElement.getCalculationDefinition() != null) {
+									measure.setFixedCurrency(currencyElement.getCalculationDefinition().getFormula());
 								} else {
-									global::dramevel.ndb.studio.view.model.view.Input inputForElementInViewNode = this.getInputForElementInViewNode(unitCurrencyElement, viewNode);
-									string mappingForElement = this.getMappingForElement(unitCurrencyElement, inputForElementInViewNode);
-									this.setMeasureUnitCurrencyAttribute(inputForElementInViewNode, mappingForElement, measure);
+									global::dramevel.ndb.studio.view.model.view.Input currencyInput = this.getInputForElementInViewNode(currencyElement, viewNode);
+									string currencyMapping = this.getMappingForElement(currencyElement, currencyInput);
+									this.setMeasureUnitCurrencyAttribute(currencyInput, currencyMapping, measure);
 								}
 							}
 						} else if (inlineType.getSemanticType() == global::dramevel.ndb.studio.model.data.type.SemanticType.QUANTITY) {
 							measure.setMeasureType(global::dramevel.ndb.studio.bi.model.cube.MeasureType.QUANTITY);
-							global::dramevel.ndb.studio.model.data.type.Element unitCurrencyElement2 = element.getUnitCurrencyElement();
-							if (unitCurrencyElement2 != null) {
-								if (unitCurrencyElement2.getCalculationDefinition() != null) {
-									measure.setFixedUnit(unitCurrencyElement2.getCalculationDefinition().getFormula());
+							global::dramevel.ndb.studio.model.data.type.Element unitElement = element.getUnitCurrencyElement();
+							if (unitElement != null) {
+								if (unitElement.getCalculationDefinition() != null) {
+									measure.setFixedUnit(unitElement.getCalculationDefinition().getFormula());
 								} else {
-									global::dramevel.ndb.studio.view.model.view.Input inputForElementInViewNode2 = this.getInputForElementInViewNode(unitCurrencyElement2, viewNode);
-									string mappingForElement2 = this.getMappingForElement(unitCurrencyElement2, inputForElementInViewNode2);
-									this.setMeasureUnitCurrencyAttribute(inputForElementInViewNode2, mappingForElement2, measure);
+									global::dramevel.ndb.studio.view.model.view.Input unitInput = this.getInputForElementInViewNode(unitElement, viewNode);
+									string unitMapping = this.getMappingForElement(unitElement, unitInput);
+									this.setMeasureUnitCurrencyAttribute(unitInput, unitMapping, measure);
 								}
 							}
 						}
@@ -1490,14 +1490,14 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 				global::dramevel.ndb.studio.model.data.type.CurrencyConversion currencyConversion = element.getCurrencyConversion();
 				if (currencyConversion != null) {
 					M2MLogManager.getLogger().finest(new global::java.lang.StringBuilder("Currency convesion for element ").append(element.getName()).toString());
-					global::dramevel.ndb.studio.bi.model.conversion.CurrencyConversion currencyConversion2 = this.createCurrencyConversion(currencyConversion, viewNode);
-					measure.setCurrencyConversion(currencyConversion2);
+					global::dramevel.ndb.studio.bi.model.conversion.CurrencyConversion convertedCurrencyConversion = this.createCurrencyConversion(currencyConversion, viewNode);
+					measure.setCurrencyConversion(convertedCurrencyConversion);
 				}
 				global::dramevel.ndb.studio.model.data.type.UnitConversion unitConversion = element.getUnitConversion();
 				if (unitConversion != null) {
 					M2MLogManager.getLogger().finest(new global::java.lang.StringBuilder("Unit convesion for element ").append(element.getName()).toString());
-					global::dramevel.ndb.studio.bi.model.conversion.UnitConversion unitConversion2 = this.createUnitConversion(unitConversion, viewNode);
-					measure.setUnitConversion(unitConversion2);
+					global::dramevel.ndb.studio.bi.model.conversion.UnitConversion convertedUnitConversion = this.createUnitConversion(unitConversion, viewNode);
+					measure.setUnitConversion(convertedUnitConversion);
 				}
 			}
 			return measure;
@@ -1881,8 +1881,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 			global::java.util.Iterator unmatchedNameIterator = hashSet.iterator();
 			while (unmatchedNameIterator.hasNext()) {
 				string name = (string) unmatchedNameIterator.next();
-				global::dramevel.ndb.studio.model.data.type.Element element2 = global::dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElement();
-				element2.setName(name);
+				global::dramevel.ndb.studio.model.data.type.Element unmatchedElement = global::dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElement();
+				unmatchedElement.setName(name);
 			}
 			if (JoinView != null) {
 				calcSc.getCalculationViews().getCalculationView().add(JoinView);
@@ -2028,8 +2028,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
 		public virtual bool isDescriptionElement(global::dramevel.ndb.studio.model.data.type.Element element, global::dramevel.ndb.studio.view.model.view.ViewNode viewNode) {
 			global::java.util.Iterator iterator = viewNode.getElements().iterator();
 			while (iterator.hasNext()) {
-				global::dramevel.ndb.studio.model.data.type.Element element2 = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
-				if ((element2.getLabelElement() != null) && global::java.lang.String.instancehelper_equals(element2.getLabelElement().getName(), element.getName())) {
+				global::dramevel.ndb.studio.model.data.type.Element nodeElement = (global::dramevel.ndb.studio.model.data.type.Element) iterator.next();
+				if ((nodeElement.getLabelElement() != null) && global::java.lang.String.instancehelper_equals(nodeElement.getLabelElement().getName(), element.getName())) {
 					return true;
 				}
 			}
