@@ -177,21 +177,21 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
             // skips both.
             if (newDefaultSchema != defaultSchema)
             {
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
+                global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 // The old child is detached first so its container link is cleared before the new
                 // child claims this feature.
                 if (defaultSchema != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)defaultSchema).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA, null, null);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)defaultSchema).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA, null, null);
                 if (newDefaultSchema != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newDefaultSchema).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA, null, notificationChain1);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newDefaultSchema).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__DEFAULT_SCHEMA, null, msgs);
                 // Stores the value and appends this object's own SET event to the chain built by
                 // the detach and attach.
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetDefaultSchema(newDefaultSchema, notificationChain1);
+                msgs = this.basicSetDefaultSchema(newDefaultSchema, msgs);
                 // A null chain means no listener needed any event, so there is nothing to
                 // dispatch.
-                if (notificationChain2 == null)
+                if (msgs == null)
                     return;
-                notificationChain2.dispatch();
+                msgs.dispatch();
             }
             else
             {
@@ -209,15 +209,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             if (newSearchProperties != searchProperties)
             {
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
+                global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (searchProperties != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES, null, null);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)searchProperties).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES, null, null);
                 if (newSearchProperties != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES, null, notificationChain1);
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetSearchProperties(newSearchProperties, notificationChain1);
-                if (notificationChain2 == null)
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newSearchProperties).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__SEARCH_PROPERTIES, null, msgs);
+                msgs = this.basicSetSearchProperties(newSearchProperties, msgs);
+                if (msgs == null)
                     return;
-                notificationChain2.dispatch();
+                msgs.dispatch();
             }
             else
             {
@@ -233,15 +233,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             if (newLocalVariables != localVariables)
             {
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
+                global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (localVariables != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)localVariables).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES, null, null);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)localVariables).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES, null, null);
                 if (newLocalVariables != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newLocalVariables).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES, null, notificationChain1);
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetLocalVariables(newLocalVariables, notificationChain1);
-                if (notificationChain2 == null)
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newLocalVariables).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__LOCAL_VARIABLES, null, msgs);
+                msgs = this.basicSetLocalVariables(newLocalVariables, msgs);
+                if (msgs == null)
                     return;
-                notificationChain2.dispatch();
+                msgs.dispatch();
             }
             else
             {
@@ -257,15 +257,15 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
         {
             if (newVariableMappings != variableMappings)
             {
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
+                global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (variableMappings != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)variableMappings).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS, null, null);
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)variableMappings).eInverseRemove(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS, null, null);
                 if (newVariableMappings != null)
-                    notificationChain1 = ((global::org.eclipse.emf.ecore.InternalEObject)newVariableMappings).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS, null, notificationChain1);
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetVariableMappings(newVariableMappings, notificationChain1);
-                if (notificationChain2 == null)
+                    msgs = ((global::org.eclipse.emf.ecore.InternalEObject)newVariableMappings).eInverseAdd(this, EOPPOSITE_FEATURE_BASE - DatafoundationPackage.INFORMATION_MODEL__VARIABLE_MAPPINGS, null, msgs);
+                msgs = this.basicSetVariableMappings(newVariableMappings, msgs);
+                if (msgs == null)
                     return;
-                notificationChain2.dispatch();
+                msgs.dispatch();
             }
             else
             {
