@@ -30,18 +30,18 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         /// </summary>
         public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetCompositeViews(global::dramevel.ndb.studio.bi.model.composite.CompositeViews newCompositeViews, global::org.eclipse.emf.common.notify.NotificationChain msgs)
         {
-            object notificationChain1 = msgs;
-            global::dramevel.ndb.studio.bi.model.composite.CompositeViews compositeViews1 = this.compositeViews;
+            object chain = msgs;
+            global::dramevel.ndb.studio.bi.model.composite.CompositeViews oldCompositeViews = this.compositeViews;
             this.compositeViews = newCompositeViews;
             if (this.eNotificationRequired())
             {
-                global::org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl1 = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCENARIO__COMPOSITE_VIEWS, compositeViews1, newCompositeViews);
-                if (notificationChain1 == null)
-                    notificationChain1 = eNotificationImpl1;
+                global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCENARIO__COMPOSITE_VIEWS, oldCompositeViews, newCompositeViews);
+                if (chain == null)
+                    chain = notification;
                 else
-                    ((global::org.eclipse.emf.common.notify.NotificationChain) notificationChain1).add(eNotificationImpl1);
+                    ((global::org.eclipse.emf.common.notify.NotificationChain) chain).add(notification);
             }
-            return notificationChain1 as global::org.eclipse.emf.common.notify.NotificationChain;
+            return chain as global::org.eclipse.emf.common.notify.NotificationChain;
         }
 
         /// <summary>
@@ -113,15 +113,15 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         /// </summary>
         public virtual global::dramevel.ndb.studio.bi.model.composite.ScriptView hlpGetScriptView()
         {
-            global::dramevel.ndb.studio.bi.model.composite.ScriptView scriptView1 = null;
-            global::dramevel.ndb.studio.bi.model.composite.CompositeViews compositeViews1 = this.getCompositeViews();
-            if (compositeViews1 != null)
+            global::dramevel.ndb.studio.bi.model.composite.ScriptView scriptView = null;
+            global::dramevel.ndb.studio.bi.model.composite.CompositeViews compositeViews = this.getCompositeViews();
+            if (compositeViews != null)
             {
-                global::org.eclipse.emf.common.util.EList eList = compositeViews1.getCompositeView();
+                global::org.eclipse.emf.common.util.EList eList = compositeViews.getCompositeView();
                 if (eList.size() > 0)
-                    scriptView1 = (global::dramevel.ndb.studio.bi.model.composite.ScriptView) eList.get(0);
+                    scriptView = (global::dramevel.ndb.studio.bi.model.composite.ScriptView) eList.get(0);
             }
-            return scriptView1;
+            return scriptView;
         }
 
         public virtual global::dramevel.ndb.studio.bi.model.composite.CompositeViews getCompositeViews()
@@ -138,23 +138,23 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         {
             if (newCompositeViews != this.compositeViews)
             {
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain1 = null;
+                global::org.eclipse.emf.common.notify.NotificationChain msgs = null;
                 if (this.compositeViews != null)
                 {
                     global::org.eclipse.emf.ecore.InternalEObject internalEobject = (global::org.eclipse.emf.ecore.InternalEObject) this.compositeViews;
                     // The opposite feature id (-1 - 16) is the negated id of the compositeViews
                     // feature, which marks the call as coming from the container side.
-                    notificationChain1 = internalEobject.eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCENARIO__COMPOSITE_VIEWS, null, null);
+                    msgs = internalEobject.eInverseRemove(this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCENARIO__COMPOSITE_VIEWS, null, null);
                 }
                 if (newCompositeViews != null)
                 {
                     global::org.eclipse.emf.ecore.InternalEObject internalEobject = (global::org.eclipse.emf.ecore.InternalEObject) newCompositeViews;
-                    notificationChain1 = internalEobject.eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCENARIO__COMPOSITE_VIEWS, null, notificationChain1);
+                    msgs = internalEobject.eInverseAdd(this, EOPPOSITE_FEATURE_BASE - CompositePackage.SCENARIO__COMPOSITE_VIEWS, null, msgs);
                 }
-                global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = this.basicSetCompositeViews(newCompositeViews, notificationChain1);
-                if (notificationChain2 == null)
+                msgs = this.basicSetCompositeViews(newCompositeViews, msgs);
+                if (msgs == null)
                     return;
-                notificationChain2.dispatch();
+                msgs.dispatch();
             }
             else
             {
@@ -298,20 +298,20 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             // inherited value.
             if (resourceTypeByName != null)
                 this.setSchemaVersion(resourceTypeByName.getCurrentSchemaVersion());
-            global::dramevel.ndb.studio.bi.model.composite.CompositeViews compositeViews1 = global::dramevel.ndb.studio.bi.model.composite.CompositeFactory.eINSTANCE.createCompositeViews();
-            global::dramevel.ndb.studio.bi.model.composite.ScriptView scriptView1 = global::dramevel.ndb.studio.bi.model.composite.CompositeFactory.eINSTANCE.createScriptView();
-            global::dramevel.ndb.studio.bi.model.composite.CompositeAttributes compositeAttributes1 = global::dramevel.ndb.studio.bi.model.composite.CompositeFactory.eINSTANCE.createCompositeAttributes();
-            scriptView1.setCompositeAttributes(compositeAttributes1);
+            global::dramevel.ndb.studio.bi.model.composite.CompositeViews compositeViews = global::dramevel.ndb.studio.bi.model.composite.CompositeFactory.eINSTANCE.createCompositeViews();
+            global::dramevel.ndb.studio.bi.model.composite.ScriptView scriptView = global::dramevel.ndb.studio.bi.model.composite.CompositeFactory.eINSTANCE.createScriptView();
+            global::dramevel.ndb.studio.bi.model.composite.CompositeAttributes compositeAttributes = global::dramevel.ndb.studio.bi.model.composite.CompositeFactory.eINSTANCE.createCompositeAttributes();
+            scriptView.setCompositeAttributes(compositeAttributes);
             global::dramevel.ndb.studio.model.@base.QualifiedColumnObjectName columnObjectName = global::dramevel.ndb.studio.model.@base.BaseFactory.eINSTANCE.createQualifiedColumnObjectName();
-            scriptView1.setTable(columnObjectName);
+            scriptView.setTable(columnObjectName);
             global::dramevel.ndb.studio.model.@base.QualifiedSQLObjectName sqlObjectName = global::dramevel.ndb.studio.model.@base.BaseFactory.eINSTANCE.createQualifiedSQLObjectName();
-            scriptView1.setFunction(sqlObjectName);
+            scriptView.setFunction(sqlObjectName);
             global::dramevel.ndb.studio.bi.model.composite.ScriptParts parts = global::dramevel.ndb.studio.bi.model.composite.CompositeFactory.eINSTANCE.createScriptParts();
-            scriptView1.setScriptParts(parts);
-            compositeViews1.getCompositeView().add(scriptView1);
+            scriptView.setScriptParts(parts);
+            compositeViews.getCompositeView().add(scriptView);
             // Attached last so that a single containment notification carries the fully built
             // view.
-            this.setCompositeViews(compositeViews1);
+            this.setCompositeViews(compositeViews);
         }
     }
 }
