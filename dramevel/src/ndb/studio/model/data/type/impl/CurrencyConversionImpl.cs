@@ -52,7 +52,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetSourceCurrency(global::dramevel.ndb.studio.model.data.type.UDFParameter newSourceCurrency, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
 			// Keep the old value so the notification can report both old and new.
-			global::dramevel.ndb.studio.model.data.type.UDFParameter udfparameter = sourceCurrency;
+			global::dramevel.ndb.studio.model.data.type.UDFParameter oldSourceCurrency = sourceCurrency;
 			sourceCurrency = newSourceCurrency;
 			// Only build a notification when something listens. A null chain then comes back
 			// unchanged.
@@ -60,7 +60,7 @@ namespace dramevel.ndb.studio.model.data.type.impl
 			{
 				// Event type 1 is SET and feature ID 3 is the source currency. eGet, eSet, eUnset
 				// and eIsSet must use the same ID.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, udfparameter, newSourceCurrency);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__SOURCE_CURRENCY, oldSourceCurrency, newSourceCurrency);
 				// With no chain passed in, the notification itself starts the chain. Otherwise it
 				// is appended, and the caller must dispatch it.
 				if (msgs == null)
@@ -69,17 +69,15 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				}
 				else
 				{
-					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs;
-					notificationChain.add(enotificationImpl);
+					msgs.add(enotificationImpl);
 				}
 			}
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = msgs as global::org.eclipse.emf.common.notify.NotificationChain;
 			// The returned object must be a NotificationChain or null. Anything else throws.
 			if (!(msgs is global::org.eclipse.emf.common.notify.NotificationChain) && msgs != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
-			return notificationChain2;
+			return msgs;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -89,28 +87,26 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetTargetCurrency(global::dramevel.ndb.studio.model.data.type.UDFParameter newTargetCurrency, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			global::dramevel.ndb.studio.model.data.type.UDFParameter udfparameter = targetCurrency;
+			global::dramevel.ndb.studio.model.data.type.UDFParameter oldTargetCurrency = targetCurrency;
 			targetCurrency = newTargetCurrency;
 			if (eNotificationRequired())
 			{
 				// Feature ID 4 is the target currency.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY, udfparameter, newTargetCurrency);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__TARGET_CURRENCY, oldTargetCurrency, newTargetCurrency);
 				if (msgs == null)
 				{
 					msgs = enotificationImpl;
 				}
 				else
 				{
-					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs;
-					notificationChain.add(enotificationImpl);
+					msgs.add(enotificationImpl);
 				}
 			}
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = msgs as global::org.eclipse.emf.common.notify.NotificationChain;
 			if (!(msgs is global::org.eclipse.emf.common.notify.NotificationChain) && msgs != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
-			return notificationChain2;
+			return msgs;
 		}
 
 		[LineNumberTable(new byte[]
@@ -120,28 +116,26 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetReferenceDate(global::dramevel.ndb.studio.model.data.type.UDFParameter newReferenceDate, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			global::dramevel.ndb.studio.model.data.type.UDFParameter udfparameter = referenceDate;
+			global::dramevel.ndb.studio.model.data.type.UDFParameter oldReferenceDate = referenceDate;
 			referenceDate = newReferenceDate;
 			if (eNotificationRequired())
 			{
 				// Feature ID 5 is the reference date.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE, udfparameter, newReferenceDate);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__REFERENCE_DATE, oldReferenceDate, newReferenceDate);
 				if (msgs == null)
 				{
 					msgs = enotificationImpl;
 				}
 				else
 				{
-					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs;
-					notificationChain.add(enotificationImpl);
+					msgs.add(enotificationImpl);
 				}
 			}
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = msgs as global::org.eclipse.emf.common.notify.NotificationChain;
 			if (!(msgs is global::org.eclipse.emf.common.notify.NotificationChain) && msgs != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
-			return notificationChain2;
+			return msgs;
 		}
 
 		[LineNumberTable(new byte[]
@@ -151,28 +145,26 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetExchangeRateType(global::dramevel.ndb.studio.model.data.type.UDFParameter newExchangeRateType, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			global::dramevel.ndb.studio.model.data.type.UDFParameter udfparameter = exchangeRateType;
+			global::dramevel.ndb.studio.model.data.type.UDFParameter oldExchangeRateType = exchangeRateType;
 			exchangeRateType = newExchangeRateType;
 			if (eNotificationRequired())
 			{
 				// Feature ID 6 is the exchange rate type.
-				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, udfparameter, newExchangeRateType);
+				global::org.eclipse.emf.ecore.impl.ENotificationImpl enotificationImpl = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.CURRENCY_CONVERSION__EXCHANGE_RATE_TYPE, oldExchangeRateType, newExchangeRateType);
 				if (msgs == null)
 				{
 					msgs = enotificationImpl;
 				}
 				else
 				{
-					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs;
-					notificationChain.add(enotificationImpl);
+					msgs.add(enotificationImpl);
 				}
 			}
-			global::org.eclipse.emf.common.notify.NotificationChain notificationChain2 = msgs as global::org.eclipse.emf.common.notify.NotificationChain;
 			if (!(msgs is global::org.eclipse.emf.common.notify.NotificationChain) && msgs != null)
 			{
 				throw new global::java.lang.IncompatibleClassChangeError();
 			}
-			return notificationChain2;
+			return msgs;
 		}
 
 		public virtual global::dramevel.ndb.studio.model.data.type.UDFParameter getSourceCurrency()
