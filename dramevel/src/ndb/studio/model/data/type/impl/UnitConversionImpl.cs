@@ -33,24 +33,24 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
     })]
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual org.eclipse.emf.common.notify.NotificationChain basicSetSourceUnit(UDFParameter newSourceUnit, org.eclipse.emf.common.notify.NotificationChain msgs) {
-        object msgs2 = msgs;
-        UDFParameter sourceUnit = this.sourceUnit;
+        object chain = msgs;
+        UDFParameter oldSourceUnit = this.sourceUnit;
         this.sourceUnit = newSourceUnit;
         if (this.eNotificationRequired()) {
             // The notice is built only when listeners exist, so with none the incoming chain is
             // returned untouched.
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UNIT_CONVERSION__SOURCE_UNIT, sourceUnit, newSourceUnit);
-            if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
-                msgs2 = eNotificationImpl;
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UNIT_CONVERSION__SOURCE_UNIT, oldSourceUnit, newSourceUnit);
+            if ((org.eclipse.emf.common.notify.NotificationChain) chain == null) {
+                chain = eNotificationImpl;
             }
             else {
-                ((org.eclipse.emf.common.notify.NotificationChain) msgs2).add(eNotificationImpl);
+                ((org.eclipse.emf.common.notify.NotificationChain) chain).add(eNotificationImpl);
             }
         }
-        org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs2 as org.eclipse.emf.common.notify.NotificationChain;
+        org.eclipse.emf.common.notify.NotificationChain notificationChain = chain as org.eclipse.emf.common.notify.NotificationChain;
         // A null chain is valid and returned as null; any other non-chain value is treated as a
         // broken type contract.
-        if (msgs2 is org.eclipse.emf.common.notify.NotificationChain || msgs2 == null) {
+        if (chain is org.eclipse.emf.common.notify.NotificationChain || chain == null) {
             return notificationChain;
         }
         throw new java.lang.IncompatibleClassChangeError();
@@ -64,20 +64,20 @@ public class UnitConversionImpl : BaseUserDefinedFunctionImpl, org.eclipse.emf.c
     })]
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual org.eclipse.emf.common.notify.NotificationChain basicSetTargetUnit(UDFParameter newTargetUnit, org.eclipse.emf.common.notify.NotificationChain msgs) {
-        object msgs2 = msgs;
-        UDFParameter targetUnit = this.targetUnit;
+        object chain = msgs;
+        UDFParameter oldTargetUnit = this.targetUnit;
         this.targetUnit = newTargetUnit;
         if (this.eNotificationRequired()) {
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UNIT_CONVERSION__TARGET_UNIT, targetUnit, newTargetUnit);
-            if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
-                msgs2 = eNotificationImpl;
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.UNIT_CONVERSION__TARGET_UNIT, oldTargetUnit, newTargetUnit);
+            if ((org.eclipse.emf.common.notify.NotificationChain) chain == null) {
+                chain = eNotificationImpl;
             }
             else {
-                ((org.eclipse.emf.common.notify.NotificationChain) msgs2).add(eNotificationImpl);
+                ((org.eclipse.emf.common.notify.NotificationChain) chain).add(eNotificationImpl);
             }
         }
-        org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs2 as org.eclipse.emf.common.notify.NotificationChain;
-        if (msgs2 is org.eclipse.emf.common.notify.NotificationChain || msgs2 == null) {
+        org.eclipse.emf.common.notify.NotificationChain notificationChain = chain as org.eclipse.emf.common.notify.NotificationChain;
+        if (chain is org.eclipse.emf.common.notify.NotificationChain || chain == null) {
             return notificationChain;
         }
         throw new java.lang.IncompatibleClassChangeError();
