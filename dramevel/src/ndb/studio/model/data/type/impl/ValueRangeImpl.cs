@@ -45,22 +45,22 @@ public class ValueRangeImpl : DataTypeImpl, org.eclipse.emf.common.notify.Notifi
     })]
     [MethodImpl(MethodImplOptions.NoInlining)]
     public virtual org.eclipse.emf.common.notify.NotificationChain basicSetEndUserTexts1(dramevel.ndb.studio.model.@base.EndUserTexts newEndUserTexts1, org.eclipse.emf.common.notify.NotificationChain msgs) {
-        object msgs2 = msgs;
-        dramevel.ndb.studio.model.@base.EndUserTexts endUserTexts1 = this.endUserTexts1;
+        object chain = msgs;
+        dramevel.ndb.studio.model.@base.EndUserTexts oldEndUserTexts1 = this.endUserTexts1;
         this.endUserTexts1 = newEndUserTexts1;
         if (this.eNotificationRequired()) {
-            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.VALUE_RANGE__END_USER_TEXTS1, endUserTexts1, newEndUserTexts1);
-            if ((org.eclipse.emf.common.notify.NotificationChain) msgs2 == null) {
-                msgs2 = eNotificationImpl;
+            org.eclipse.emf.ecore.impl.ENotificationImpl eNotificationImpl = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, TypePackage.VALUE_RANGE__END_USER_TEXTS1, oldEndUserTexts1, newEndUserTexts1);
+            if ((org.eclipse.emf.common.notify.NotificationChain) chain == null) {
+                chain = eNotificationImpl;
             }
             else {
-                ((org.eclipse.emf.common.notify.NotificationChain) msgs2).add(eNotificationImpl);
+                ((org.eclipse.emf.common.notify.NotificationChain) chain).add(eNotificationImpl);
             }
         }
-        org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs2 as org.eclipse.emf.common.notify.NotificationChain;
+        org.eclipse.emf.common.notify.NotificationChain notificationChain = chain as org.eclipse.emf.common.notify.NotificationChain;
         // A null chain is returned as null; any other non-chain value is rejected as a broken type
         // contract.
-        if (msgs2 is org.eclipse.emf.common.notify.NotificationChain || msgs2 == null) {
+        if (chain is org.eclipse.emf.common.notify.NotificationChain || chain == null) {
             return notificationChain;
         }
         throw new java.lang.IncompatibleClassChangeError();
