@@ -197,17 +197,17 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					element.setInlineType(dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createSimpleType());
 				}
 				dramevel.ndb.studio.model.data.type.SimpleType inlineType = element.getInlineType();
-				dramevel.ndb.studio.model.data.type.Element element2;
+				dramevel.ndb.studio.model.data.type.Element sourceElement;
 				// An input fed by another view node is checked before an entity input. An input
 				// with neither is rejected with a TransformationException.
 				if (inputByColumnMapping.getViewNode() != null)
 				{
-					element2 = inputByColumnMapping.getViewNode().getElementByName(elementMapping.getSourceName());
+					sourceElement = inputByColumnMapping.getViewNode().getElementByName(elementMapping.getSourceName());
 				}
 				else
 					if (inputByColumnMapping.getEntity() != null)
 					{
-						element2 = inputByColumnMapping.getEntity().getElementByName(elementMapping.getSourceName());
+						sourceElement = inputByColumnMapping.getEntity().getElementByName(elementMapping.getSourceName());
 					}
 					else
 					{
@@ -216,27 +216,27 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					}
 				// When the source element is not found by the mapped name, the measure keeps its
 				// type unchanged.
-				if (element2 != null && element2.getInlineType() != null)
+				if (sourceElement != null && sourceElement.getInlineType() != null)
 				{
-					if (element2.getInlineType().isSetLength())
+					if (sourceElement.getInlineType().isSetLength())
 					{
-						inlineType.setLength(element2.getInlineType().getLength());
+						inlineType.setLength(sourceElement.getInlineType().getLength());
 					}
-					if (element2.getInlineType().isSetPrecision())
+					if (sourceElement.getInlineType().isSetPrecision())
 					{
-						inlineType.setPrecision(element2.getInlineType().getPrecision());
+						inlineType.setPrecision(sourceElement.getInlineType().getPrecision());
 					}
-					if (element2.getInlineType().isSetPrimitiveType())
+					if (sourceElement.getInlineType().isSetPrimitiveType())
 					{
-						inlineType.setPrimitiveType(element2.getInlineType().getPrimitiveType());
+						inlineType.setPrimitiveType(sourceElement.getInlineType().getPrimitiveType());
 					}
-					if (element2.getInlineType().isSetScale())
+					if (sourceElement.getInlineType().isSetScale())
 					{
-						inlineType.setScale(element2.getInlineType().getScale());
+						inlineType.setScale(sourceElement.getInlineType().getScale());
 					}
-					if (element2.getInlineType().isSetSemanticType())
+					if (sourceElement.getInlineType().isSetSemanticType())
 					{
-						inlineType.setSemanticType(element2.getInlineType().getSemanticType());
+						inlineType.setSemanticType(sourceElement.getInlineType().getSemanticType());
 					}
 				}
 			}
@@ -349,12 +349,12 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				java.util.Iterator iterator = dramevel.ndb.studio.sdk.@base.ResourceType.Registry.getInstance().getAllTypes().iterator();
 				while (iterator.hasNext())
 				{
-					dramevel.ndb.studio.sdk.@base.ResourceType resourceType2 = (dramevel.ndb.studio.sdk.@base.ResourceType)iterator.next();
+					dramevel.ndb.studio.sdk.@base.ResourceType registeredType = (dramevel.ndb.studio.sdk.@base.ResourceType)iterator.next();
 					// The first registered type whose last path fragment equals segment 2 wins. If
 					// no type matches, a TransformationException is thrown below.
-					if (java.lang.String.instancehelper_equals(resourceType2.getLastPathFragment(), uriSegments[2]))
+					if (java.lang.String.instancehelper_equals(registeredType.getLastPathFragment(), uriSegments[2]))
 					{
-						resourceType = resourceType2;
+						resourceType = registeredType;
 						break;
 					}
 				}
@@ -383,9 +383,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			}
 			catch (dramevel.ndb.studio.sdk.@base.exceptions.InvalidInputException invalidInputException)
 			{
-				string message2 = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.REQ_OBJECT_GET_ERROR_YMSG, uriString);
-				global::System.Exception cause2 = java.lang.Throwable.instancehelper_getCause(invalidInputException);
-				throw new dramevel.ndb.studio.view.model.transformation.TransformationException(message2, cause2);
+				string message = org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.REQ_OBJECT_GET_ERROR_YMSG, uriString);
+				global::System.Exception cause = java.lang.Throwable.instancehelper_getCause(invalidInputException);
+				throw new dramevel.ndb.studio.view.model.transformation.TransformationException(message, cause);
 			}
 		}
 
