@@ -55,9 +55,7 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		})]
 		public virtual dramevel.ndb.studio.sql.model.interfaces.impl.DeployResultImpl deploy(Connection connection, bool alterIfExists, bool forceDrop)
 		{
-			bool alterIfExists2 = alterIfExists;
-			bool forceDrop2 = forceDrop;
-			return this.internalDeploy(connection, alterIfExists2, forceDrop2, false);
+			return this.internalDeploy(connection, alterIfExists, forceDrop, false);
 		}
 
 		[Throws(new string[]
@@ -499,13 +497,13 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			PrimaryKey primaryKey = ((BaseTable)this).getPrimaryKey();
 			if (primaryKey != null)
 			{
-				PrimaryKey primaryKey2 = dramevel.ndb.studio.sql.model.constraints.impl.ConstraintsFactoryImpl.init().createPrimaryKey();
-				((BaseTable)this.originalTable).getConstraints().add(primaryKey2);
+				PrimaryKey originalPrimaryKey = dramevel.ndb.studio.sql.model.constraints.impl.ConstraintsFactoryImpl.init().createPrimaryKey();
+				((BaseTable)this.originalTable).getConstraints().add(originalPrimaryKey);
 				for (int i = 0; i < primaryKey.getConstraintColumns().size(); i++)
 				{
 					Column column = (Column)primaryKey.getConstraintColumns().get(i);
 					column.prepareForModify();
-					primaryKey2.addColumn(column.getOriginalColumn());
+					originalPrimaryKey.addColumn(column.getOriginalColumn());
 				}
 			}
 			for (int j = 0; j < this.getIndices().size(); j++)
@@ -596,8 +594,8 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			this.m_sqlCmds = new Vector();
 			if (this.getColumns().size() < 1)
 			{
-				string yMSG = dramevel.ndb.studio.sql.model.i18n.Messages.Table_Col_YMSG;
-				throw new UnsupportedOperationException(yMSG);
+				string noColumnMessage = dramevel.ndb.studio.sql.model.i18n.Messages.Table_Col_YMSG;
+				throw new UnsupportedOperationException(noColumnMessage);
 			}
 			string escapedSchema = SQLCoreModelPlugin.escapeIdentifier(this.schema.getName());
 			string escapedTable = SQLCoreModelPlugin.escapeIdentifier(this.getName());
@@ -649,8 +647,8 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			ddl = new StringBuilder().append(ddl).append(stringBuilder).ToString();
 			if (hasColumnDDL == 0)
 			{
-				string yMSG2 = dramevel.ndb.studio.sql.model.i18n.Messages.Table_Col_YMSG;
-				throw new UnsupportedOperationException(yMSG2);
+				string noColumnMessage = dramevel.ndb.studio.sql.model.i18n.Messages.Table_Col_YMSG;
+				throw new UnsupportedOperationException(noColumnMessage);
 			}
 			// getKeySQL ends in ",", then LINE_SEP, or is empty. Either way the text now ends in a
 			// trailing comma and separator, which the next step strips. For example, "\tA int," +
@@ -789,8 +787,8 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 		private void populateColumns(Connection connection)
 		{
 			java.util.Hashtable hashtable = new java.util.Hashtable();
-			ResultSet resultSet = null;
-			ResultSet resultSet2 = null;
+			ResultSet columnResultSet = null;
+			ResultSet primaryKeyResultSet = null;
 			try
 			{
 				string searchStringEscape = connection.getMetaData().getSearchStringEscape();
@@ -798,15 +796,15 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				string tableNamePattern = SQLCoreModelPlugin.escapeMatchCharsForJDBC(searchStringEscape, name);
 				name = this.getSchema().getName();
 				string schemaNamePattern = SQLCoreModelPlugin.escapeMatchCharsForJDBC(searchStringEscape, name);
-				resultSet = connection.getMetaData().getColumns(null, schemaNamePattern, tableNamePattern, null);
+				columnResultSet = connection.getMetaData().getColumns(null, schemaNamePattern, tableNamePattern, null);
 				name = this.schema.getName();
-				resultSet2 = connection.getMetaData().getPrimaryKeys(null, name, this.getName());
+				primaryKeyResultSet = connection.getMetaData().getPrimaryKeys(null, name, this.getName());
 				// Maps each key column name to its 1-based KEY_SEQ before the columns are read, so
 				// each column can be placed in the key as it arrives.
-				while (resultSet2.next())
+				while (primaryKeyResultSet.next())
 				{
-					name = resultSet2.getString("COLUMN_NAME");
-					int value = resultSet2.getInt("KEY_SEQ");
+					name = primaryKeyResultSet.getString("COLUMN_NAME");
+					int value = primaryKeyResultSet.getInt("KEY_SEQ");
 					hashtable.put(name, new Integer(value));
 				}
 				PrimaryKey primaryKey = null;
@@ -821,16 +819,16 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 						this.getConstraints().add(primaryKey);
 					}
 				}
-				while (resultSet.next())
+				while (columnResultSet.next())
 				{
-					name = resultSet.getString("COLUMN_NAME");
-					int position = resultSet.getInt("ORDINAL_POSITION");
-					string typeName = resultSet.getString("TYPE_NAME");
-					int columnSize = resultSet.getInt("COLUMN_SIZE");
-					int decimalDigits = resultSet.getInt("DECIMAL_DIGITS");
-					bool nullable = resultSet.getBoolean("NULLABLE");
-					string remarks = resultSet.getString("REMARKS");
-					string defaultValue = resultSet.getString("COLUMN_DEF");
+					name = columnResultSet.getString("COLUMN_NAME");
+					int position = columnResultSet.getInt("ORDINAL_POSITION");
+					string typeName = columnResultSet.getString("TYPE_NAME");
+					int columnSize = columnResultSet.getInt("COLUMN_SIZE");
+					int decimalDigits = columnResultSet.getInt("DECIMAL_DIGITS");
+					bool nullable = columnResultSet.getBoolean("NULLABLE");
+					string remarks = columnResultSet.getString("REMARKS");
+					string defaultValue = columnResultSet.getString("COLUMN_DEF");
 					Column column = TablesFactory.eINSTANCE.createColumn();
 					column.setColumnBasedObject(this);
 					column.setName(name);
@@ -865,9 +863,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				try
 				{
-					if (resultSet != null)
+					if (columnResultSet != null)
 					{
-						resultSet.close();
+						columnResultSet.close();
 					}
 				}
 				catch (SQLException)
@@ -875,9 +873,9 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 				}
 				try
 				{
-					if (resultSet2 != null)
+					if (primaryKeyResultSet != null)
 					{
-						resultSet2.close();
+						primaryKeyResultSet.close();
 					}
 				}
 				catch (SQLException)
@@ -1023,26 +1021,26 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			{
 				return;
 			}
-			SQLIndex sQLIndex = null;
-			for (int i = 0; i < this.getIndices().size() && sQLIndex == null; i++)
+			SQLIndex primaryKeyIndex = null;
+			for (int i = 0; i < this.getIndices().size() && primaryKeyIndex == null; i++)
 			{
-				SQLIndex sQLIndex2 = (SQLIndex)this.getIndices().get(i);
-				if (sQLIndex2.isUnique() && sQLIndex2.getIndexColumns().size() == primaryKey.getConstraintColumns().size())
+				SQLIndex index = (SQLIndex)this.getIndices().get(i);
+				if (index.isUnique() && index.getIndexColumns().size() == primaryKey.getConstraintColumns().size())
 				{
-					for (int j = 0; j < sQLIndex2.getIndexColumns().size(); j++)
+					for (int j = 0; j < index.getIndexColumns().size(); j++)
 					{
-						if (!java.lang.String.instancehelper_equals(((SQLIndexColumn)sQLIndex2.getIndexColumns().get(j)).getName(), ((ConstraintColumn)primaryKey.getConstraintColumns().get(j)).getColumn().getName()))
+						if (!java.lang.String.instancehelper_equals(((SQLIndexColumn)index.getIndexColumns().get(j)).getName(), ((ConstraintColumn)primaryKey.getConstraintColumns().get(j)).getColumn().getName()))
 						{
-							sQLIndex = null;
+							primaryKeyIndex = null;
 							break;
 						}
-						sQLIndex = sQLIndex2;
+						primaryKeyIndex = index;
 					}
 				}
 			}
-			if (sQLIndex != null)
+			if (primaryKeyIndex != null)
 			{
-				this.getIndices().remove(sQLIndex);
+				this.getIndices().remove(primaryKeyIndex);
 			}
 		}
 
