@@ -179,9 +179,9 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 // held by callers stay valid; newValue must be a collection, and null fails in
                 // addAll.
                 case ParamPackage.VARIABLE__ASSIGNED_ELEMENT_NAMES:
-                    java.util.List objectList1 = this.getAssignedElementNames();
-                    objectList1.clear();
-                    objectList1.addAll((java.util.Collection)newValue);
+                    java.util.List elementNames = this.getAssignedElementNames();
+                    elementNames.clear();
+                    elementNames.addAll((java.util.Collection)newValue);
                     break;
                 case ParamPackage.VARIABLE__MULTIPLE_SELECTIONS:
                     // newValue must be a boxed java.lang.Boolean; null or another type throws
@@ -205,8 +205,8 @@ namespace dramevel.ndb.studio.view.model.param.impl
                 // Clearing also creates the list if it did not exist, leaving an empty list that
                 // eIsSet still treats as unset.
                 case ParamPackage.VARIABLE__ASSIGNED_ELEMENT_NAMES:
-                    java.util.List objectList = this.getAssignedElementNames();
-                    objectList.clear();
+                    java.util.List elementNames = this.getAssignedElementNames();
+                    elementNames.clear();
                     break;
                 case ParamPackage.VARIABLE__MULTIPLE_SELECTIONS:
                     this.unsetMultipleSelections();
@@ -246,32 +246,32 @@ namespace dramevel.ndb.studio.view.model.param.impl
         {
             if (eIsProxy())
                 return base.toString();
-            java.lang.StringBuffer stringBuffer1 = new java.lang.StringBuffer(base.toString());
-            java.lang.StringBuffer stringBuffer2 = stringBuffer1.append((object) " (assignedElementNames: ");
+            java.lang.StringBuffer result = new java.lang.StringBuffer(base.toString());
+            result.append((object) " (assignedElementNames: ");
             // A list that was never accessed prints as null.
-            java.lang.StringBuffer stringBuffer3 = stringBuffer2.append(this.assignedElementNames);
-            stringBuffer3.append((object) ", multipleSelections: ");
+            result.append(this.assignedElementNames);
+            result.append((object) ", multipleSelections: ");
             // Unsettable features print "<unset>" when their set flag is clear, so the text tells
             // a default value apart from an explicitly assigned one.
             if (this.multipleSelectionsESet)
             {
-                stringBuffer3.append(this.multipleSelections);
+                result.append(this.multipleSelections);
             }
             else
             {
-                stringBuffer3.append((object) "<unset>");
+                result.append((object) "<unset>");
             }
-            stringBuffer3.append((object) ", selectionType: ");
+            result.append((object) ", selectionType: ");
             if (this.selectionTypeESet)
             {
-                stringBuffer3.append(this.selectionType);
+                result.append(this.selectionType);
             }
             else
             {
-                stringBuffer3.append((object)"<unset>");
+                result.append((object)"<unset>");
             }
-            stringBuffer3.append(')');
-            return stringBuffer3.toString();
+            result.append(')');
+            return result.toString();
         }
     }
 }
