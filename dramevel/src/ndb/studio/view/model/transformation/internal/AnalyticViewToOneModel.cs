@@ -521,11 +521,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             // fails here. The base class cleanup runs first, and its status collects all removals
             // made below.
             if (view.getDefaultNode().getElements() != null) {
-                dramevel.ndb.studio.view.model.view.ViewNode joinNode1 = null;
+                dramevel.ndb.studio.view.model.view.ViewNode joinNode = null;
                 for (Iterator i = view.getViewNodes().iterator(); i.hasNext();) {
                     dramevel.ndb.studio.view.model.view.ViewNode vn = (dramevel.ndb.studio.view.model.view.ViewNode)i.next();
                     if (vn != view.getDefaultNode()) {
-                        joinNode1 = vn;
+                        joinNode = vn;
                         break;
                     }
                 }
@@ -551,11 +551,11 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                             if (filters != null) {
                                 for (Iterator j = filters.iterator(); j.hasNext();) {
                                     dramevel.ndb.studio.model.data.type.ElementFilter filter = (dramevel.ndb.studio.model.data.type.ElementFilter)j.next();
-                                    string colName1 = filter.getElementName();
-                                    Element colElem1 = entity.getElementByName(colName1);
-                                    if (colElem1 != null && colElem1 is dramevel.ndb.studio.model.data.ElementDeletedProxy) {
-                                        string message = NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.PARAMETER_REMOVED_COLUMN_MISSING_YMSG, new string[]{param.getName(), colName1, entity.getName()});
-                                        missingColsForParams.put(param, new MissingElementStatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, message, colName1, entity.getName(), entity.getNameQualifier(), true));
+                                    string filterColName = filter.getElementName();
+                                    Element filterColElem = entity.getElementByName(filterColName);
+                                    if (filterColElem != null && filterColElem is dramevel.ndb.studio.model.data.ElementDeletedProxy) {
+                                        string message = NLS.bind(dramevel.ndb.studio.view.model.transformation.i18n.Messages.PARAMETER_REMOVED_COLUMN_MISSING_YMSG, new string[]{param.getName(), filterColName, entity.getName()});
+                                        missingColsForParams.put(param, new MissingElementStatusMessage(dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR, message, filterColName, entity.getName(), entity.getNameQualifier(), true));
                                         // One missing filter column is enough to drop the
                                         // parameter, so the scan stops at the first one. put keys
                                         // on the parameter, so at most one message is kept per
@@ -596,13 +596,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                     dramevel.ndb.studio.model.data.type.Element defnElem = (dramevel.ndb.studio.model.data.type.Element)i.next();
                     if (defnElem.getCalculationDefinition() != null)
                         continue;
-                    // Only elements without a calculation definition are checked. joinNode1 is the
+                    // Only elements without a calculation definition are checked. joinNode is the
                     // first view node that is not the default node; if none exists, these calls
                     // dereference null. An element with no same-named element there is skipped.
-                    dramevel.ndb.studio.model.data.type.Element innerElem = joinNode1.getElementByName(defnElem.getName());
+                    dramevel.ndb.studio.model.data.type.Element innerElem = joinNode.getElementByName(defnElem.getName());
                     if (innerElem == null)
                         continue;
-                    dramevel.ndb.studio.view.model.view.Input innerInput = base.getHelper().getInputForElementInViewNode(innerElem, joinNode1);
+                    dramevel.ndb.studio.view.model.view.Input innerInput = base.getHelper().getInputForElementInViewNode(innerElem, joinNode);
                     dramevel.ndb.studio.model.data.type.AbstractElementMapping innerMapping = base.getHelper().getMappingForElement(innerElem.getName(), innerInput);
                     if (innerMapping is dramevel.ndb.studio.model.data.type.ElementMapping) {
                         string colName = ((dramevel.ndb.studio.model.data.type.ElementMapping)innerMapping).getSourceName();
@@ -633,7 +633,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                             ((IStatusMessage)nextEntry.getValue()).getChildren().add(new StatusMessage(IStatusMessage.StatusType.INFORMATION, (string) element));
                         }
                         affectedElements.clear();
-                        joinNode1.deleteElement((dramevel.ndb.studio.model.data.type.Element)nextEntry.getKey(), affectedElements);
+                        joinNode.deleteElement((dramevel.ndb.studio.model.data.type.Element)nextEntry.getKey(), affectedElements);
                         for (Iterator j = ((List)affectedElements).iterator(); j.hasNext();) {
                             object element = j.next();
                             ((IStatusMessage)nextEntry.getValue()).getChildren().add(new StatusMessage(IStatusMessage.StatusType.INFORMATION, (string) element));
