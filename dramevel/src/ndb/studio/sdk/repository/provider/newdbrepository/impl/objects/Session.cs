@@ -80,14 +80,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			[global::IKVM.Attributes.LineNumberTable(new byte[]{ 64, 63, 37 })]
 			static SessionType()
 			{
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType sessType1 = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType("Active", 0, 1);
-				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.Active = sessType1;
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType sessType2 = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType("Inactive", 1, 2);
-				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.Inactive = sessType2;
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType sessType3 = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType("Selective", 2, 3);
-				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.Selective = sessType3;
-				global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType sessType4 = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType("Historical", 3, 4);
-				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.Historical = sessType4;
+				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.Active = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType("Active", 0, 1);
+				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.Inactive = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType("Inactive", 1, 2);
+				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.Selective = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType("Selective", 2, 3);
+				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.Historical = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType("Historical", 3, 4);
 				// The array order must match the ordinals, because values() hands out copies of
 				// this array.
 				dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType.esb = new global::dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objects.Session.SessionType[] {
@@ -191,11 +187,10 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			}
 			catch (global::dramevel.ndb.studio.sdk.@base.json.JSONException exception)
 			{
-				global::dramevel.ndb.studio.sdk.@base.json.JSONException exception1 = exception;
 				// Passes along the cause of the JSON exception, not the exception itself. When
 				// there is no cause, the new exception is built from null.
-				global::System.Exception exception2 = global::java.lang.Throwable.instancehelper_getCause(exception1);
-				global::dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException jSONSerializationException = new global::dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException(exception2);
+				global::System.Exception cause = global::java.lang.Throwable.instancehelper_getCause(exception);
+				global::dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException jSONSerializationException = new global::dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException(cause);
 				throw jSONSerializationException;
 			}
 			return jSONString;
