@@ -133,15 +133,15 @@ namespace dramevel.db.util.security
             do 
             {
                 dramevel.db.jdbc.packet.ReplyPacket rp = conn.execute(pr, this, 2, session, true);
-                dramevel.db.jdbc.packet.DataPartVariable dp1 = rp.getVarDataPart();
-                if (dp1 == null || !dp1.nextField())
+                dramevel.db.jdbc.packet.DataPartVariable replyPart = rp.getVarDataPart();
+                if (replyPart == null || !replyPart.nextField())
                 {
                     throw SQLExceptionWelriMex.generateSQLException("error.connection.noauthenticationmethodavailable");
                 }
                 // The first field names the method the server selected; the second holds its
                 // challenge data.
-                string methodName = dp1.getString(1, 0);
-                dp1.nextField();
+                string methodName = replyPart.getString(1, 0);
+                replyPart.nextField();
                 // If no name matches, m_method is left as the last entry tried, or as the earlier
                 // round's choice.
                 for (int i = 0; i < m_authMethods.size() && authRetry == false; i++)
@@ -152,18 +152,18 @@ namespace dramevel.db.util.security
                         break;
                     }
                 }
-                replyBytes = m_method.evaluate(dp1, conn.tracer);
+                replyBytes = m_method.evaluate(replyPart, conn.tracer);
                 // A null reply means the method has finished; otherwise a two-field request with
                 // the same method name goes back to the server.
                 if (replyBytes != null)
                 {
                     pr = conn.getRequestPacket(session);
-                    dramevel.db.jdbc.packet.DataPartVariable dp2 = pr.initAuthenticationMethodRequest(user);
-                    dp2.addArg(0, 0);
-                    dp2.addRow(2);
-                    dp2.putBytes(java.lang.String.instancehelper_getBytes(methodName), dp2.getCurrentOffset());
-                    dp2.putBytes(replyBytes, dp2.getCurrentOffset());
-                    dp2.close();
+                    dramevel.db.jdbc.packet.DataPartVariable requestPart = pr.initAuthenticationMethodRequest(user);
+                    requestPart.addArg(0, 0);
+                    requestPart.addRow(2);
+                    requestPart.putBytes(java.lang.String.instancehelper_getBytes(methodName), requestPart.getCurrentOffset());
+                    requestPart.putBytes(replyBytes, requestPart.getCurrentOffset());
+                    requestPart.close();
                 }
             }
             while (replyBytes != null);
