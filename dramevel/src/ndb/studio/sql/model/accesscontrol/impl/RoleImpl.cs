@@ -284,40 +284,40 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			{
 				return deploy(connection, false);
 			}
-			DeployResult res2 = base.deployModifications(connection);
+			DeployResult baseRes = base.deployModifications(connection);
 			// Merges this level's outcome with the base outcome. NO_OP takes the base code;
 			// SUCCESS with FAILURE, or FAILURE with SUCCESS, becomes PARTIAL_SUCCESS.
 			if (res.getResultCode() == DeployResultCode.NO_OP)
 			{
-				res.setResultCode(res2.getResultCode());
+				res.setResultCode(baseRes.getResultCode());
 			}
 			else if (res.getResultCode() == DeployResultCode.SUCCESS)
 			{
 				// SUCCESS with NO_OP from the base keeps SUCCESS.
-				if (res2.getResultCode() == DeployResultCode.FAILURE || res2.getResultCode() == DeployResultCode.PARTIAL_SUCCESS)
+				if (baseRes.getResultCode() == DeployResultCode.FAILURE || baseRes.getResultCode() == DeployResultCode.PARTIAL_SUCCESS)
 				{
 					res.setResultCode(DeployResultCode.PARTIAL_SUCCESS);
 				}
-				else if (res2.getResultCode() == DeployResultCode.SUCCESS)
+				else if (baseRes.getResultCode() == DeployResultCode.SUCCESS)
 				{
 					res.setResultCode(DeployResultCode.SUCCESS);
 				}
 			}
 			else if (res.getResultCode() == DeployResultCode.FAILURE)
 			{
-				if (res2.getResultCode() == DeployResultCode.SUCCESS || res2.getResultCode() == DeployResultCode.PARTIAL_SUCCESS)
+				if (baseRes.getResultCode() == DeployResultCode.SUCCESS || baseRes.getResultCode() == DeployResultCode.PARTIAL_SUCCESS)
 				{
 					res.setResultCode(DeployResultCode.PARTIAL_SUCCESS);
 				}
-				else if (res2.getResultCode() == DeployResultCode.FAILURE)
+				else if (baseRes.getResultCode() == DeployResultCode.FAILURE)
 				{
 					res.setResultCode(DeployResultCode.FAILURE);
 				}
 			}
-			res.getAddedSQLObjects().addAll(res2.getAddedSQLObjects());
-			res.getChangedSQLObjects().addAll(res2.getChangedSQLObjects());
-			res.getDeletedSQLObjects().addAll(res2.getDeletedSQLObjects());
-			res.getErrorsOnSQLObjects().addAll(res2.getErrorsOnSQLObjects());
+			res.getAddedSQLObjects().addAll(baseRes.getAddedSQLObjects());
+			res.getChangedSQLObjects().addAll(baseRes.getChangedSQLObjects());
+			res.getDeletedSQLObjects().addAll(baseRes.getDeletedSQLObjects());
+			res.getErrorsOnSQLObjects().addAll(baseRes.getErrorsOnSQLObjects());
 			return res;
 		}
 
