@@ -253,28 +253,28 @@ namespace dramevel.ndb.studio.common.text
 			// Each class of letter or digit in the layout adds one rule, however often it appears,
 			// and count below rises at most once per class. For example, "aA1" needs an upper case
 			// letter, a lower case letter and a digit.
-			foreach (char ch in chars)
+			foreach (char layoutChar in chars)
 			{
-				if(  java.lang.Character.isUpperCase(ch) )
+				if(  java.lang.Character.isUpperCase(layoutChar) )
 				{
 					upper =1;
 				}
 			
-				if( java.lang.Character.isLowerCase(ch) )
+				if( java.lang.Character.isLowerCase(layoutChar) )
 				{
 					lower =1;
 				}
 			
-				if( java.lang.Character.isDigit(ch) )
+				if( java.lang.Character.isDigit(layoutChar) )
 				{
 					digit =1;
 				}
 			
 				// Anything but an ASCII letter or digit counts as special here, including spaces
 				// and non-ASCII letters.
-				if(matches(char.ToString(ch), special_characters))
+				if(matches(char.ToString(layoutChar), special_characters))
 				{
-					passwordlayout_char.Add(char.ToString(ch));
+					passwordlayout_char.Add(char.ToString(layoutChar));
 				}
 				
 			}		
@@ -282,19 +282,19 @@ namespace dramevel.ndb.studio.common.text
 			noo_of_rule = upper + lower + digit;
 
 			// Coming to check password now
-			foreach (char ch2 in pass)
+			foreach (char passwordChar in pass)
 			{
-				if(matches(char.ToString(ch2), special_characters))
+				if(matches(char.ToString(passwordChar), special_characters))
 				{	
-					password_char_list.Add(char.ToString(ch2));
+					password_char_list.Add(char.ToString(passwordChar));
 				}
 			}
 			
 			if(upper == 1)
 			{
-				foreach (char ch3 in pass)
+				foreach (char passwordChar in pass)
 				{
-					if(java.lang.Character.isUpperCase(ch3))
+					if(java.lang.Character.isUpperCase(passwordChar))
 					{
 						count++;
 						break;
@@ -304,9 +304,9 @@ namespace dramevel.ndb.studio.common.text
 		
 			if(lower == 1)
 			{
-				foreach (char ch4 in pass)
+				foreach (char passwordChar in pass)
 				{
-					if(java.lang.Character.isLowerCase(ch4))
+					if(java.lang.Character.isLowerCase(passwordChar))
 					{
 						count++;
 						break;
@@ -316,9 +316,9 @@ namespace dramevel.ndb.studio.common.text
 		
 			if(digit == 1)
 			{
-				foreach (char ch5 in pass)
+				foreach (char passwordChar in pass)
 				{
-					if(java.lang.Character.isDigit(ch5))
+					if(java.lang.Character.isDigit(passwordChar))
 					{
 						count++;
 						break;
