@@ -125,13 +125,13 @@ namespace com.businessobjects.mds.integrity
 				while (it.hasNext())
 				{
 					Rule rule = (Rule)it.next();
-					Rule rule2 = (Rule)rulesById.put(rule.getId(), rule);
+					Rule previousRule = (Rule)rulesById.put(rule.getId(), rule);
 
 					// A second rule with an already used id aborts construction, and the exception
 					// message is that id.
-					if (rule2 != null)
+					if (previousRule != null)
 					{
-						string id = rule2.getId();
+						string id = previousRule.getId();
 
 						throw new IllegalArgumentException(id);
 					}
