@@ -91,12 +91,12 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
             // Proxies print only the base form, since their own features are not loaded.
             if (this.eIsProxy())
                 return base.toString();
-            StringBuffer stringBuffer1 = new StringBuffer(base.toString());
-            stringBuffer1.append(" (scriptPart: ");
+            StringBuffer result = new StringBuffer(base.toString());
+            result.append(" (scriptPart: ");
             // Appends the raw field, which prints null if getScriptPart was never called.
-            stringBuffer1.append(this.scriptPart);
-            stringBuffer1.append(')');
-            return stringBuffer1.toString();
+            result.append(this.scriptPart);
+            result.append(')');
+            return result.toString();
         }
     }
 }

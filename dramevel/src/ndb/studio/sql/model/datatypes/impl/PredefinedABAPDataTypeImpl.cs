@@ -189,12 +189,12 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			{
 				return base.toString();
 			}
-			StringBuffer stringBuffer = new StringBuffer(base.toString());
-			StringBuffer stringBuffer2 = stringBuffer.append(" (primitiveABAPType: ");
+			StringBuffer result = new StringBuffer(base.toString());
+			result.append(" (primitiveABAPType: ");
 			// When the field is null, StringBuffer appends the text "null".
-			stringBuffer2.append(this.primitiveABAPType);
-			StringBuffer stringBuffer3 = stringBuffer2.append(')');
-			return stringBuffer3.toString();
+			result.append(this.primitiveABAPType);
+			result.append(')');
+			return result.toString();
 		}
 	}
 }

@@ -199,11 +199,11 @@ namespace dramevel.ndb.studio.sql.model.datatypes.impl
 			{
 				return base.toString();
 			}
-			StringBuffer stringBuffer = new StringBuffer(base.toString());
-			StringBuffer stringBuffer2 = stringBuffer.append(" (primitiveNativeType: ");
-			stringBuffer2.append(this.primitiveNativeType);
-			StringBuffer stringBuffer3 = stringBuffer2.append(')');
-			return stringBuffer3.toString();
+			StringBuffer result = new StringBuffer(base.toString());
+			result.append(" (primitiveNativeType: ");
+			result.append(this.primitiveNativeType);
+			result.append(')');
+			return result.toString();
 		}
 	}
 }
