@@ -156,9 +156,9 @@ namespace dramevel.ndb.studio.bi.sdk
 		{
 			string anchoredPattern = new global::java.lang.StringBuilder("^").append(token).append("$")
 				.toString();
-			global::java.lang.CharSequence charSequence = global::java.lang.CharSequence.Cast("*");
-			global::java.lang.CharSequence charSequence2 = global::java.lang.CharSequence.Cast(".*");
-			return global::java.lang.String.instancehelper_replace(anchoredPattern, charSequence, charSequence2);
+			global::java.lang.CharSequence wildcard = global::java.lang.CharSequence.Cast("*");
+			global::java.lang.CharSequence regexWildcard = global::java.lang.CharSequence.Cast(".*");
+			return global::java.lang.String.instancehelper_replace(anchoredPattern, wildcard, regexWildcard);
 		}
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -318,8 +318,8 @@ namespace dramevel.ndb.studio.bi.sdk
 		{
 			// Collects the repository type names of file-based types so that all of them are
 			// fetched in one findFiles call.
-			global::java.util.ArrayList arrayList = new global::java.util.ArrayList(1);
-			global::java.util.List list = null;
+			global::java.util.ArrayList fileTypes = new global::java.util.ArrayList(1);
+			global::java.util.List modelerResources = null;
 			global::java.util.List packages = null;
 			global::java.util.List deliveryUnits = null;
 			global::java.util.Iterator iterator = resourceTypes.iterator();
@@ -347,31 +347,31 @@ namespace dramevel.ndb.studio.bi.sdk
 				case 4:
 				case 5:
 				case 6:
-					((global::java.util.List)(object)arrayList).add(sDKResourceType.getResourceType());
+					((global::java.util.List)(object)fileTypes).add(sDKResourceType.getResourceType());
 					break;
 				}
 			}
 			// An empty or all-unmatched type list skips the file query and returns an empty list.
-			if (arrayList != null && ((global::java.util.List)(object)arrayList).size() > 0)
+			if (fileTypes != null && ((global::java.util.List)(object)fileTypes).size() > 0)
 			{
-				global::java.util.List files = this.getRepository().findFiles((global::java.util.List)(object)arrayList, token);
-				list = this.getModelerResourcesFromRepositoryFiles(files);
+				global::java.util.List files = this.getRepository().findFiles((global::java.util.List)(object)fileTypes, token);
+				modelerResources = this.getModelerResourcesFromRepositoryFiles(files);
 			}
 			// Result order is always files first, then packages, then delivery units.
-			global::java.util.ArrayList arrayList2 = new global::java.util.ArrayList();
-			if (list != null)
+			global::java.util.ArrayList result = new global::java.util.ArrayList();
+			if (modelerResources != null)
 			{
-				((global::java.util.List)(object)arrayList2).addAll(list);
+				((global::java.util.List)(object)result).addAll(modelerResources);
 			}
 			if (packages != null)
 			{
-				((global::java.util.List)(object)arrayList2).addAll(packages);
+				((global::java.util.List)(object)result).addAll(packages);
 			}
 			if (deliveryUnits != null)
 			{
-				((global::java.util.List)(object)arrayList2).addAll(deliveryUnits);
+				((global::java.util.List)(object)result).addAll(deliveryUnits);
 			}
-			return (global::java.util.List)(object)arrayList2;
+			return (global::java.util.List)(object)result;
 		}
 
 		public virtual global::dramevel.ndb.studio.bi.sdk.ISDKInput getSDKInput()
