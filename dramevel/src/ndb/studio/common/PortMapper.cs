@@ -99,16 +99,16 @@ namespace dramevel.ndb.studio.common
 			// 98 and 99 pass the range check but are still rejected.
 			if (instanceNumber == 98 || instanceNumber == MAX_INSTANCE)
 			{
-				string message2 = new java.lang.StringBuilder("Instance numbers 98, 99 are not allowed see note 21960, instance number: ").append(instanceNumber).toString();
-				throw new java.lang.IllegalArgumentException(message2);
+				string message = new java.lang.StringBuilder("Instance numbers 98, 99 are not allowed see note 21960, instance number: ").append(instanceNumber).toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			int port = basePort + instanceNumber * INSTANCE_OFFSET_FACTOR;
 			// Example: base 50013 with instance 97 gives 59713, which is allowed; only larger
 			// bases can exceed 65535.
 			if (port > MAX_PORT)
 			{
-				string message3 = new java.lang.StringBuilder("Port must be between 0 and 65535, but was ").append(port).toString();
-				throw new java.lang.IllegalArgumentException(message3);
+				string message = new java.lang.StringBuilder("Port must be between 0 and 65535, but was ").append(port).toString();
+				throw new java.lang.IllegalArgumentException(message);
 			}
 			return port;
 		}
