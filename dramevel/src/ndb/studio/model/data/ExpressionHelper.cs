@@ -156,8 +156,8 @@ namespace dramevel.ndb.studio.model.data
 			{
 				return;
 			}
-			string oldOperandName2 = "\"" + oldOperandName + "\"";
-			string newOperandName2 = "\"" + newOperandName + "\"";
+			string quotedOldName = "\"" + oldOperandName + "\"";
+			string quotedNewName = "\"" + newOperandName + "\"";
 			// This check runs after the wrapped names are built, so a null name only fails here;
 			// the message text does not describe the check.
 			if (oldOperandName == null || newOperandName == null || oldOperandName.Length < 1 || newOperandName.Length < 1)
@@ -167,7 +167,7 @@ namespace dramevel.ndb.studio.model.data
 			}
 			// Plain text replacement of every quoted occurrence; unquoted text matching the name
 			// stays as it is.
-			string formula = expression.getFormula().Replace(oldOperandName2, newOperandName2);
+			string formula = expression.getFormula().Replace(quotedOldName, quotedNewName);
 			expression.setFormula(formula);
 		}
 
@@ -183,9 +183,9 @@ namespace dramevel.ndb.studio.model.data
 				return;
 			}
 			// Wrapping in "$$" keeps "a" from matching inside "$$ab$$".
-			string oldParameterName2 = new StringBuilder("$$").append(oldParameterName).append("$$")
+			string wrappedOldName = new StringBuilder("$$").append(oldParameterName).append("$$")
 				.toString();
-			string newParameterName2 = new StringBuilder("$$").append(newParameterName).append("$$")
+			string wrappedNewName = new StringBuilder("$$").append(newParameterName).append("$$")
 				.toString();
 			if (oldParameterName == null || newParameterName == null || oldParameterName.Length < 1 || newParameterName.Length < 1)
 			{
@@ -193,7 +193,7 @@ namespace dramevel.ndb.studio.model.data
 				throw new IllegalArgumentException(message);
 			}
 			// Every "$$old$$" is replaced, including one inside a string literal in the formula.
-			string formula = expression.getFormula().Replace(oldParameterName2, newParameterName2);
+			string formula = expression.getFormula().Replace(wrappedOldName, wrappedNewName);
 			expression.setFormula(formula);
 		}
 	}
