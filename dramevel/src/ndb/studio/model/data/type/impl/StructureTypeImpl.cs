@@ -619,15 +619,15 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 				{
 					break;
 				}
-				Element element2 = (Element) hlpElementsToBeDeleted.iterator().next();
-				if ( element2 != null )
+				Element cascadedElement = (Element) hlpElementsToBeDeleted.iterator().next();
+				if ( cascadedElement != null )
 				{
-					messages.add(NLS.bind(Messages.DELETE_CASCADE_ELEMENT, element2.getName()));
-					hlpDeleteElement(element2, false, analyzeElement(element2, messages), messages);
-					getElements().remove(element2);
-					basicInternalEList.add(element2);
+					messages.add(NLS.bind(Messages.DELETE_CASCADE_ELEMENT, cascadedElement.getName()));
+					hlpDeleteElement(cascadedElement, false, analyzeElement(cascadedElement, messages), messages);
+					getElements().remove(cascadedElement);
+					basicInternalEList.add(cascadedElement);
 				}
-				hlpElementsToBeDeleted.remove(element2);
+				hlpElementsToBeDeleted.remove(cascadedElement);
 			}
 			hlpElementsToBeDeleted = new HashSet();
 			return basicInternalEList;
@@ -831,8 +831,8 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 			}
 			for ( int i = 0; i < getKeyElements().size(); i++ )
 			{
-				Element element2 = (Element) getKeyElements().get(i);
-				getKeyElements().set(i, (Element) PersistencyHelper.getObjectForProxyFromList(getElements(), element2));
+				Element keyElement = (Element) getKeyElements().get(i);
+				getKeyElements().set(i, (Element) PersistencyHelper.getObjectForProxyFromList(getElements(), keyElement));
 			}
 		}
 	}
