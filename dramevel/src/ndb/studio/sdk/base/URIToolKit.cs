@@ -328,8 +328,8 @@ namespace dramevel.ndb.studio.sdk.@base
 				str = String.instancehelper_concat(str, String.instancehelper_concat(scheme, "://"));
 				str = !string.ReferenceEquals(scheme, null) && String.instancehelper_length(scheme) >= 0 ? String.instancehelper_concat(str, authority) : "";
 			}
-			string cs1 = String.instancehelper_concat(str, pathEnhanced);
-			return java.net.URI.create(cs1);
+			string uriText = String.instancehelper_concat(str, pathEnhanced);
+			return java.net.URI.create(uriText);
 		}
 
 		private static string encodePathSegment(string segment)
