@@ -281,8 +281,7 @@ namespace dramevel.ndb.studio.sdk.repository.impl
             {
                 throw new FileDoesNotExistException();
             }
-            IRepositoryFile repositoryFile1 = file as IRepositoryFile;
-            return repositoryFile1;
+            return file as IRepositoryFile;
         }
 
         // This only builds a model object for the URI. Neither the tree, the cache nor the
