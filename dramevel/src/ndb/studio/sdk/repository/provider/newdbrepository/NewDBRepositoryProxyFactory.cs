@@ -46,12 +46,12 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository
 			else
 			{
 				object proxy = new dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.NewDBRepositoryProxyV1(repoInput.getConnection(), "repoV1");
-				INewDBRepositoryProxy newDBRepositoryProxy2 = proxy as INewDBRepositoryProxy;
+				INewDBRepositoryProxy newDBRepositoryProxy = proxy as INewDBRepositoryProxy;
 				if (!(proxy is INewDBRepositoryProxy) && proxy != null)
 				{
 					throw new IncompatibleClassChangeError();
 				}
-				result = newDBRepositoryProxy2;
+				result = newDBRepositoryProxy;
 			}
 			return result;
 		}
