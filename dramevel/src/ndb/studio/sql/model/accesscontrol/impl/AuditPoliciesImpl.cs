@@ -569,10 +569,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			iterator = previousPolicies.iterator();
 			while (iterator.hasNext())
 			{
-				AuditPolicy auditPolicy3 = (AuditPolicy)iterator.next();
-				if (!currentPolicies.contains(auditPolicy3))
+				AuditPolicy previousPolicy = (AuditPolicy)iterator.next();
+				if (!currentPolicies.contains(previousPolicy))
 				{
-					droppedPolicies.add(auditPolicy3);
+					droppedPolicies.add(previousPolicy);
 				}
 			}
 			// Drops run first, then creates, then alters, and recreations last. Running drops
@@ -580,20 +580,20 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 			iterator = droppedPolicies.iterator();
 			while (iterator.hasNext())
 			{
-				AuditPolicy auditPolicy4 = (AuditPolicy)iterator.next();
-				deployResult.merge(auditPolicy4.drop(connection));
+				AuditPolicy droppedPolicy = (AuditPolicy)iterator.next();
+				deployResult.merge(droppedPolicy.drop(connection));
 			}
 			iterator = createdPolicies.iterator();
 			while (iterator.hasNext())
 			{
-				AuditPolicy auditPolicy5 = (AuditPolicy)iterator.next();
-				deployResult.merge(auditPolicy5.deploy(connection, false));
+				AuditPolicy createdPolicy = (AuditPolicy)iterator.next();
+				deployResult.merge(createdPolicy.deploy(connection, false));
 			}
 			iterator = alteredPolicies.iterator();
 			while (iterator.hasNext())
 			{
-				AuditPolicy auditPolicy6 = (AuditPolicy)iterator.next();
-				deployResult.merge(auditPolicy6.deployModifications(connection));
+				AuditPolicy alteredPolicy = (AuditPolicy)iterator.next();
+				deployResult.merge(alteredPolicy.deployModifications(connection));
 			}
 			// Recreated policies go through their own transactions, one at a time, so a failure
 			// there does not undo the drops, creates and alters above.
