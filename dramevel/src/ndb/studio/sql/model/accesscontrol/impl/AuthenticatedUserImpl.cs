@@ -555,7 +555,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 					{
 						continue;
 					}
-					DeployResultImpl deployResultImpl2 = new DeployResultImpl();
+					DeployResultImpl commandResult = new DeployResultImpl();
 					try
 					{
 						PreparedStatement preparedStatement = connection.prepareStatement(command);
@@ -565,13 +565,13 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						SQLWarning warnings = preparedStatement.getWarnings();
 						if (warnings != null)
 						{
-							((DeployResult)deployResultImpl2).setResultCode(DeployResultCode.PARTIAL_SUCCESS);
+							((DeployResult)commandResult).setResultCode(DeployResultCode.PARTIAL_SUCCESS);
 						}
 						else
 						{
-							((DeployResult)deployResultImpl2).setResultCode(DeployResultCode.SUCCESS);
+							((DeployResult)commandResult).setResultCode(DeployResultCode.SUCCESS);
 						}
-						mergeResultCode(deployResultImpl, deployResultImpl2);
+						mergeResultCode(deployResultImpl, commandResult);
 						// The user is recorded as changed once, on the first statement that runs
 						// without an exception, however many statements succeed.
 						if (firstChange)
@@ -597,8 +597,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
 						{
 							deployError.setMessage(sqlException.getLocalizedMessage());
 						}
-						((DeployResult)deployResultImpl2).setResultCode(DeployResultCode.FAILURE);
-						mergeResultCode(deployResultImpl, deployResultImpl2);
+						((DeployResult)commandResult).setResultCode(DeployResultCode.FAILURE);
+						mergeResultCode(deployResultImpl, commandResult);
 						deployResultImpl.getErrorsOnSQLObjects().add(deployError);
 					}
 				}
