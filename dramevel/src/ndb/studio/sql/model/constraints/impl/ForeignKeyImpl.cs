@@ -89,28 +89,28 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			// the inverse link is moved from the proxy to the resolved object.
 			if (this.uniqueConstraint != null && ((global::org.eclipse.emf.ecore.InternalEObject)this.uniqueConstraint).eIsProxy())
 			{
-				global::org.eclipse.emf.ecore.InternalEObject internalEObject = (global::org.eclipse.emf.ecore.InternalEObject)this.uniqueConstraint;
-				this.uniqueConstraint = (global::dramevel.ndb.studio.sql.model.constraints.UniqueConstraint)this.eResolveProxy(internalEObject);
-				if (this.uniqueConstraint != internalEObject)
+				global::org.eclipse.emf.ecore.InternalEObject oldUniqueConstraint = (global::org.eclipse.emf.ecore.InternalEObject)this.uniqueConstraint;
+				this.uniqueConstraint = (global::dramevel.ndb.studio.sql.model.constraints.UniqueConstraint)this.eResolveProxy(oldUniqueConstraint);
+				if (this.uniqueConstraint != oldUniqueConstraint)
 				{
-					global::org.eclipse.emf.ecore.InternalEObject internalEObject2 = (global::org.eclipse.emf.ecore.InternalEObject)this.uniqueConstraint;
+					global::org.eclipse.emf.ecore.InternalEObject newUniqueConstraint = (global::org.eclipse.emf.ecore.InternalEObject)this.uniqueConstraint;
 					// The back link is detached from the proxy before being attached to the
 					// resolved object, and it is attached only if that object has no container
 					// yet. The -12 is EMF's encoding of opposite feature 11 for an inverse call.
-					global::org.eclipse.emf.common.notify.NotificationChain notificationChain = internalEObject.eInverseRemove(this, -12, null, null);
-					if (internalEObject2.eInternalContainer() == null)
+					global::org.eclipse.emf.common.notify.NotificationChain msgs = oldUniqueConstraint.eInverseRemove(this, -12, null, null);
+					if (newUniqueConstraint.eInternalContainer() == null)
 					{
-						notificationChain = internalEObject2.eInverseAdd(this, -12, null, notificationChain);
+						msgs = newUniqueConstraint.eInverseAdd(this, -12, null, msgs);
 					}
-					if (notificationChain != null)
+					if (msgs != null)
 					{
-						notificationChain.dispatch();
+						msgs.dispatch();
 					}
 					if (this.eNotificationRequired())
 					{
 						// Type 9 is a RESOLVE notification. It is sent only when resolution
 						// actually produced a different object.
-						this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.FOREIGN_KEY__UNIQUE_CONSTRAINT, internalEObject, this.uniqueConstraint));
+						this.eNotify(new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.RESOLVE, ConstraintsPackage.FOREIGN_KEY__UNIQUE_CONSTRAINT, oldUniqueConstraint, this.uniqueConstraint));
 					}
 				}
 			}
