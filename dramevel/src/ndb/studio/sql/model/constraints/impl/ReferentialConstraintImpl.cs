@@ -180,22 +180,22 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			// column leaves the list unchanged.
 			if (column != null)
 			{
-				global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn constraintColumn = null;
+				global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn matchedColumn = null;
 				global::java.util.Iterator iterator = this.getConstraintColumns().iterator();
 				while (iterator.hasNext())
 				{
-					global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn constraintColumn2 = (global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn)iterator.next();
-					if (global::java.lang.String.instancehelper_equals(constraintColumn2.getName(), column.getName()))
+					global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn constraintColumn = (global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn)iterator.next();
+					if (global::java.lang.String.instancehelper_equals(constraintColumn.getName(), column.getName()))
 					{
-						constraintColumn = constraintColumn2;
+						matchedColumn = constraintColumn;
 						break;
 					}
 				}
-				if (constraintColumn != null)
+				if (matchedColumn != null)
 				{
 					// The match is found and the loop exits before the list is reordered, so the
 					// iterator is never used after the list has been modified.
-					this.getConstraintColumns().move(pos, constraintColumn);
+					this.getConstraintColumns().move(pos, matchedColumn);
 				}
 			}
 		}
@@ -220,20 +220,20 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
 			// containment list, removing the entry also detaches it from this constraint.
 			if (column != null)
 			{
-				global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn constraintColumn = null;
+				global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn matchedColumn = null;
 				global::java.util.Iterator iterator = this.getConstraintColumns().iterator();
 				while (iterator.hasNext())
 				{
-					global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn constraintColumn2 = (global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn)iterator.next();
-					if (global::java.lang.String.instancehelper_equals(constraintColumn2.getName(), column.getName()))
+					global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn constraintColumn = (global::dramevel.ndb.studio.sql.model.constraints.ConstraintColumn)iterator.next();
+					if (global::java.lang.String.instancehelper_equals(constraintColumn.getName(), column.getName()))
 					{
-						constraintColumn = constraintColumn2;
+						matchedColumn = constraintColumn;
 						break;
 					}
 				}
-				if (constraintColumn != null)
+				if (matchedColumn != null)
 				{
-					this.getConstraintColumns().remove(constraintColumn);
+					this.getConstraintColumns().remove(matchedColumn);
 				}
 			}
 		}
