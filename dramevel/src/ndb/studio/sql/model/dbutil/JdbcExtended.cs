@@ -40,8 +40,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			global::java.sql.ResultSet resultSet = null;
 			if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 			{
-				global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-				instance.log(string.Concat("populateTables:", query));
+				global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(string.Concat("populateTables:", query));
 			}
 			global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(query);
 			// Parameters are bound in the Hashtable's enumeration order; index advances once per
@@ -144,8 +143,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			resultSet = null;
 			if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 			{
-				global::org.eclipse.emf.ecore.plugin.EcorePlugin instance2 = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-				instance2.log(string.Concat("populateTables:", query));
+				global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(string.Concat("populateTables:", query));
 			}
 			preparedStatement = connection.prepareStatement(query);
 			enumeration = tablesByKey.elements();
@@ -342,8 +340,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			global::java.sql.ResultSet resultSet = null;
 			if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 			{
-				global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-				instance.log(string.Concat("populateViews:", query));
+				global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(string.Concat("populateViews:", query));
 			}
 			global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(query);
 			for (int i = 0; i < views.Length; i++)
@@ -403,8 +400,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			resultSet = null;
 			if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 			{
-				global::org.eclipse.emf.ecore.plugin.EcorePlugin instance2 = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-				instance2.log(string.Concat("populateViews:", query));
+				global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(string.Concat("populateViews:", query));
 			}
 			preparedStatement = connection.prepareStatement(query);
 			for (int i = 0; i < views.Length; i++)
@@ -483,8 +479,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			string query = "SELECT column_name COLUMN_NAME,position ORDINAL_POSITION,DATA_TYPE_NAME TYPE_NAME,length COLUMN_SIZE,scale DECIMAL_DIGITS,is_nullable NULLABLE,default_value COLUMN_DEF,comments REMARKS,cs_data_type_id,cs_data_type_name,compression_type,index_type FROM SYS.TABLE_COLUMNS WHERE schema_name = ? and table_name = ? order by ORDINAL_POSITION";
 			if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 			{
-				global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-				instance.log(string.Concat("getTableColumns:", query));
+				global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(string.Concat("getTableColumns:", query));
 			}
 			global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(query);
 			preparedStatement.setString(1, schema);
@@ -597,8 +592,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			global::java.sql.PreparedStatement preparedStatement = null;
 			if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 			{
-				global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-				instance.log(string.Concat("getViewDefinition:", query));
+				global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(string.Concat("getViewDefinition:", query));
 			}
 			try
 			{
@@ -643,8 +637,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 					query = "SELECT definition FROM sys.views WHERE schema_name = ? AND view_name = ?";
 					if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 					{
-						global::org.eclipse.emf.ecore.plugin.EcorePlugin instance2 = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-						instance2.log(string.Concat("getViewDefinition:", query));
+						global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(string.Concat("getViewDefinition:", query));
 					}
 					preparedStatement = connection.prepareStatement(query);
 					preparedStatement.setString(1, schema);
@@ -684,8 +677,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				string query = "SELECT COMMENTS,IS_COLUMN_TABLE,IS_USER_DEFINED_TYPE FROM SYS.TABLES WHERE schema_name = ? and table_name = ?";
 				if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 				{
-					global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-					instance.log(string.Concat("getTableCommentAndType:", query));
+					global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(string.Concat("getTableCommentAndType:", query));
 				}
 				preparedStatement = connection.prepareStatement(query);
 				preparedStatement.setString(1, schema);
@@ -744,8 +736,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 				string query = "SELECT COMMENTS FROM SYS.VIEWS WHERE schema_name = ? and view_name = ?";
 				if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 				{
-					global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-					instance.log(string.Concat("getViewComment:", query));
+					global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(string.Concat("getViewComment:", query));
 				}
 				preparedStatement = connection.prepareStatement(query);
 				preparedStatement.setString(1, schema);
@@ -780,8 +771,7 @@ namespace dramevel.ndb.studio.sql.model.dbutil
 			string query = "select * from (SELECT view_column_name COLUMN_NAME,position ORDINAL_POSITION,DATA_TYPE_NAME TYPE_NAME,length COLUMN_SIZE,scale DECIMAL_DIGITS,is_nullable NULLABLE,default_value COLUMN_DEF,description REMARKS,null CS_DATA_TYPE_ID,null CS_DATA_TYPE_NAME FROM SYS.M_MONITOR_COLUMNS WHERE view_name = ? UNION SELECT column_name COLUMN_NAME,position ORDINAL_POSITION,DATA_TYPE_NAME TYPE_NAME,length COLUMN_SIZE,scale DECIMAL_DIGITS,is_nullable NULLABLE,default_value COLUMN_DEF,comments REMARKS,cs_data_type_id,cs_data_type_name FROM SYS.VIEW_COLUMNS WHERE schema_name = ? and view_name = ? ) order by ORDINAL_POSITION";
 			if (global::dramevel.ndb.studio.sql.model.debug.Debug.DEBUG)
 			{
-				global::org.eclipse.emf.ecore.plugin.EcorePlugin instance = global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE;
-				instance.log(string.Concat("getViewColumns:", query));
+				global::org.eclipse.emf.ecore.plugin.EcorePlugin.INSTANCE.log(string.Concat("getViewColumns:", query));
 			}
 			global::java.sql.PreparedStatement preparedStatement = connection.prepareStatement(query);
 			preparedStatement.setString(1, view);
