@@ -234,10 +234,10 @@ namespace dramevel.ndb.studio.sql.model.tables.impl
 			}
 			else if (datatypeSQL is BinaryStringSQLDataType)
 			{
-				int length2 = ((BinaryStringSQLDataType) datatypeSQL).getLength();
-				if (length2 > 0)
+				int length = ((BinaryStringSQLDataType) datatypeSQL).getLength();
+				if (length > 0)
 				{
-					sizeSuffix = "" + sizeSuffix + " (" + length2 + ")";
+					sizeSuffix = "" + sizeSuffix + " (" + length + ")";
 				}
 			}
 			else if (datatypeSQL is NumericalSQLDataType)
