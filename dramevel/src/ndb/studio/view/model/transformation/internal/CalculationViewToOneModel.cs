@@ -513,10 +513,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				Iterator filterIterator = calculationScenario.getLogicalModel().getAllAttributes().iterator();
 				while (filterIterator.hasNext())
 				{
-					dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute abstractAttribute2 = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)filterIterator.next();
+					dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute filterAttribute = (dramevel.ndb.studio.bi.model.datafoundation.AbstractAttribute)filterIterator.next();
 					try
 					{
-						this.getHelper().createVariableFilter(abstractAttribute2, columnView);
+						this.getHelper().createVariableFilter(filterAttribute, columnView);
 					}
 					catch (TransformationException ex)
 					{
@@ -573,9 +573,9 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			}
 			else if (dataSource.getType() == DataSourceType.DATA_BASE_VIEW)
 			{
-				dramevel.ndb.studio.model.@base.QualifiedColumnObjectName columnObject2 = dataSource.getColumnObject();
-				Entity entity2 = DataModelProxy.createEntityProxyfromCatalogObject(columnObject2);
-				input.setEntity(entity2);
+				dramevel.ndb.studio.model.@base.QualifiedColumnObjectName columnObject = dataSource.getColumnObject();
+				Entity entity = DataModelProxy.createEntityProxyfromCatalogObject(columnObject);
+				input.setEntity(entity);
 				input.setSelectAll(true);
 			}
 			else if (dataSource.getType() == DataSourceType.ANALYTIC_VIEW)
@@ -584,10 +584,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				// The resource URI is split on '/'. Segment 1 is passed as the first argument and
 				// segment 3 as the second. For "/a/b/c" that gives "a" and "c".
 				string[] uriSegments = resourceUri.Split('/');
-				string content = uriSegments[1];
-				string content2 = uriSegments[3];
-				Entity entity3 = DataModelProxy.createEntityProxyfromRepositoryObject(content, content2);
-				input.setEntity(entity3);
+				string packageName = uriSegments[1];
+				string objectName = uriSegments[3];
+				Entity entity = DataModelProxy.createEntityProxyfromRepositoryObject(packageName, objectName);
+				input.setEntity(entity);
 				input.setSelectAll(true);
 			}
 			projection.getInputs().add(input);
