@@ -52,12 +52,10 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
             simpleType.setLength(variableProperties.getLength());
             simpleType.setScale(variableProperties.getScale());
             simpleType.setPrimitiveType(global::dramevel.ndb.studio.model.data.type.PrimitiveType.get(variableProperties.getDatatype().getLiteral()));
-            global::dramevel.ndb.studio.model.data.type.SimpleType value = simpleType;
-            result.setInlineType(value);
+            result.setInlineType(simpleType);
             // This overwrites the default set above with the same source value, so a null default
             // here clears anything set earlier on the result.
-            string defaultValue2 = variableProperties.getDefaultValue();
-            result.setDefaultValue(defaultValue2);
+            result.setDefaultValue(variableProperties.getDefaultValue());
             global::dramevel.ndb.studio.bi.model.variable.ValueDomain valueDomain = variableProperties.getValueDomain();
             if (valueDomain != null)
             {
@@ -133,8 +131,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal {
                     }
                     if (element != null)
                     {
-                        global::dramevel.ndb.studio.model.data.type.Element element2 = element;
-                        result.setLikeElement(element2);
+                        result.setLikeElement(element);
                     }
                 }
             }
