@@ -61,8 +61,8 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 			// not share one entity object.
 			if (input.getAlias() != null && !java.lang.String.instancehelper_isEmpty(input.getAlias()))
 			{
-				dramevel.ndb.studio.model.data.entity.Entity entity2 = (dramevel.ndb.studio.model.data.entity.Entity)EcoreUtil.copy(entity);
-				input.setEntity(entity2);
+				dramevel.ndb.studio.model.data.entity.Entity entityCopy = (dramevel.ndb.studio.model.data.entity.Entity)EcoreUtil.copy(entity);
+				input.setEntity(entityCopy);
 			}
 			else
 			{
