@@ -651,8 +651,8 @@ namespace dramevel.ndb.studio.view.model.view.impl
 					}
 				}
 				// The node's own parameter list is searched by plain name, not by placeholder.
-				var eList2 = viewNode.getParameters();
-				if (eList2.contains(param.getName()))
+				var nodeParameters = viewNode.getParameters();
+				if (nodeParameters.contains(param.getName()))
 				{
 					if (searchForReference)
 					{
@@ -1025,9 +1025,9 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				string notFoundMessage = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_NOT_FOUND_YINF, parameterName, getName());
 				throw new dramevel.ndb.studio.model.data.DataModelException(notFoundMessage);
 			}
-			dramevel.ndb.studio.view.model.param.AbstractParameter parameterByName2 = getParameterByName(newParameterName);
+			dramevel.ndb.studio.view.model.param.AbstractParameter existingParameter = getParameterByName(newParameterName);
 			dramevel.ndb.studio.model.data.type.Element elementByName = getElementByName(newParameterName);
-			if (parameterByName2 != null || elementByName != null)
+			if (existingParameter != null || elementByName != null)
 			{
 				string duplicateMessage = global::org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.view.model.i18n.Messages.PARAMETER_ALREADY_THERE_YINF, newParameterName);
 				throw new dramevel.ndb.studio.model.data.DataModelException(duplicateMessage);
@@ -1120,23 +1120,21 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				messageList = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<string>.Value);
 			}
 		global::org.eclipse.emf.ecore.util.BasicInternalEList basicInternalEList = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<dramevel.ndb.studio.view.model.param.AbstractParameter>.Value);
-			dramevel.ndb.studio.view.model.param.AbstractParameter abstractParameter = getParameterByName(parameterName);
-			dramevel.ndb.studio.view.model.param.AbstractParameter param = abstractParameter;
-			object messages2 = messageList;
+			dramevel.ndb.studio.view.model.param.AbstractParameter param = getParameterByName(parameterName);
 			// Usages are collected before removal, while the parameter is still in the view.
 			// Messages go to the local list when the caller passed null, and are then discarded.
-			hlpDeleteParameter(param, false, messages2 as global::org.eclipse.emf.common.util.EList);
+			hlpDeleteParameter(param, false, messageList as global::org.eclipse.emf.common.util.EList);
 			// Variables and parameters are kept in separate containment lists, so removal must
 			// target the list that holds the object.
-			if (abstractParameter is dramevel.ndb.studio.view.model.param.Variable)
+			if (param is dramevel.ndb.studio.view.model.param.Variable)
 			{
-				getVariables().remove(abstractParameter);
+				getVariables().remove(param);
 			}
 			else
 			{
-				getParameters().remove(abstractParameter);
+				getParameters().remove(param);
 			}
-			((global::java.util.List)basicInternalEList).add(abstractParameter);
+			((global::java.util.List)basicInternalEList).add(param);
 			return basicInternalEList;
 		}
 		
@@ -1152,10 +1150,8 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			{
 				messageList = new global::org.eclipse.emf.ecore.util.BasicInternalEList(global::ikvm.@internal.ClassLiteral<string>.Value);
 			}
-			dramevel.ndb.studio.view.model.param.AbstractParameter abstractParameter = getParameterByName(parameterName);
-			dramevel.ndb.studio.view.model.param.AbstractParameter param = abstractParameter;
-			object messages2 = messageList;
-			hlpDeleteParameter(param, true, messages2 as global::org.eclipse.emf.common.util.EList);
+			dramevel.ndb.studio.view.model.param.AbstractParameter param = getParameterByName(parameterName);
+			hlpDeleteParameter(param, true, messageList as global::org.eclipse.emf.common.util.EList);
 		}
 		
 		// Returns a new proxy named by the given id that points back to this view.
