@@ -162,8 +162,7 @@ namespace dramevel.ndb.studio.model.data
 			// the message text does not describe the check.
 			if (oldOperandName == null || newOperandName == null || oldOperandName.Length < 1 || newOperandName.Length < 1)
 			{
-				string message = "Parameter must contain one digit";
-				throw new IllegalArgumentException(message);
+				throw new IllegalArgumentException("Parameter must contain one digit");
 			}
 			// Plain text replacement of every quoted occurrence; unquoted text matching the name
 			// stays as it is.
@@ -189,8 +188,7 @@ namespace dramevel.ndb.studio.model.data
 				.toString();
 			if (oldParameterName == null || newParameterName == null || oldParameterName.Length < 1 || newParameterName.Length < 1)
 			{
-				string message = "Parameter must contain one digit";
-				throw new IllegalArgumentException(message);
+				throw new IllegalArgumentException("Parameter must contain one digit");
 			}
 			// Every "$$old$$" is replaced, including one inside a string literal in the formula.
 			string formula = expression.getFormula().Replace(wrappedOldName, wrappedNewName);

@@ -45,8 +45,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 			}
 			catch (JSONParsingException)
 			{
-				string complaint = "String does not contain valid JSON array or it is wrapped.";
-				throw new JSONParsingException(complaint);
+				throw new JSONParsingException("String does not contain valid JSON array or it is wrapped.");
 			}
 			string nextChar = getNextChar();
 			// A missing closing bracket ends the loop on null, and moveOverArrayEnd then throws.

@@ -119,8 +119,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 			{
                 // Any type with no branch above, such as a char or a Short, stops the whole
                 // rendering with this exception.
-                string message = "Value type not supported";
-				throw new JSONException(message);
+				throw new JSONException("Value type not supported");
 			}
 			return result;
 		}

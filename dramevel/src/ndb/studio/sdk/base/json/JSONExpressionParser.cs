@@ -43,8 +43,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 				{
 					if (!String.instancehelper_equalsIgnoreCase(nextChar, "{"))
 					{
-						string complaint = "Expression is not in proper JSON format";
-						throw new JSONParsingException(complaint);
+						throw new JSONParsingException("Expression is not in proper JSON format");
 					}
 					JSONObjectParser objectParser = new JSONObjectParser(getExpressionFromNextChar());
 					put(objectParser.getParsed().get(0));

@@ -49,8 +49,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 			}
 			catch (JSONParsingException)
 			{
-				string complaint = "String does not contain a valid JSON object or it is wrapped";
-				throw new JSONParsingException(complaint);
+				throw new JSONParsingException("String does not contain a valid JSON object or it is wrapped");
 			}
 			string nextChar = getNextChar();
 			// An empty object {} skips the loop and stores an empty map.

@@ -87,8 +87,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 			}
 			if (_state == 0)
 			{
-				string complaint = "Not null";
-				throw new ClassCastException(complaint);
+				throw new ClassCastException("Not null");
 			}
 			return ret;
 		}
@@ -283,8 +282,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 					}
 					else
 					{
-						string complaint = "JSON value not in correct format";
-						throw new JSONParsingException(complaint);
+						throw new JSONParsingException("JSON value not in correct format");
 					}
 				}
 			}
@@ -309,8 +307,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 			}
 			else
 			{
-				string complaint = "String does not contain JSON array-start character";
-				throw new JSONParsingException(complaint);
+				throw new JSONParsingException("String does not contain JSON array-start character");
 			}
 		}
 
@@ -330,8 +327,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 			}
 			else
 			{
-				string complaint = "String does not contain JSON array-end character";
-				throw new JSONParsingException(complaint);
+				throw new JSONParsingException("String does not contain JSON array-end character");
 			}
 		}
 
@@ -364,8 +360,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 			}
 			else
 			{
-				string complaint = "String does not contain the JSON object-start character";
-				throw new JSONParsingException(complaint);
+				throw new JSONParsingException("String does not contain the JSON object-start character");
 			}
 		}
 
@@ -385,8 +380,7 @@ namespace dramevel.ndb.studio.sdk.@base.json
 			}
 			else
 			{
-				string complaint = "String does not contain JSON object-end character";
-				throw new JSONParsingException(complaint);
+				throw new JSONParsingException("String does not contain JSON object-end character");
 			}
 		}
 

@@ -116,16 +116,14 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			org.eclipse.emf.ecore.resource.Resource resource = eResource();
 			if (resource == null)
 			{
-				string message = "No Resource available for schema mapping!";
-				throw new RuntimeException(message);
+				throw new RuntimeException("No Resource available for schema mapping!");
 			}
 
 			string uriText = resource.getURI().toString();
 			java.net.URI resourceURI = URIToolKit.getURIfromString(uriText);
 			if (resourceURI == null)
 			{
-				string message = "Schema mapping can not be instanciated";
-				throw new RuntimeException(message);
+				throw new RuntimeException("Schema mapping can not be instanciated");
 			}
 
 			java.net.URI systemURI;
@@ -136,15 +134,13 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 			catch (InvalidURIException ex)
 			{
 				Throwable.instancehelper_printStackTrace(ex);
-				string message = "Schema mapping can not be instanciated";
-				throw new RuntimeException(message, ex);
+				throw new RuntimeException("Schema mapping can not be instanciated", ex);
 			}
 
 			schemaMapping = SchemaMappingService.getSchemaMapping(systemURI);
 			if (schemaMapping == null)
 			{
-				string message = "Schema mapping can not be instanciated";
-				throw new RuntimeException(message);
+				throw new RuntimeException("Schema mapping can not be instanciated");
 			}
 
 			return schemaMapping;

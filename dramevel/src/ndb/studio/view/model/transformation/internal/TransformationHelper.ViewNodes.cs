@@ -407,15 +407,13 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     }
                     else
                     {
-                        string detailMessage = "No input found with the given resource URI";
-                        throw new TransformationException(detailMessage);
+                        throw new TransformationException("No input found with the given resource URI");
                     }
                 }
             }
             else
             {
-                string detailMessage = "Variable Mapping does not have URI of target resource";
-                throw new TransformationException(detailMessage);
+                throw new TransformationException("Variable Mapping does not have URI of target resource");
             }
             return (AbstractParameterMapping)newMapping;
         }
@@ -523,8 +521,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
                     }
                     else
                     {
-                        string detailMessage = "Input has no Entity or ViewNode";
-                        throw new TransformationException(detailMessage);
+                        throw new TransformationException("Input has no Entity or ViewNode");
                     }
                     if (element != null)
                     {

@@ -211,8 +211,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 					}
 					else
 					{
-						string message = "Input not associated with any ViewNode or Entity";
-						throw new dramevel.ndb.studio.view.model.transformation.TransformationException(message);
+						throw new dramevel.ndb.studio.view.model.transformation.TransformationException("Input not associated with any ViewNode or Entity");
 					}
 				// When the source element is not found by the mapped name, the measure keeps its
 				// type unchanged.
@@ -368,8 +367,7 @@ namespace dramevel.ndb.studio.view.model.transformation.@internal
 				dramevel.ndb.studio.repository.model.resource.IRepositoryObject requiredObject = this.resController.getRequiredObject(uRI);
 				if (!(requiredObject is dramevel.ndb.studio.model.data.entity.Entity))
 				{
-					string notEntityMessage = "Required object not an Entity";
-					throw new dramevel.ndb.studio.view.model.transformation.TransformationException(notEntityMessage);
+					throw new dramevel.ndb.studio.view.model.transformation.TransformationException("Required object not an Entity");
 				}
 				return (dramevel.ndb.studio.model.data.entity.Entity)(object)requiredObject;
 			}

@@ -99,8 +99,7 @@ if (elements.containsKey("object") && elements.containsKey("error-code") && elem
  }
  else
  {
- string message = "Response does not contain all attributes";
- throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(message);
+ throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException("Response does not contain all attributes");
  }}
 public virtual string getLocation()
 {

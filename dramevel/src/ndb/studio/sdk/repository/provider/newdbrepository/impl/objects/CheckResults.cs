@@ -76,7 +76,6 @@ if (elements.containsKey("error-arg") && elements.containsKey("error-code") && e
  }
  else
  {
- string message = "Response does not contain all attributes";
- throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(message);
+ throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException("Response does not contain all attributes");
  }}
 } }

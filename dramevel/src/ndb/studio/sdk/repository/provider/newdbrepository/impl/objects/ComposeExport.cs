@@ -20,8 +20,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
     {
       if (!elements.containsKey("error-arg") || !elements.containsKey("error-code") || !elements.containsKey("error-msg") || !elements.containsKey("file") || !elements.containsKey("path"))
       {
-        string msg = "Response does not contain all attributes";
-        throw new global::dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(msg);
+        throw new global::dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException("Response does not contain all attributes");
       }
 
       this.setErrorArg(RepositoryUtility.getString(elements.get("error-arg")));

@@ -92,7 +92,6 @@ if (elements.containsKey("name") && elements.containsKey("vendor") && elements.c
  else
  {
  // Thrown before any setter runs, so a partial response leaves the object exactly as it was.
- string message = "Response does not contain all attributes";
- throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(message);
+ throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException("Response does not contain all attributes");
  }}
 } }

@@ -75,8 +75,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			}
 			else
 			{
-				string detailMessage = "Response does not contain all attributes";
-				throw new InvalidResponseObjectException(detailMessage);
+				throw new InvalidResponseObjectException("Response does not contain all attributes");
 			}
 		}
 

@@ -88,8 +88,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			{
 				// This message is a literal, not the localized Messages text that the active
 				// record uses.
-				string detailMessage = "Response does not contain all attributes";
-				throw new InvalidResponseObjectException(detailMessage);
+				throw new InvalidResponseObjectException("Response does not contain all attributes");
 			}
 		}
 

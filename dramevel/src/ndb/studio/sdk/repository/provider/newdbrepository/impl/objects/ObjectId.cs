@@ -52,8 +52,7 @@ public virtual void set(Map elements)
     {
       if (!elements.containsKey("tenant") || !elements.containsKey("package") || !elements.containsKey("name") || !elements.containsKey("type"))
       {
-        string msg = "Response does not contain all attributes";
-        throw new InvalidResponseObjectException(msg);
+        throw new InvalidResponseObjectException("Response does not contain all attributes");
       }
 
       this.setTenant(RepositoryUtility.getString(elements.get("tenant")));

@@ -47,7 +47,6 @@ if (elements.containsKey("object") && elements.containsKey("version"))
  }
  else
  {
- string message = "Response does not contain all attributes";
- throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException(message);
+ throw new dramevel.ndb.studio.sdk.repository.exception.InvalidResponseObjectException("Response does not contain all attributes");
  }}
 } }

@@ -34,8 +34,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
             }
             else
             {
-                string message = "Response does not contain all attributes";
-                throw new InvalidResponseObjectException(message);
+                throw new InvalidResponseObjectException("Response does not contain all attributes");
             }
         }
 
