@@ -149,9 +149,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			}
 			else
 			{
-				string text = "Response does not contain all attributes";
 				java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new InvalidResponseObjectException(text);
+				throw new InvalidResponseObjectException("Response does not contain all attributes");
 			}
 		}
 

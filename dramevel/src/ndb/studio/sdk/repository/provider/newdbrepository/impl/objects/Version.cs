@@ -195,9 +195,8 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 		{
 			if (!elements.containsKey("versionType"))
 			{
-				string message = "Response does not contain all attributes";
 				java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new InvalidResponseObjectException(message);
+				throw new InvalidResponseObjectException("Response does not contain all attributes");
 			}
 			// An unknown type number stores null here, and none of the later type checks match
 			// null, so such a response passes without error.
@@ -218,17 +217,15 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 			// as empty here; an equal empty string built elsewhere would not.
 			if (this.getVersionType() == Version.VersionType.Inactive && (this.getOwner() == null || this.getOwner() == "") && (this.getWorkspace() == null || this.getWorkspace() == ""))
 			{
-				string message = "Response does not contain all attributes";
 				java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new InvalidResponseObjectException(message);
+				throw new InvalidResponseObjectException("Response does not contain all attributes");
 			}
 			// A missing "versionNr" leaves the field at its default 0, which fails this check for
 			// a Historical version.
 			if (this.getVersionType() == Version.VersionType.Historical && this.getVersionNumber() <= 0)
 			{
-				string message = "Response does not contain all attributes";
 				java.lang.Throwable.__n350b49d78442d68bfb57f494();
-				throw new InvalidResponseObjectException(message);
+				throw new InvalidResponseObjectException("Response does not contain all attributes");
 			}
 		}
 
