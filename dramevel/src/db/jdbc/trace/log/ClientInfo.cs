@@ -27,9 +27,7 @@ namespace dramevel.db.jdbc.trace.log
             {
                 throw (java.sql.SQLClientInfoException)ex;
             }
-            string message = "Expected java.sql.SQLClientInfoException.";
-            java.sql.SQLException cause = ex;
-            throw new java.lang.RuntimeException(message, cause);
+            throw new java.lang.RuntimeException("Expected java.sql.SQLClientInfoException.", ex);
         }
     }
 }

@@ -190,8 +190,7 @@ namespace dramevel.ndb.studio.sdk.repository.provider.newdbrepository.impl.objec
 				// Passes along the cause of the JSON exception, not the exception itself. When
 				// there is no cause, the new exception is built from null.
 				global::System.Exception cause = global::java.lang.Throwable.instancehelper_getCause(exception);
-				global::dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException jSONSerializationException = new global::dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException(cause);
-				throw jSONSerializationException;
+				throw new global::dramevel.ndb.studio.sdk.repository.exception.JSONSerializationException(cause);
 			}
 			return jSONString;
 		}
