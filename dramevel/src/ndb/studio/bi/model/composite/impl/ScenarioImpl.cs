@@ -30,18 +30,17 @@ namespace dramevel.ndb.studio.bi.model.composite.impl {
         /// </summary>
         public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetCompositeViews(global::dramevel.ndb.studio.bi.model.composite.CompositeViews newCompositeViews, global::org.eclipse.emf.common.notify.NotificationChain msgs)
         {
-            object chain = msgs;
             global::dramevel.ndb.studio.bi.model.composite.CompositeViews oldCompositeViews = this.compositeViews;
             this.compositeViews = newCompositeViews;
             if (this.eNotificationRequired())
             {
                 global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CompositePackage.SCENARIO__COMPOSITE_VIEWS, oldCompositeViews, newCompositeViews);
-                if (chain == null)
-                    chain = notification;
+                if (msgs == null)
+                    msgs = notification;
                 else
-                    ((global::org.eclipse.emf.common.notify.NotificationChain) chain).add(notification);
+                    msgs.add(notification);
             }
-            return chain as global::org.eclipse.emf.common.notify.NotificationChain;
+            return msgs;
         }
 
         /// <summary>

@@ -84,22 +84,21 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		/// </summary>
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetAttribute(dramevel.ndb.studio.bi.model.datafoundation.QualifiedAttributeReference newAttribute, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object localMsgs = msgs;
 			dramevel.ndb.studio.bi.model.datafoundation.QualifiedAttributeReference oldAttribute = attribute;
 			attribute = newAttribute;
 			if (eNotificationRequired())
 			{
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.PARAMETERIZATION__ATTRIBUTE, oldAttribute, newAttribute);
-				if (localMsgs == null)
+				if (msgs == null)
 				{
-					localMsgs = notification;
+					msgs = notification;
 				}
 				else
 				{
-					((org.eclipse.emf.common.notify.NotificationChain)localMsgs).add(notification);
+					msgs.add(notification);
 				}
 			}
-			return (org.eclipse.emf.common.notify.NotificationChain)localMsgs;
+			return msgs;
 		}
 
 		/// <summary>

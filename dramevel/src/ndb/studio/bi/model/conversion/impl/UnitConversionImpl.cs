@@ -55,22 +55,21 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		/// </summary>
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetSourceUnit(Parameterization newSourceUnit, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object localMsgs = msgs;
 			Parameterization oldSourceUnit = sourceUnit;
 			sourceUnit = newSourceUnit;
 			if (eNotificationRequired())
 			{
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.UNIT_CONVERSION__SOURCE_UNIT, oldSourceUnit, newSourceUnit);
-				if (localMsgs == null)
+				if (msgs == null)
 				{
-					localMsgs = notification;
+					msgs = notification;
 				}
 				else
 				{
-					((org.eclipse.emf.common.notify.NotificationChain)localMsgs).add(notification);
+					msgs.add(notification);
 				}
 			}
-			return (org.eclipse.emf.common.notify.NotificationChain)localMsgs;
+			return msgs;
 		}
 
 		/// <summary>
@@ -80,22 +79,21 @@ namespace dramevel.ndb.studio.bi.model.conversion.impl
 		/// </summary>
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetTargetUnit(Parameterization newTargetUnit, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object localMsgs = msgs;
 			Parameterization oldTargetUnit = targetUnit;
 			targetUnit = newTargetUnit;
 			if (eNotificationRequired())
 			{
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, ConversionPackage.UNIT_CONVERSION__TARGET_UNIT, oldTargetUnit, newTargetUnit);
-				if (localMsgs == null)
+				if (msgs == null)
 				{
-					localMsgs = notification;
+					msgs = notification;
 				}
 				else
 				{
-					((org.eclipse.emf.common.notify.NotificationChain)localMsgs).add(notification);
+					msgs.add(notification);
 				}
 			}
-			return (org.eclipse.emf.common.notify.NotificationChain)localMsgs;
+			return msgs;
 		}
 
 		/// <summary>

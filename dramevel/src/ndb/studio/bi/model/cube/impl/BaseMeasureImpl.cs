@@ -29,7 +29,6 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
     {
       // With a null chain, the new notification becomes the chain itself. Otherwise it is appended
       // to the chain and dispatched later by the caller.
-      org.eclipse.emf.common.notify.NotificationChain notificationChain = msgs;
       dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping oldMeasureMapping = this.measureMapping;
       this.measureMapping = newMeasureMapping;
       if (this.eNotificationRequired())
@@ -38,12 +37,12 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
         // setMeasureMapping, and they must match. Feature 13 also selects this field in eGet,
         // eSet, eUnset and eIsSet.
         org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, CubePackage.BASE_MEASURE__MEASURE_MAPPING, oldMeasureMapping, newMeasureMapping);
-        if (notificationChain == null)
-          notificationChain = notification;
+        if (msgs == null)
+          msgs = notification;
         else
-          notificationChain.add(notification);
+          msgs.add(notification);
       }
-      return notificationChain;
+      return msgs;
     }
 
     public virtual dramevel.ndb.studio.bi.model.datafoundation.ColumnMapping getMeasureMapping()

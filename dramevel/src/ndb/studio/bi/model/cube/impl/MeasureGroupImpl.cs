@@ -66,22 +66,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		{
 			// Caller-supplied chain is extended, not dispatched here; the caller owns dispatching
 			// it. The feature id 20 must match the one used by eGet, eSet and eInverseRemove.
-			NotificationChain chain = msgs;
 			BaseMeasures oldBaseMeasures = this.baseMeasures;
 			this.baseMeasures = newBaseMeasures;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__BASE_MEASURES, oldBaseMeasures, newBaseMeasures);
-				if (chain == null)
+				if (msgs == null)
 				{
-					chain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					chain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return chain;
+			return msgs;
 		}
 
 		[LineNumberTable(new byte[]
@@ -97,22 +96,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual NotificationChain basicSetCalculatedMeasures(CalculatedMeasures newCalculatedMeasures, NotificationChain msgs)
 		{
-			NotificationChain chain = msgs;
 			CalculatedMeasures oldCalculatedMeasures = this.calculatedMeasures;
 			this.calculatedMeasures = newCalculatedMeasures;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__CALCULATED_MEASURES, oldCalculatedMeasures, newCalculatedMeasures);
-				if (chain == null)
+				if (msgs == null)
 				{
-					chain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					chain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return chain;
+			return msgs;
 		}
 
 		[LineNumberTable(new byte[]
@@ -128,22 +126,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual NotificationChain basicSetRestrictedMeasures(RestrictedMeasures newRestrictedMeasures, NotificationChain msgs)
 		{
-			NotificationChain chain = msgs;
 			RestrictedMeasures oldRestrictedMeasures = this.restrictedMeasures;
 			this.restrictedMeasures = newRestrictedMeasures;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__RESTRICTED_MEASURES, oldRestrictedMeasures, newRestrictedMeasures);
-				if (chain == null)
+				if (msgs == null)
 				{
-					chain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					chain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return chain;
+			return msgs;
 		}
 
 		public virtual BaseMeasures getBaseMeasures()
@@ -174,22 +171,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual NotificationChain basicSetLocalDimensions(LocalDimensions newLocalDimensions, NotificationChain msgs)
 		{
-			NotificationChain chain = msgs;
 			LocalDimensions oldLocalDimensions = this.localDimensions;
 			this.localDimensions = newLocalDimensions;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__LOCAL_DIMENSIONS, oldLocalDimensions, newLocalDimensions);
-				if (chain == null)
+				if (msgs == null)
 				{
-					chain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					chain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return chain;
+			return msgs;
 		}
 
 		[LineNumberTable(new byte[]
@@ -205,22 +201,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual NotificationChain basicSetSharedDimensions(LogicalJoins newSharedDimensions, NotificationChain msgs)
 		{
-			NotificationChain chain = msgs;
 			LogicalJoins oldSharedDimensions = this.sharedDimensions;
 			this.sharedDimensions = newSharedDimensions;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__SHARED_DIMENSIONS, oldSharedDimensions, newSharedDimensions);
-				if (chain == null)
+				if (msgs == null)
 				{
-					chain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					chain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return chain;
+			return msgs;
 		}
 
 		public virtual LogicalJoins getSharedDimensions()
@@ -241,22 +236,21 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual NotificationChain basicSetLayout(Layout newLayout, NotificationChain msgs)
 		{
-			NotificationChain chain = msgs;
 			Layout oldLayout = this.layout;
 			this.layout = newLayout;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE_GROUP__LAYOUT, oldLayout, newLayout);
-				if (chain == null)
+				if (msgs == null)
 				{
-					chain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					chain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return chain;
+			return msgs;
 		}
 
 		[LineNumberTable(new byte[]

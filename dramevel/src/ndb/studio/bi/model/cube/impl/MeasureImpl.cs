@@ -49,23 +49,22 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual NotificationChain basicSetUnitCurrencyAttribute(QualifiedAttributeReference newUnitCurrencyAttribute, NotificationChain msgs)
 		{
-			NotificationChain notificationChain = msgs;
 			QualifiedAttributeReference oldUnitCurrencyAttribute = this.unitCurrencyAttribute;
 			this.unitCurrencyAttribute = newUnitCurrencyAttribute;
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
 				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__UNIT_CURRENCY_ATTRIBUTE, oldUnitCurrencyAttribute, newUnitCurrencyAttribute);
-				if (notificationChain == null)
+				if (msgs == null)
 				{
-					notificationChain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					notificationChain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return notificationChain;
+			return msgs;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -76,23 +75,22 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual NotificationChain basicSetCurrencyConversion(CurrencyConversion newCurrencyConversion, NotificationChain msgs)
 		{
-			NotificationChain notificationChain = msgs;
 			CurrencyConversion oldCurrencyConversion = this.currencyConversion;
 			this.currencyConversion = newCurrencyConversion;
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
 				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__CURRENCY_CONVERSION, oldCurrencyConversion, newCurrencyConversion);
-				if (notificationChain == null)
+				if (msgs == null)
 				{
-					notificationChain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					notificationChain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return notificationChain;
+			return msgs;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -103,23 +101,22 @@ namespace dramevel.ndb.studio.bi.model.cube.impl
 		})]
 		public virtual NotificationChain basicSetUnitConversion(UnitConversion newUnitConversion, NotificationChain msgs)
 		{
-			NotificationChain notificationChain = msgs;
 			UnitConversion oldUnitConversion = this.unitConversion;
 			this.unitConversion = newUnitConversion;
 			ENotificationImpl eNotificationImpl;
 			if (this.eNotificationRequired())
 			{
 				eNotificationImpl = new ENotificationImpl(this, Notification.SET, CubePackage.MEASURE__UNIT_CONVERSION, oldUnitConversion, newUnitConversion);
-				if (notificationChain == null)
+				if (msgs == null)
 				{
-					notificationChain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					notificationChain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return notificationChain;
+			return msgs;
 		}
 
 		[Signature("()Lorg/eclipse/emf/common/util/EList<Lcom/sap/ndb/studio/bi/model/cube/MeasureDimensionality;>;")]

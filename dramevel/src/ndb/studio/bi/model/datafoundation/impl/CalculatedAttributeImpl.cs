@@ -50,7 +50,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual NotificationChain basicSetKeyCalculation(Calculation newKeyCalculation, NotificationChain msgs)
 		{
-			NotificationChain notificationChain = msgs;
 			// The old value must be captured before the field is overwritten, because the
 			// notification reports both old and new.
 			Calculation oldKeyCalculation = keyCalculation;
@@ -60,16 +59,16 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__KEY_CALCULATION, oldKeyCalculation, newKeyCalculation);
 				// A null chain means this is the first notification of the operation, so the
 				// notification itself becomes the chain the caller dispatches.
-				if (notificationChain == null)
+				if (msgs == null)
 				{
-					notificationChain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					notificationChain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return notificationChain;
+			return msgs;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -86,22 +85,21 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual NotificationChain basicSetDescriptionCalculation(Calculation newDescriptionCalculation, NotificationChain msgs)
 		{
-			NotificationChain notificationChain = msgs;
 			Calculation oldDescriptionCalculation = descriptionCalculation;
 			this.descriptionCalculation = newDescriptionCalculation;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CALCULATED_ATTRIBUTE__DESCRIPTION_CALCULATION, oldDescriptionCalculation, newDescriptionCalculation);
-				if (notificationChain == null)
+				if (msgs == null)
 				{
-					notificationChain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					notificationChain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return notificationChain;
+			return msgs;
 		}
 
 		public virtual Calculation getKeyCalculation()

@@ -60,23 +60,22 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		})]
 		public virtual NotificationChain basicSetValueFilter(ValueFilter newValueFilter, NotificationChain msgs)
 		{
-			NotificationChain notificationChain = msgs;
 			ValueFilter oldValueFilter = this.valueFilter;
 			this.valueFilter = newValueFilter;
 			if (eNotificationRequired())
 			{
 				// ValueFilter is feature 0 here, so its containment inverse ID is -1.
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.COLUMN_FILTER__VALUE_FILTER, oldValueFilter, newValueFilter);
-				if (notificationChain == null)
+				if (msgs == null)
 				{
-					notificationChain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					notificationChain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return notificationChain;
+			return msgs;
 		}
 
 		public virtual ValueFilter getValueFilter()

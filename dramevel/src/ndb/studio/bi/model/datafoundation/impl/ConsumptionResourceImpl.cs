@@ -39,22 +39,21 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual NotificationChain basicSetSqlObject(QualifiedColumnObjectName newSqlObject, NotificationChain msgs)
 		{
-			NotificationChain notificationChain = msgs;
 			QualifiedColumnObjectName oldSqlObject = this.sqlObject;
 			this.sqlObject = newSqlObject;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, DatafoundationPackage.CONSUMPTION_RESOURCE__SQL_OBJECT, oldSqlObject, newSqlObject);
-				if (notificationChain == null)
+				if (msgs == null)
 				{
-					notificationChain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					notificationChain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return notificationChain;
+			return msgs;
 		}
 
 		public virtual QualifiedColumnObjectName getSqlObject()

@@ -34,7 +34,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// Only stores the field and queues a SET notification for feature 8. The caller must
 			// handle containment and dispatch the returned chain.
-			org.eclipse.emf.common.notify.NotificationChain result = msgs;
 			dramevel.ndb.studio.bi.model.datafoundation.TableProxies oldTableProxies = this.tableProxies;
 			this.tableProxies = newTableProxies;
 			if (this.eNotificationRequired())
@@ -42,12 +41,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__TABLE_PROXIES, oldTableProxies, newTableProxies);
 				// A chain passed in collects this notification too, so one dispatch delivers the
 				// remove, add and set notifications together.
-				if (result == null)
-					result = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					result.@add(notification);
+					msgs.@add(notification);
 			}
-			return result;
+			return msgs;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -57,18 +56,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetJoins(dramevel.ndb.studio.bi.model.datafoundation.Joins newJoins, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
 			// Same pattern as basicSetTableProxies, for feature 9.
-			org.eclipse.emf.common.notify.NotificationChain result = msgs;
 			dramevel.ndb.studio.bi.model.datafoundation.Joins oldJoins = this.joins;
 			this.joins = newJoins;
 			if (this.eNotificationRequired())
 			{
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__JOINS, oldJoins, newJoins);
-				if (result == null)
-					result = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					result.@add(notification);
+					msgs.@add(notification);
 			}
-			return result;
+			return msgs;
 		}
 		
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -78,18 +76,17 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetLayout(dramevel.ndb.studio.bi.model.datafoundation.Layout newLayout, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
 			// Same pattern as basicSetTableProxies, for feature 10.
-			org.eclipse.emf.common.notify.NotificationChain result = msgs;
 			dramevel.ndb.studio.bi.model.datafoundation.Layout oldLayout = this.layout;
 			this.layout = newLayout;
 			if (this.eNotificationRequired())
 			{
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.DATA_FOUNDATION__LAYOUT, oldLayout, newLayout);
-				if (result == null)
-					result = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					result.@add(notification);
+					msgs.@add(notification);
 			}
-			return result;
+			return msgs;
 		}
 		
 		public virtual dramevel.ndb.studio.bi.model.datafoundation.TableProxies getTableProxies()

@@ -37,106 +37,100 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 103, 99, 103, 103, 104, 107, 153})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetRightColumns(Columns newRightColumns, NotificationChain msgs) {
-			NotificationChain _msgs = msgs;
 			Columns oldRightColumns = this.rightColumns;
 			this.rightColumns = newRightColumns;
 			if (!this.eNotificationRequired()) {
-				return _msgs;
+				return msgs;
 			}
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__RIGHT_COLUMNS, oldRightColumns, newRightColumns);
 			// With no chain yet, this notification becomes the chain itself, so later
 			// notifications are added to it.
-			if (_msgs == null) {
-				_msgs = notification;
+			if (msgs == null) {
+				msgs = notification;
 			} else {
-				_msgs.add(notification);
+				msgs.add(notification);
 			}
-			return _msgs;
+			return msgs;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 92, 67, 103, 103, 104, 107, 153})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetProperties(JoinProperties newProperties, NotificationChain msgs) {
-			NotificationChain _msgs = msgs;
 			JoinProperties oldProperties = this.properties;
 			this.properties = newProperties;
 			if (!this.eNotificationRequired()) {
-				return _msgs;
+				return msgs;
 			}
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__PROPERTIES, oldProperties, newProperties);
-			if (_msgs == null) {
-				_msgs = notification;
+			if (msgs == null) {
+				msgs = notification;
 			} else {
-				_msgs.add(notification);
+				msgs.add(notification);
 			}
-			return _msgs;
+			return msgs;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 82, 163, 103, 103, 104, 107, 153})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetTemporalJoinProperties(TemporalJoinProperties newTemporalJoinProperties, NotificationChain msgs) {
-			NotificationChain _msgs = msgs;
 			TemporalJoinProperties oldTemporalJoinProperties = this.temporalJoinProperties;
 			this.temporalJoinProperties = newTemporalJoinProperties;
 			if (!this.eNotificationRequired()) {
-				return _msgs;
+				return msgs;
 			}
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, oldTemporalJoinProperties, newTemporalJoinProperties);
-			if (_msgs == null) {
-				_msgs = notification;
+			if (msgs == null) {
+				msgs = notification;
 			} else {
-				_msgs.add(notification);
+				msgs.add(notification);
 			}
-			return _msgs;
+			return msgs;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 66, 163, 103, 103, 104, 107, 153})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetLeftColumns(Columns newLeftColumns, NotificationChain msgs) {
-			NotificationChain _msgs = msgs;
 			Columns oldLeftColumns = this.leftColumns;
 			this.leftColumns = newLeftColumns;
 			if (!this.eNotificationRequired()) {
-				return _msgs;
+				return msgs;
 			}
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__LEFT_COLUMNS, oldLeftColumns, newLeftColumns);
-			if (_msgs == null) {
-				_msgs = notification;
+			if (msgs == null) {
+				msgs = notification;
 			} else {
-				_msgs.add(notification);
+				msgs.add(notification);
 			}
-			return _msgs;
+			return msgs;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 55, 131, 103, 103, 104, 107, 153})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetLeftTable(QualifiedColumnObjectName newLeftTable, NotificationChain msgs) {
-			NotificationChain _msgs = msgs;
 			QualifiedColumnObjectName oldLeftTable = this.leftTable;
 			this.leftTable = newLeftTable;
 			if (!this.eNotificationRequired()) {
-				return _msgs;
+				return msgs;
 			}
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__LEFT_TABLE, oldLeftTable, newLeftTable);
-			if (_msgs == null) {
-				_msgs = notification;
+			if (msgs == null) {
+				msgs = notification;
 			} else {
-				_msgs.add(notification);
+				msgs.add(notification);
 			}
-			return _msgs;
+			return msgs;
 		}
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining), IKVM.Attributes.LineNumberTable(new byte[]{159, 44, 99, 103, 103, 104, 107, 153})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetRightTable(dramevel.ndb.studio.model.@base.QualifiedColumnObjectName newRightTable, NotificationChain msgs) {
-			NotificationChain _msgs = msgs;
 			dramevel.ndb.studio.model.@base.QualifiedColumnObjectName oldRightTable = this.rightTable;
 			this.rightTable = newRightTable;
 			if (!this.eNotificationRequired()) {
-				return _msgs;
+				return msgs;
 			}
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, Notification.SET, DatafoundationPackage.JOIN__RIGHT_TABLE, oldRightTable, newRightTable);
-			if (_msgs == null) {
-				_msgs = notification;
+			if (msgs == null) {
+				msgs = notification;
 			} else {
-				_msgs.add(notification);
+				msgs.add(notification);
 			}
-			return _msgs;
+			return msgs;
 		}
 
 		public virtual dramevel.ndb.studio.model.@base.QualifiedColumnObjectName getLeftTable() {

@@ -33,7 +33,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		{
 			// This basic setter writes the field and queues the change without touching the
 			// child's container link. setSize and eInverseRemove handle that link.
-			object msgs_ = msgs;
 			RectangleSize oldSize = this.size;
 			size = newSize;
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification;
@@ -45,12 +44,12 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 				// Event type 1 means SET, and the second argument is the feature id for size,
 				// which eInverseRemove and eGet also use.
 				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LAYOUT__SIZE, oldSize, newSize);
-				if (msgs_ == null)
-					msgs_ = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					((org.eclipse.emf.common.notify.NotificationChain)msgs_).@add(notification);
+					msgs.@add(notification);
 			}
-			object chainObject = msgs_;
+			object chainObject = msgs;
 			org.eclipse.emf.common.notify.NotificationChain result = chainObject as org.eclipse.emf.common.notify.NotificationChain;
 			// The chain is either null or a NotificationChain. Any other type raises
 			// IncompatibleClassChangeError, so the return value is always one of those two.
@@ -63,19 +62,18 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 99, 163, 103, 103, 104, 107, 153})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetViewPaneUpperLeftCoordinates(Coordinates newViewPaneUpperLeftCoordinates, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object msgs_ = msgs;
 			Coordinates oldViewPaneUpperLeftCoordinates = this.viewPaneUpperLeftCoordinates;
 			viewPaneUpperLeftCoordinates = newViewPaneUpperLeftCoordinates;
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification;
 			if (eNotificationRequired())
 			{
 				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LAYOUT__VIEW_PANE_UPPER_LEFT_COORDINATES, oldViewPaneUpperLeftCoordinates, newViewPaneUpperLeftCoordinates);
-				if (msgs_ == null)
-					msgs_ = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					((org.eclipse.emf.common.notify.NotificationChain)msgs_).@add(notification);
+					msgs.@add(notification);
 			}
-			object chainObject = msgs_;
+			object chainObject = msgs;
 			org.eclipse.emf.common.notify.NotificationChain result = chainObject as org.eclipse.emf.common.notify.NotificationChain;
 			if (!(chainObject is org.eclipse.emf.common.notify.NotificationChain) && chainObject != null)
 				throw new global::java.lang.IncompatibleClassChangeError();
@@ -86,19 +84,18 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 88, 131, 103, 103, 104, 107, 153})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetShapes(Shapes newShapes, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			object msgs_ = msgs;
 			Shapes oldShapes = this.shapes;
 			shapes = newShapes;
 			org.eclipse.emf.ecore.impl.ENotificationImpl notification;
 			if (eNotificationRequired())
 			{
 				notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LAYOUT__SHAPES, oldShapes, newShapes);
-				if (msgs_ == null)
-					msgs_ = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					((org.eclipse.emf.common.notify.NotificationChain)msgs_).@add(notification);
+					msgs.@add(notification);
 			}
-			object chainObject = msgs_;
+			object chainObject = msgs;
 			org.eclipse.emf.common.notify.NotificationChain result = chainObject as org.eclipse.emf.common.notify.NotificationChain;
 			if (!(chainObject is org.eclipse.emf.common.notify.NotificationChain) && chainObject != null)
 				throw new global::java.lang.IncompatibleClassChangeError();

@@ -64,7 +64,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
             // This basic setter only swaps the field and records a notification. It does not
             // detach the previous child or attach the new one; setAttributes and eInverseRemove
             // take care of that.
-            object result = msgs;
             AttributeRefs oldAttributes = this.attributes;
             this.attributes = newAttributes;
             ENotificationImpl notification;
@@ -75,21 +74,20 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 // When the caller passes no chain, this notification becomes the chain. Otherwise
                 // it is appended to the existing one, and the caller remains responsible for
                 // dispatching it.
-                if (((NotificationChain)result) == null) {
-                    result = notification;
+                if (msgs == null) {
+                    msgs = notification;
                 }
                 else {
-                    ((NotificationChain)result).add(notification);
+                    msgs.add(notification);
                 }
             }
-            return ((NotificationChain)result);
+            return msgs;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                     159, 89, 99, 103, 103, 104, 107, 153})]
         public virtual NotificationChain basicSetAssociatedAttributeNames(AttributeNames newAssociatedAttributeNames, NotificationChain msgs) {
-            object result = msgs;
             AttributeNames oldAssociatedAttributeNames = this.associatedAttributeNames;
             this.associatedAttributeNames = newAssociatedAttributeNames;
             ENotificationImpl notification;
@@ -97,21 +95,20 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 // Feature ID 1 identifies associatedAttributeNames, and the same ID is used in
                 // every reflective switch.
                 notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_NAMES, oldAssociatedAttributeNames, newAssociatedAttributeNames);
-                if (((NotificationChain)result) == null) {
-                    result = notification;
+                if (msgs == null) {
+                    msgs = notification;
                 }
                 else {
-                    ((NotificationChain)result).add(notification);
+                    msgs.add(notification);
                 }
             }
-            return ((NotificationChain)result);
+            return msgs;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                     159, 78, 67, 103, 103, 104, 107, 153})]
         public virtual NotificationChain basicSetProperties(JoinProperties newProperties, NotificationChain msgs) {
-            object result = msgs;
             JoinProperties oldProperties = this.properties;
             this.properties = newProperties;
             ENotificationImpl notification;
@@ -119,21 +116,20 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 // Feature ID 2 identifies properties, and the same ID is used in every reflective
                 // switch.
                 notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__PROPERTIES, oldProperties, newProperties);
-                if (((NotificationChain)result) == null) {
-                    result = notification;
+                if (msgs == null) {
+                    msgs = notification;
                 }
                 else {
-                    ((NotificationChain)result).add(notification);
+                    msgs.add(notification);
                 }
             }
-            return ((NotificationChain)result);
+            return msgs;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [LineNumberTable(new byte[] {
                     159, 68, 163, 103, 103, 104, 107, 153})]
         public virtual NotificationChain basicSetTemporalJoinProperties(TemporalJoinProperties newTemporalJoinProperties, NotificationChain msgs) {
-            object result = msgs;
             TemporalJoinProperties oldTemporalJoinProperties = this.temporalJoinProperties;
             this.temporalJoinProperties = newTemporalJoinProperties;
             ENotificationImpl notification;
@@ -141,14 +137,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 // Feature ID 3 identifies temporalJoinProperties, and the same ID is used in every
                 // reflective switch.
                 notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__TEMPORAL_JOIN_PROPERTIES, oldTemporalJoinProperties, newTemporalJoinProperties);
-                if (((NotificationChain)result) == null) {
-                    result = notification;
+                if (msgs == null) {
+                    msgs = notification;
                 }
                 else {
-                    ((NotificationChain)result).add(notification);
+                    msgs.add(notification);
                 }
             }
-            return ((NotificationChain)result);
+            return msgs;
         }
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -188,7 +184,6 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
         [LineNumberTable(new byte[] {
                     159, 55, 99, 103, 103, 104, 107, 153})]
         public virtual NotificationChain basicSetAssociatedAttributeFeatures(FeaturedAttributeReferences newAssociatedAttributeFeatures, NotificationChain msgs) {
-            object result = msgs;
             FeaturedAttributeReferences oldAssociatedAttributeFeatures = this.associatedAttributeFeatures;
             this.associatedAttributeFeatures = newAssociatedAttributeFeatures;
             ENotificationImpl notification;
@@ -196,14 +191,14 @@ namespace dramevel.ndb.studio.bi.model.datafoundation.impl {
                 // Feature ID 4 identifies associatedAttributeFeatures. The same ID is used by the
                 // touch notification in setAssociatedAttributeFeatures.
                 notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DatafoundationPackage.LOGICAL_JOIN__ASSOCIATED_ATTRIBUTE_FEATURES, oldAssociatedAttributeFeatures, newAssociatedAttributeFeatures);
-                if (((NotificationChain)result) == null) {
-                    result = notification;
+                if (msgs == null) {
+                    msgs = notification;
                 }
                 else {
-                    ((NotificationChain)result).add(notification);
+                    msgs.add(notification);
                 }
             }
-            return ((NotificationChain)result);
+            return msgs;
         }
         
         public virtual AttributeRefs getAttributes() {

@@ -33,7 +33,6 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetBaseDimension(global::dramevel.ndb.studio.bi.model.dimension.Dimension newBaseDimension, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
 			// msgs may be null. A null result means nothing has been queued yet.
-			global::org.eclipse.emf.common.notify.NotificationChain result = msgs;
 			global::dramevel.ndb.studio.bi.model.dimension.Dimension oldBaseDimension = this.baseDimension;
 			// Sets only this end of the link. The inverse side is left to the caller:
 			// setBaseDimension, or the other end when it calls eInverseRemove.
@@ -43,18 +42,18 @@ namespace dramevel.ndb.studio.bi.model.dimension.impl
 				// Notification type 1 is EMF's SET. Feature 25 is the baseDimension reference, the
 				// same id that eGet, eSet and eIsSet use.
 				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, DimensionPackage.DERIVED_DIMENSION__BASE_DIMENSION, oldBaseDimension, newBaseDimension);
-				if (result == null)
+				if (msgs == null)
 				{
 					// With no chain passed in, the single notification becomes the chain, and the
 					// caller must dispatch it.
-					result = notification;
+					msgs = notification;
 				}
 				else
 				{
-					result.add(notification);
+					msgs.add(notification);
 				}
 			}
-			global::System.Object resultObject = result;
+			global::System.Object resultObject = msgs;
 			return (global::org.eclipse.emf.common.notify.NotificationChain)((resultObject is global::org.eclipse.emf.common.notify.NotificationChain) || resultObject == null ? resultObject : throw new global::java.lang.IncompatibleClassChangeError());
 		}
 

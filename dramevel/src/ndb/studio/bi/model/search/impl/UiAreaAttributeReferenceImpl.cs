@@ -68,16 +68,15 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 		})]
 		public virtual NotificationChain basicSetAttributeReference(AttributeReference newAttributeReference, NotificationChain msgs)
 		{
-			object chain = msgs;
 			AttributeReference oldAttributeReference = this.attributeReference;
 			this.attributeReference = newAttributeReference;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, SearchPackage.UI_AREA_ATTRIBUTE_REFERENCE__ATTRIBUTE_REFERENCE, oldAttributeReference, newAttributeReference);
-				if ((NotificationChain)chain == null)
+				if (msgs == null)
 				{
 					object notificationObject = notification;
-					chain = (notificationObject as NotificationChain);
+					msgs = (notificationObject as NotificationChain);
 					if (!(notificationObject is NotificationChain) && notificationObject != null)
 					{
 						throw new global::java.lang.IncompatibleClassChangeError();
@@ -85,11 +84,10 @@ namespace dramevel.ndb.studio.bi.model.search.impl
 				}
 				else
 				{
-					((NotificationChain)chain).add(notification);
+					msgs.add(notification);
 				}
 			}
-			object result = chain;
-			return (result as NotificationChain);
+			return msgs;
 		}
 
 		/// <summary>

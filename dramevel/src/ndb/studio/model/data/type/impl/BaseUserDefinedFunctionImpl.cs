@@ -34,22 +34,21 @@ namespace dramevel.ndb.studio.model.data.type.impl {
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetClient(UDFParameter newClient, org.eclipse.emf.common.notify.NotificationChain msgs) {
 			// The incoming chain may be null; in that case this notification becomes the chain the
 			// caller must dispatch.
-			object coreResult = msgs;
 			UDFParameter oldClient = this.client;
 			this.client = newClient;
 			if (this.eNotificationRequired()) {
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.BASE_USER_DEFINED_FUNCTION__CLIENT, oldClient, newClient);
 				// When a chain already exists, the notification is appended so that all changes
 				// are dispatched together after the whole operation.
-				if (((org.eclipse.emf.common.notify.NotificationChain)(coreResult)) == null) {
-					coreResult = notification;
+				if (msgs == null) {
+					msgs = notification;
 				} else {
-					((org.eclipse.emf.common.notify.NotificationChain)(coreResult)).@add(notification);
+					msgs.@add(notification);
 				}
 			}
 			// This returns either the caller's chain, the single new notification, or null when
 			// nobody listens; a result that is not a chain raises an error.
-			object coreReturn111 = coreResult;
+			object coreReturn111 = msgs;
 			org.eclipse.emf.common.notify.NotificationChain coreReturn111NoAutoBox = coreReturn111 is org.eclipse.emf.common.notify.NotificationChain ? (org.eclipse.emf.common.notify.NotificationChain)coreReturn111 : (coreReturn111 != null ? coreReturn111 as org.eclipse.emf.common.notify.NotificationChain : null);
 			if (!(coreReturn111 is org.eclipse.emf.common.notify.NotificationChain) && coreReturn111 != null) {
 				throw new java.lang.IncompatibleClassChangeError();
@@ -68,20 +67,19 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 107,
                 153})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetSchema(dramevel.ndb.studio.model.@base.SchemaMappingBasedObject newSchema, org.eclipse.emf.common.notify.NotificationChain msgs) {
-			object coreResult = msgs;
 			dramevel.ndb.studio.model.@base.SchemaMappingBasedObject oldSchema = this.schema;
 			this.schema = newSchema;
 			if (this.eNotificationRequired()) {
 				// Feature ID 1 marks the schema in the notification; it must match the index used
 				// by eGet and eSet.
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.BASE_USER_DEFINED_FUNCTION__SCHEMA, oldSchema, newSchema);
-				if (((org.eclipse.emf.common.notify.NotificationChain)(coreResult)) == null) {
-					coreResult = notification;
+				if (msgs == null) {
+					msgs = notification;
 				} else {
-					((org.eclipse.emf.common.notify.NotificationChain)(coreResult)).@add(notification);
+					msgs.@add(notification);
 				}
 			}
-			object coreReturn111 = coreResult;
+			object coreReturn111 = msgs;
 			org.eclipse.emf.common.notify.NotificationChain coreReturn111NoAutoBox = coreReturn111 is org.eclipse.emf.common.notify.NotificationChain ? (org.eclipse.emf.common.notify.NotificationChain)coreReturn111 : (coreReturn111 != null ? coreReturn111 as org.eclipse.emf.common.notify.NotificationChain : null);
 			if (!(coreReturn111 is org.eclipse.emf.common.notify.NotificationChain) && coreReturn111 != null) {
 				throw new java.lang.IncompatibleClassChangeError();
@@ -100,20 +98,19 @@ namespace dramevel.ndb.studio.model.data.type.impl {
                 107,
                 153})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetErrorHandling(UDFParameter newErrorHandling, org.eclipse.emf.common.notify.NotificationChain msgs) {
-			object coreResult = msgs;
 			UDFParameter oldErrorHandling = this.errorHandling;
 			this.errorHandling = newErrorHandling;
 			if (this.eNotificationRequired()) {
 				// Feature ID 2 marks the error handling in the notification; it must match the
 				// index used by eGet and eSet.
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.BASE_USER_DEFINED_FUNCTION__ERROR_HANDLING, oldErrorHandling, newErrorHandling);
-				if (((org.eclipse.emf.common.notify.NotificationChain)(coreResult)) == null) {
-					coreResult = notification;
+				if (msgs == null) {
+					msgs = notification;
 				} else {
-					((org.eclipse.emf.common.notify.NotificationChain)(coreResult)).@add(notification);
+					msgs.@add(notification);
 				}
 			}
-			object coreReturn111 = coreResult;
+			object coreReturn111 = msgs;
 			org.eclipse.emf.common.notify.NotificationChain coreReturn111NoAutoBox = coreReturn111 is org.eclipse.emf.common.notify.NotificationChain ? (org.eclipse.emf.common.notify.NotificationChain)coreReturn111 : (coreReturn111 != null ? coreReturn111 as org.eclipse.emf.common.notify.NotificationChain : null);
 			if (!(coreReturn111 is org.eclipse.emf.common.notify.NotificationChain) && coreReturn111 != null) {
 				throw new java.lang.IncompatibleClassChangeError();

@@ -269,7 +269,6 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		{
 			// The chain is held as Object because, when no chain is passed in, a single
 			// ENotificationImpl itself serves as the returned chain.
-			System.Object msgsWrapper = msgs;
 			Expression oldCalculationDefinition = this.calculationDefinition;
 			this.calculationDefinition = newCalculationDefinition;
 			// When no notification is required, the caller's chain is returned unchanged, and that
@@ -281,15 +280,15 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__CALCULATION_DEFINITION, oldCalculationDefinition, newCalculationDefinition);
 				// With no chain yet, this notification starts one. Otherwise it is appended, so
 				// that one dispatch delivers every event in order.
-				if (msgsWrapper == null)
-					msgsWrapper = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					((NotificationChain) msgsWrapper).add(notification);
+					msgs.add(notification);
 			}
             // The returned chain must be dispatched by the caller. This basic setter never
             // dispatches on its own, so the inverse bookkeeping and this event can be sent
             // together.
-            return (NotificationChain) msgsWrapper;
+            return msgs;
 		}
 		/// <summary> Dispatch notification regarding the new currency conversion value  </summary>
 		/// <param name="newCurrencyConversion"> New value of the currency conversion property  </param>
@@ -297,7 +296,6 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		/// <returns> Last notification calculated by cascading events starting from this notification or <code>null</code> if none  </returns>
 		public virtual NotificationChain basicSetCurrencyConversion(CurrencyConversion newCurrencyConversion, NotificationChain msgs)
 		{
-			System.Object msgsWrapper = msgs;
 			CurrencyConversion oldCurrencyConversion = this.currencyConversion;
 			this.currencyConversion = newCurrencyConversion;
 			if (eNotificationRequired())
@@ -305,12 +303,12 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				// Feature 7 is the currency conversion. The chaining rules are the same as for the
 				// calculation definition.
 				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__CURRENCY_CONVERSION, oldCurrencyConversion, newCurrencyConversion);
-				if (msgsWrapper == null)
-					msgsWrapper = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					((NotificationChain) msgsWrapper).add(notification);
+					msgs.add(notification);
 			}
-            return (NotificationChain) msgsWrapper;
+            return msgs;
 		}
 		/// <summary> Dispatch notification regarding the new unit conversion value  </summary>
 		/// <param name="newUnitConversion"> New value of the unit conversion property  </param>
@@ -318,19 +316,18 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		/// <returns> Last notification calculated by cascading events starting from this notification or <code>null</code> if none  </returns>
 		public virtual NotificationChain basicSetUnitConversion(UnitConversion newUnitConversion, NotificationChain msgs)
 		{
-			System.Object msgsWrapper = msgs;
 			UnitConversion oldUnitConversion = this.unitConversion;
 			this.unitConversion = newUnitConversion;
 			if (eNotificationRequired())
 			{
 				// Feature 8 is the unit conversion. The caller dispatches the returned chain.
 				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__UNIT_CONVERSION, oldUnitConversion, newUnitConversion);
-				if (msgsWrapper == null)
-					msgsWrapper = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					((NotificationChain) msgsWrapper).add(notification);
+					msgs.add(notification);
 			}
-            return (NotificationChain) msgsWrapper;
+            return msgs;
 		}
 		/// <summary> Dispatch notification regarding the new search properties value  </summary>
 		/// <param name="newSearchProperties"> New value of the search properties property  </param>
@@ -339,7 +336,6 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		[NameSigAttribute("basicSetSearchProperties", "(Ldramevel.ndb.studio.search.model.search.SearchableElementProperties;Lorg.eclipse.emf.common.notify.NotificationChain;)Lorg.eclipse.emf.common.notify.NotificationChain;")]
 		public virtual NotificationChain basicSetSearchProperties(System.Object newSearchProperties, NotificationChain msgs)
 		{
-			System.Object msgsWrapper = msgs;
 			System.Object oldSearchProperties = this.searchProperties;
 			// The value is stored as Object, and its type is not checked here. setSearchProperties
 			// casts it to InternalEObject when it is non-null.
@@ -349,12 +345,12 @@ namespace dramevel.ndb.studio.model.data.type.impl
 				// Feature 15 is the search properties, handled the same way as the other single
 				// containment features.
 				ENotificationImpl notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.ELEMENT__SEARCH_PROPERTIES, oldSearchProperties, newSearchProperties);
-				if (msgsWrapper == null)
-					msgsWrapper = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					((NotificationChain) msgsWrapper).add(notification);
+					msgs.add(notification);
 			}
-            return (NotificationChain) msgsWrapper;
+            return msgs;
 		}
 		public virtual Expression getCalculationDefinition()
 		{

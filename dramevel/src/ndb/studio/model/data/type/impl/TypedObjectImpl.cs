@@ -41,22 +41,21 @@ namespace dramevel.ndb.studio.model.data.type.impl
 		})]
 		public virtual NotificationChain basicSetInlineType(SimpleType newInlineType, NotificationChain msgs)
 		{
-			NotificationChain notificationChain = msgs;
 			SimpleType inlineType = this.inlineType;
 			this.inlineType = newInlineType;
 			if (eNotificationRequired())
 			{
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TypePackage.TYPED_OBJECT__INLINE_TYPE, inlineType, newInlineType);
-				if (notificationChain == null)
+				if (msgs == null)
 				{
-					notificationChain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					notificationChain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return notificationChain;
+			return msgs;
 		}
 
 		[LineNumberTable(new byte[]

@@ -19,23 +19,22 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		{
 			// Adds the change notification to the caller's chain, or starts one if none is given,
 			// so everything is dispatched together.
-			global::org.eclipse.emf.common.notify.NotificationChain msgs_ = msgs;
 			global::dramevel.ndb.studio.model.@base.Descriptions oldDescriptions = descriptions;
 			descriptions = newDescriptions;
 			global::org.eclipse.emf.ecore.impl.ENotificationImpl notification;
 			if (eNotificationRequired())
 			{
 				notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ResourcePackage.NAMED_OBJECT_WITH_DESCRIPTION__DESCRIPTIONS, oldDescriptions, newDescriptions);
-				if (msgs_ == null)
+				if (msgs == null)
 				{
-					msgs_ = notification;
+					msgs = notification;
 				}
 				else
 				{
-					msgs_.add(notification);
+					msgs.add(notification);
 				}
 			}
-			return msgs_;
+			return msgs;
 		}
 
 		public virtual global::dramevel.ndb.studio.model.@base.Descriptions getDescriptions()

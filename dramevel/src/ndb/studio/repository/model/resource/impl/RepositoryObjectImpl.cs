@@ -35,7 +35,6 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {159, 107, 131, 103, 103, 104, 107, 153})]
 		public virtual global::org.eclipse.emf.common.notify.NotificationChain basicSetEndUserTexts(global::dramevel.ndb.studio.model.@base.EndUserTexts newEndUserTexts, global::org.eclipse.emf.common.notify.NotificationChain msgs)
 {
-			global::org.eclipse.emf.common.notify.NotificationChain msgs_ = msgs;
 			global::dramevel.ndb.studio.model.@base.EndUserTexts oldEndUserTexts = this.endUserTexts;
 			this.endUserTexts = newEndUserTexts;
 			if (eNotificationRequired())
@@ -43,13 +42,13 @@ namespace dramevel.ndb.studio.repository.model.resource.impl
 				global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, global::org.eclipse.emf.common.notify.Notification.__Fields.SET, ResourcePackage.REPOSITORY_OBJECT__END_USER_TEXTS, oldEndUserTexts, newEndUserTexts);
 				// With no chain yet, the notification becomes the chain, so a single change needs
 				// no extra list.
-				if (msgs_ == null)
-					msgs_ = notification;
+				if (msgs == null)
+					msgs = notification;
 				else
-					msgs_.@add(notification);
+					msgs.@add(notification);
 			}
 			// May still be null when nobody listens and the caller passed no chain.
-			return msgs_;
+			return msgs;
 }
 		
 		public override global::System.String getName()

@@ -60,7 +60,6 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public virtual NotificationChain basicSetTemplateObject(TemplateObject newTemplateObject, NotificationChain msgs)
 		{
-			NotificationChain _msgs = msgs;
 			TemplateObject oldTemplateObject = this.templateObject;
 			this.templateObject = newTemplateObject;
 			ENotificationImpl notification;
@@ -71,16 +70,16 @@ namespace dramevel.ndb.studio.repository.model.template.impl
 				notification = new ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, TemplatePackage.TEMPLATE_INSTANCE__TEMPLATE_OBJECT, oldTemplateObject, newTemplateObject);
 				// With no chain yet, the single notification becomes the chain itself; otherwise
 				// it is queued behind the inverse-end notifications.
-				if (_msgs == null) 
+				if (msgs == null) 
 				{
-					_msgs = notification;
+					msgs = notification;
 				}
 				else
 				{
-					_msgs.add(notification);
+					msgs.add(notification);
 				}
 			}
-			return _msgs;
+			return msgs;
 		}
 		
 		

@@ -39,7 +39,6 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             // Either appends the SET notification for feature 14 to the caller's chain or, when no
             // chain was passed, returns the notification itself as a new chain; the caller must
             // dispatch it.
-            object temp_msgs = msgs;
             global::dramevel.ndb.studio.sql.model.tables.Schema oldSchema = this.schema;
             // The field is assigned before the notification is built so listeners reached through
             // the chain already see the new schema.
@@ -47,12 +46,12 @@ namespace dramevel.ndb.studio.sql.model.constraints.impl
             if (this.eNotificationRequired())
             {
                 global::org.eclipse.emf.ecore.impl.ENotificationImpl notification = new global::org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ConstraintsPackage.SQL_INDEX__SCHEMA, oldSchema, newSchema);
-                if (((global::org.eclipse.emf.common.notify.NotificationChain)temp_msgs) == null)
-                    temp_msgs = notification;
+                if (msgs == null)
+                    msgs = notification;
                 else
-                    ((global::org.eclipse.emf.common.notify.NotificationChain)temp_msgs).add(notification);
+                    msgs.add(notification);
             }
-            return temp_msgs as global::org.eclipse.emf.common.notify.NotificationChain;
+            return msgs;
         }
 
         /// <summary>

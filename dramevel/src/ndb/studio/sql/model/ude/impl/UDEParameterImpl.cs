@@ -38,7 +38,6 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetType(dramevel.ndb.studio.sql.model.datatypes.SQLDataType newType, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			org.eclipse.emf.common.notify.NotificationChain chain = msgs;
 			// The previous value is kept so the notification carries both old and new type.
 			dramevel.ndb.studio.sql.model.datatypes.SQLDataType type = this.type;
 			this.type = newType;
@@ -47,17 +46,17 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 				// Feature 9 is the type; a SET notification is appended to the caller's chain, or
 				// becomes the chain when none was passed.
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, UdePackage.UDE_PARAMETER__TYPE, type, newType);
-				if (chain == null)
+				if (msgs == null)
 				{
-					chain = notification;
+					msgs = notification;
 				}
 				else
 				{
-					chain.add(notification);
+					msgs.add(notification);
 				}
 			}
 			// The caller must dispatch the returned chain; this method never dispatches it.
-			return chain;
+			return msgs;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
 		{
@@ -76,7 +75,6 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 		})]
 		public virtual org.eclipse.emf.common.notify.NotificationChain basicSetTypeReference(dramevel.ndb.studio.repository.model.resource.SimpleQualifiedName newTypeReference, org.eclipse.emf.common.notify.NotificationChain msgs)
 		{
-			org.eclipse.emf.common.notify.NotificationChain chain = msgs;
 			dramevel.ndb.studio.repository.model.resource.SimpleQualifiedName typeReference = this.typeReference;
 			this.typeReference = newTypeReference;
 			if (eNotificationRequired())
@@ -84,16 +82,16 @@ namespace dramevel.ndb.studio.sql.model.ude.impl
 				// Feature 10 is the type reference, chained the same way as the type in
 				// basicSetType.
 				org.eclipse.emf.ecore.impl.ENotificationImpl notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, UdePackage.UDE_PARAMETER__TYPE_REFERENCE, typeReference, newTypeReference);
-				if (chain == null)
+				if (msgs == null)
 				{
-					chain = notification;
+					msgs = notification;
 				}
 				else
 				{
-					chain.add(notification);
+					msgs.add(notification);
 				}
 			}
-			return chain;
+			return msgs;
 		}
 		[MethodImpl(MethodImplOptions.NoInlining), LineNumberTable(new byte[]
 		{

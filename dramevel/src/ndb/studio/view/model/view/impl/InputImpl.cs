@@ -27,19 +27,18 @@ namespace dramevel.ndb.studio.view.model.view.impl {
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
         public virtual org.eclipse.emf.common.notify.NotificationChain basicSetLayout(ShapeLayoutProperties newLayout, org.eclipse.emf.common.notify.NotificationChain msgs) {
-            var notificationChain = msgs;
             var oldLayout = layout;
             layout = newLayout;
             if (eNotificationRequired()) {
                 var notification = new org.eclipse.emf.ecore.impl.ENotificationImpl(this, org.eclipse.emf.common.notify.Notification.SET, ViewPackage.INPUT__LAYOUT, oldLayout, newLayout);
-                if (notificationChain == null)
+                if (msgs == null)
                 {
-                    notificationChain = notification;
+                    msgs = notification;
                 } else {
-                    notificationChain.add(notification);
+                    msgs.add(notification);
                 }
             }
-            return notificationChain;
+            return msgs;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]

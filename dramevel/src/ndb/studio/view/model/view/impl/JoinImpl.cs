@@ -79,7 +79,6 @@ namespace dramevel.ndb.studio.view.model.view.impl
 			// Stores the value without touching the inverse containment link. Callers must already
 			// have run eInverseAdd or eInverseRemove, as setTemporalJoinProperties does; otherwise
 			// the child's container goes stale.
-			NotificationChain notificationChain = msgs;
 			TemporalJoinProperties temporalJoinProperties = this.temporalJoinProperties;
 			this.temporalJoinProperties = newTemporalJoinProperties;
 			if (this.eNotificationRequired())
@@ -88,16 +87,16 @@ namespace dramevel.ndb.studio.view.model.view.impl
 				// sent, so the caller owns dispatch; setTemporalJoinProperties dispatches it,
 				// while eInverseRemove hands it back to the framework.
 				ENotificationImpl eNotificationImpl = new ENotificationImpl(this, Notification.SET, ViewPackage.JOIN__TEMPORAL_JOIN_PROPERTIES, temporalJoinProperties, newTemporalJoinProperties);
-				if (notificationChain == null)
+				if (msgs == null)
 				{
-					notificationChain = eNotificationImpl;
+					msgs = eNotificationImpl;
 				}
 				else
 				{
-					notificationChain.add(eNotificationImpl);
+					msgs.add(eNotificationImpl);
 				}
 			}
-			return notificationChain;
+			return msgs;
 		}
 
 		[LineNumberTable(new byte[]
