@@ -84,8 +84,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 				// any earlier container.
 				input = new EObjectContainmentEList(ClassLiteral<Input>.Value, this, CalculationPackage.CALCULATION_VIEW__INPUT);
 			}
-			EList result = input;
-			return result;
+			return input;
 		}
 
 		protected internal bool defaultView;
@@ -96,8 +95,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
 		public virtual bool isDefaultView()
 		{
-			bool result = defaultView;
-			return result;
+			return defaultView;
 		}
 
 		[LineNumberTable(new byte[] 
@@ -142,8 +140,7 @@ namespace dramevel.ndb.studio.bi.model.calculation.impl
 
 		public virtual bool isSetDefaultView()
 		{
-			bool result = defaultViewESet;
-			return result;
+			return defaultViewESet;
 		}
 
 		static CalculationViewImpl()
