@@ -167,6 +167,20 @@ namespace dramevel.Tests
         }
 
         [Fact]
+        public void BlobCopyWritesTheGivenDescriptorMarkedAsCopyFromPositionOne()
+        {
+            var existing = new byte[dramevel.db.vsp00.LongDesc.Size_C];
+            existing[dramevel.db.vsp00.LongDesc.Tabid_O] = 7;
+            var mem = new StructuredBytes(new byte[64]);
+            var copy = new dramevel.db.jdbc.translators.PutvalBlobCopy(existing, 1);
+            Assert.Equal(existing.Length, copy.putDescriptor(new DataPartNGDB(mem, 1, false, false), 0));
+            Assert.Equal(7, mem.bytes()[dramevel.db.vsp00.LongDesc.Tabid_O]);
+            Assert.Equal(dramevel.db.vsp00.LongDesc.StateCopy_C, mem.bytes()[dramevel.db.vsp00.LongDesc.State_O]);
+            Assert.Equal(1, dramevel.db.vsp00.LongDesc.getInternPos(mem.bytes()));
+            Assert.Equal(0, existing[dramevel.db.vsp00.LongDesc.State_O]);
+        }
+
+        [Fact]
         public void ConnectToClosedLoopbackPortFailsNamingHostAndPort()
         {
             var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);

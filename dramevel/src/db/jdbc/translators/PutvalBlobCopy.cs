@@ -34,6 +34,7 @@ namespace dramevel.db.jdbc.translators
 			LongDesc.addLD_State(copy, 64);
 			LongDesc.setValmode(copy, 1);
 			LongDesc.setInternPos(copy, 1L);
+			setLOBLocatorID(copy);
 		}
 
 		[LineNumberTable(new byte[]
