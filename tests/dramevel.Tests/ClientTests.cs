@@ -181,6 +181,14 @@ namespace dramevel.Tests
         }
 
         [Fact]
+        public void PrintfRightAlignsByDefaultAndLeftAlignsWithTheMinusFlag()
+        {
+            var format = new dramevel.db.util.printf.PrintfFormat("[%5d|%-5d|%05d|%-05d|%5s|%-5s]");
+            var n = new java.lang.Integer(42);
+            Assert.Equal("[   42|42   |00042|42   |  abc|abc  ]", format.format(new object[] { n, n, n, n, "abc", "abc" }));
+        }
+
+        [Fact]
         public void ConnectToClosedLoopbackPortFailsNamingHostAndPort()
         {
             var listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);

@@ -73,7 +73,7 @@ namespace dramevel.db.util.printf
 
 					case '-':
 					{
-						alignRight = true;
+						alignRight = false;
 						break;
 					}
 
@@ -159,7 +159,7 @@ namespace dramevel.db.util.printf
 		{
 			width = -1;
 			precision = -1;
-			alignRight = false;
+			alignRight = true;
 			padChar = ' ';
 			parseFormatString(formatString);
 		}

@@ -66,8 +66,8 @@ namespace dramevel.db.util.printf
 				throw new PrintfArgumentMismatch(message);
 			}
 
-			// Zero padding applies only together with the '-' flag; otherwise the fill is forced
-			// to a space (32).
+			// Zero padding applies only without the '-' flag; with it the fill is forced to a
+			// space (32).
 			if (!rightAligned)
 			{
 				fill = 32;
