@@ -139,15 +139,10 @@ namespace dramevel.db.jdbc.translators
 			{
 				char[] buffer = new char[4096];
 				int charsRead;
-				// Reading stops at the first short chunk as well as at end of stream, so a Reader
-				// that returns fewer than 4096 chars before its end cuts the string short.
+				// Reading goes on until the end of the stream; a short chunk is not the end.
 				while ((charsRead = reader.read(buffer)) > 0)
 				{
 					stringBuffer.append(java.lang.String.newhelper(buffer, 0, charsRead));
-					if (charsRead < 4096)
-					{
-						break;
-					}
 				}
 			}
 			catch (StreamIOException ex)
