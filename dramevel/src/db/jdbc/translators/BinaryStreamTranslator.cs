@@ -28,17 +28,13 @@ namespace dramevel.db.jdbc.translators
             java.io.ByteArrayOutputStream byteArrayOutputStream;
             try
             {
-                // Reads in 4096-byte chunks. A short read is treated as the end of the data, so
-                // the loop stops without waiting for read to return -1 or 0.
+                // Reads in 4096-byte chunks until read returns -1 or 0; a short read is not the
+                // end of the data.
                 byte[] buffer = new byte[4096];
                 byteArrayOutputStream = new java.io.ByteArrayOutputStream();
                 for (int bytesRead = binaryStream.read(buffer); bytesRead > 0; bytesRead = binaryStream.read(buffer))
                 {
                     byteArrayOutputStream.write(buffer, 0, bytesRead);
-                    if (bytesRead < 4096)
-                    {
-                        break;
-                    }
                 }
             }
             catch (StreamIOException ex)

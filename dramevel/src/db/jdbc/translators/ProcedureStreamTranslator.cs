@@ -132,18 +132,13 @@ namespace dramevel.db.jdbc.translators
 			java.io.ByteArrayOutputStream byteArrayOutputStream;
 			try
 			{
-				// Reading stops after the first short read, so a stream that returns fewer than
-				// 4096 bytes before its end yields a truncated result.
+				// Reading goes on until the end of the stream; a short read is not the end.
 				byte[] buffer = new byte[4096];
 				byteArrayOutputStream = new java.io.ByteArrayOutputStream();
 				int count = binaryStream.read(buffer);
 				while (count > 0)
 				{
 					byteArrayOutputStream.write(buffer, 0, count);
-					if (count < 4096)
-					{
-						break;
-					}
 					count = binaryStream.read(buffer);
 				}
 			}
@@ -324,14 +319,10 @@ namespace dramevel.db.jdbc.translators
 			{
 				char[] buffer = new char[4096];
 				int count;
-				// Same rule as getBytes: a read shorter than the buffer ends the loop.
+				// Same rule as getBytes: only the end of the stream ends the loop.
 				while ((count = characterStream.read(buffer)) > 0)
 				{
 					stringBuffer.append(new string(buffer, 0, count));
-					if (count < 4096)
-					{
-						break;
-					}
 				}
 			}
 			catch (dramevel.db.jdbc.exceptions.StreamIOException ex)
