@@ -22,7 +22,7 @@ namespace Sybase.Modeling.Garmeno.Tests
         internal readonly FakeModelType ModelType = new FakeModelType();
 
         public override FakeSession CreateSession() { return new FakeSession(); }
-        public override FakeSession WrapSession(object nativeSession) { throw new NotSupportedException(); }
+        public override FakeSession WrapSession(object nativeSession) { return nativeSession as FakeSession ?? throw new NotSupportedException(); }
         public override FakeModel WrapModel(object nativeModel) { throw new NotSupportedException(); }
         public override IEnumerable<FakeModelType> GetSupportedModelTypes() { return new[] { ModelType }; }
         protected override void CoreDispose(bool disposing) { }

@@ -66,6 +66,17 @@ namespace Sybase.Modeling.Garmeno.Tests
         }
 
         [Fact]
+        public void DisposingAWrappingSessionDisposesTheWrappedSession()
+        {
+            var native = new FakeSession();
+            int disposed = 0;
+            native.Disposed += (sender, e) => disposed++;
+            ISession session = facility.WrapSession(native);
+            session.Dispose();
+            Assert.Equal(1, disposed);
+        }
+
+        [Fact]
         public void ModelElementsAreReadAndChangedThroughProxiesWithNotifications()
         {
             IModel model = facility.LoadModel(path);

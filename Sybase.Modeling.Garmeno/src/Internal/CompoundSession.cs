@@ -55,7 +55,7 @@ namespace Sybase.Modeling.Garmeno.Internal
       {
         // Flattens every platform's session list so each inner session is disposed once, with the
         // same disposing flag as the compound session.
-        foreach (Sybase.Modeling.Garmeno.ServiceProvider.Session session in this.platformToSessions.Values.Cast<IEnumerable<Sybase.Modeling.Garmeno.ServiceProvider.Session>>().SelectMany((sessions) => sessions))
+        foreach (Sybase.Modeling.Garmeno.ServiceProvider.Session session in this.platformToSessions.Values.Cast<IEnumerable<Sybase.Modeling.Garmeno.ServiceProvider.Session>>().SelectMany((sessions) => sessions).ToArray())
         {
           // The args object is the anonymous type built in Dispose(bool, bool); a CoreDispose call
           // that passes args without an GarmenoWrappersOnly member fails at run time on this dynamic
