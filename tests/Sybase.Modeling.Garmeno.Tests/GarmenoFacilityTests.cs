@@ -66,6 +66,15 @@ namespace Sybase.Modeling.Garmeno.Tests
         }
 
         [Fact]
+        public void FeaturesHandedOutByAStructureGiveTheirIdsBack()
+        {
+            IClass element = facility.LoadModel(path).RootElement.Class;
+            int id = element.GetFeatureId(element.GetFeatureByName<IProperty>("Name"));
+            Assert.Equal(id, element.GetFeatureId(element.Features.OfType<IProperty>().Single()));
+            Assert.NotEqual(id, element.GetFeatureId(element.GetFeatureByName<IReference>("Children")));
+        }
+
+        [Fact]
         public void DisposingAWrappingSessionDisposesTheWrappedSession()
         {
             var native = new FakeSession();

@@ -270,10 +270,10 @@ namespace Sybase.Modeling.Garmeno.Reflection.Internal
 		/// <see cref="Sybase.Modeling.Garmeno.IStructure.GetFeatureId" />
 		public int GetFeatureId(IFeature feature)
 		{
-			// The feature is handed to the inner structure as given, without unwrapping. The
-			// lookup therefore sees whatever object the caller passes, whether or not it is a
-			// proxy.
-			return this.InnerObject.GetFeatureId(feature);
+			// A feature proxy from this layer is unwrapped to its inner feature, as in BindGeneric,
+			// so the inner structure looks up its own kind of object; any other IFeature is passed
+			// through unchanged.
+			return this.InnerObject.GetFeatureId(feature is FeatureProxy ? ((FeatureProxy)feature).InnerObject : feature);
 		}
 
 		public bool UsesDefaultFeatureIdMapping
