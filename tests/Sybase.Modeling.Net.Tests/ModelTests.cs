@@ -132,6 +132,15 @@ namespace Sybase.Modeling.Net.Tests
             var orientation = TypeDescriptor.GetProperties(NUtils.Create<Item>(session))["Orientation"];
             Assert.Equal(Sybase.Core.Drawing.Orientation.Horizontal, orientation.Converter.ConvertFrom("Horizontal"));
         }
+
+        [Fact]
+        public void PropertyValuesConvertToText()
+        {
+            var properties = TypeDescriptor.GetProperties(NUtils.Create<Item>(new NSession()));
+            Assert.Equal("12", properties["Size"].Converter.ConvertToString(12));
+            var orientation = properties["Orientation"].Converter;
+            Assert.Equal(Sybase.Core.Drawing.Orientation.Horizontal, orientation.ConvertFrom(orientation.ConvertToString(Sybase.Core.Drawing.Orientation.Horizontal)));
+        }
             [Fact]
         public void FailedUndoableActionRollsBack()
         {

@@ -510,7 +510,7 @@ namespace Sybase.Modeling.Net.ComponentModel
 
             public override object ConvertTo(ITypeDescriptorContext context, CultureInfo culture, object value, Type destinationType)
             {
-                object result = this.descriptor.PropertyType.GetDefault();
+                object result = null;
                 if (destinationType == typeof(string))
                 {
                     // A member delegate's display text takes precedence over the enum and
