@@ -77,6 +77,24 @@ public class DeploymentTests
 		Assert.Equal("R3", ((Role)result.getAddedSQLObjects().get(0)).getName());
 	}
 
+	// A package privilege names the package in the repository's schema, granted and revoked alike.
+	[Fact]
+	public void PackagePrivilegeGrantsAndRevokesOnItsPackage()
+	{
+		PackagePrivilege privilege = AccesscontrolFactory.eINSTANCE.createPackagePrivilege();
+		FoundPackage package = AccesscontrolFactory.eINSTANCE.createFoundPackage();
+		package.setName("acme.sales");
+		privilege.setObject(package);
+		User user = AccesscontrolFactory.eINSTANCE.createUser();
+		user.setName("U1");
+		privilege.setGrantee(user);
+		var server = new Recorder();
+		var connection = (java.sql.Connection)server.GetTransparentProxy();
+		Assert.Equal(DeployResultCode.SUCCESS, privilege.deploy(connection, true).getResultCode());
+		Assert.Equal(DeployResultCode.SUCCESS, privilege.drop(connection).getResultCode());
+		Assert.Equal(new[] { "grant REPO.READ on \"_SYS_REPO\".\"acme.sales\" to U1", "revoke REPO.READ on \"_SYS_REPO\".\"acme.sales\" from U1" }, server.Sql);
+	}
+
 	class Exec : CubeDimensionDeploymentExecutor
 	{
 		public Exec(Dimension d) : base(new dramevel.ndb.studio.sdk.resource.deployment.bi.cv.OlapViewModelAdapter(d),

@@ -99,8 +99,8 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             stringBuffer.append(" on ");
             INamedObject namedObject = this.getObject();
             FoundPackage foundPackage = null;
-            // A FoundPackage object is written as two quoted parts joined by a dot. Any other
-            // object is written as one quoted name.
+            // A FoundPackage object is written as two quoted parts joined by a dot, the repository
+            // schema and the package. Any other object is written as one quoted name.
             if (namedObject is FoundPackage)
             {
                 foundPackage = (FoundPackage)namedObject;
@@ -108,12 +108,10 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             if (foundPackage != null)
             {
                 stringBuffer.append("\"");
-                stringBuffer.append(escapeIdentifier(foundPackage.getName()));
+                stringBuffer.append(PredefinedUsers._SYS_REPO.getLiteral());
                 stringBuffer.append("\"");
                 stringBuffer.append(".");
                 stringBuffer.append("\"");
-                // This appends the name of the same object that was just written as the first
-                // part.
                 stringBuffer.append(escapeIdentifier(this.getObject().getName()));
                 stringBuffer.append("\"");
             }
@@ -155,7 +153,7 @@ namespace dramevel.ndb.studio.sql.model.accesscontrol.impl
             if (foundPackage != null)
             {
                 stringBuffer.append("\"");
-                stringBuffer.append(escapeIdentifier(foundPackage.getName()));
+                stringBuffer.append(PredefinedUsers._SYS_REPO.getLiteral());
                 stringBuffer.append("\"");
                 stringBuffer.append(".");
                 stringBuffer.append("\"");
