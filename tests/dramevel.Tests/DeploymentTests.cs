@@ -192,6 +192,64 @@ public class DeploymentTests
 		Assert.Equal(1, view.getViewNodes().size());
 	}
 
+	// A resource manager that answers nothing: enough for a controller that is never loaded.
+	class NoManager : System.Runtime.Remoting.Proxies.RealProxy
+	{
+		NoManager() : base(typeof(dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager)) { }
+		public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
+			=> new System.Runtime.Remoting.Messaging.ReturnMessage(null, null, 0, null, (System.Runtime.Remoting.Messaging.IMethodCallMessage)msg);
+		public static dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager Create()
+		{
+			// The view resource types are registered with the SDK's resource types.
+			Assert.NotNull(dramevel.ndb.studio.bi.sdk.resource.SDKResourceType.CalculationView);
+			return (dramevel.ndb.studio.sdk.resource.@base.core.IResourceManager)new NoManager().GetTransparentProxy();
+		}
+	}
+
+	class CalculationViewController : dramevel.ndb.studio.sdk.resource.bi.core.impl.CalculationViewResourceController
+	{
+		public CalculationViewController(dramevel.ndb.studio.bi.model.calculation.CalculationScenario scenario)
+			: base(java.net.URI.create("newdb://SYS/p/calculationviews/CV.calculationview"), NoManager.Create())
+		{
+			mainObjectModel = scenario;
+			mainOneViewObjectModel = ViewFactory.eINSTANCE.createColumnView();
+		}
+		public dramevel.ndb.studio.sdk.@base.IStatusMessage Convert() => convertToViewModel();
+	}
+
+	class AttributeViewController : dramevel.ndb.studio.sdk.resource.bi.core.impl.AttributeViewResourceController
+	{
+		public AttributeViewController(Dimension dimension)
+			: base(java.net.URI.create("newdb://SYS/p/attributeviews/DIM.attributeview"), NoManager.Create())
+		{
+			mainObjectModel = dimension;
+			mainOneViewObjectModel = ViewFactory.eINSTANCE.createColumnView();
+		}
+		public dramevel.ndb.studio.sdk.@base.IStatusMessage Convert() => convertToViewModel();
+	}
+
+	// A view that converts with an error reports the error again on the next request, not OK.
+	[Fact]
+	public void ViewConversionErrorIsReportedEachTime()
+	{
+		var error = dramevel.ndb.studio.sdk.@base.IStatusMessage.StatusType.ERROR;
+		// A calculation view whose output names a view that it lacks.
+		var scenario = dramevel.ndb.studio.bi.model.calculation.CalculationFactory.eINSTANCE.createCalculationScenario();
+		scenario.setDefaultModelElements();
+		scenario.setId("CV");
+		var meta = dramevel.ndb.studio.repository.model.resource.ResourceFactory.eINSTANCE.createResourceMetadata();
+		meta.setPackageName("p");
+		scenario.setMetadata(meta);
+		scenario.getLogicalModel().setId("MISSING");
+		var calculationView = new CalculationViewController(scenario);
+		Assert.Equal(error, calculationView.Convert().getStatus());
+		Assert.Equal(error, calculationView.Convert().getStatus());
+		// An attribute view keyed on a table that its data foundation lacks.
+		var attributeView = new AttributeViewController(AttributeView());
+		Assert.Equal(error, attributeView.Convert().getStatus());
+		Assert.Equal(error, attributeView.Convert().getStatus());
+	}
+
 	static dramevel.ndb.studio.model.data.type.Element Elem(string name)
 	{
 		var e = dramevel.ndb.studio.model.data.type.TypeFactory.eINSTANCE.createElement();

@@ -257,7 +257,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
         /// <exception cref="java.lang.UnsupportedOperationException"/>
         protected internal override dramevel.ndb.studio.sdk.@base.IStatusMessage convertToViewModel()
         {
-            // Conversion runs at most once per controller; later calls report OK without
+            // A successful conversion runs once per controller; later calls report OK without
             // transforming again.
             if (convertedToViewModel)
             {
@@ -413,9 +413,10 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
                             try
                             {
                                 result = transformation.transform(this.mainObjectModel, this.mainOneViewObjectModel);
-                                // The flag is set only after the transformation returns, so a
-                                // failed transform leaves the controller free to retry.
-                                this.convertedToViewModel = true;
+                                // The flag is set only when the transformation returns without
+                                // an error, so a failed transform leaves the controller free to
+                                // retry.
+                                this.convertedToViewModel = !IStatusMessage.StatusType.ERROR.equals(result.getStatus());
                             }
                             catch (InvalidModelTypeException e)
                             {

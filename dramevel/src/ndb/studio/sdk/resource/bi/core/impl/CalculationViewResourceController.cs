@@ -99,7 +99,7 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 
 		protected internal override IStatusMessage convertToViewModel()
 		{
-			// The conversion runs at most once per controller, and later calls report OK without
+			// A successful conversion runs once per controller, and later calls report OK without
 			// transforming again.
 			if (this.convertedToViewModel)
 			{
@@ -114,13 +114,13 @@ namespace dramevel.ndb.studio.sdk.resource.bi.core.impl
 					try
 					{
 						IStatusMessage result = transformation.transform(this.mainObjectModel, this.mainOneViewObjectModel);
-						// The flag is set even when the result is an error, so a failed conversion
-						// is not retried and later calls report OK.
-						this.convertedToViewModel = true;
 						if (IStatusMessage.StatusType.ERROR.Equals(result.getStatus()))
 						{
 							return result;
 						}
+						// The flag is set only when the result is not an error, so a failed
+						// conversion runs again on the next call.
+						this.convertedToViewModel = true;
 						return result;
 					}
 					catch (InvalidModelTypeException invalidModelException)
