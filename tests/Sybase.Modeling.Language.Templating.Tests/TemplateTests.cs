@@ -98,6 +98,17 @@ namespace Sybase.Modeling.Language.Templating.Tests
         }
 
         [Fact]
+        public void TakeViewAddsAtItsEndOrRefusesWhenFull()
+        {
+            var items = new System.Collections.Generic.List<string> { "a" };
+            ListExpression<string> firstTwo = ListReference<string>.Create(items).Take(2);
+            firstTwo.Add("b");
+            Assert.Equal(new[] { "a", "b" }, items);
+            Assert.False(firstTwo.TryAdd("c", null));
+            Assert.Equal(new[] { "a", "b" }, firstTwo.Eval((IScope)null));
+        }
+
+        [Fact]
         public void TemplateListsItsVariables()
         {
             string[] variables = new TemplateExpression("Hi %(Name) %(Age:upper), %(Address.City) %(Name)").GetVariables();

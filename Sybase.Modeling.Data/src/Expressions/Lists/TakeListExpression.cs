@@ -45,12 +45,14 @@ namespace Sybase.Modeling.Data.Expressions.Lists
     }
 
     /// <summary>
-    /// Adding to the view inserts at source position takeCount, right after the last visible
-    /// element.
+    /// Adding to the view inserts at the view's end, right after the last visible element; a full
+    /// view refuses the item, since it would not appear in the view after being added.
     /// </summary>
     public override bool CanAdd(T item, IScopeDescriptor scopeDescriptor)
     {
-      return Source.CanInsert(takeCount, item);
+      Func<IEnumerable<T>> lazyEval;
+      int count = TryLazyEval(null, out lazyEval) && (lazyEval != null) ? lazyEval().Count() : takeCount;
+      return count < takeCount && Source.CanInsert(count, item);
     }
 
     public override bool CanAddNew(Data.IScopeDescriptor scopeDescriptor)
@@ -105,7 +107,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
 
     protected internal override void DoAdd(T item)
     {
-      Source.DoInsert(takeCount, item);
+      Source.DoInsert(Count(), item);
     }
 
     protected internal override void DoInsert(int index, T item)
