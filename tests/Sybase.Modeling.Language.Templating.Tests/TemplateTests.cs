@@ -109,6 +109,17 @@ namespace Sybase.Modeling.Language.Templating.Tests
         }
 
         [Fact]
+        public void PersistentSelectionIdIsUndoneAndReflected()
+        {
+            var session = new Sybase.Modeling.Net.NSession();
+            var selection = Sybase.Modeling.Net.NUtils.Create<Sybase.Modeling.Data.Expressions.Specialized.PersistentSelection>(session);
+            session.RunUndoableAction(() => selection.SelectionId = "s1");
+            Assert.Equal("s1", Sybase.Modeling.Net.NUtils.GetClass(selection).GetProperty("SelectionId").GetValue(selection));
+            session.UndoRedoStack.Undo();
+            Assert.Null(selection.SelectionId);
+        }
+
+        [Fact]
         public void TemplateListsItsVariables()
         {
             string[] variables = new TemplateExpression("Hi %(Name) %(Age:upper), %(Address.City) %(Name)").GetVariables();

@@ -23,7 +23,11 @@ namespace Sybase.Modeling.Data.Expressions.Specialized
 		private static readonly Sybase.Modeling.Net.Reflection.NClass nClass;
 
 		[NProperty(NPropertyFlags.None, Implementation = ImplementationKind.Fast)]
-		public string SelectionId { get; set; }
+		public string SelectionId
+		{
+			get { return SelectionIdHandler.FastGetValue(this, ((ObservableState)ObjectObservableState).SelectionId); }
+			set { SelectionIdHandler.FastSetValue(this, ((ObservableState)ObjectObservableState).SelectionId, value); }
+		}
 		
 		public override IScope Eval(IScope scope)
 		{
