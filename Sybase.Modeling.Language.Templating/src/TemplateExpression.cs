@@ -318,14 +318,14 @@ namespace Sybase.Modeling.Language.Templating
           if (e.NotificationPass
             == Sybase.Core.ComponentModel.StateChangeNotificationPass.Initial)
           {
-              if (e.MemberName == TemplateStringProperty.Name)
+              if (e.MemberName == TemplateStringProperty.Name || e.MemberName == UseStrictEvalHandler.Property.Name)
               {
-                  // Cleared so the next read of ProcessedTemplate compiles the new string. A
-                  // change to UseStrictEval alone does not clear it.
+                  // Cleared so the next read of ProcessedTemplate compiles the new string with the
+                  // current UseStrictEval.
                   this.processedTemplate = null;
               }
           }
-          else if (e.MemberName == TemplateStringProperty.Name)
+          else if (e.MemberName == TemplateStringProperty.Name || e.MemberName == UseStrictEvalHandler.Property.Name)
           {
               this.FireMemberChanged(((TemplateExpression.ObservableState)
                 this.ObjectObservableState).ProcessedTemplate);
@@ -392,8 +392,8 @@ namespace Sybase.Modeling.Language.Templating
               new Sybase.Modeling.Data.Expressions.ObjectExpression[0]);
           }
 
-          // The strict flag is applied only when the template is built. Changing UseStrictEval
-          // afterwards has no effect until TemplateString changes.
+          // The strict flag is applied when the template is built; changing UseStrictEval clears
+          // the template, so it is built again.
           this.processedTemplate.UseNonStrictEval = !this.UseStrictEval;
         }
 

@@ -85,6 +85,11 @@ namespace Sybase.Modeling.Language.Templating.Tests
         {
             Assert.Throws<MissingMemberException>(() => "x%(Foo)y".AsStringTemplateExpression().Eval(Ann));
             Assert.Equal("xy", "x%(Foo)y".AsStringTemplateExpression(true).Eval(Ann));
+
+            var template = new TemplateExpression("x%(Foo)y");
+            Assert.Equal(new object[] { "x", null, "y" }, template.Eval(Ann));
+            template.UseStrictEval = true;
+            Assert.Throws<MissingMemberException>(() => template.Eval(Ann));
         }
 
         [Fact]
