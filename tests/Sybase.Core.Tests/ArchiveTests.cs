@@ -50,4 +50,37 @@ public class ArchiveTests
             File.Delete(archiveName);
         }
     }
+
+    [Fact]
+    public void AnEntryFromOutsideTheRootIsNotExtractedOutsideTheBaseDirectory()
+    {
+        var folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        var root = Path.Combine(folder, "root");
+        Directory.CreateDirectory(root);
+        File.WriteAllText(Path.Combine(root, "a.txt"), "inside");
+        var outside = Path.Combine(folder, "outside.txt");
+        File.WriteAllText(outside, "outside");
+        var archiveName = Path.Combine(folder, "test.arc");
+        try
+        {
+            using (var archive = new CustomArchiveFile(archiveName, root))
+            {
+                archive.AddDirectory(root);
+                archive.AddFile(outside);
+                archive.Save();
+            }
+            File.Delete(outside);
+
+            using (var archive = CustomArchiveFile.Read(archiveName))
+            {
+                Assert.Throws<IOException>(() => archive.ExtractAll(Path.Combine(folder, "out")));
+            }
+            Assert.Equal("inside", File.ReadAllText(Path.Combine(folder, "out", "a.txt")));
+            Assert.False(File.Exists(outside));
+        }
+        finally
+        {
+            Directory.Delete(folder, true);
+        }
+    }
 }

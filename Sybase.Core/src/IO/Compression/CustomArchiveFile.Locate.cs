@@ -350,6 +350,8 @@ namespace Sybase.Core.IO.Compression {
       string outFileName = null;
       if (basedir != null) {
         outFileName = Path.Combine (basedir, this.FileName);
+        if (!Path.GetFullPath (outFileName).StartsWith (Path.GetFullPath (basedir).TrimEnd (Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar) + Path.DirectorySeparatorChar, StringComparison.Ordinal))
+          throw new IOException ("The entry lies outside the base directory: " + FileName);
         if (FileName.EndsWith ("/")) {
           if (!Directory.Exists (outFileName)) {
             Directory.CreateDirectory (outFileName);
@@ -616,9 +618,9 @@ namespace Sybase.Core.IO.Compression {
     /// <see cref="CustomArchiveEntry"/>. For example, if
     /// baseDirectory is <c>"c:\\temp"</c>, and the
     /// <see cref="Sybase.Core.IO.Compression.CustomArchiveEntry.FileName"/> is "Foo.txt", then
-    /// the file written will be "c:\\temp\\Foo.txt".  If baseDirectory
-    /// is ".", and the FileName is "c:\\temp\\Foo.txt", then the
-    /// file written will be "c:\\temp\\Foo.txt".
+    /// the file written will be "c:\\temp\\Foo.txt".  If the FileName is a
+    /// full path or leads outside baseDirectory with "..", no file is written
+    /// and an <see cref="IOException"/> is thrown.
     /// </para>
     /// 
     /// </remarks>

@@ -139,7 +139,8 @@ namespace Sybase.Core.IO.Compression {
     /// 
     /// <param name="filename">
     /// The filename to use to find and extract the file to disk.
-    /// The filename can be relative or fully-qualified.
+    /// The filename can be relative or fully-qualified; a file that would lie
+    /// outside basedir is not written.
     /// </param>
     /// <param name="basedir">
     /// The directory into which to extract the entries.
