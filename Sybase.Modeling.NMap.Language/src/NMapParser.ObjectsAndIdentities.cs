@@ -336,16 +336,14 @@ namespace Sybase.Modeling.NMap.Language {
                             	__tok = (IToken)this.Match(input,Star,Follow._Star_in_object_moniker2602); 
                             	
                             	
+                              	// The wildcard node replaces the moniker built above; "id:" then
+                              	// sets its Identifier and StartToken.
+                              	__moniker = new Ast.Moniker.Wildcard(__tok);
                               	if (__id != null)
                                 {
                                    	__moniker.Identifier = (__id != null ? __id.Text : null);
                                    	__moniker.StartToken = __id;
                                 }
-                                
-                              	// The wildcard node replaces the moniker built above, so the
-                              	// Identifier and StartToken just set from "id:" are not carried
-                              	// over into the result.
-                              	__moniker = new Ast.Moniker.Wildcard(__tok);
                             }
                             break;
                     

@@ -37,6 +37,18 @@ public class CompilerTests
     }
 
     [Fact]
+    public void WildcardSourceKeepsIdentifier()
+    {
+        Model m = Compiler.BuildASTFromText("Model -> Model()\n{\n    e:* -> Class(Name = e.Name);\n}\n", true);
+
+        var inner = (MapRule)((MapRule)m.Rules.Single()).FirstAlternative.SubRules.Single();
+        var source = (MonikerObjectPattern)inner.Source;
+        Assert.IsType<Moniker.Wildcard>(source.Moniker);
+        Assert.Equal("e", source.Identifier);
+        Assert.Equal("e", source.Moniker.StartToken.Text);
+    }
+
+    [Fact]
     public void ReportsSyntaxError()
     {
         var error = new StringWriter();
