@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using PdCommon;
+using Sybase.Modeling.NMap.Pmd;
 using Sybase.Modeling.NMap.Runtime;
 using Xunit;
 using PdAdapter = Sybase.Modeling.NMap.Pmd.DomainAdapter;
@@ -52,6 +53,15 @@ public class PmdAdapterTests
             Assert.Equal(new[] { "Id" }, Elements(reader, tables[0], "Column").Select(c => c.GetProperty("Name")));
             reader.Dispose();
         }
+    }
+
+    [Fact]
+    public void ExtendedAttributeKeepsAnObjectValue()
+    {
+        var model = (PdPDM.Model)new ApplicationClass().CreateModel((int)PdPDM.ClassType.clsModel);
+        var table = (PdPDM.Table)model.Tables.CreateNew((int)PdPDM.ClassType.clsTable);
+        model.SetExtendedAttribute<PdPDM.Table>("Ext.MainTable", table);
+        Assert.Same(table, model.GetExtendedAttribute("Ext.MainTable"));
     }
 
     // Maps library.xml through the generator's program into a host model file, then reads the file back.

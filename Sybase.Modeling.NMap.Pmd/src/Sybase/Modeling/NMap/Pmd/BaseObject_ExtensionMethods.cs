@@ -44,10 +44,9 @@ namespace Sybase.Modeling.NMap.Pmd
 			}
 			else
 			{
-				// For any class other than string or object, the value as string is null.
 				obj.SetExtendedAttribute(
 					xattrName,
-					value as string);
+					value);
 			}
 		}
 
