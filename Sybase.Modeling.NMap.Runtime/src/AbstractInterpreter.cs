@@ -476,11 +476,11 @@ namespace Sybase.Modeling.NMap.Runtime
                 if (null != context.SourceModelReader && sourceDomainAdapter.Equals(context.SourceModelReader.DomainAdapter)
                     || sourceDomainAdapter.IsAdapterFor(context.SourceModelPath, out sourceModelInfo))
                 {
-                    if (null != progressMonitor)
-                        progressMonitor.ActiveTask.Status = new string[] { context.SourceModelReader.ToString() };
-
                     if (null == context.SourceModelReader)
                         context.SourceModelReader = sourceDomainAdapter.CreateModelReader(Path.GetFullPath(context.SourceModelPath), true);
+
+                    if (null != progressMonitor)
+                        progressMonitor.ActiveTask.Status = new string[] { context.SourceModelReader.ToString() };
                     // Process target mapping(s) 
                     ObjectExpression objectExpression = rule.FirstAlternative.Targets[0];
 

@@ -52,6 +52,15 @@ public class GeneratorTests
     }
 
     [Fact]
+    public void MapsSourceModelByPathWithProgressMonitor()
+    {
+        using (var generator = new Generator(Data("shop.nmap")))
+        {
+            Assert.Single(generator.ProcessModel(Data("library.xml"), new Sybase.Core.ProgressMonitor()));
+        }
+    }
+
+    [Fact]
     public void SkipsSourceModelThatFailsSchemaValidation()
     {
         using (var generator = new Generator(Data("library.nmap")))
