@@ -317,10 +317,10 @@ namespace Sybase.Modeling.NMap.Runtime
 					if (this.referenceTable != null)
 					{
 						this.lastSnapshot.referenceTable = new System.Collections.Generic.Dictionary<String, Stack<Object>>();
-						// new Stack(stack) enumerates top first, so each copied stack is stored in
-						// reverse order.
+						// new Stack(stack) enumerates top first, so each stack is reversed before
+						// it is copied to keep its order.
 						this.referenceTable.ToList().ForEach(entry =>
-							this.lastSnapshot.referenceTable.Add(entry.Key, new Stack<Object>(entry.Value))
+							this.lastSnapshot.referenceTable.Add(entry.Key, new Stack<Object>(entry.Value.Reverse()))
 						);
 					}
 					this.lastSnapshot.ruleProcessingDepth = this.RuleProcessingDepth;

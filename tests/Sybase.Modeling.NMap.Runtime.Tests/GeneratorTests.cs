@@ -52,6 +52,27 @@ public class GeneratorTests
     }
 
     [Fact]
+    public void RetriedAlternativeSeesInnermostBinding()
+    {
+        string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdm");
+        using (var generator = new Generator(Data("nested.nmap")))
+        {
+            IDomainAdapter xsd = DomainAdapterRegistry.Instance.CreateAdapter("xsd");
+            xsd.Initialize(Data("library.xsd"), generator, null);
+            var pd = (PdAdapter)DomainAdapterRegistry.Instance.CreateAdapter("pd");
+            pd.Application = new ApplicationClass();
+            pd.Initialize("PdPDM", generator, new Dictionary<string, object>());
+            IModelWriter writer = generator.ProcessModel(xsd.CreateModelReader(Data("library.xml"), true),
+                new[] { pd.CreateModelWriter(file, name => name == "DefaultDiagram" ? "None" : null) }).Single();
+
+            // "lib" is bound to the source root and, inside it, to Library: the retry sees Library's
+            var tables = ((PdPDM.BasePackage)writer.RootElement.GetHandle()).Tables.Cast<PdPDM.Table>().ToList();
+            Assert.Equal(new[] { "library", "library" }, tables.Select(t => t.Comment));
+            writer.Dispose();
+        }
+    }
+
+    [Fact]
     public void MapsSourceModelByPathWithProgressMonitor()
     {
         using (var generator = new Generator(Data("shop.nmap")))
