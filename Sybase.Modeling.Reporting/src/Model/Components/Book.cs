@@ -157,16 +157,14 @@ namespace Sybase.Modeling.Reporting.Model.Components {
         }
 
         /// <summary>
-        /// The getter always reports false. The setter writes ShowItemTitle, not
-        /// HierarchicalDisplay, so assigning through this member changes whether item titles are
-        /// shown.
+        /// The getter always reports false. The setter writes HierarchicalDisplay.
         /// </summary>
         private bool HierarchicalDisplay_OverrideSet {
             get {
                 return false;
             }
             set {
-                this.ShowItemTitle = value;
+                this.HierarchicalDisplay = value;
             }
         }
 
