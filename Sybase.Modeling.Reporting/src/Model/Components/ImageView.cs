@@ -49,10 +49,9 @@ namespace Sybase.Modeling.Reporting.Model.Components
 						
 						if ((imageDocument != null) && (imageDocument.Location != null))
 						{
-							// Only absolute URIs are rewritten; relative values keep the base
-							// provider's result unchanged. A null value with a located document
-							// throws here.
-							if (value.IsAbsoluteUri)
+							// Only absolute URIs are rewritten; null and relative values keep the
+							// base provider's result unchanged.
+							if (value != null && value.IsAbsoluteUri)
 							{
 								// Stored relative to the owning document's folder, prefixed "./"
 								// so it resolves from that folder; for a document in C:\r and an
