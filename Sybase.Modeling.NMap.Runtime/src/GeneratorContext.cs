@@ -323,8 +323,8 @@ namespace Sybase.Modeling.NMap.Runtime
 							this.lastSnapshot.referenceTable.Add(entry.Key, new Stack<Object>(entry.Value.Reverse()))
 						);
 					}
-					this.lastSnapshot.ruleProcessingDepth = this.RuleProcessingDepth;
 				}
+				this.lastSnapshot.ruleProcessingDepth = this.RuleProcessingDepth;
 			}
 			return this.lastSnapshot;
 		}

@@ -54,8 +54,32 @@ public class GeneratorTests
     [Fact]
     public void RetriedAlternativeSeesInnermostBinding()
     {
+        // "lib" is bound to the source root and, inside it, to Library: the retry sees Library's
+        MapLibrary("nested.nmap", tables => Assert.Equal(new[] { "library", "library" }, tables.Select(t => t.Comment)));
+    }
+
+    [Fact]
+    public void SecondTopLevelRuleRunsAfterARetry()
+    {
+        using (var generator = new Generator(Data("two.nmap")))
+        {
+            IDomainAdapter xsd = DomainAdapterRegistry.Instance.CreateAdapter("xsd");
+            xsd.Initialize(Data("library.xsd"), generator, null);
+            var pd = (PdAdapter)DomainAdapterRegistry.Instance.CreateAdapter("pd");
+            pd.Application = new ApplicationClass();
+            pd.Initialize("PdPDM", generator, new Dictionary<string, object>());
+            var writers = new[] { 1, 2 }.Select(i => pd.CreateModelWriter(Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdm"), name => name == "DefaultDiagram" ? "None" : null)).ToArray();
+            var result = generator.ProcessModel(xsd.CreateModelReader(Data("library.xml"), true), writers).ToList();
+            Assert.Equal(new[] { "Compilers", "Engines" }, ((PdPDM.BasePackage)result[0].RootElement.GetHandle()).Tables.Cast<PdPDM.Table>().Select(t => t.Name));
+            Assert.Equal(new[] { "Ada", "Grace" }, ((PdPDM.BasePackage)result[1].RootElement.GetHandle()).Tables.Cast<PdPDM.Table>().Select(t => t.Name));
+        }
+    }
+
+    // Maps library.xml through the program into a host model and hands its tables to check.
+    static void MapLibrary(string program, Action<List<PdPDM.Table>> check)
+    {
         string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".pdm");
-        using (var generator = new Generator(Data("nested.nmap")))
+        using (var generator = new Generator(Data(program)))
         {
             IDomainAdapter xsd = DomainAdapterRegistry.Instance.CreateAdapter("xsd");
             xsd.Initialize(Data("library.xsd"), generator, null);
@@ -64,10 +88,7 @@ public class GeneratorTests
             pd.Initialize("PdPDM", generator, new Dictionary<string, object>());
             IModelWriter writer = generator.ProcessModel(xsd.CreateModelReader(Data("library.xml"), true),
                 new[] { pd.CreateModelWriter(file, name => name == "DefaultDiagram" ? "None" : null) }).Single();
-
-            // "lib" is bound to the source root and, inside it, to Library: the retry sees Library's
-            var tables = ((PdPDM.BasePackage)writer.RootElement.GetHandle()).Tables.Cast<PdPDM.Table>().ToList();
-            Assert.Equal(new[] { "library", "library" }, tables.Select(t => t.Comment));
+            check(((PdPDM.BasePackage)writer.RootElement.GetHandle()).Tables.Cast<PdPDM.Table>().ToList());
             writer.Dispose();
         }
     }
