@@ -34,6 +34,19 @@ public class ObservableStateTests
     }
 
     [Fact]
+    public void DisposingAnotherObjectKeepsReadsObserved()
+    {
+        var person = new Person { Name = "a" };
+        int notified = 0;
+        IObservableStateMonitor monitor = new ObservableStateMonitor(e => notified++);
+        new Person().Dispose();
+        Assert.Equal("a", person.Name);
+        monitor.Stop();
+        person.Name = "b";
+        Assert.Equal(1, notified);
+    }
+
+    [Fact]
     public void ReadInsideUnmonitoredRegionIsNotObserved()
     {
         var person = new Person();

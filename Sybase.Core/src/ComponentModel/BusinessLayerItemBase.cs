@@ -88,9 +88,7 @@ namespace Sybase.Core.ComponentModel
         /// </param>
         protected virtual void Dispose(bool disposing)
         {
-            // Clears the static field, which removes every MemberRead subscriber for all
-            // instances, not only for this object.
-            memberRead = null;
+            // The MemberRead subscribers are static and shared by all instances, so they stay.
         }
 
         /// <summary>
