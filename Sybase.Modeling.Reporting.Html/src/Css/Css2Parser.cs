@@ -969,6 +969,7 @@ namespace Sybase.Modeling.Reporting.Html.Css
         Value basic_value()
         {
             Value result = null;
+            IToken start = input.LT(1);
             try
             {
                 int alt32 = 8;
@@ -1105,6 +1106,7 @@ namespace Sybase.Modeling.Reporting.Html.Css
                             break;
                         }
                 }
+                result = new StringValue(input.ToString(start, input.LT(-1)));
             }
             catch (RecognitionException re)
             {
