@@ -39,4 +39,11 @@ public class CssParserTests
         Assert.Equal("p { color: red; }", ruleset.ToString());
     }
 
+    [Fact]
+    public void EmptyRulesetHasNoDeclaration()
+    {
+        var ruleset = Parse(new CommonToken(Css2Parser.IDENT, "p"), new CommonToken(Css2Parser.T__31, "{"),
+            new CommonToken(Css2Parser.T__32, "}"));
+        Assert.Empty(ruleset.Declarations);
+    }
 }

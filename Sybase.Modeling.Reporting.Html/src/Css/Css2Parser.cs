@@ -336,10 +336,10 @@ namespace Sybase.Modeling.Reporting.Html.Css
                             d = declaration();
                             state._fsp--;
 
+                            result.Declarations.Add(d);
                             break;
                         }
                 }
-                result.Declarations.Add(d);
                 while (true)
                 {
                     int alt9 = 2;
