@@ -21,12 +21,12 @@ namespace Sybase.MileLia.BusinessObjects.AddIn.Launcher {
        private bool _FilePathValidated = true;
 
        private void ValidateFilePathOnExit() {
-           // Built before the early return so the path is always parsed; an invalid path throws
-           // here even when already validated.
-           FileInfo fi = new FileInfo(this.txtFilePath.Text);
-           if (_FilePathValidated) {
+           // An empty path is never parsed; it leaves the flag as it is, so an unvalidated one
+           // keeps the caller on this page.
+           if (_FilePathValidated || string.IsNullOrWhiteSpace(this.txtFilePath.Text)) {
                return;
            }
+           FileInfo fi = new FileInfo(this.txtFilePath.Text);
 
            GenerateBusinessObjectsData data = this.DataContext as GenerateBusinessObjectsData;
            if (data == null) {
