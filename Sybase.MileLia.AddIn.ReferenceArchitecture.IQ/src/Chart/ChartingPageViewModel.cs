@@ -359,7 +359,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
             area.SecondaryAxis.Focusable = false;
             area.SecondaryAxis.Header = PrimitiveResource.RadarChartSecondaryAxisHeader;            
             // The axis is fixed at 0–100 to match the scaling below. An attribute whose maximum is
-            // 0 or negative gives NaN, infinite or inverted percentages.
+            // 0 or negative has no positive value to scale, so its values plot at 0.
             area.SecondaryAxis.IsAutoSetRange = false;
             area.SecondaryAxis.Range = new DoubleRange(0.0, 100.0);
             area.SecondaryAxis.Interval = 20.0;            
@@ -371,7 +371,7 @@ namespace Sybase.MileLia.AddIn.ReferenceArchitecture.IQ.Chart
                     double maxVal = maxValueMap[value.Oid];
                     // This replaces the raw value with its percentage in place. The list is
                     // rebuilt on every call, so scaling is never applied twice.
-                    value.Value = (double)value.Value / maxVal * 100.0;
+                    value.Value = maxVal > 0 ? (double)value.Value / maxVal * 100.0 : 0.0;
                 }
                 // For a filled radar, the first point is repeated with an empty label so the
                 // filled area closes back on its start. The copy is added after scaling so it is
