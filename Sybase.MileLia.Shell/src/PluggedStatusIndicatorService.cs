@@ -215,9 +215,10 @@ namespace Sybase.MileLia.Shell {
                     return this.text;
                 }
                 set {
-                    // Text is stored and forwarded on every set, even when unchanged.
+                    // Text is stored on every set, even when unchanged, and forwarded while the
+                    // pane is visible.
                     this.text = value;
-                    if (Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance) && Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance.TargetHandler)) {
+                    if (isVisible && Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance) && Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance.TargetHandler)) {
                         WithdrawableSingleton<PluggedStatusIndicatorService>.Instance.TargetHandler.SetPaneText(index, text, true);
                     }
                 }
