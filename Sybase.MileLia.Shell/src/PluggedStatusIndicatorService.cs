@@ -121,11 +121,11 @@ namespace Sybase.MileLia.Shell {
                     return this.isAutoAdjusted;
                 }
                 set {
-                    // Style is pushed to the host only on a real change, so setting the same value
-                    // twice makes no native call.
+                    // Style is pushed to the host only on a real change of a visible pane, so setting
+                    // the same value twice makes no native call; a hidden pane gets it on insert.
                     if (isAutoAdjusted != value) {
                         isAutoAdjusted = value;
-                        if ( Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance) && Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance.TargetHandler) ) {
+                        if ( isVisible && Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance) && Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance.TargetHandler) ) {
                             WithdrawableSingleton<PluggedStatusIndicatorService>.Instance.TargetHandler.SetPaneStyle(this.index, this.Style);
                         }
                     }
@@ -160,7 +160,7 @@ namespace Sybase.MileLia.Shell {
                 set {
                     if (isBordered != value) {
                         isBordered = value;
-                        if ( Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance) && Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance.TargetHandler) ) {
+                        if ( isVisible && Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance) && Check.IsNotNull(WithdrawableSingleton<PluggedStatusIndicatorService>.Instance.TargetHandler) ) {
                             WithdrawableSingleton<PluggedStatusIndicatorService>.Instance.TargetHandler.SetPaneStyle(this.index, this.Style);
                         }
                     }

@@ -40,4 +40,16 @@ public class StatusBarTests
         Assert.Equal("first", first.Text);
         Assert.Empty(host.Calls);
     }
+
+    [Fact]
+    public void StyleOfAHiddenPaneIsNotAppliedToTheVisiblePaneInItsSlot()
+    {
+        var host = new HostStatusBar();
+        IStatusPane first = HideFirstOfTwoPanes(host);
+
+        first.IsAutoAdjusted = false;
+        first.IsBordered = false;
+
+        Assert.Empty(host.Calls);
+    }
 }
