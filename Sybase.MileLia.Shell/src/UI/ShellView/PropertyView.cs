@@ -25,6 +25,8 @@ namespace Sybase.MileLia.Shell.UI.ShellView
         // Singleton
         private static readonly PropertyView instance = new PropertyView();
 
+        public PropertyView() : base(true) { }
+
         /// <summary>
         /// Re-evaluates availability whenever the active document changes, and only once the
         /// docking manager has loaded.
