@@ -92,6 +92,8 @@ namespace Sybase.MileLia.Shell.UI.ShellView
 		DockingIconResourceName = "OutlineView")]
 	public class OutlineView : ShellBaseView
 	{
+		public OutlineView() : base(true) { }
+
 		protected override void Initialize(string dockLabel, object dockIconIndexOrIcon, object context, Point optPreferedLocation, Size optPreferedSize, DockSide optDockingSide, int optSize, DockSide optDockingSubSide, bool optAutoHideMode, bool optHideMode)
 		{
 			base.Initialize(dockLabel, dockIconIndexOrIcon, context, optPreferedLocation, optPreferedSize, optDockingSide, optSize, optDockingSubSide, optAutoHideMode, optHideMode);
