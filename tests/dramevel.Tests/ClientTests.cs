@@ -138,6 +138,21 @@ namespace dramevel.Tests
             Assert.Equal(1234L, ReplyPacketFactory.getReplyPacket(request.getBase(), false, true).getServerExecutionTime(false));
         }
 
+        [Fact]
+        public void MultiLineOptionsNextLineStepsOverLongAndBinaryEntries()
+        {
+            var mem = new StructuredBytes(new byte[32]);
+            mem.putInt2(2, 0);
+            mem.putInt1(1, 2); mem.putInt1(4, 3); mem.putInt8(99L, 4);
+            mem.putInt1(3, 12); mem.putInt1(33, 13); mem.putInt2(2, 14); mem.putBytes(new byte[] { 9, 9 }, 16);
+            mem.putInt2(1, 18);
+            mem.putInt1(5, 20); mem.putInt1(3, 21); mem.putInt4(42, 22);
+            var lines = new MultiLineOptionsPart(mem, 2);
+            Assert.True(lines.nextLine());
+            Assert.Equal(5, lines.getOptionName());
+            Assert.Equal(42, lines.getOptionIntValue());
+        }
+
         // One DAYDATE column (type 63) for reading a value back as the server would send it.
         private sealed class DayDateColumn : dramevel.db.jdbc.translators.DataFormatDescription
         {

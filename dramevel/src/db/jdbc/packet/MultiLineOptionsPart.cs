@@ -33,6 +33,11 @@ namespace dramevel.db.jdbc.packet
 					m_currentOffset += IntegerEntrySize;
 					break;
 				
+				case TypeLong:
+					m_currentOffset += LongEntrySize;
+					break;
+				
+				case TypeBinary:
 				case TypeString:
 					int length = originalMem.getInt2(m_currentOffset + ValueOffset);
 					m_currentOffset += LengthedValueOffset;
@@ -47,8 +52,7 @@ namespace dramevel.db.jdbc.packet
 					m_currentOffset += BooleanEntrySize;
 					break;
 				
-				// Long and binary entries are not stepped over in a line, so they end the walk
-				// like an unknown type.
+				// An unknown type code has no known size, so the walk stops here.
 				default: 
 					return false;
 				
