@@ -321,6 +321,32 @@ public class DeploymentTests
 		Assert.Equal(dramevel.ndb.studio.bi.model.cube.AggregationType.SUM, sum.getAggregationType());
 	}
 
+	// A restriction to a list of two values gives one selection for each value.
+	[Fact]
+	public void ListRestrictionGivesOneSelectionPerValue()
+	{
+		var list = AccesscontrolFactory.eINSTANCE.createListValueFilter();
+		foreach (string value in new[] { "DE", "FR" })
+		{
+			var operand = AccesscontrolFactory.eINSTANCE.createValueFilterOperand();
+			operand.setValue(value);
+			list.getOperands().add(operand);
+		}
+		var filter = dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAttributeFilter();
+		filter.setAttributeName("COUNTRY");
+		filter.getValueFilter().add(list);
+		var restriction = dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createRestriction();
+		restriction.getFilter().add(filter);
+		var restrictions = new org.eclipse.emf.common.util.BasicEList();
+		restrictions.add(restriction);
+		var collection = new dramevel.ndb.studio.sdk.resource.deployment.bi.cv.RestrictionAttributeCollectionElement("restrictions", null, restrictions, null, new DeploymentContext(null, null));
+		collection.initialize();
+		var attribute = (dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)collection.getElements().get(0);
+		var selections = ((dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)attribute.getElements().get(0)).getElements();
+		Assert.Equal(2, selections.size());
+		Assert.Equal("FR", ((dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)selections.get(1)).getAttributes().getValue(1));
+	}
+
 	// Renaming a parameter rewrites the calculated columns of every view node, not only the default node's.
 	[Fact]
 	public void ParameterRenameReachesEveryViewNode()

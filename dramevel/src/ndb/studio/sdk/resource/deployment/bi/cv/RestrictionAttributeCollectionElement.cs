@@ -168,6 +168,23 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.cv
 				while (iterator.hasNext())
 				{
 					ValueFilter valueFilter = (ValueFilter)iterator.next();
+					if (valueFilter is ListValueFilter)
+					{
+						// A selection holds one value, so a list gives one selection per operand,
+						// each with the list's operator and sign.
+						java.util.Iterator operands = ((ListValueFilter)valueFilter).getOperands().iterator();
+						while (operands.hasNext())
+						{
+							SingleValueFilter member = AccesscontrolFactory.eINSTANCE.createSingleValueFilter();
+							member.setOperator(valueFilter.getOperator());
+							member.setIncluding(valueFilter.isIncluding());
+							member.setValue(((ValueFilterOperand)operands.next()).getValue());
+							SelectionElement memberElement = new SelectionElement(member, qualifiedAttributeName, context);
+							memberElement.initialize();
+							selectionCollectionElement.addElement(memberElement);
+						}
+						continue;
+					}
 					SelectionElement selectionElement = new SelectionElement(valueFilter, qualifiedAttributeName, context);
 					selectionElement.initialize();
 					selectionCollectionElement.addElement(selectionElement);
