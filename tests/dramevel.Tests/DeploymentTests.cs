@@ -3,6 +3,7 @@ using dramevel.ndb.studio.bi.model.dimension;
 using dramevel.ndb.studio.sdk.resource.deployment.bi;
 using dramevel.ndb.studio.sql.model.accesscontrol;
 using dramevel.ndb.studio.sql.model.interfaces;
+using dramevel.ndb.studio.sql.model.tables;
 using dramevel.ndb.studio.view.model.transformation;
 using dramevel.ndb.studio.view.model.view;
 using Xunit;
@@ -319,6 +320,37 @@ public class DeploymentTests
 		var sum = (dramevel.ndb.studio.bi.model.calculation.ViewAttribute)views["AG"].getViewAttributes().getViewAttribute().get(0);
 		Assert.Equal("A", sum.getName());
 		Assert.Equal(dramevel.ndb.studio.bi.model.cube.AggregationType.SUM, sum.getAggregationType());
+	}
+
+	// A table keyed first on a three-character MANDT column has that column as its client column.
+	[Fact]
+	public void MandtKeyColumnIsClientColumn()
+	{
+		var schema = TablesFactory.eINSTANCE.createSchema();
+		schema.setName("S");
+		var table = TablesFactory.eINSTANCE.createSQLTable();
+		table.setName("T");
+		table.setSchema(schema);
+		var column = TablesFactory.eINSTANCE.createColumn();
+		column.setName("MANDT");
+		var type = dramevel.ndb.studio.sql.model.datatypes.DatatypesFactory.eINSTANCE.createCharacterStringSQLDataType();
+		type.setLength(3);
+		column.setDatatypeSQL(type);
+		table.getColumns().add(column);
+		column.setColumnBasedObject(table);
+		var key = dramevel.ndb.studio.sql.model.constraints.ConstraintsFactory.eINSTANCE.createPrimaryKey();
+		var keyColumn = dramevel.ndb.studio.sql.model.constraints.ConstraintsFactory.eINSTANCE.createConstraintColumn();
+		keyColumn.setName("MANDT");
+		key.getConstraintColumns().add(keyColumn);
+		table.getConstraints().add(key);
+		var context = new DeploymentContext(null, null);
+		var tables = new org.eclipse.emf.common.util.BasicEList();
+		tables.add(table);
+		context.setTableList(tables);
+		var name = dramevel.ndb.studio.model.@base.BaseFactory.eINSTANCE.createQualifiedColumnObjectName();
+		name.setPhysicalSchemaName("S");
+		name.setColumnObjectName("T");
+		Assert.Same(column, context.sqlUtilities.getClientColumn(name));
 	}
 
 	// A restriction to a list of two values gives one selection for each value.

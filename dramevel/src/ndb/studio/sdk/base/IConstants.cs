@@ -9,9 +9,9 @@ namespace dramevel.ndb.studio.sdk.@base
 	/// </summary>
 	public interface IConstants
 	{
-		public static readonly object COLUMN_NAME_CLIENT;
+		public static readonly object COLUMN_NAME_CLIENT = "CLIENT";
 
-		public static readonly object COLUMN_NAME_MANDT;
+		public static readonly object COLUMN_NAME_MANDT = "MANDT";
 
 		public static readonly object SCRIPT_COLUMN_VIEW_NAME_PREFIX;
 
