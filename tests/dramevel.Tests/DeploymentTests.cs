@@ -353,6 +353,32 @@ public class DeploymentTests
 		Assert.Same(column, context.sqlUtilities.getClientColumn(name));
 	}
 
+	// A script view's attribute writes its key mapping as a column mapping.
+	[Fact]
+	public void ScriptViewAttributeRendersAsDimensionAttributeWithColumnMapping()
+	{
+		var factory = dramevel.ndb.studio.bi.model.composite.CompositeFactory.eINSTANCE;
+		var scenario = factory.createScenario();
+		scenario.setName("SV");
+		var meta = dramevel.ndb.studio.repository.model.resource.ResourceFactory.eINSTANCE.createResourceMetadata();
+		meta.setPackageName("p");
+		scenario.setMetadata(meta);
+		var scriptView = factory.createScriptView();
+		var function = dramevel.ndb.studio.model.@base.BaseFactory.eINSTANCE.createQualifiedSQLObjectName();
+		function.setPhysicalSchemaName("S");
+		function.setColumnObjectName("F");
+		scriptView.setFunction(function);
+		scriptView.setCompositeAttributes(factory.createCompositeAttributes());
+		scriptView.getCompositeAttributes().getAttribute().add(AttributeView().getAttributes().getAttribute().get(0));
+		scenario.setCompositeViews(factory.createCompositeViews());
+		scenario.getCompositeViews().getCompositeView().add(scriptView);
+		var element = new dramevel.ndb.studio.sdk.resource.deployment.bi.script.ScriptViewElement(scenario, new DeploymentContext(null, null));
+		element.initialize();
+		var attribute = (dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)((dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)element.getElements().get(0)).getElements().get(0);
+		var mappings = (dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)attribute.getElements().get(0);
+		Assert.Equal("columnMapping", ((dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)mappings.getElements().get(0)).getName());
+	}
+
 	// A restriction to a list of two values gives one selection for each value.
 	[Fact]
 	public void ListRestrictionGivesOneSelectionPerValue()

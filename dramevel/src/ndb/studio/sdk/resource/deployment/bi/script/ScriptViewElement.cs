@@ -123,7 +123,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.script
 
 
 			[LineNumberTable(new byte[]{159, 189, 103, 111, 120, 120, 121})]
-			public ScriptColumnMappingElement(ScriptViewElement outer, System.String name, System.String type, System.String columnName, DeploymentContext context):base("sqlScriptView", context)
+			public ScriptColumnMappingElement(ScriptViewElement outer, System.String name, System.String type, System.String columnName, DeploymentContext context):base("columnMapping", context)
 			{
 				this.outer = outer;
 				attributes.addAttribute(null, "name", null, TYPE_STRING, name);
