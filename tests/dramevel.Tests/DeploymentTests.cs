@@ -353,7 +353,7 @@ public class DeploymentTests
 		Assert.Same(column, context.sqlUtilities.getClientColumn(name));
 	}
 
-	// A script view's attribute writes its key mapping as a column mapping.
+	// A script view's attribute is written as a dimension attribute whose key mapping is a column mapping.
 	[Fact]
 	public void ScriptViewAttributeRendersAsDimensionAttributeWithColumnMapping()
 	{
@@ -375,6 +375,7 @@ public class DeploymentTests
 		var element = new dramevel.ndb.studio.sdk.resource.deployment.bi.script.ScriptViewElement(scenario, new DeploymentContext(null, null));
 		element.initialize();
 		var attribute = (dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)((dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)element.getElements().get(0)).getElements().get(0);
+		Assert.Equal("dimensionAttribute", attribute.getName());
 		var mappings = (dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)attribute.getElements().get(0);
 		Assert.Equal("columnMapping", ((dramevel.ndb.studio.sdk.resource.deployment.bi.xml.Element)mappings.getElements().get(0)).getName());
 	}

@@ -147,7 +147,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi.script
 			
 
 			[LineNumberTable(new byte[]{9, 103, 238, 61, 107, 167, 140, 167, 127, 23, 103, 55, 165, 103, 99, 103, 55, 165})]
-			public ScriptDimensionAttributeElement(ScriptViewElement outer, Attribute attribute, DeploymentContext context):base("sqlScriptView", context)
+			public ScriptDimensionAttributeElement(ScriptViewElement outer, Attribute attribute, DeploymentContext context):base("dimensionAttribute", context)
 			{
 				this.outer = outer;
 				mappingCollectionElement = new ColumnMappingCollectionElement(context);
