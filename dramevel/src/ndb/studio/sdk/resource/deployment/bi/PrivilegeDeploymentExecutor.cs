@@ -101,10 +101,11 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			// Reads every grantee of the privilege into a fresh set, replacing any earlier set; a
 			// set keeps a grantee listed more than once just once.
 			global::java.sql.ResultSet resultSet = null;
+			global::java.sql.PreparedStatement preparedStatement = null;
 			try
 			{
 				this.granteeSet = new global::java.util.HashSet();
-				global::java.sql.PreparedStatement preparedStatement = this.jdbcConnection.prepareStatement("SELECT GRANTEE FROM SYS.GRANTED_PRIVILEGES WHERE OBJECT_TYPE = 'ANALYTICALPRIVILEGE' AND OBJECT_NAME = ?");
+				preparedStatement = this.jdbcConnection.prepareStatement("SELECT GRANTEE FROM SYS.GRANTED_PRIVILEGES WHERE OBJECT_TYPE = 'ANALYTICALPRIVILEGE' AND OBJECT_NAME = ?");
 				preparedStatement.setString(1, privilegeName);
 				resultSet = preparedStatement.executeQuery();
 				while (resultSet.next())
@@ -115,10 +116,13 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			}
 			finally
 			{
-				// Only the result set is closed here; the prepared statement stays open.
 				if (resultSet != null)
 				{
 					resultSet.close();
+				}
+				if (preparedStatement != null)
+				{
+					preparedStatement.close();
 				}
 			}
 		}
