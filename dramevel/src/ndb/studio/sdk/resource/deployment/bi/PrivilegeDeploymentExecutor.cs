@@ -192,7 +192,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			string dropStatement = null;
 			string columnObjectName = this.analyticPrivilege.getConsumptionSQLObject(dramevel.ndb.studio.bi.model.datafoundation.ConsumptionUsage.PRIVILEGE).getColumnObjectName();
 			global::java.sql.ResultSet resultSet = null;
-			global::java.sql.PreparedStatement preparedStatement;
+			global::java.sql.PreparedStatement preparedStatement = null;
 			try
 			{
 				preparedStatement = this.jdbcConnection.prepareStatement("SELECT STRUCTURED_PRIVILEGE_NAME FROM SYS.STRUCTURED_PRIVILEGES WHERE STRUCTURED_PRIVILEGE_NAME = ?");
@@ -217,6 +217,10 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 				{
 					resultSet.close();
 				}
+				if (preparedStatement != null)
+				{
+					preparedStatement.close();
+				}
 			}
 			// In test mode the statement is only built and returned, never run, so callers still
 			// see what would be dropped.
@@ -224,6 +228,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			{
 				preparedStatement = this.jdbcConnection.prepareStatement(dropStatement);
 				preparedStatement.execute();
+				preparedStatement.close();
 			}
 			return dropStatement;
 		}
@@ -328,6 +333,7 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 						// not stop the rest from being granted.
 						this.context.addItem(IApplicationLog.Severity.ERROR, org.eclipse.osgi.util.NLS.bind(dramevel.ndb.studio.sdk.resource.deployment.bi.i18n.Messages.PRIVILEGE_NOT_GRANTED_TO_USER_YMSG, grantee, ex.getMessage()));
 					}
+					preparedStatement.close();
 				}
 			}
 		}
