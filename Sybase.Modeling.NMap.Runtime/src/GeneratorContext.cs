@@ -332,12 +332,12 @@ namespace Sybase.Modeling.NMap.Runtime
 		public void RestoreFromSnapshot(Snapshot snapshot)
 		{
 			// Restoring the cached snapshot is a no-op because no change has happened since.
-			// Otherwise the snapshot's table is adopted directly, so later pushes modify the
-			// snapshot too.
+			// Otherwise the snapshot's stacks are copied, so later pushes leave the snapshot as
+			// it was.
 			if (this.lastSnapshot != snapshot)
 			{
 				this.activeRuleInstance = snapshot.activeRuleInstance;
-				this.referenceTable = snapshot.referenceTable;
+				this.referenceTable = snapshot.referenceTable == null ? null : snapshot.referenceTable.ToDictionary(entry => entry.Key, entry => new Stack<Object>(entry.Value.Reverse()));
 				this.RuleProcessingDepth = snapshot.ruleProcessingDepth;
 				this.lastSnapshot = snapshot; 
 			}

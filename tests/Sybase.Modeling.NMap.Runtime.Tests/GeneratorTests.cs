@@ -59,6 +59,13 @@ public class GeneratorTests
     }
 
     [Fact]
+    public void EachRetryRestoresTheSameBindings()
+    {
+        // the try alternative binds "lib" to its table; each retry starts again from Library's "lib"
+        MapLibrary("shadow.nmap", tables => Assert.Equal(new[] { "library", "library" }, tables.Select(t => t.Comment)));
+    }
+
+    [Fact]
     public void SecondTopLevelRuleRunsAfterARetry()
     {
         using (var generator = new Generator(Data("two.nmap")))
