@@ -97,6 +97,7 @@ namespace Sybase.Modeling.Garmeno.Tests
         public override FakeElement RootElement { get { return model.RootElement; } }
         public override IClass Class { get { return FakeMetamodel.Instance.Element; } }
         public override void Delete() { ((FakeCollection)container.values[9]).Remove(this); }
+        public override object Unwrap() { return this; }
 
         public override FakeElement Create(int embeddingReferenceId, IClass metaClass)
         {

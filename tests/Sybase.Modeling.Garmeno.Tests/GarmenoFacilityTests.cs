@@ -86,6 +86,15 @@ namespace Sybase.Modeling.Garmeno.Tests
         }
 
         [Fact]
+        public void AnInnerSessionDisposedOnItsOwnLeavesTheSession()
+        {
+            ISession session = facility.CreateSession();
+            IModel model = session.LoadModel(path);
+            ((IDisposable)((FakeElement)facility.UnwrapModelElement(model.RootElement)).Session).Dispose();
+            Assert.Empty(session.Models);
+        }
+
+        [Fact]
         public void ModelElementsAreReadAndChangedThroughProxiesWithNotifications()
         {
             IModel model = facility.LoadModel(path);

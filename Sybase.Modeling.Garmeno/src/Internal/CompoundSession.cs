@@ -394,9 +394,8 @@ namespace Sybase.Modeling.Garmeno.Internal
       {
         Sybase.Modeling.Garmeno.ServiceProvider.Session newSession = modelType.Facility.CreateSession();
         sessions.Add(newSession);
-        // Unlike AddSession, no Disposed handler is attached here, so disposal of this session
-        // does not trigger OnSessionDisposed.
         newSession.CompoundSession = this;
+        newSession.Disposed += this.OnSessionDisposed;
         this.FireSessionAdded(newSession);
         session = newSession;
       }
