@@ -27,6 +27,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
         private IProxyFactory compoundProxyFactory;
         private ICompoundMetamodelCache compoundMetamodelCache;
         private ReadOnlyCollection<IMetamodel> compoundDependencies;
+        private InvalidatedEventHandler extensionInvalidatedHandler;
 
 
         /// <summary>
@@ -62,20 +63,23 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
             if (compoundMetamodelCache == null) throw new ArgumentNullException("compoundMetamodelCache");
 
             // Only extensions are watched. A change in any of them is re-raised as an invalidation
-            // of this compound view.
+            // of this compound view. The handler is weak, so the extensions do not keep this
+            // compound alive and the finalizer can unsubscribe it.
+            this.extensionInvalidatedHandler = WeakInvalidatedEventHandler.Create(this,
+                (CompoundMetamodel c, object sender, InvalidatedEventArgs e) => c.OnExtensionInvalidated(sender, e));
             foreach (IMetamodelExtension extension in metamodels.OfType<IMetamodelExtension>())
             {
                 var invalidator = extension.QueryINotifyInvalidated();
 
-                if (invalidator != null) invalidator.Invalidated += OnExtensionInvalidated;
+                if (invalidator != null) invalidator.Invalidated += this.extensionInvalidatedHandler;
             }
 
             this.compoundMetamodelCache = compoundMetamodelCache;
         }
 
         /// <summary>
-        /// Unsubscribes from the extensions in the finalizer. While subscribed, each extension's
-        /// event holds a reference to this object.
+        /// Unsubscribes from the extensions in the finalizer. The weak handler lets this object
+        /// be collected while still subscribed.
         /// </summary>
         ~CompoundMetamodel()
         {
@@ -83,7 +87,7 @@ namespace Sybase.Modeling.Garmeno.ServiceProvider.Reflection.Internal
             {
                 var invalidator = extension.QueryINotifyInvalidated();
 
-                if (invalidator != null) invalidator.Invalidated -= OnExtensionInvalidated;
+                if (invalidator != null) invalidator.Invalidated -= this.extensionInvalidatedHandler;
             }
         }
 
