@@ -43,7 +43,10 @@ namespace Sybase.Modeling.Data.Expressions.Lists
         {
             // With no projection table nothing is cached, and each call maps the whole source
             // again. Otherwise each evaluation scope gets its own PartialProjection, created the
-            // first time that scope is seen.
+            // first time that scope is seen, and again once the one it had was disposed.
+            if (this.partialProjections != null && this.partialProjections.GetOrCreateValue(evalScope, _ => new PartialProjection()).IsDisposed) {
+                this.partialProjections.Put(evalScope, new PartialProjection());
+            }
             using (IEnumerator<Tuple<T, TScope>> sourceEnumerator = this.partialProjections != null
                         ? this.partialProjections.GetOrCreateValue(evalScope, _ => new PartialProjection()).Run(source, x => this.Select(x)).GetEnumerator()
                         : source().Select(x => Tuple.Create(this.Select(x), evalScope)).GetEnumerator())
