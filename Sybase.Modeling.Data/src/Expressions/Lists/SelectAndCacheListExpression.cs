@@ -349,7 +349,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
                             // Stopped around each yield, so the caller's work during the yield is
                             // not attributed to the source. Monitoring resumes after the caller
                             // continues.
-                            this.sourceMonitor.Stop();
+                            if (this.sourceMonitor != null) this.sourceMonitor.Stop();
                             yield return sourceElement;
 
                             // The state handler may have cleared the monitor while the caller held
@@ -367,8 +367,9 @@ namespace Sybase.Modeling.Data.Expressions.Lists
                 }
                 finally
                 {
-                    // Always stops monitoring when enumeration ends or is abandoned early.
-                    this.sourceMonitor.Stop();
+                    // Always stops monitoring when enumeration ends or is abandoned early, unless
+                    // the monitor was already cleared.
+                    if (this.sourceMonitor != null) this.sourceMonitor.Stop();
                 }
 
             }
