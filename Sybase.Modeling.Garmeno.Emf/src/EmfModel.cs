@@ -19,8 +19,8 @@ namespace Sybase.Modeling.Garmeno.Emf
 			}
 
 			/// <summary>
-			/// Builds the element by looking up the Java type named by the EClass and calling its
-			/// constructor with the model's resource.
+			/// Builds the element through the EClass's package factory and adds it to the model's
+			/// resource as a top-level element.
 			/// </summary>
 			public override EmfModelElement Create( Reflection.IClass metaClass )
 			{
@@ -31,13 +31,8 @@ namespace Sybase.Modeling.Garmeno.Emf
 				if( eContainer.isAbstract() ) 
 					throw new Exception( "Declared reference type is abstract." );
 
-				var instanceTypeName = eContainer.getInstanceTypeName();
-
-				// The type is looked up only in the assembly holding EObject, so instance types
-				// defined in other assemblies are not found here.
-				var instanceType = System.Reflection.Assembly.GetAssembly( typeof( org.eclipse.emf.ecore.EObject ) ).GetType( instanceTypeName );
-
-				var eModelElement = (org.eclipse.emf.ecore.EModelElement) Activator.CreateInstance( instanceType, new object[] { this.Model.Resource } );
+				var eModelElement = eContainer.getEPackage().getEFactoryInstance().create( eContainer );
+				this.Model.Resource.getContents().add( eModelElement );
 				
 				return new EmfModelElement( eModelElement );
 

@@ -140,5 +140,16 @@ namespace Sybase.Modeling.Garmeno.Emf.Tests
             added.Set(added.GetFeature<IProperty>("name"), "Customer");
             Assert.Equal(new[] { "Item", "Order", "Customer" }, Classifiers(model).Select(Name));
         }
+
+        [Fact]
+        public void TheModelsElementFactoryCreatesAnElementOfTheModel()
+        {
+            IModel model = facility.LoadModel(path);
+            var eClass = model.RootElement.Class.Package.Classes.Single(c => c.Name == "EClass");
+            var created = model.ElementFactory.Create(eClass);
+            created.Set(created.GetFeature<IProperty>("name"), "Customer");
+            Assert.Equal("Customer", Name(created));
+            Assert.Equal(model, created.Model);
+        }
     }
 }
