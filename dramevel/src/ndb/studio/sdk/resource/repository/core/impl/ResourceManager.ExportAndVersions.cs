@@ -305,9 +305,7 @@ namespace dramevel.ndb.studio.sdk.resource.repository.core.impl
 				IResourceController returnResource;
 				if (null != resourceControllerFactory)
 				{
-					// The factory path does not receive the version number; only
-					// createResourceObject is given it.
-					returnResource = resourceControllerFactory.create(resourceURI, dramevel.ndb.studio.sdk.resource.@base.core.ResourceVersion.HISTORY, this);
+					returnResource = resourceControllerFactory.create(resourceURI, dramevel.ndb.studio.sdk.resource.@base.core.ResourceVersion.HISTORY, version, this);
 				}
 				else
 				{
