@@ -867,15 +867,16 @@ namespace Sybase.Modeling.NMap.Runtime
                     CSharpCodeProvider codeProvider = new CSharpCodeProvider();
 
                     CompilerResults results = codeProvider.CompileAssemblyFromSource(parameters, text.ToString());
-                    // Compiler diagnostics are written to the console and are not thrown.
+                    // Compiler diagnostics are written to the console; errors fail the mapping.
                     foreach (CompilerError error in results.Errors)
                     {
                         Console.WriteLine(error);
                     }
-                    if (!results.Errors.HasErrors)
+                    if (results.Errors.HasErrors)
                     {
-                        staticExtensionsAssembly = results.CompiledAssembly;
+                        throw new InvalidOperationException("Static extensions do not compile");
                     }
+                    staticExtensionsAssembly = results.CompiledAssembly;
                 }
                 return staticExtensionsAssembly;
             }
@@ -954,8 +955,7 @@ namespace Sybase.Modeling.NMap.Runtime
         protected object ApplyTransform(Transform transform, object value, TContext context)
         {
             MethodInfo methodToInvoke = null;
-            // If the script's static extensions fail to compile, this is null and every transform
-            // returns its input unchanged.
+            // If the script's static extensions fail to compile, this throws.
             Assembly staticExtensions = StaticExtensionsAssembly;
             if (null != staticExtensions)
             {

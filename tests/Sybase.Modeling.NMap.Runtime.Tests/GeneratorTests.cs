@@ -66,6 +66,13 @@ public class GeneratorTests
     }
 
     [Fact]
+    public void StaticBlockThatDoesNotCompileFailsTheMapping()
+    {
+        // Twice() cannot be built, so Number must not silently keep the untransformed pages
+        Assert.Throws<InvalidOperationException>(() => MapLibrary("broken.static.nmap", tables => { }));
+    }
+
+    [Fact]
     public void SecondTopLevelRuleRunsAfterARetry()
     {
         using (var generator = new Generator(Data("two.nmap")))
