@@ -214,13 +214,13 @@ namespace Sybase.Modeling.Data.Expressions.Lists
                             // start index, and reinserts them there.
                             List<Entry> moved = new List<Entry>();
                             for (int i = e.OldStartingIndex, endIndex = (e.OldStartingIndex + e.OldItems.Count); i < endIndex; i++) {
-                                moved.Add((i < entryCount) ? this[i] : new Entry());
+                                moved.Add((i < entryCount) ? this[i] : null);
                             }
                             if (e.OldStartingIndex >= 0 && e.OldStartingIndex < entryCount) {
                                 RemoveRange(e.OldStartingIndex, Math.Min(e.OldItems.Count, entryCount - e.OldStartingIndex));
                             }
                             for (int i = this.Count, indexEnd = e.NewStartingIndex; i < indexEnd; i++) {
-                                this.Add(new Entry());
+                                this.Add(null);
                             }
                             this.InsertRange(e.NewStartingIndex, moved);
                         }
