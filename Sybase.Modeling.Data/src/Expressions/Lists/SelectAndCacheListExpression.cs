@@ -48,7 +48,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
                 this.partialProjections.Put(evalScope, new PartialProjection());
             }
             using (IEnumerator<Tuple<T, TScope>> sourceEnumerator = this.partialProjections != null
-                        ? this.partialProjections.GetOrCreateValue(evalScope, _ => new PartialProjection()).Run(source, x => this.Select(x)).GetEnumerator()
+                        ? this.partialProjections.GetOrCreateValue(evalScope, _ => new PartialProjection()).Run(source, x => this.Select(x), evalScope).GetEnumerator()
                         : source().Select(x => Tuple.Create(this.Select(x), evalScope)).GetEnumerator())
             {
                 while (sourceEnumerator.MoveNext()) {
@@ -128,7 +128,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
             }
 
             public IEnumerable<Tuple<T, TScope>> Run<TScope>(
-                Func<IEnumerable<Tuple<TSourceElement, TScope>>> source, Func<Tuple<TSourceElement, TScope>, T> selector)
+                Func<IEnumerable<Tuple<TSourceElement, TScope>>> source, Func<Tuple<TSourceElement, TScope>, T> selector, TScope evalScope)
             {
                 // Runs in two phases. Slots already in the list are reused in order, and only null
                 // slots are recomputed. The source is then read from the first index past the
@@ -152,7 +152,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
                         }, index);
                     }
                     index++;
-                    yield return Tuple.Create(entry.element, default(TScope));
+                    yield return Tuple.Create(entry.element, evalScope);
                 }
                 // Starts at index, which is now Count, so only elements beyond the cache are read
                 // and added.
@@ -160,7 +160,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
                     while (sourceEnumerator.MoveNext()) {
                         Tuple<TSourceElement, TScope> sourceElement = sourceEnumerator.Current;
                         Entry entry = this.Select(() => selector(sourceElement));
-                        yield return Tuple.Create(entry.element, default(TScope));
+                        yield return Tuple.Create(entry.element, evalScope);
                     }
                 }
             }
