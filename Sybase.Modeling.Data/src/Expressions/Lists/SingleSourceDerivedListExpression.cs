@@ -533,7 +533,7 @@ namespace Sybase.Modeling.Data.Expressions.Lists
             return notifyCollectionChangedEventArgs;
         }
 
-        private void OnSourceCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
+        protected void OnSourceCollectionChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
             // Without subscribers there is nothing to translate, so the derived translation is
             // skipped entirely.

@@ -37,13 +37,12 @@ namespace Sybase.Modeling.Data.Expressions.Lists
     public int SkipCount
     {
       get { return skipCount; }
-      // The setter raises no change notification, so listeners are not told that the visible
-      // elements moved.
       set 
       {
         if (value != skipCount)
         {
           skipCount = value;
+          OnSourceCollectionChanged(Source, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Reset));
         }
       }
     }
