@@ -1,4 +1,5 @@
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using Sybase.Core.IO.Compression;
@@ -81,6 +82,34 @@ public class ArchiveTests
         finally
         {
             Directory.Delete(folder, true);
+        }
+    }
+
+    [Fact]
+    public void AnArchiveWithoutARootReadsItsFilesFromTheirFullPaths()
+    {
+        var file = Path.GetTempFileName();
+        File.WriteAllText(file, "data");
+        var archiveName = file + ".arc";
+        try
+        {
+            using (var archive = new CustomArchiveFile(archiveName))
+            {
+                archive.AddFile(file);
+                archive.Save();
+            }
+
+            using (var archive = CustomArchiveFile.Read(archiveName))
+            {
+                var output = new MemoryStream();
+                archive.Single().Extract(output);
+                Assert.Equal("data", Encoding.UTF8.GetString(output.ToArray()));
+            }
+        }
+        finally
+        {
+            File.Delete(file);
+            File.Delete(archiveName);
         }
     }
 }

@@ -225,6 +225,8 @@ namespace Sybase.Core.IO.Compression {
     [EditorBrowsable(EditorBrowsableState.Never)]
     private String _FileName;
     [EditorBrowsable(EditorBrowsableState.Never)]
+    private String _SourceFileName;
+    [EditorBrowsable(EditorBrowsableState.Never)]
     private int _CompressedSize;
     [EditorBrowsable(EditorBrowsableState.Never)]
     private int _UncompressedSize;
@@ -281,6 +283,7 @@ namespace Sybase.Core.IO.Compression {
 
       var entry = new CustomArchiveEntry (formatter);
       entry._FileName = name;
+      entry._SourceFileName = Path.GetFullPath (filename);
       entry._LastModified = File.GetLastWriteTime (filename);
 
       if (entry._LastModified.IsDaylightSavingTime ()) {
@@ -469,7 +472,7 @@ namespace Sybase.Core.IO.Compression {
         }
       }
       int n = 0;
-      using (Stream source = File.OpenRead (this.FileName)) {
+      using (Stream source = File.OpenRead (this._SourceFileName)) {
         var bytes = new byte [BUFFER_SIZE];
         int len = 0;
         do {
