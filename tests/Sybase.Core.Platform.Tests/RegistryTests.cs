@@ -52,6 +52,18 @@ namespace Sybase.Core.Platform.Tests
             Assert.Equal("", TestModule(new ModuleRegistry(new[] { folder })).DescriptorPath);
         }
 
+        [Fact]
+        public void ADescriptorOfASubclassIsReadBackFromTheCacheAsItself()
+        {
+            string folder = Path.GetDirectoryName(typeof(RegistryTests).Assembly.Location);
+            new ModuleRegistry(new[] { folder }).Startup(); // writes the cache when a module is newer
+
+            var registry = new ModuleRegistry(new[] { folder });
+            Assert.NotEqual("", TestModule(registry).DescriptorPath);
+            Farewell farewell = registry.ExtensionRegistry.GetDescriptors<Farewell>().Single();
+            Assert.Equal(5, Assert.IsType<TimedFarewell>(farewell).Seconds);
+        }
+
         private static Module TestModule(ModuleRegistry registry)
         {
             return (Module)registry.Modules.Single(m => m.Id == typeof(RegistryTests).Assembly.GetName().Name);

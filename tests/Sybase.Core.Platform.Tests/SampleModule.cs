@@ -3,7 +3,7 @@ using Sybase.Core.Platform;
 using Sybase.Core.Platform.ExtensionPoints;
 using Sybase.Core.Platform.Tests;
 
-// The test assembly is a module: it declares a port, an extension, a configuration and a service.
+// The test assembly is a module: it declares ports, extensions (one through a subclass of its port's descriptor), a configuration and a service.
 [assembly: PlatformModule]
 [assembly: SampleConfiguration(Name = "sample")]
 
@@ -13,6 +13,21 @@ namespace Sybase.Core.Platform.Tests
     public class Greeter : ExtensionDescriptor
     {
         public string Text { get; set; }
+    }
+
+    [ExtensionPoint]
+    public class Farewell : ExtensionDescriptor
+    {
+    }
+
+    public class TimedFarewell : Farewell
+    {
+        public int Seconds { get; set; }
+    }
+
+    [TimedFarewell(Seconds = 5)]
+    public class Goodbye
+    {
     }
 
     [ConfigurationPoint]

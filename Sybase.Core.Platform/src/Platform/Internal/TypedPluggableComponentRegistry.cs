@@ -110,8 +110,12 @@ namespace Sybase.Core.Platform.Internal
                     XmlReader subtree = reader.ReadSubtree();
                     if (subtree.Read())
                     {
+                        // A descriptor of a subclass of T names its type, which is built when it
+                        // can be found; any other element is built as a T.
+                        string typeName = subtree.GetAttribute("Type");
+                        Type type = typeName == null ? null : Type.GetType(typeName);
                         IXmlSerializable serializable =
-                            (IXmlSerializable)constructor.Invoke(null);
+                            (IXmlSerializable)(type == null ? constructor : type.GetConstructor(Type.EmptyTypes)).Invoke(null);
 
                         serializable.ReadXml(subtree);
                         // When T is not IXmlSerializable the cast fails, and the as-cast yields
@@ -129,9 +133,11 @@ namespace Sybase.Core.Platform.Internal
             {
                 foreach (T descriptor in this.descriptors)
                 {
-                    // The element is named after T, not the descriptor's runtime type; ReadXml
-                    // ignores the name and always builds a T.
+                    // The element is named after T, and ReadXml ignores the name; a descriptor of
+                    // a subclass of T also names its type, so that ReadXml builds it as such.
                     writer.WriteStartElement(typeof(T).Name);
+                    if (descriptor.GetType() != typeof(T))
+                        writer.WriteAttributeString("Type", descriptor.GetType().AssemblyQualifiedName);
                     descriptor.WriteXml(writer);
                     writer.WriteEndElement();
                 }
