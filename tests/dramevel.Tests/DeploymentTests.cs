@@ -422,4 +422,55 @@ public class DeploymentTests
 		view.renameParameter("RATE", "FACTOR");
 		Assert.Equal("\"A\" * $$FACTOR$$", formula.getFormula());
 	}
+
+	// A server whose queries find one row where every value reads "false" and whose other statements fail; it keeps
+	// whether each prepared statement was closed.
+	class FailingServer : System.Runtime.Remoting.Proxies.RealProxy
+	{
+		public readonly System.Collections.Generic.Dictionary<string, bool> Closed;
+		readonly string sql;
+		public FailingServer() : this(typeof(java.sql.Connection), null, new System.Collections.Generic.Dictionary<string, bool>()) { }
+		FailingServer(System.Type type, string sql, System.Collections.Generic.Dictionary<string, bool> closed) : base(type) { this.sql = sql; Closed = closed; }
+		public override System.Runtime.Remoting.Messaging.IMessage Invoke(System.Runtime.Remoting.Messaging.IMessage msg)
+		{
+			var call = (System.Runtime.Remoting.Messaging.IMethodCallMessage)msg;
+			object result = null;
+			if (call.MethodName == "prepareStatement")
+			{
+				Closed[(string)call.Args[0]] = false;
+				result = new FailingServer(typeof(java.sql.PreparedStatement), (string)call.Args[0], Closed).GetTransparentProxy();
+			}
+			else if (call.MethodName == "executeQuery")
+				result = new FailingServer(typeof(java.sql.ResultSet), null, Closed).GetTransparentProxy();
+			else if (call.MethodName == "next")
+				result = true;
+			else if (call.MethodName == "getString")
+				result = "false";
+			else if (call.MethodName == "execute")
+				throw new Failed();
+			else if (call.MethodName == "close" && sql != null)
+				Closed[sql] = true;
+			return new System.Runtime.Remoting.Messaging.ReturnMessage(result, null, 0, call.LogicalCallContext, call);
+		}
+	}
+
+	// Mono's remoting copies an exception thrown by a proxy through serialization; this one comes back whole.
+	[System.Serializable]
+	class Failed : java.sql.SQLException
+	{
+		public Failed() : base("failed") { }
+		Failed(System.Runtime.Serialization.SerializationInfo i, System.Runtime.Serialization.StreamingContext c) : this() { }
+	}
+
+	// Deleting an existing privilege whose drop fails on the server still closes the drop statement.
+	[Fact]
+	public void FailedPrivilegeDropClosesItsStatement()
+	{
+		var privilege = dramevel.ndb.studio.bi.model.privilege.PrivilegeFactory.eINSTANCE.createAnalyticPrivilege();
+		privilege.setName("AP");
+		var server = new FailingServer();
+		DeploymentExecutor executor = DeploymentExecutor.factory(privilege, (java.sql.Connection)server.GetTransparentProxy(), new Provider());
+		Assert.Throws<Failed>(() => executor.getAndExecuteDeletionDDl(null, false));
+		Assert.True(server.Closed["DROP STRUCTURED PRIVILEGE \"AP\""]);
+	}
 }

@@ -227,8 +227,14 @@ namespace dramevel.ndb.studio.sdk.resource.deployment.bi
 			if (!testMode && dropStatement != null)
 			{
 				preparedStatement = this.jdbcConnection.prepareStatement(dropStatement);
-				preparedStatement.execute();
-				preparedStatement.close();
+				try
+				{
+					preparedStatement.execute();
+				}
+				finally
+				{
+					preparedStatement.close();
+				}
 			}
 			return dropStatement;
 		}
