@@ -101,8 +101,8 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
         }
 
         // Builds the controller lazily and caches it. It returns null if the SDK cannot be
-        // reached. If createNew or get fails, resController stays null and the next call tries
-        // again.
+        // reached. If createNew or get fails, the error reaches the caller, resController stays
+        // null and the next call tries again.
         private IResourceController getResourceController()
         {
 
@@ -153,6 +153,10 @@ namespace dramevel.ndb.studio.bi.sdk.resource.impl
                 /* information model exception */
                 catch (InformationModelException e)
                 {
+                    // A failed createNew or get reaches the caller; a model whose name cannot be
+                    // set leaves the controller in place.
+                    if (resController == null)
+                        throw;
                 }
 
 
